@@ -1,0 +1,6 @@
+namespace AMS
+{
+    public partial class ucEntity_v2 : DevExpress.XtraEditors.XtraUserControl
+    {
+    }
+}

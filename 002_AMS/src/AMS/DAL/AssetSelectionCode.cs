@@ -1,0 +1,56 @@
+using DevExpress.Xpo;
+
+namespace AMS.DAL
+{
+    /// <summary>
+    /// A coded selection value with a name and remarks. Rows are physically deleted.
+    /// </summary>
+    [DeferredDeletion(false)]
+    internal class AssetSelectionCode : XPCustomObject
+    {
+        private int _ID;
+        [Key]
+        public int ID
+        {
+            get { return _ID; }
+            set { SetPropertyValue<int>("ID", ref _ID, value); }
+        }
+
+        private string _Code;
+        /// <summary>
+        /// Codes longer than 16 characters do not fit the column.
+        /// </summary>
+        [Size(16)]
+        public string Code
+        {
+            get { return _Code; }
+            set { SetPropertyValue<string>("Code", ref _Code, value); }
+        }
+
+        private string _Name;
+        [Size(64)]
+        public string Name
+        {
+            get { return this._Name; }
+            set { base.SetPropertyValue<string>("Name", ref this._Name, value); }
+        }
+
+        private string _Remarks;
+        [Size(2048)]
+        public string Remarks
+        {
+            get { return this._Remarks; }
+            set { base.SetPropertyValue<string>("Remarks", ref this._Remarks, value); }
+        }
+
+        public AssetSelectionCode() { }
+        public AssetSelectionCode(Session session) : base(session) { }
+        protected AssetSelectionCode(Session session, DevExpress.Xpo.Metadata.XPClassInfo classInfo) : base(session, classInfo) { }
+
+        public override void AfterConstruction()
+        {
+            base.AfterConstruction();
+            ID = -1;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using AMS.Data;
+using ESRIClasses;
+using AMS.UIHelper;
+
+namespace AMS.Mapping
+{
+    internal partial class ucLayerInfo : XtraUserControl
+    {
+        /// <summary>
+        /// Static, so one value is shared by every instance; it starts true.
+        /// </summary>
+        internal static bool _DisableEditableESRIlayerDefinitions = true;
+    }
+}

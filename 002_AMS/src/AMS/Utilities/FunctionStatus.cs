@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using AMS.Common;
+
+namespace AMS.Utilities
+{
+   /// <summary>
+   /// OK is zero, so a default FunctionStatus reads as OK.
+   /// </summary>
+   internal enum FunctionStatus
+   {
+      OK,
+      UndefinedFunction,
+      WrongParameterCount,
+   }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using AMS.Common;
+
+namespace AMS.Utilities
+{
+   /// <summary>
+   /// OK is zero, so an unset SymbolStatus reads as OK.
+   /// </summary>
+   internal enum SymbolStatus
+   {
+      OK,
+      UndefinedSymbol,
+   }
+}

@@ -1,0 +1,7 @@
+namespace ICSharpCode.SharpZipLib.Core
+{
+   /// <summary>
+   /// Handler signature receiving the sender and a ProgressEventArgs.
+   /// </summary>
+   public delegate void ProgressHandler(object sender, ProgressEventArgs e);
+}
