@@ -1,4 +1,4 @@
-namespace DORLELIO
+namespace PMS
 {
     using System;
     using System.Collections.Generic;
@@ -590,7 +590,7 @@ namespace DORLELIO
             {
                 this.dsMain = new DataSet();
                 OleDbConnection cmdConn = new OleDbConnection();
-                cmdConn = DORLELIODataConnector.getNewConnection();
+                cmdConn = PMSDataConnector.getNewConnection();
 
                 OleDbDataAdapter mainAdapter = new OleDbDataAdapter();
                 mainAdapter = new OleDbDataAdapter(pqueryString, cmdConn);
@@ -770,8 +770,8 @@ namespace DORLELIO
                 // Prediction year: when SITE_DATA.YEAR_TYPE is anything other than "C", months 7
                 // to 12 count toward the next year. For example month 9 of year Y gives Y+1 unless
                 // YEAR_TYPE is "C", which gives Y.
-                int hdm_yr = DORLELIODataConnector.pickValue("SELECT YEAR_TYPE FROM SITE_DATA") != "C" && DateTime.Now.Month >= 7 ? DateTime.Now.Year + 1 : DateTime.Now.Year;
-                OleDbDataReader dataReader = DORLELIODataConnector.executeQuery(string.Format(@"
+                int hdm_yr = PMSDataConnector.pickValue("SELECT YEAR_TYPE FROM SITE_DATA") != "C" && DateTime.Now.Month >= 7 ? DateTime.Now.Year + 1 : DateTime.Now.Year;
+                OleDbDataReader dataReader = PMSDataConnector.executeQuery(string.Format(@"
 SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNULL(poth,0), ISNULL(rut,0), ISNULL(rarea,0), ISNULL(PCI,0)
   FROM predictions 
   WHERE scenario = 0 
@@ -931,7 +931,7 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
             {
                 // The user's existing list is emptied first; "all" replaces the list rather than
                 // appending to it.
-                DORLELIODataConnector.executeUpdate("delete from sub_network where SystemUser_ID=" + SystemUser_ID);
+                PMSDataConnector.executeUpdate("delete from sub_network where SystemUser_ID=" + SystemUser_ID);
                 // if _QueryString already contains Order By clause - delete it
                 if (_QueryString.ToLower().IndexOf("order by") > 0)
                     _QueryString = _QueryString.Substring(0, _QueryString.ToLower().IndexOf("order by"));               
@@ -939,7 +939,7 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
                 // Adds every row of the last search, not just the current record, by wrapping the
                 // saved query as a derived table. The alias "block" is the blk_idx column's name
                 // in both SELECT texts, so renaming that alias breaks this insert.
-                DORLELIODataConnector.executeUpdate("INSERT INTO SUB_NETWORK(str_idx, blk_idx, SystemUser_ID) SELECT str_idx,block blk_idx," + SystemUser_ID + " FROM (" + _QueryString + ") subQuery");
+                PMSDataConnector.executeUpdate("INSERT INTO SUB_NETWORK(str_idx, blk_idx, SystemUser_ID) SELECT str_idx,block blk_idx," + SystemUser_ID + " FROM (" + _QueryString + ") subQuery");
 
                 AMS.WinFormTools.AutoCloseMessage("Selected segments inserted to sub-network.", "Sub-network", 1000);
                 
@@ -975,7 +975,7 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
 "SELECT " + strValue + ", " + blkValue + ", " + SystemUser_ID;
             try
             {
-                DORLELIODataConnector.executeUpdate(SQL);
+                PMSDataConnector.executeUpdate(SQL);
                 AMS.WinFormTools.AutoCloseMessage("Current segment (" + strIdx + "/" + blkIdx + ") inserted to sub-network.", "Sub-network", 1000);
             }
             catch (Exception x)
@@ -989,7 +989,7 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
             string SystemUser_ID = SystemConfiguration.CurrentUser.ID.ToString();
             try
             {
-                DORLELIODataConnector.executeUpdate("delete from sub_network where SystemUser_ID=" + SystemUser_ID);
+                PMSDataConnector.executeUpdate("delete from sub_network where SystemUser_ID=" + SystemUser_ID);
                 AMS.WinFormTools.AutoCloseMessage("All segments removed.", "Sub-network", 1000);
             }
             catch (Exception x)
@@ -1103,8 +1103,8 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
             if (!TryFormatSegmentNumber(_Road, out road))
                 throw new FormatException("Invalid road number: " + _Road);
             string SQL = string.Format("SELECT ID FROM BLOCK WHERE STR_IDX = {0} AND BLK_IDX = {1}", road, _Block);
-            DORLELIODataConnector.pickInt(SQL);
-            return DORLELIODataConnector.pickInt(SQL);
+            PMSDataConnector.pickInt(SQL);
+            return PMSDataConnector.pickInt(SQL);
         }
 
         private int GetSegmentMapLayerID()
@@ -2006,7 +2006,7 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
             this.ctlSectionData.RoadNumber = null;
             this.ctlSectionData.Size = new System.Drawing.Size(1117, 537);
             this.ctlSectionData.TabIndex = 76;
-            this.ctlSectionData.Tag = "form_DORLELIO_SectionData";
+            this.ctlSectionData.Tag = "form_PMS_SectionData";
             // 
             // btnInitialise
             // 
@@ -2054,7 +2054,7 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
             this.Controls.Add(this.barDockControlTop);
             this.MinimumSize = new System.Drawing.Size(1018, 780);
             this.Name = "frmSectionDataV22";
-            this.Tag = "form_DORLELIO_SectionData";
+            this.Tag = "form_PMS_SectionData";
             this.Text = "Section Data";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSectionDataV22_FormClosing);
             this.Load += new System.EventHandler(this.frmSectionDataNew_Load);

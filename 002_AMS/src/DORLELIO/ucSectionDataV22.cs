@@ -21,10 +21,10 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI.Internal;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraTab;
-using DORLELIO.Helpers;
+using PMS.Helpers;
 using AMS.Shared;
 
-namespace DORLELIO
+namespace PMS
 {
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
@@ -46,12 +46,12 @@ namespace DORLELIO
         {
             ctrlTraffic.Initialise();
         }
-        private void DORLELIOInitialiseComponent()
+        private void PMSInitialiseComponent()
         {
             // Both connections use the shared connection string, so lookups and section data read
             // from the same database.
-            this.oleDbConnection1.ConnectionString = AMS.DAL.DORLELIODataConnector.ConnectionString;
-            this.oleDbConnection3.ConnectionString = AMS.DAL.DORLELIODataConnector.ConnectionString;
+            this.oleDbConnection1.ConnectionString = AMS.DAL.PMSDataConnector.ConnectionString;
+            this.oleDbConnection3.ConnectionString = AMS.DAL.PMSDataConnector.ConnectionString;
 
             // The inventory condition table gets its two string columns here: INV_COND_CODE and
             // INV_COND_DESC.
@@ -193,7 +193,7 @@ namespace DORLELIO
 
             try
             {
-                if (AMS.DAL.DORLELIODataConnector.pickValue("SELECT ROUGH_UNIT FROM SITE_DATA") == "IR")
+                if (AMS.DAL.PMSDataConnector.pickValue("SELECT ROUGH_UNIT FROM SITE_DATA") == "IR")
                 {
                     // When ROUGH_UNIT is "IR" the limits become 0.7 to 15.4 instead.
                     _MinRoughness = Convert.ToDecimal(0.7);

@@ -1,4 +1,4 @@
-namespace DRADEREX
+namespace AMS
 {
     partial class frmInfoMapping
     {
@@ -281,7 +281,7 @@ namespace DRADEREX
             this.Controls.Add(this.txtRevision);
             this.Controls.Add(this.txtVersion);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.IconOptions.SvgImage = global::DRADEREX.Properties.Resources.ServerDefinition_cloud_data;
+            this.IconOptions.SvgImage = global::AMS.Properties.Resources.ServerDefinition_cloud_data;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "frmInfoMapping";

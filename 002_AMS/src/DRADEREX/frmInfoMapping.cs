@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DRADEREX.DAL;
-using DRADEREX.Automation;
-using DRADEREX.Integration;
+using AMS.DAL;
+using AMS.Automation;
+using AMS.Integration;
 
-namespace DRADEREX
+namespace AMS
 {
     public partial class frmInfoMapping : DevExpress.XtraEditors.XtraForm
     {

@@ -1,4 +1,4 @@
-namespace DRADEREX
+namespace AMS
 {
     partial class frmQueryView
     {

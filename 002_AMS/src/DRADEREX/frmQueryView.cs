@@ -1,4 +1,4 @@
-using DRADEREX.DAL;
+using AMS.DAL;
 using DevExpress.DataAccess.Native.Sql;
 using DevExpress.DataAccess.Sql;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -7,11 +7,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-namespace DRADEREX
+namespace AMS
 {
     internal partial class frmQueryView : DevExpress.XtraEditors.XtraForm
     {
-        DRADEREX.DAL.SystemPersistenceStores _CurrentPersistenceStore;
+        AMS.DAL.SystemPersistenceStores _CurrentPersistenceStore;
         private QueryInfo _CurrentQuery;
         private bool _ExecuteImmediately;
         private string _DefaultLayout;
@@ -105,7 +105,7 @@ namespace DRADEREX
 
             DevExpress.DataAccess.Sql.SqlDataSource sqlDataSource =
                 new DevExpress.DataAccess.Sql.SqlDataSource(
-                    DRADEREX.Reports.ReportingTools.GetConnectionParameter(_CurrentPersistenceStore));
+                    AMS.Reports.ReportingTools.GetConnectionParameter(_CurrentPersistenceStore));
 
             /* This is our switch for how Custom query validation is set up. 
                We temporary overide the system setting for query validation, 

@@ -1,4 +1,4 @@
-namespace DRADEREX
+namespace AMS
 {
     partial class ucAssetSelectionCodeDefinition
     {
@@ -67,7 +67,7 @@ namespace DRADEREX
             // collAssetSelection
             // 
             this.collAssetSelection.DeleteObjectOnRemove = true;
-            this.collAssetSelection.ObjectType = typeof(DRADEREX.DAL.AssetSelectionCode);
+            this.collAssetSelection.ObjectType = typeof(AMS.DAL.AssetSelectionCode);
             // 
             // gridView_AssetSelectionCode
             // 

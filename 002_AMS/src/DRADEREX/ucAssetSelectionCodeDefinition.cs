@@ -1,4 +1,4 @@
-using DRADEREX.DAL;
+using AMS.DAL;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using System;
@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 
 
-namespace DRADEREX
+namespace AMS
 {
     public partial class ucAssetSelectionCodeDefinition : XtraUserControl
     {

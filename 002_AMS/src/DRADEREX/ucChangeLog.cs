@@ -1,4 +1,4 @@
-using DRADEREX.DAL;
+using AMS.DAL;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
@@ -13,8 +13,8 @@ using System.ComponentModel;
 using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
-using DRADEREX.DAL.UtilityFunctions;
-namespace DRADEREX
+using AMS.DAL.UtilityFunctions;
+namespace AMS
 {
     /// <summary>
     /// Read-only grid of DataChangeLog entries, newest first because the view sorts by ID
@@ -102,7 +102,7 @@ namespace DRADEREX
             // 
             // viewAuditLog
             // 
-            this.viewAuditLog.ObjectType = typeof(DRADEREX.DAL.DataChangeLog);
+            this.viewAuditLog.ObjectType = typeof(AMS.DAL.DataChangeLog);
             this.viewAuditLog.Properties.AddRange(new DevExpress.Xpo.ViewProperty[] {
             new DevExpress.Xpo.ViewProperty("ID", DevExpress.Xpo.SortDirection.None, "[ID]", false, true),
             new DevExpress.Xpo.ViewProperty("User_ID", DevExpress.Xpo.SortDirection.None, "[User_ID]", false, true),

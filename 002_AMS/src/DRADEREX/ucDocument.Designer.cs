@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DRADEREX {
+namespace AMS {
     partial class ucDocument {
         /// <summary> 
         /// Required designer variable.
@@ -87,17 +87,17 @@ namespace DRADEREX {
             this.collDocument.CriteriaString = "1 = 0";
             this.collDocument.DeleteObjectOnRemove = true;
             this.collDocument.LoadingEnabled = false;
-            this.collDocument.ObjectType = typeof(DRADEREX.DAL.Document);
+            this.collDocument.ObjectType = typeof(AMS.DAL.Document);
             // 
             // collMediaTypes
             // 
-            this.collMediaTypes.ObjectType = typeof(DRADEREX.DAL.MultimediaPlayer);
+            this.collMediaTypes.ObjectType = typeof(AMS.DAL.MultimediaPlayer);
             this.collMediaTypes.Sorting.AddRange(new DevExpress.Xpo.SortProperty[] {
             new DevExpress.Xpo.SortProperty("[Name]", DevExpress.Xpo.DB.SortingDirection.Ascending)});
             // 
             // viewMultimediaPlayer
             // 
-            this.viewMultimediaPlayer.ObjectType = typeof(DRADEREX.DAL.MultimediaPlayer);
+            this.viewMultimediaPlayer.ObjectType = typeof(AMS.DAL.MultimediaPlayer);
             this.viewMultimediaPlayer.Properties.AddRange(new DevExpress.Xpo.ViewProperty[] {
             new DevExpress.Xpo.ViewProperty("ID", DevExpress.Xpo.SortDirection.None, "[ID]", false, true),
             new DevExpress.Xpo.ViewProperty("Code", DevExpress.Xpo.SortDirection.None, "[Code]", false, true),

@@ -10,14 +10,14 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraRichEdit.API.Native;
-using DRADEREX.DAL;
+using AMS.DAL;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraRichEdit;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 
-namespace DRADEREX {
+namespace AMS {
     internal partial class ucDocument : DevExpress.XtraEditors.XtraUserControl {
         private UnitOfWork _UnitOfWork;           // Work session used to manage the database transaction
         private int _ParentRecord_ID = 0;         // Holds the ParentRecord_ID (if set). 0 until a valid ParentRecord_ID is set.
@@ -257,7 +257,7 @@ namespace DRADEREX {
             components.Add(_UnitOfWork);
             // Permissions are read before any criteria are set, so SetSelectionCriteria sees the
             // real Denied state.
-            ParentSecurityDescriptor = "module_DRADEREX";
+            ParentSecurityDescriptor = "module_AMS";
             collDocument.Session = _UnitOfWork;
             collMediaTypes.Session = _UnitOfWork;
         }

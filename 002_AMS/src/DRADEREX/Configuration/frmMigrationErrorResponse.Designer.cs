@@ -1,4 +1,4 @@
-namespace DRADEREX.Configuration
+namespace AMS.Configuration
 {
     internal partial class frmMigrationErrorResponse
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace DRADEREX.Configuration
+namespace AMS.Configuration
 {
     internal partial class ucPMSMigration : DevExpress.XtraEditors.XtraUserControl
     {

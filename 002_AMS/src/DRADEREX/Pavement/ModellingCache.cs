@@ -1,8 +1,8 @@
-using DRADEREX.Pavement.Modelling;
+using AMS.Pavement.Modelling;
 using System;
 using System.Data;
 
-namespace DRADEREX.Pavement
+namespace AMS.Pavement
 {
     #region ModellingStuff
 

@@ -1,17 +1,17 @@
 using System;
 using System.Data;
-using DRADEREX.Common;
-using DRADEREX.Integrator;
-using DRADEREX.Integration;
+using AMS.Common;
+using AMS.Integrator;
+using AMS.Integration;
 using System.Dynamic;
 using Newtonsoft.Json;
-using DRADEREX.DAL;
+using AMS.DAL;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using System.Collections.Generic;
 using System.Text;
 
-namespace DRADEREX.REST
+namespace AMS.REST
 {
     /// <summary>
     /// Synchronises five record types between Cysalix and the PMS database. Each type follows the
@@ -19,14 +19,14 @@ namespace DRADEREX.REST
     /// DataTable with op codes, then CommitChanges. Op codes set here are 0 for a PMS match, 1 for
     /// no PMS record and 9 for an error; road segments also use 3 and 8 for inactive assets.
     /// </summary>
-    internal class CysalixDRADEREXIntegration
+    internal class CysalixAMSIntegration
     {
         #region Initialisation
 
         internal string AdminEmailAddress { get; set; }
         internal string PMSServer { get; set; }
         internal string PMSDatabase { get; set; }
-        internal string DRADEREXToken { get; set; }
+        internal string AMSToken { get; set; }
         /// <summary>
         /// Database "Db" on server "Srv" gives "Db@Srv".
         /// </summary>
@@ -73,14 +73,14 @@ namespace DRADEREX.REST
             return SystemCodesAvailable;
         }
 
-        private bool VerifyDRADEREXUser(string AccessToken)
+        private bool VerifyAMSUser(string AccessToken)
         {
             // Reset first so that a refused or throwing verification returns false. When it
             // throws, CurrentUser is left as it was.
             UserVerified = false;
             try
             {
-                DRADEREX_User user = new DRADEREX_User(AccessToken);
+                AMS_User user = new AMS_User(AccessToken);
                 if (user.VerifyAccessToken())
                 {
                     SystemConfiguration.CurrentUser = user;
@@ -94,7 +94,7 @@ namespace DRADEREX.REST
             catch (Exception ex)
             {
                 SystemConfiguration.ErrorMessage = ex.Message;
-                SystemConfiguration.ErrorType = ApplicationErrorTypes.InvalidDRADEREXAssetAccessToken;
+                SystemConfiguration.ErrorType = ApplicationErrorTypes.InvalidAMSAssetAccessToken;
             }
             return UserVerified;
         }
@@ -185,7 +185,7 @@ namespace DRADEREX.REST
         internal bool IsInitialised { get; set; }
 
         /// <summary>
-        /// Initialise sequence to populate class fields needed for the integration. Retrieves information from the DRADEREX
+        /// Initialise sequence to populate class fields needed for the integration. Retrieves information from the AMS
         /// </summary>
         /// <param name="ValidateSystemConnection">true == confirms connection with the Cysalix Web Service</param>
         /// <returns></returns>
@@ -196,7 +196,7 @@ namespace DRADEREX.REST
             PMSServer = SystemConfiguration.PMS_Server;
             PMSDatabase = SystemConfiguration.PMS_Database;
             AdminEmailAddress = "admin@mail.example";
-            DRADEREXToken = "<ACCESS_TOKEN>";
+            AMSToken = "<ACCESS_TOKEN>";
 
             // Stored data
             _UnitOfWork = PersistenceTools.GetUnitOfWork(true);
@@ -228,7 +228,7 @@ namespace DRADEREX.REST
             // The local user must verify before system codes load or the cloud service is
             // contacted. ErrorMessage and ErrorType are set only when verification threw, not when
             // the token was simply refused.
-            if (!VerifyDRADEREXUser(DRADEREXToken))
+            if (!VerifyAMSUser(AMSToken))
             {
                 return false;
             }
@@ -539,7 +539,7 @@ namespace DRADEREX.REST
                 }
                 newRow["Method_Code"] = SurveyMethod_Code;
 
-                // Transfer the DRADEREX fields
+                // Transfer the AMS fields
                 foreach (DataColumn column in RoadConditionCysalix.DataStore.Columns)
                 {
                     newRow[column.ColumnName] = assetRow[column.ColumnName];
@@ -853,11 +853,11 @@ namespace DRADEREX.REST
                     // error row.
                     string assetID = (string)row["Asset Id"];
                     string opError = (string)row["opError"];
-                    DRADEREX.Integrator.ErrorLogger.AddMessage(assetID, 20, 9, opError);
+                    AMS.Integrator.ErrorLogger.AddMessage(assetID, 20, 9, opError);
                 }
             }
             // Messages for the whole table are committed once, after the loop.
-            DRADEREX.Integrator.ErrorLogger.CommitChanges();
+            AMS.Integrator.ErrorLogger.CommitChanges();
             return true;
         }
 
@@ -1208,18 +1208,18 @@ namespace DRADEREX.REST
 
                 if(String.IsNullOrEmpty(ASSET_ID1))
                 {
-                    DRADEREX.Integrator.ErrorLogger.AddMessage("-", 12, 1, "Undefined ASSET_ID1 value in PMS record (" + ROAD_ID + ", " + SEGMENT_ID + ")");
+                    AMS.Integrator.ErrorLogger.AddMessage("-", 12, 1, "Undefined ASSET_ID1 value in PMS record (" + ROAD_ID + ", " + SEGMENT_ID + ")");
                 }
                 else if (PMSExistingRecords.ContainsKey(ASSET_ID1))
                 {
-                    DRADEREX.Integrator.ErrorLogger.AddMessage(ASSET_ID1, 12, 1, "Duplicate ASSET_ID1 value " + ASSET_ID1 + " in PMS record (" + ROAD_ID + ", " + SEGMENT_ID + ")");
+                    AMS.Integrator.ErrorLogger.AddMessage(ASSET_ID1, 12, 1, "Duplicate ASSET_ID1 value " + ASSET_ID1 + " in PMS record (" + ROAD_ID + ", " + SEGMENT_ID + ")");
                 }
                 else
                 {
                     PMSExistingRecords.Add(ASSET_ID1, row);
                 }
             }
-            DRADEREX.Integrator.ErrorLogger.CommitChanges();
+            AMS.Integrator.ErrorLogger.CommitChanges();
 
             // Process each entry
             foreach (DataRow assetRow in RoadSegmentCysalix.DataStore.Rows)
@@ -1625,10 +1625,10 @@ namespace DRADEREX.REST
                 {
                     if (record.inError)
                     {
-                        DRADEREX.Integrator.ErrorLogger.AddMessage(record.StreetID.ToString(), 30, 1, record.ErrorDescription);
+                        AMS.Integrator.ErrorLogger.AddMessage(record.StreetID.ToString(), 30, 1, record.ErrorDescription);
                     }
                 }
-                DRADEREX.Integrator.ErrorLogger.CommitChanges();
+                AMS.Integrator.ErrorLogger.CommitChanges();
             }
 
             // Segments
@@ -1639,10 +1639,10 @@ namespace DRADEREX.REST
                 {
                     if (record.inError)
                     {
-                        DRADEREX.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetID, record.BlockID), 30, 2, record.ErrorDescription);
+                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetID, record.BlockID), 30, 2, record.ErrorDescription);
                     }
                 }
-                DRADEREX.Integrator.ErrorLogger.CommitChanges();
+                AMS.Integrator.ErrorLogger.CommitChanges();
             }
 
             // Structures
@@ -1653,10 +1653,10 @@ namespace DRADEREX.REST
                 {
                     if (record.inError)
                     {
-                        DRADEREX.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetID, record.BlockID), 30, 3, record.ErrorDescription);
+                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetID, record.BlockID), 30, 3, record.ErrorDescription);
                     }
                 }
-                DRADEREX.Integrator.ErrorLogger.CommitChanges();
+                AMS.Integrator.ErrorLogger.CommitChanges();
             }
             // True only when none of the three commits reported failure.
             return !(RoadCommitFailed | SegmentCommitFailed | StructureCommitFailed);
@@ -1898,7 +1898,7 @@ namespace DRADEREX.REST
                     inError = true;
                 }
 
-                // Transfer the DRADEREX fields
+                // Transfer the AMS fields
                 foreach (DataColumn column in TrafficCountCysalix.DataStore.Columns)
                 {
                     newRow[column.ColumnName] = assetRow[column.ColumnName];
@@ -1944,10 +1944,10 @@ namespace DRADEREX.REST
                 {
                     string assetID = (string)row["Asset Id"];
                     string opError = (string)row["opError"];
-                    DRADEREX.Integrator.ErrorLogger.AddMessage(assetID, 20, 4, opError);
+                    AMS.Integrator.ErrorLogger.AddMessage(assetID, 20, 4, opError);
                 }
             }
-            DRADEREX.Integrator.ErrorLogger.CommitChanges();
+            AMS.Integrator.ErrorLogger.CommitChanges();
             return true;
         }
 
@@ -1963,10 +1963,10 @@ namespace DRADEREX.REST
                 {
                     if (record.inError)
                     {
-                        DRADEREX.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetId, record.BlockId), 30, 4, record.ErrorDescription);
+                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetId, record.BlockId), 30, 4, record.ErrorDescription);
                     }
                 }
-                DRADEREX.Integrator.ErrorLogger.CommitChanges();
+                AMS.Integrator.ErrorLogger.CommitChanges();
             }
             // Returns the CommitChanges result unchanged, so true here means the commit failed.
             return CommitFailed;
@@ -2114,7 +2114,7 @@ namespace DRADEREX.REST
                 string key = String.Format(@"{0}{1:yyyyMMdd}", AssetID, T_DATE);
                 if (PMSExistingRecords.ContainsKey(key))
                 {
-                    DRADEREX.Integrator.ErrorLogger.AddMessage(AssetID.ToString(), 30, 8, String.Format("Duplicate treatment record STR_IDX: {0} BLK_IDX: {1} Date: {2:dd/MM/yyyy}", STR_IDX, BLK_IDX, T_DATE));
+                    AMS.Integrator.ErrorLogger.AddMessage(AssetID.ToString(), 30, 8, String.Format("Duplicate treatment record STR_IDX: {0} BLK_IDX: {1} Date: {2:dd/MM/yyyy}", STR_IDX, BLK_IDX, T_DATE));
                 }
                 else
                 {
@@ -2226,7 +2226,7 @@ namespace DRADEREX.REST
                 int AccuracyCode = 2;
                 newRow["Accuracy_Code"] = AccuracyCode;
 
-                // Transfer the DRADEREX fields
+                // Transfer the AMS fields
                 foreach (DataColumn column in TreatmentHistoryCysalix.DataStore.Columns)
                 {
                     newRow[column.ColumnName] = assetRow[column.ColumnName];
@@ -2275,7 +2275,7 @@ namespace DRADEREX.REST
 
                 row["opCode"] = rowCode;
             }
-            DRADEREX.Integrator.ErrorLogger.CommitChanges();
+            AMS.Integrator.ErrorLogger.CommitChanges();
 
             return true;
         }
@@ -2289,10 +2289,10 @@ namespace DRADEREX.REST
                 {
                     if (record.inError)
                     {
-                        DRADEREX.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetNum, record.SegmentNum), 30, 8, record.ErrorDescription);
+                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetNum, record.SegmentNum), 30, 8, record.ErrorDescription);
                     }
                 }
-                DRADEREX.Integrator.ErrorLogger.CommitChanges();
+                AMS.Integrator.ErrorLogger.CommitChanges();
             }
             // Returns the CommitChanges result unchanged, so true here means the commit failed.
             return CommitFailed;

@@ -3,9 +3,9 @@ using System.IO;
 using System.Drawing;
 using System.Drawing.Imaging;
 using ThinkGeo.Core;
-using DRADEREX.Forms;
+using AMS.Forms;
 
-namespace DRADEREX.Resource
+namespace AMS.Resource
 {
     static partial class MapIcon
     {

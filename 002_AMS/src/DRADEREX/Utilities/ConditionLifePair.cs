@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using DRADEREX.DAL;
+using AMS.DAL;
 
-namespace DRADEREX.Utilities
+namespace AMS.Utilities
 {
     internal static class ConditionLifePair
     {

@@ -1,8 +1,8 @@
-using DRADEREX.DAL;
+using AMS.DAL;
 using DevExpress.Xpo;
 using System;
 
-namespace DRADEREX.Utilities
+namespace AMS.Utilities
 {
     internal static class ErrorLogger
     {

@@ -1,4 +1,4 @@
-namespace DRADEREX.Utilities {
+namespace AMS.Utilities {
     
     
     /// <summary>
@@ -28,7 +28,7 @@ namespace DRADEREX.Utilities {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("DRADEREX.Utilities.Resources.Icons_16x16", typeof(Icons_16x16).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("AMS.Utilities.Resources.Icons_16x16", typeof(Icons_16x16).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -1,4 +1,4 @@
-namespace DRADEREX.Utilities {
+namespace AMS.Utilities {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -26,7 +26,7 @@ namespace DRADEREX.Utilities {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("DRADEREX.Utilities.Resources.Icons_32x32", typeof(Icons_32x32).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("AMS.Utilities.Resources.Icons_32x32", typeof(Icons_32x32).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -1,4 +1,4 @@
-namespace DRADEREX.Utilities {
+namespace AMS.Utilities {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -26,7 +26,7 @@ namespace DRADEREX.Utilities {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("DRADEREX.Utilities.Resources.Utilities_Resources", typeof(Utilities_Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("AMS.Utilities.Resources.Utilities_Resources", typeof(Utilities_Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

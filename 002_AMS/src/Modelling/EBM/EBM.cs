@@ -415,7 +415,7 @@ namespace Modelling.EBM
 
             if (!InitialiseDataStructures())
             {
-                DRADEREX.WinFormTools.ShowIntegrityError("Error in initialising data structures.", true);
+                AMS.WinFormTools.ShowIntegrityError("Error in initialising data structures.", true);
                 return false;
             }
 

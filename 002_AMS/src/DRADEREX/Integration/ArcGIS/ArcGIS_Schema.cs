@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace DRADEREX.Integration.ArcGIS
+namespace AMS.Integration.ArcGIS
 {
     public class AdvancedEditingCapabilities
     {

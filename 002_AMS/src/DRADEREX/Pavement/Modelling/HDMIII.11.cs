@@ -3,7 +3,7 @@ using Microsoft.VisualBasic;
 using System.IO;
 using System.Windows.Forms;
 
-namespace DRADEREX.Pavement.Modelling
+namespace AMS.Pavement.Modelling
 {
 	public partial class HDMIII : System.IDisposable
 	{

@@ -2,7 +2,7 @@ using System.IO;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 
-namespace DRADEREX.Pavement.Modelling
+namespace AMS.Pavement.Modelling
 {
 	public partial class HDMIII
 	{

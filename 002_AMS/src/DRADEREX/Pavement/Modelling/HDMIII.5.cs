@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 
-namespace DRADEREX.Pavement.Modelling
+namespace AMS.Pavement.Modelling
 {
     public partial class HDMIII : IDisposable
     {

@@ -3,7 +3,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 
 
-namespace DRADEREX.Pavement.Modelling
+namespace AMS.Pavement.Modelling
 {
     public partial class HDMIII:IDisposable
     {

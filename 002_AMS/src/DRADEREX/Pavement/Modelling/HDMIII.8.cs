@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Windows;
 
-namespace DRADEREX.Pavement.Modelling
+namespace AMS.Pavement.Modelling
 {
     public partial class HDMIII : IDisposable
     {

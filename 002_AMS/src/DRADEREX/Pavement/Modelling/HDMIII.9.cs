@@ -1,9 +1,9 @@
-using DRADEREX.Pavement.Modelling;
+using AMS.Pavement.Modelling;
 using System;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace DRADEREX.Pavement.Modelling
+namespace AMS.Pavement.Modelling
 {
     public partial class HDMIII : IDisposable
     {

@@ -9,7 +9,7 @@ using DevExpress.XtraPivotGrid;
 using System.Xml.Linq;
 using DevExpress.XtraGrid.Columns;
 
-namespace DRADEREX.Pavement.Modelling
+namespace AMS.Pavement.Modelling
 {
     public partial class HDMIII: IDisposable
     {

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-namespace DRADEREX.Pavement.Modelling
+namespace AMS.Pavement.Modelling
 {
   public partial class HDMIII: IDisposable
   {

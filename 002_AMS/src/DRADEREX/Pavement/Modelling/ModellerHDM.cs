@@ -7,10 +7,10 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using DRADEREX.DAL;
-using DRADEREX.Model;
+using AMS.DAL;
+using AMS.Model;
 
-namespace DRADEREX.Pavement.Modelling
+namespace AMS.Pavement.Modelling
 {
     /// <summary>
     /// Drives one engine run for ProcessCache.CurrentSegment. Steps hand values to each other
@@ -279,7 +279,7 @@ namespace DRADEREX.Pavement.Modelling
                 // SqlException number -2 is the client timeout. Each timeout raises
                 // DataConnector.DefaultTimeout by the increment and retries. The timeout on the
                 // last attempt cancels the run. The raised timeout stays for later batches.
-                for (int Attempt = 1; Attempt <= DRADEREX.DAL.DataConnector.MaximumTimeoutTrial; Attempt++)
+                for (int Attempt = 1; Attempt <= AMS.DAL.DataConnector.MaximumTimeoutTrial; Attempt++)
                 {
                     try
                     {
@@ -290,10 +290,10 @@ namespace DRADEREX.Pavement.Modelling
                         if (r.Number == -2)
                         {
                             RaiseEventShowMessage(LibS.Tab() + "*** " + r.Message);
-                            if (Attempt == DRADEREX.DAL.DataConnector.MaximumTimeoutTrial)
+                            if (Attempt == AMS.DAL.DataConnector.MaximumTimeoutTrial)
                             {
                                 RaiseEventShowMessage("");
-                                RaiseEventShowMessage(string.Format("{0}*** Current timeout period is {1} seconds.", LibS.Tab(), DRADEREX.DAL.DataConnector.DefaultTimeout));
+                                RaiseEventShowMessage(string.Format("{0}*** Current timeout period is {1} seconds.", LibS.Tab(), AMS.DAL.DataConnector.DefaultTimeout));
                                 RaiseEventShowMessage(LibS.Tab() + "*** Please check number of segments in the sub-network.");
                                 RaiseEventShowMessage(LibS.Tab() + "*** Your database may require repairing indexes.");
                                 RaiseEventShowMessage("");
@@ -303,10 +303,10 @@ namespace DRADEREX.Pavement.Modelling
                             }
                             else
                             {
-                                int OldTimeout = DRADEREX.DAL.DataConnector.DefaultTimeout;
-                                DRADEREX.DAL.DataConnector.DefaultTimeout += DRADEREX.DAL.DataConnector.DefaultTimeoutIncrement;
+                                int OldTimeout = AMS.DAL.DataConnector.DefaultTimeout;
+                                AMS.DAL.DataConnector.DefaultTimeout += AMS.DAL.DataConnector.DefaultTimeoutIncrement;
                                 RaiseEventShowMessage(string.Format("{0}*** Timeout period increased from {1} to {2} seconds. ({3} of {4})", LibS.Tab(),
-                                    OldTimeout, DRADEREX.DAL.DataConnector.DefaultTimeout, Attempt + 1, DRADEREX.DAL.DataConnector.MaximumTimeoutTrial));
+                                    OldTimeout, AMS.DAL.DataConnector.DefaultTimeout, Attempt + 1, AMS.DAL.DataConnector.MaximumTimeoutTrial));
                             }
                         }
                         else
@@ -432,7 +432,7 @@ namespace DRADEREX.Pavement.Modelling
 
                         if (ProcessCache.ConditionSurveyYears.Count > 0)
                         {
-                            CIAT.CompositeIndexCalculator CompositeIndicator = new CIAT.CompositeIndexCalculator(DRADEREX.DAL.DataConnector.CreateSqlConnectionString(DRADEREX.DAL.SystemPersistenceStores.PMS_Main));
+                            CIAT.CompositeIndexCalculator CompositeIndicator = new CIAT.CompositeIndexCalculator(AMS.DAL.DataConnector.CreateSqlConnectionString(AMS.DAL.SystemPersistenceStores.PMS_Main));
                             foreach (int SurveyYear in ProcessCache.ConditionSurveyYears)
                             {
                                 StepStartTime = DateTime.Now;
@@ -717,7 +717,7 @@ namespace DRADEREX.Pavement.Modelling
             {
                 string ErrorMessage = string.Format("Unable to locate initial prediction. Street Index: {0} Block Index: {1} Modelling Year: {2}",
                         StreetIndex, BlockIndex, ModellingFirstYear);
-                DRADEREX.DAL.Logger.log("Error in no_get_pred_initial_yr. " + ErrorMessage);
+                AMS.DAL.Logger.log("Error in no_get_pred_initial_yr. " + ErrorMessage);
                 throw new Exception(ErrorMessage);
             }
             int _PreventativeAge = RecentPrediction.PreventativeAge;    //old value ( last initialised or chain of predictions)

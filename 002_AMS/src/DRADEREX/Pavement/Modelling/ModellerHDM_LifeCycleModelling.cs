@@ -1,5 +1,5 @@
-using DRADEREX.DAL;
-using DRADEREX.Utilities;
+using AMS.DAL;
+using AMS.Utilities;
 using System;
 using System.Data.SqlClient;
 using System.Globalization;
@@ -9,7 +9,7 @@ using System.IO;
 /// Processes Multi-Year Life Cycle Modelling
 /// </summary>
 
-namespace DRADEREX.Pavement.Modelling
+namespace AMS.Pavement.Modelling
 {
     class ModellerHDM_LifeCycleModelling
     {

@@ -11,7 +11,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
-namespace DRADEREX.Pavement.Modelling
+namespace AMS.Pavement.Modelling
 {
     /// <summary>
     /// Builds the optimisation engine's option, command and input streams from the cached target
@@ -301,7 +301,7 @@ namespace DRADEREX.Pavement.Modelling
 
             stream.Flush();
 
-            if (DRADEREX.DAL.SystemConfiguration.EBM_SaveModellingFiles)
+            if (AMS.DAL.SystemConfiguration.EBM_SaveModellingFiles)
             {
                 _EBMprocess.WriteStreamToFile(global::Modelling.EBM.MemoryFiles.EBMInputFile, true);
             }
@@ -320,7 +320,7 @@ namespace DRADEREX.Pavement.Modelling
             stream.WriteLine("");
             stream.Flush();
 
-            if (DRADEREX.DAL.SystemConfiguration.EBM_SaveModellingFiles)
+            if (AMS.DAL.SystemConfiguration.EBM_SaveModellingFiles)
             {
                 _EBMprocess.WriteStreamToFile(global::Modelling.EBM.MemoryFiles.StandardSettings, true);
             }
@@ -363,7 +363,7 @@ namespace DRADEREX.Pavement.Modelling
             stream.Flush();
 
 
-            if (DRADEREX.DAL.SystemConfiguration.EBM_SaveModellingFiles)
+            if (AMS.DAL.SystemConfiguration.EBM_SaveModellingFiles)
             {
                 _EBMprocess.WriteStreamToFile(global::Modelling.EBM.MemoryFiles.OptimisationCommands, true);
             }
@@ -473,7 +473,7 @@ namespace DRADEREX.Pavement.Modelling
                 _EBMprocess.WriteStreamToFile(global::Modelling.EBM.MemoryFiles.StandardSettings, true);
                 _EBMprocess.WriteStreamToFile(global::Modelling.EBM.MemoryFiles.EBMErrorFile, true);
             }
-            else if (DRADEREX.DAL.SystemConfiguration.EBM_SaveModellingFiles)
+            else if (AMS.DAL.SystemConfiguration.EBM_SaveModellingFiles)
             {
                 _EBMprocess.WriteStreamToFile(global::Modelling.EBM.MemoryFiles.EBMOutputFile, true);
             }

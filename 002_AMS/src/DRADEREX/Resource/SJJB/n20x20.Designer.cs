@@ -1,4 +1,4 @@
-namespace DRADEREX.Resource.SJJB {
+namespace AMS.Resource.SJJB {
     /// <summary>
     /// Strongly typed resource class for the 20x20 map symbol images.
     /// </summary>
@@ -18,7 +18,7 @@ namespace DRADEREX.Resource.SJJB {
         internal static System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(_resourceManager, null)) {
-                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("DRADEREX.Resources.SJJB.n20x20", typeof(n20x20).Assembly);
+                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("AMS.Resources.SJJB.n20x20", typeof(n20x20).Assembly);
                     _resourceManager = temp;
                 }
                 return _resourceManager;

@@ -1,4 +1,4 @@
-namespace DRADEREX.Resource.SJJB {
+namespace AMS.Resource.SJJB {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -44,15 +44,15 @@ namespace DRADEREX.Resource.SJJB {
                 if (object.ReferenceEquals(resourceMan, null)) {
                     // The lookup goes by this base name string, not by the namespace this class is
                     // declared in. The manager looks for a manifest resource named
-                    // "DRADEREX.Resources.SJJB.n24x24.resources" in the assembly that defines this
+                    // "AMS.Resources.SJJB.n24x24.resources" in the assembly that defines this
                     // class. For a culture such as "de-DE" it looks for
-                    // "DRADEREX.Resources.SJJB.n24x24.de-DE.resources" in the matching satellite
+                    // "AMS.Resources.SJJB.n24x24.de-DE.resources" in the matching satellite
                     // assembly. Moving or renaming the .resx can change the name the images are
                     // embedded under, and this string must then change with it. The constructor
                     // does not open any resources. If no resources match,
                     // MissingManifestResourceException is thrown by the first GetObject call, not
                     // here.
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("DRADEREX.Resources.SJJB.n24x24", typeof(n24x24).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("AMS.Resources.SJJB.n24x24", typeof(n24x24).Assembly);
                     // The field is written only after the manager is fully constructed. A
                     // concurrent reader therefore sees either null, and builds its own, or a
                     // complete manager, never one still being set up.
