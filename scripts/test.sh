@@ -8,7 +8,9 @@ dotnet build AMS.sln -c Debug -v q -nologo -clp:NoSummary || { echo "0 passed, 1
 [ -x scripts/services.sh ] && scripts/services.sh start
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 mkdir -p tests/results
-xvfb-run -a mono "$runner" tests/AMS.Tests/bin/AMS.Tests.dll -noshadow -xml tests/results/results.xml "$@"
+# The tests get a registry of their own: Mono keeps it in files under $HOME/.mono.
+rm -rf tests/results/home; mkdir -p tests/results/home
+HOME=$PWD/tests/results/home xvfb-run -a mono "$runner" tests/AMS.Tests/bin/AMS.Tests.dll -noshadow -xml tests/results/results.xml "$@"
 rc=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as E, sys

@@ -7,8 +7,6 @@ using Newtonsoft.Json;
 using AMS.Utility;
 using System.Data.SqlClient;
 using System.Security.Policy;
-using DevExpress.Printing.Native.Lines;
-using DevExpress.DataAccess.Native.Store.Excel;
 namespace AMS.Installer
 {
     /// <summary>

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using AMS.Utility;
 using System.Data.SqlClient;
 using System.Security.Policy;
-using DevExpress.Printing.Native.Lines;
 namespace AMS.Installer
 {
     /// <summary>

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using AMS.Utility;
 using System.Data.SqlClient;
 using System.Security.Policy;
-using DevExpress.Printing.Native.Lines;
 namespace AMS.Installer
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraVerticalGrid.Rows;
-using JalteRoLibrary.Tools;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
