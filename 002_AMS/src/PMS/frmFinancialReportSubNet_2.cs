@@ -36,7 +36,7 @@ namespace PMS
 		private System.Data.OleDb.OleDbCommand oleDbUpdateCommand2;
 		private System.Data.OleDb.OleDbCommand oleDbDeleteCommand2;
 		private System.Data.OleDb.OleDbConnection oleDbConnection1;
-		private dsSQLMacro_NEW dsSQLMacro1;
+		private PMS5.Reports.dsSQLMacro dsSQLMacro1;
 		private System.Windows.Forms.RadioButton rbFinSubnet;
 		private System.Windows.Forms.RadioButton rbReportSubnet;
 		private SimpleButton btnRunReport;
@@ -160,7 +160,7 @@ namespace PMS
 			this.rbReportSubnet = new System.Windows.Forms.RadioButton();
 			this.rbFinSubnet = new System.Windows.Forms.RadioButton();
 			this.lueScriptName = new DevExpress.XtraEditors.LookUpEdit();
-			this.dsSQLMacro1 = new PMS.dsSQLMacro_NEW();
+			this.dsSQLMacro1 = new PMS5.Reports.dsSQLMacro();
 			this.btnExit = new DevExpress.XtraEditors.SimpleButton();
 			this.oleDbSelectCommand1 = new System.Data.OleDb.OleDbCommand();
 			this.oleDbInsertCommand1 = new System.Data.OleDb.OleDbCommand();

@@ -581,7 +581,7 @@ DELETE FROM SUB_NETWORK_Shadow WHERE SystemUser_ID = {2};"
         private System.Data.OleDb.OleDbCommand oleDbInsertCommand2;
         private System.Data.OleDb.OleDbCommand oleDbSelectCommand2;
         private DevExpress.XtraEditors.LabelControl lblModelingYear;
-        private dsSQLMacro_NEW dsSQLMacro1;
+        private PMS5.Reports.dsSQLMacro dsSQLMacro1;
         private DevExpress.XtraEditors.SimpleButton btnInfo;
         private DevExpress.XtraEditors.CheckEdit cbForceInitBlocks;
         private DevExpress.XtraEditors.LabelControl lblPeriod;
@@ -647,7 +647,7 @@ DELETE FROM SUB_NETWORK_Shadow WHERE SystemUser_ID = {2};"
             this.btnInfo = new DevExpress.XtraEditors.SimpleButton();
             this.cbForceInitBlocks = new DevExpress.XtraEditors.CheckEdit();
             this.lblPeriod = new DevExpress.XtraEditors.LabelControl();
-            this.dsSQLMacro1 = new dsSQLMacro_NEW();
+            this.dsSQLMacro1 = new PMS5.Reports.dsSQLMacro();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.label1 = new DevExpress.XtraEditors.LabelControl();
             this.btnStart = new DevExpress.XtraEditors.SimpleButton();

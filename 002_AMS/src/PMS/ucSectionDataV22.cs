@@ -344,7 +344,7 @@ namespace PMS
         /// </summary>
         private System.Data.OleDb.OleDbDataAdapter daLupVodDefect;
         private System.Data.OleDb.OleDbCommand LupVodDefectSelectCommand;
-        private dsVodDefectLookup_NEW dsVodDefectLookup1;
+        private dsVodDefectLookup dsVodDefectLookup1;
         private System.Data.OleDb.OleDbDataAdapter daDataMethodLookup;
         private System.Data.OleDb.OleDbCommand DataMethodSelectCommand;
         /// <summary>
@@ -356,10 +356,10 @@ namespace PMS
         private DataSet_DATA_METHOD dsDataMethodLookup1;
         private System.Data.OleDb.OleDbDataAdapter daTreatCode;
         private System.Data.OleDb.OleDbCommand TreatCodeLookupSelectCommand;
-        private dsTreatCodeLookup_NEW dsTreatCodeLookup1;
+        private dsTreatCodeLookup dsTreatCodeLookup1;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpMethod;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpMisc;
-        private dsLupHierLookup_NEW dsLupHierLookup1;
+        private dsLupHierLookup dsLupHierLookup1;
         private System.Data.OleDb.OleDbDataAdapter daInfFlagLookup;
         /// <summary>
         /// Unlike the other lookup adapters, this one has insert, update and delete commands, so
@@ -369,10 +369,10 @@ namespace PMS
         private System.Data.OleDb.OleDbCommand InvFlagInsertCommand;
         private System.Data.OleDb.OleDbCommand InvFlagUpdateCommand;
         private System.Data.OleDb.OleDbCommand InvFlagDeleteCommand;
-        private dsLupInvFlag_NEW dsLupInvFlag1;
+        private dsLupInvFlag dsLupInvFlag1;
         private System.Data.OleDb.OleDbDataAdapter daInvAddLookup;
         private System.Data.OleDb.OleDbCommand oleDbSelectCommand1;
-        private dsInvAddLookup_NEW dsInvAddLookup1;
+        private dsInvAddLookup dsInvAddLookup1;
         private System.Data.OleDb.OleDbDataAdapter daFWD;
         private System.Data.OleDb.OleDbCommand cmdFWD_Select;
         private System.Data.OleDb.OleDbCommand cmdFWD_Insert;
