@@ -360,7 +360,7 @@ sealed class Session
         {
             using var r = cmd.ExecuteReader();
             var rows = new List<object[]>();
-            if (r.FieldCount == 0) { rowCount = r.RecordsAffected; return rows; }
+            if (r.FieldCount == 0) { r.Close(); rowCount = Math.Max(0, r.RecordsAffected); return rows; }
             cols = new List<Column>();
             for (int i = 0; i < r.FieldCount; i++) cols.Add(new Column(r.GetName(i), KindOf(r.GetDataTypeName(i), out var prec, out var scale)) { Precision = prec, Scale = scale });
             while (r.Read())
@@ -467,10 +467,10 @@ sealed class Session
         return names;
     }
 
-    void Done(long rows, bool count)
+    void Done(long rows, bool count, int curCmd)
     {
         if (nocount) count = false;
-        w.Done(depth > 0 ? (byte)0xFF : (byte)0xFD, count ? 0x11 : 0x01, count ? rows : 0);
+        w.Done(depth > 0 ? (byte)0xFF : (byte)0xFD, count ? 0x11 : 0x01, count ? rows : 0, curCmd);
     }
 
     /// <summary>Runs one translated statement; inside a transaction a savepoint keeps the transaction usable after an error.</summary>
@@ -486,7 +486,8 @@ sealed class Session
             throw;
         }
         if (cols != null) Send(cols, rows, SelectNames(st));
-        else Done(rowCount, st is InsertStatement or UpdateStatement or DeleteStatement or SelectStatement);
+        else Done(rowCount, st is InsertStatement or UpdateStatement or DeleteStatement or SelectStatement,
+            st switch { InsertStatement => 0xC3, DeleteStatement => 0xC4, UpdateStatement => 0xC5, _ => 0xC1 });
     }
 
     static SqlError Map(PostgresException e)
@@ -860,7 +861,8 @@ sealed class Session
             else throw new SqlError(201, $"Procedure or function '{bare}' expects parameter '{p.VariableName.Value}', which was not supplied.");
             f.Vars[p.VariableName.Value] = new Var { Type = type, Value = Coerce(val, type) };
         }
-        Statements(body.StatementList.Statements, f, toks);
+        var keepNocount = nocount;
+        try { Statements(body.StatementList.Statements, f, toks); } finally { nocount = keepNocount; }
         for (int k = 0; k < bound.Length; k++)
             if (bound[k] >= 0) outs[bound[k]] = f.Vars[body.Parameters[k].VariableName.Value].Value;
         return new CallResult { Status = f.Return ?? 0, Outputs = outs };

@@ -48,7 +48,7 @@ sealed class Translator : TSqlFragmentVisitor
             case SelectScalarExpression { ColumnName: not null }: case IdentityOptions:
             case UpdateSpecification: case DeleteSpecification:
             case AlterTableAddTableElementStatement: case AlterTableAlterColumnStatement: case DropIndexClause:
-            case BackwardsCompatibleDropIndexClause:
+            case BackwardsCompatibleDropIndexClause: case ExistsPredicate:
                 Mark(node); break;
             case QuerySpecification q when q.TopRowFilter != null:
                 Mark(node); break;
@@ -247,6 +247,7 @@ sealed class Translator : TSqlFragmentVisitor
                 return s;
             }
             case DropIndexClause dic: return Emit(dic.Index);
+            case ExistsPredicate ep: return "EXISTS " + Emit(ep.Subquery);
             case BackwardsCompatibleDropIndexClause bc: return Ident(bc.Index.BaseIdentifier.Value);
         }
         return null;
