@@ -35,9 +35,10 @@ CREATE OR REPLACE FUNCTION tds.getdate() RETURNS timestamp LANGUAGE sql AS 'sele
 CREATE OR REPLACE FUNCTION tds.sysdatetime() RETURNS timestamp LANGUAGE sql AS 'select localtimestamp';
 CREATE OR REPLACE FUNCTION tds.getutcdate() RETURNS timestamp LANGUAGE sql AS $$select (now() at time zone 'utc')::timestamp(3)$$;
 CREATE OR REPLACE FUNCTION tds.newid() RETURNS uuid LANGUAGE sql AS 'select gen_random_uuid()';
-CREATE OR REPLACE FUNCTION tds.charindex(text, text) RETURNS int LANGUAGE sql IMMUTABLE AS 'select strpos(lower($2), lower($1))';
+CREATE OR REPLACE FUNCTION tds.charindex(text, text) RETURNS int LANGUAGE sql IMMUTABLE AS $$select strpos(lower($2) COLLATE ""C"", lower($1) COLLATE ""C"")$$;
 CREATE OR REPLACE FUNCTION tds.charindex(text, text, int) RETURNS int LANGUAGE sql IMMUTABLE AS
-  'select case when strpos(lower(substr($2, greatest($3,1))), lower($1)) = 0 then 0 else strpos(lower(substr($2, greatest($3,1))), lower($1)) + greatest($3,1) - 1 end';
+  $$select case when tds.charindex($1, substr($2, greatest($3,1))) = 0 then 0 else tds.charindex($1, substr($2, greatest($3,1))) + greatest($3,1) - 1 end$$;
+CREATE OR REPLACE FUNCTION tds.replace(text, text, text) RETURNS text LANGUAGE sql IMMUTABLE AS $$select replace($1 COLLATE ""C"", $2 COLLATE ""C"", $3)$$;
 CREATE OR REPLACE FUNCTION tds.len(text) RETURNS int LANGUAGE sql IMMUTABLE AS $$select length(rtrim($1, ' '))$$;
 CREATE OR REPLACE FUNCTION tds.datalength(text) RETURNS int LANGUAGE sql IMMUTABLE AS 'select octet_length($1)';
 CREATE OR REPLACE FUNCTION tds.datalength(bytea) RETURNS int LANGUAGE sql IMMUTABLE AS 'select length($1)';
@@ -108,7 +109,7 @@ CREATE OR REPLACE VIEW sys.indexes AS
     i.indisprimary AS is_primary_key, i.indisunique AS is_unique
   FROM pg_index i JOIN pg_class c ON c.oid = i.indexrelid JOIN sys.objects o ON o.object_id = i.indrelid::int;
 CREATE OR REPLACE VIEW sys.databases AS
-  SELECT datname::text COLLATE tds.ci AS name, oid::int AS database_id FROM pg_database WHERE datallowconn AND datname <> 'postgres';
+  SELECT datname::text COLLATE tds.ci AS name, oid::int AS database_id FROM pg_database WHERE datallowconn AND NOT datistemplate AND datname <> 'postgres';
 CREATE OR REPLACE VIEW sys.dm_exec_requests AS SELECT 0 AS session_id, ''::varchar(32) AS command WHERE false;
 CREATE OR REPLACE VIEW sys.sysobjects AS
   SELECT name, object_id AS id, type AS xtype, type, parent_object_id AS parent_obj, 1 AS uid FROM sys.objects;

@@ -726,7 +726,9 @@ sealed class Session
     {
         var d = devices.FirstOrDefault() ?? throw new SqlError(3201, "No backup device given.");
         var file = Convert.ToString(d.PhysicalDevice != null ? Scalar(d.PhysicalDevice, f, toks) : IdOrValue(d.LogicalDevice, f, toks));
-        return file.Replace('\\', '/');
+        file = file.Replace('\\', '/');
+        if (file.Length > 2 && file[1] == ':' && char.IsLetter(file[0])) file = file[2..];   // drive letters dropped, as MONO_IOMAP does
+        return file;
     }
 
     void PgTool(string tool, string args)

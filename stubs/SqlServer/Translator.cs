@@ -189,7 +189,7 @@ sealed class Translator : TSqlFragmentVisitor
             case TryCastCall tcc: return $"CAST({Emit(tcc.Parameter)} AS {PgType(tcc.DataType, false)})";
             case IIfCall ii: return $"(CASE WHEN {Emit(ii.Predicate)} THEN {Emit(ii.ThenExpression)} ELSE {Emit(ii.ElseExpression)} END)";
             case LikePredicate lp:
-                return $"({Emit(lp.FirstExpression)})::text {(lp.NotDefined ? "NOT " : "")}ILIKE ({Emit(lp.SecondExpression)})::text"
+                return $"({Emit(lp.FirstExpression)})::text COLLATE \"C\" {(lp.NotDefined ? "NOT " : "")}ILIKE ({Emit(lp.SecondExpression)})::text"
                        + (lp.EscapeExpression != null ? " ESCAPE " + Emit(lp.EscapeExpression) : "");
             case SelectScalarExpression se:
             {
@@ -272,7 +272,7 @@ sealed class Translator : TSqlFragmentVisitor
             case "SCOPE_IDENTITY": return "tds.scope_identity()";
             case "LEN": case "CHARINDEX": case "GETDATE": case "GETUTCDATE": case "SYSDATETIME": case "YEAR": case "MONTH": case "DAY":
             case "OBJECT_ID": case "DB_ID": case "DB_NAME": case "COL_LENGTH": case "NEWID": case "ISNUMERIC": case "SPACE":
-            case "REPLICATE": case "DATALENGTH": case "SQUARE": case "FN_MY_PERMISSIONS": case "ROUND":
+            case "REPLICATE": case "DATALENGTH": case "SQUARE": case "FN_MY_PERMISSIONS": case "ROUND": case "REPLACE":
                 return $"tds.{name.ToLowerInvariant()}({Args(fc)})";
             case "CEILING": return $"ceil({Args(fc)})";
             case "SUSER_SNAME": case "SUSER_NAME": case "USER_NAME": case "CURRENT_USER": return "current_user";
@@ -327,6 +327,7 @@ sealed class Translator : TSqlFragmentVisitor
             if (tr.Alias != null && tr.Alias.Value.Equals(tname, StringComparison.OrdinalIgnoreCase)) { real = Emit(nt); alias = tr.Alias.Value; break; }
             if (tr.Alias == null && Name(nt).Equals(tname, StringComparison.OrdinalIgnoreCase)) { alias = Name(nt); break; }
         }
+        alias ??= OnlyReference(u.FromClause?.TableReferences, tname);
         var sets = string.Join(", ", u.SetClauses.Select(sc => sc is AssignmentSetClause a
             ? Ident(a.Column.MultiPartIdentifier.Identifiers[^1].Value) + " = " + Emit(a.NewValue) : Emit(sc)));
         string where = u.WhereClause?.SearchCondition != null ? Emit(u.WhereClause.SearchCondition) : null;
@@ -353,9 +354,18 @@ sealed class Translator : TSqlFragmentVisitor
             if (tr.Alias != null && tr.Alias.Value.Equals(tname, StringComparison.OrdinalIgnoreCase)) { real = Emit(tr.SchemaObject); alias = tr.Alias.Value; break; }
             if (tr.Alias == null && Name(tr.SchemaObject).Equals(tname, StringComparison.OrdinalIgnoreCase)) { alias = tname; break; }
         }
+        alias ??= OnlyReference(d.FromClause.TableReferences, tname);
         var from = string.Join(", ", d.FromClause.TableReferences.Select(Emit));
         if (alias == null) return $"DELETE FROM {real} USING {from}" + (where != null ? " WHERE " + where : "");
         return $"DELETE FROM {real} AS tds_u USING {from} WHERE tds_u.ctid = {Ident(alias)}.ctid" + (where != null ? $" AND ({where})" : "");
+    }
+
+    /// <summary>A target named by its table that the FROM holds once under an alias is that reference.</summary>
+    static string OnlyReference(IEnumerable<TableReference> refs, string table)
+    {
+        if (refs == null) return null;
+        var same = AllTables(refs).Where(t => Name(t.SchemaObject).Equals(table, StringComparison.OrdinalIgnoreCase)).ToList();
+        return same.Count == 1 && same[0].Alias != null ? same[0].Alias.Value : null;
     }
 
     static IEnumerable<NamedTableReference> AllTables(IEnumerable<TableReference> refs)
