@@ -15,6 +15,7 @@ sealed class Translator : TSqlFragmentVisitor
     readonly Func<string, string> variable;      // @name -> "$n"
     readonly Dictionary<int, List<TSqlFragment>> special = new();
     readonly Dictionary<int, string> tokenText = new();
+    int rootFirst;
     readonly HashSet<TSqlFragment> ciTypes = new(), intoTemp = new(), marked = new();
 
     public Translator(IList<TSqlParserToken> tokens, Func<string, string> variable)
@@ -23,6 +24,7 @@ sealed class Translator : TSqlFragmentVisitor
     public string Translate(TSqlFragment f)
     {
         f.Accept(this);
+        rootFirst = f.FirstTokenIndex;
         return EmitRange(f.FirstTokenIndex, f.LastTokenIndex, null).Trim();
     }
 
@@ -247,7 +249,10 @@ sealed class Translator : TSqlFragmentVisitor
                 return s;
             }
             case DropIndexClause dic: return Emit(dic.Index);
-            case ExistsPredicate ep: return "EXISTS " + Emit(ep.Subquery);
+            case ExistsPredicate ep:     // its range may start after the EXISTS keyword
+                if (toks[ep.FirstTokenIndex].TokenType == TSqlTokenType.Exists) return null;
+                return PrevSignificant(ep.FirstTokenIndex) >= rootFirst && toks[PrevSignificant(ep.FirstTokenIndex)].TokenType == TSqlTokenType.Exists
+                    ? null : "EXISTS " + Emit(ep.Subquery);
             case BackwardsCompatibleDropIndexClause bc: return Ident(bc.Index.BaseIdentifier.Value);
         }
         return null;
