@@ -2,7 +2,9 @@
 // (sqlserver.json beside the program; --port overrides the port), makes sure the master database and
 // its login table exist in PostgreSQL, and serves TDS clients on 127.0.0.1.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text.Json;
@@ -83,9 +85,25 @@ static class Server
         if (!DatabaseExists("master")) CreateDatabase("master");
         Open("master").Dispose();
 
-        var listener = new TcpListener(IPAddress.Loopback, S.Port);
-        listener.Start();
-        Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{S.Port}");
+        // 127.0.0.1, and the loopback address this machine's own name resolves to (127.0.1.1 on Debian),
+        // which the installer's reachability test connects to.
+        var addresses = new List<IPAddress> { IPAddress.Loopback };
+        try { addresses.AddRange(Dns.GetHostAddresses(Dns.GetHostName()).Where(a => a.AddressFamily == AddressFamily.InterNetwork && IPAddress.IsLoopback(a) && !a.Equals(IPAddress.Loopback))); }
+        catch (SocketException) { }
+        var threads = new List<Thread>();
+        foreach (var address in addresses.Distinct())
+        {
+            var listener = new TcpListener(address, S.Port);
+            try { listener.Start(); } catch (SocketException) when (!address.Equals(IPAddress.Loopback)) { continue; }
+            Console.WriteLine($"SQL Server stand-in listening on {address}:{S.Port}");
+            var t = new Thread(() => Accept(listener));
+            t.Start(); threads.Add(t);
+        }
+        foreach (var t in threads) t.Join();
+    }
+
+    static void Accept(TcpListener listener)
+    {
         while (true)
         {
             var client = listener.AcceptTcpClient();

@@ -317,7 +317,7 @@ sealed class Session
                     case "@@ROWCOUNT": return rowCount.ToString();
                     case "@@TRANCOUNT": return inTran ? "1" : "0";
                     case "@@ERROR": return "0";
-                    case "@@FETCH_STATUS": return "-1";
+                    case "@@FETCH_STATUS": return fetchStatus.ToString();
                     default: throw new SqlError(50000, $"{name} is not supported.");
                 }
             if (index.TryGetValue(name, out var p)) return p;
@@ -557,6 +557,7 @@ sealed class Session
                 var vars = q.SelectElements.Cast<SelectSetVariable>().ToList();
                 var sql = "SELECT " + string.Join(", ", vars.Select(v => Sql(v.Expression, f, toks, ps)));
                 var tail = q.FromClause == null && q.WhereClause == null ? "" : Sql(new TailFragment(q, vars[^1].LastTokenIndex + 1), f, toks, ps);
+                if (q.TopRowFilter != null) tail += " LIMIT (" + Sql(q.TopRowFilter.Expression, f, toks, ps) + ")";
                 var rows = Query(sql + " " + tail, ps, out _);
                 if (rows.Count > 0)
                     for (int k = 0; k < vars.Count; k++) { var v = f.Vars[vars[k].Variable.Name]; v.Value = Coerce(rows[^1][k], v.Type); }
@@ -702,8 +703,27 @@ sealed class Session
                 RunSql("CREATE OR REPLACE " + sql.Substring(sql.IndexOf("view", StringComparison.OrdinalIgnoreCase)), ps, st);
                 return;
             }
-            case DeclareCursorStatement: case OpenCursorStatement: case FetchCursorStatement: case CloseCursorStatement: case DeallocateCursorStatement:
-                throw new SqlError(50000, "Cursors are not supported by this server.");
+            case DeclareCursorStatement dc:
+                cursors[dc.Name.Value] = new Cursor { Select = dc.CursorDefinition.Select };
+                return;
+            case OpenCursorStatement oc:
+            {
+                var c = FindCursor(oc.Cursor);
+                c.Rows = Query(Sql(c.Select, f, toks, ps), ps, out _); c.Pos = 0;
+                return;
+            }
+            case FetchCursorStatement fc:
+            {
+                var c = FindCursor(fc.Cursor);
+                if (c.Rows == null || c.Pos >= c.Rows.Count) { fetchStatus = -1; return; }
+                var row = c.Rows[c.Pos++];
+                for (int k = 0; k < fc.IntoVariables.Count && k < row.Length; k++)
+                    if (f.Vars.TryGetValue(fc.IntoVariables[k].Name, out var v)) v.Value = Coerce(row[k], v.Type);
+                fetchStatus = 0;
+                return;
+            }
+            case CloseCursorStatement cc: FindCursor(cc.Cursor).Rows = null; return;
+            case DeallocateCursorStatement dc: cursors.Remove(dc.Cursor.Name.Value); return;
             default:
                 RunSql(Sql(st, f, toks, ps), ps, st);
                 return;
@@ -773,6 +793,13 @@ sealed class Session
     }
 
     // ---- procedures ----
+
+    sealed class Cursor { public SelectStatement Select; public List<object[]> Rows; public int Pos; }
+    readonly Dictionary<string, Cursor> cursors = new(StringComparer.OrdinalIgnoreCase);
+    int fetchStatus = -1;
+
+    Cursor FindCursor(CursorId id)
+        => cursors.TryGetValue(id.Name.Identifier?.Value ?? "", out var c) ? c : throw new SqlError(16916, $"A cursor with the name '{id.Name.Identifier?.Value}' does not exist.");
 
     sealed class CallResult { public int Status; public object[] Outputs; }
 
