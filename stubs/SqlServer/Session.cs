@@ -38,7 +38,8 @@ sealed class Session
     TdsStream io;
     NpgsqlConnection pg;
     string db = "master", loginDb = "master", login;
-    bool inTran, savepoint, nocount;
+    bool inTran, savepoint, nocount, fmtOnly;
+    (string Table, List<string> Columns) bulkTarget;
     long tranId;
     TokenWriter w;
     int depth;           // > 0 inside a procedure or RPC: DONEINPROC
@@ -70,6 +71,7 @@ sealed class Session
                         case 0x01: Batch(data); break;
                         case 0x03: Rpc(data); break;
                         case 0x0E: TransactionRequest(data); break;
+                        case 0x07: BulkLoad(data); break;
                         case 0x06: w.Done(0xFD, 0x20, 0); break;
                         default: w.Message(true, 50000, 1, 16, $"Request type {type} is not supported."); w.Done(0xFD, 2, 0); break;
                     }
@@ -220,6 +222,55 @@ sealed class Session
         }
     }
 
+    /// <summary>The rows that follow an INSERT BULK statement: COLMETADATA, ROW tokens, DONE.</summary>
+    void BulkLoad(byte[] data)
+    {
+        var r = new TdsReader(data);
+        long total = 0;
+        try
+        {
+            if (bulkTarget.Table == null) throw new SqlError(4804, "Bulk load data came without an INSERT BULK statement.");
+            if (r.U8() != 0x81) throw new SqlError(4804, "Bulk load data does not start with column metadata.");
+            int n = r.U16();
+            var infos = new List<TdsReader.TypeInfo>(); var names = new List<string>(); var types = new List<string>();
+            for (int i = 0; i < n; i++)
+            {
+                r.I32(); r.U16();
+                var ti = r.ReadTypeInfo(true); var name = r.BVarChar();
+                infos.Add(ti); names.Add(name); types.Add(TdsReader.Describe(ti, name).SqlType);
+                if (Trace) Console.Error.WriteLine($"bulk column {name} {types[^1]}");
+            }
+            var rows = new List<object[]>();
+            while (!r.End && r.U8() == 0xD1)
+            {
+                var row = new object[n];
+                for (int i = 0; i < n; i++) row[i] = r.ReadValue(infos[i], true);
+                rows.Add(row);
+            }
+            var head = $"INSERT INTO {bulkTarget.Table} ({string.Join(", ", names.Select(Translator.Ident))}) VALUES ";
+            int per = Math.Max(1, Math.Min(1000, 30000 / Math.Max(1, n)));
+            for (int k = 0; k < rows.Count; k += per)
+            {
+                var ps = new List<NpgsqlParameter>(); var values = new List<string>();
+                foreach (var row in rows.Skip(k).Take(per))
+                {
+                    var slots = new List<string>();
+                    for (int i = 0; i < n; i++)
+                    {
+                        ps.Add(new NpgsqlParameter { Value = Coerce(row[i], types[i]), NpgsqlDbType = DbType(types[i]) });
+                        slots.Add("$" + ps.Count);
+                    }
+                    values.Add("(" + string.Join(", ", slots) + ")");
+                }
+                Query(head + string.Join(", ", values), ps, out _);
+                total += rowCount;
+            }
+            w.Done(0xFD, 0x10, total, 0xC3);
+        }
+        catch (SqlError e) { Error(e); w.Done(0xFD, 2, 0); }
+        finally { bulkTarget = default; }
+    }
+
     void TransactionRequest(byte[] data)
     {
         var r = new TdsReader(data); r.SkipAllHeaders();
@@ -362,7 +413,13 @@ sealed class Session
             var rows = new List<object[]>();
             if (r.FieldCount == 0) { r.Close(); rowCount = Math.Max(0, r.RecordsAffected); return rows; }
             cols = new List<Column>();
-            for (int i = 0; i < r.FieldCount; i++) cols.Add(new Column(r.GetName(i), KindOf(r.GetDataTypeName(i), out var prec, out var scale)) { Precision = prec, Scale = scale });
+            for (int i = 0; i < r.FieldCount; i++)
+            {
+                var kind = KindOf(r.GetDataTypeName(i), out var prec, out var scale);
+                int mod = kind == Kind.Decimal && prec == 0 ? TypeModifier(r, i) : -1;
+                if (mod >= 4) { prec = (byte)Math.Min(38, ((mod - 4) >> 16) & 0xFFFF); scale = (byte)Math.Min(prec, (mod - 4) & 0xFFFF); }
+                cols.Add(new Column(r.GetName(i), kind) { Precision = prec, Scale = scale });
+            }
             while (r.Read())
             {
                 var row = new object[r.FieldCount];
@@ -377,6 +434,20 @@ sealed class Session
             return rows;
         }
         catch (PostgresException e) { throw Map(e); }
+    }
+
+    // The type modifier PostgreSQL sent for a result column (numeric precision and scale); Npgsql keeps it on its row description.
+    static readonly System.Reflection.FieldInfo RowDescription = typeof(NpgsqlDataReader).GetField("RowDescription", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+    static int TypeModifier(NpgsqlDataReader r, int i)
+    {
+        try
+        {
+            var rd = RowDescription?.GetValue(r);
+            var fd = rd?.GetType().GetProperty("Item")?.GetValue(rd, new object[] { i }) as Npgsql.BackendMessages.FieldDescription;
+            return fd?.TypeModifier ?? -1;
+        }
+        catch (Exception) { return -1; }
     }
 
     static Kind KindOf(string tn, out byte prec, out byte scale)
@@ -476,6 +547,11 @@ sealed class Session
     /// <summary>Runs one translated statement; inside a transaction a savepoint keeps the transaction usable after an error.</summary>
     void RunSql(string sql, List<NpgsqlParameter> ps, TSqlStatement st)
     {
+        if (fmtOnly)    // metadata only: selects give their columns and no rows, other statements do nothing
+        {
+            if (st is not SelectStatement { Into: null }) { Done(0, false, 0xC1); return; }
+            sql = "SELECT * FROM (" + sql + ") AS tds_f LIMIT 0";
+        }
         if (inTran) Exec(savepoint ? "RELEASE SAVEPOINT tds_s; SAVEPOINT tds_s" : "SAVEPOINT tds_s");
         savepoint = inTran;
         List<object[]> rows; List<Column> cols;
@@ -565,6 +641,7 @@ sealed class Session
             }
             case PredicateSetStatement p:
                 if ((p.Options & SetOptions.NoCount) != 0) nocount = p.IsOn;
+                if ((p.Options & SetOptions.FmtOnly) != 0) fmtOnly = p.IsOn;
                 return;
             case SetIdentityInsertStatement ii:
                 if (!ii.IsOn) ResyncIdentity(Sql(ii.Table, f, toks, ps));
@@ -689,6 +766,10 @@ sealed class Session
                 w.Message(false, 3014, 1, 0, $"RESTORE DATABASE successfully processed database '{name}' from '{file}'.");
                 return;
             }
+            case InsertBulkStatement ib:
+                bulkTarget = (Sql(ib.To, f, toks, ps), ib.ColumnDefinitions.Select(c => c.Column.ColumnIdentifier.Value).ToList());
+                Done(0, false, 0xC1);
+                return;
             case CreateTableStatement ct:
                 RunSql(Sql(st, f, toks, ps), ps, st);
                 RememberNames(ct.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value).Append(ct.SchemaObjectName.BaseIdentifier.Value));
@@ -859,6 +940,17 @@ sealed class Session
             case "sp_addrolemember": case "sp_droprolemember": case "sp_addrole": case "sp_grantdbaccess": case "sp_change_users_login":
             case "sp_defaultdb": case "sp_configure": case "sp_updatestats": case "sp_refreshview": case "sp_recompile": case "sp_reset_connection":
                 return new CallResult { Outputs = outs };
+            case "sp_tablecollations_100":
+            {
+                var ps2 = new List<NpgsqlParameter> { new() { Value = Convert.ToString(args[0].Value) } };
+                var crows = Query(@"SELECT a.attnum::int AS colid, a.attname::text AS name,
+                    CASE WHEN t.typcategory = 'S' THEN '\x0904d00034'::bytea END AS tds_collation_100,
+                    CASE WHEN t.typcategory = 'S' THEN 'SQL_Latin1_General_CP1_CI_AS' END AS collation_name
+                    FROM pg_attribute a JOIN pg_type t ON t.oid = a.atttypid
+                    WHERE a.attrelid::int = tds.object_id($1) AND a.attnum > 0 AND NOT a.attisdropped ORDER BY a.attnum", ps2, out var cols);
+                Send(cols, crows, null);
+                return new CallResult { Outputs = outs };
+            }
             case "sp_rename":
             {
                 var from = Convert.ToString(args[0].Value).Split('.'); var to = Convert.ToString(args[1].Value);

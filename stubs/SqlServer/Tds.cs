@@ -226,98 +226,144 @@ sealed class TdsReader
         if (total >= 4 && Pos + total <= b.Length) Pos += total;
     }
 
-    public RpcParam Param()
+    /// <summary>A TYPE_INFO as read: the type byte and its length, precision and scale.</summary>
+    public sealed class TypeInfo { public byte T; public int Max; public byte Prec, Scale; }
+
+    public TypeInfo ReadTypeInfo(bool columnMetadata = false)
     {
-        var p = new RpcParam { Name = BVarChar() };
-        byte status = U8(); p.Output = (status & 1) != 0;
-        byte t = U8();
-        Column col; object v = null;
+        var ti = new TypeInfo { T = U8() };
+        switch (ti.T)
+        {
+            case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24: ti.Max = U8(); break;
+            case 0x6A: case 0x6C: case 0x37: case 0x3F: ti.Max = U8(); ti.Prec = U8(); ti.Scale = U8(); break;
+            case 0x29: case 0x2A: case 0x2B: ti.Scale = U8(); break;
+            case 0xA5: case 0xAD: ti.Max = U16(); break;
+            case 0xA7: case 0xAF: case 0xE7: case 0xEF: ti.Max = U16(); Bytes(5); break;
+            case 0x22: case 0x23: case 0x63:
+                ti.Max = I32(); if (ti.T != 0x22) Bytes(5);
+                if (columnMetadata) { int parts = U8(); for (int i = 0; i < parts; i++) USVarChar(); }
+                break;
+            case 0x30: case 0x32: case 0x34: case 0x38: case 0x7F: case 0x3E: case 0x3B: case 0x3D: case 0x3C: case 0x28: break;
+            default: throw new NotSupportedException($"type 0x{ti.T:X2} is not supported");
+        }
+        return ti;
+    }
+
+    /// <summary>The column the stand-in would describe this type with, and the SQL Server type name.</summary>
+    public static (Column Col, string SqlType) Describe(TypeInfo ti, string name)
+    {
+        switch (ti.T)
+        {
+            case 0x30: return (new Column(name, Kind.TinyInt), "tinyint");
+            case 0x32: case 0x68: return (new Column(name, Kind.Bit), "bit");
+            case 0x34: return (new Column(name, Kind.SmallInt), "smallint");
+            case 0x38: return (new Column(name, Kind.Int), "int");
+            case 0x7F: return (new Column(name, Kind.BigInt), "bigint");
+            case 0x26:
+                return ti.Max == 8 ? (new Column(name, Kind.BigInt), "bigint") : ti.Max == 4 ? (new Column(name, Kind.Int), "int")
+                     : ti.Max == 2 ? (new Column(name, Kind.SmallInt), "smallint") : (new Column(name, Kind.TinyInt), "tinyint");
+            case 0x3E: return (new Column(name, Kind.Float), "float");
+            case 0x3B: return (new Column(name, Kind.Real), "real");
+            case 0x6D: return ti.Max == 4 ? (new Column(name, Kind.Real), "real") : (new Column(name, Kind.Float), "float");
+            case 0x3C: case 0x6E: return (new Column(name, Kind.Money), "money");
+            case 0x3D: case 0x6F: return (new Column(name, Kind.DateTime), "datetime");
+            case 0x24: return (new Column(name, Kind.Guid), "uniqueidentifier");
+            case 0x6A: case 0x6C: case 0x37: case 0x3F:
+                return (new Column(name, Kind.Decimal) { Precision = ti.Prec, Scale = ti.Scale }, $"decimal({ti.Prec},{ti.Scale})");
+            case 0x28: return (new Column(name, Kind.Date), "date");
+            case 0x29: return (new Column(name, Kind.Time), "time");
+            case 0x2A: case 0x2B: return (new Column(name, Kind.DateTime), "datetime2");
+            case 0xA5: case 0xAD: return (new Column(name, Kind.VarBinary) { Max = ti.Max == 0xFFFF }, "varbinary(max)");
+            case 0x22: return (new Column(name, Kind.VarBinary) { Max = true }, "varbinary(max)");
+            case 0x23: case 0x63: return (new Column(name, Kind.NVarChar) { Max = true }, "nvarchar(max)");
+            default:
+            {
+                bool uni = ti.T == 0xE7 || ti.T == 0xEF;
+                return (new Column(name, Kind.NVarChar) { Max = ti.Max == 0xFFFF },
+                        (uni ? "nvarchar" : "varchar") + (ti.Max == 0xFFFF ? "(max)" : $"({Math.Max(1, uni ? ti.Max / 2 : ti.Max)})"));
+            }
+        }
+    }
+
+    /// <summary>Reads one value of the given type (DBNull for NULL); in ROW data text types carry a text pointer.</summary>
+    public object ReadValue(TypeInfo ti, bool rowData = false)
+    {
+        byte t = ti.T;
         switch (t)
         {
-            case 0x30: col = new Column(p.Name, Kind.TinyInt); v = U8(); p.SqlType = "tinyint"; break;
-            case 0x32: col = new Column(p.Name, Kind.Bit); v = U8() != 0; p.SqlType = "bit"; break;
-            case 0x34: col = new Column(p.Name, Kind.SmallInt); v = (short)U16(); p.SqlType = "smallint"; break;
-            case 0x38: col = new Column(p.Name, Kind.Int); v = I32(); p.SqlType = "int"; break;
-            case 0x7F: col = new Column(p.Name, Kind.BigInt); v = I64(); p.SqlType = "bigint"; break;
-            case 0x3E: col = new Column(p.Name, Kind.Float); v = BitConverter.ToDouble(Bytes(8)); p.SqlType = "float"; break;
-            case 0x3B: col = new Column(p.Name, Kind.Real); v = BitConverter.ToSingle(Bytes(4)); p.SqlType = "real"; break;
-            case 0x3D: col = new Column(p.Name, Kind.DateTime); v = DateTime8(Bytes(8)); p.SqlType = "datetime"; break;
-            case 0x3C: col = new Column(p.Name, Kind.Money); v = Money(Bytes(8)); p.SqlType = "money"; break;
+            case 0x30: return U8();
+            case 0x32: return U8() != 0;
+            case 0x34: return (short)U16();
+            case 0x38: return I32();
+            case 0x7F: return I64();
+            case 0x3E: return BitConverter.ToDouble(Bytes(8));
+            case 0x3B: return BitConverter.ToSingle(Bytes(4));
+            case 0x3D: return DateTime8(Bytes(8));
+            case 0x3C: return Money(Bytes(8));
             case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:
             {
-                int max = U8(); int len = U8();
-                byte[] d = len == 0 ? null : Bytes(len);
+                int len = U8();
+                if (len == 0) return DBNull.Value;
+                var d = Bytes(len);
                 switch (t)
                 {
-                    case 0x26:
-                        col = new Column(p.Name, max == 8 ? Kind.BigInt : max == 4 ? Kind.Int : max == 2 ? Kind.SmallInt : Kind.TinyInt);
-                        p.SqlType = max == 8 ? "bigint" : max == 4 ? "int" : max == 2 ? "smallint" : "tinyint";
-                        if (d != null) v = len == 8 ? BitConverter.ToInt64(d) : len == 4 ? BitConverter.ToInt32(d) : len == 2 ? (object)BitConverter.ToInt16(d) : d[0];
-                        break;
-                    case 0x68: col = new Column(p.Name, Kind.Bit); p.SqlType = "bit"; if (d != null) v = d[0] != 0; break;
-                    case 0x6D: col = new Column(p.Name, max == 4 ? Kind.Real : Kind.Float); p.SqlType = max == 4 ? "real" : "float";
-                        if (d != null) v = len == 4 ? BitConverter.ToSingle(d) : BitConverter.ToDouble(d); break;
-                    case 0x6E: col = new Column(p.Name, Kind.Money); p.SqlType = "money";
-                        if (d != null) v = len == 4 ? BitConverter.ToInt32(d) / 10000m : Money(d); break;
-                    case 0x6F: col = new Column(p.Name, Kind.DateTime); p.SqlType = "datetime";
-                        if (d != null) v = len == 4 ? new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(d)).AddMinutes(BitConverter.ToUInt16(d, 2)) : DateTime8(d); break;
-                    default: col = new Column(p.Name, Kind.Guid); p.SqlType = "uniqueidentifier"; if (d != null) v = new Guid(d); break;
+                    case 0x26: return len == 8 ? BitConverter.ToInt64(d) : len == 4 ? BitConverter.ToInt32(d) : len == 2 ? (object)BitConverter.ToInt16(d) : d[0];
+                    case 0x68: return d[0] != 0;
+                    case 0x6D: return len == 4 ? BitConverter.ToSingle(d) : BitConverter.ToDouble(d);
+                    case 0x6E: return len == 4 ? BitConverter.ToInt32(d) / 10000m : Money(d);
+                    case 0x6F: return len == 4 ? new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(d)).AddMinutes(BitConverter.ToUInt16(d, 2)) : DateTime8(d);
+                    default: return new Guid(d);
                 }
-                break;
             }
             case 0x6A: case 0x6C: case 0x37: case 0x3F:
             {
-                U8(); byte prec = U8(), scale = U8(); int len = U8();
-                col = new Column(p.Name, Kind.Decimal) { Precision = prec, Scale = scale }; p.SqlType = $"decimal({prec},{scale})";
-                if (len > 0)
-                {
-                    byte sign = U8(); var mb = Bytes(len - 1);
-                    var mant = new BigInteger(mb, isUnsigned: true);
-                    decimal dv = (decimal)mant / (decimal)BigInteger.Pow(10, scale);
-                    v = sign == 0 ? -dv : dv;
-                }
-                break;
+                int len = U8();
+                if (len == 0) return DBNull.Value;
+                byte sign = U8(); var mant = new BigInteger(Bytes(len - 1), isUnsigned: true);
+                decimal dv = (decimal)mant / (decimal)BigInteger.Pow(10, ti.Scale);
+                return sign == 0 ? -dv : dv;
             }
-            case 0x28: { col = new Column(p.Name, Kind.Date); p.SqlType = "date"; int len = U8();
-                if (len == 3) { var d = Bytes(3); v = DateTime.MinValue.AddDays(d[0] | (d[1] << 8) | (d[2] << 16)); } break; }
+            case 0x28:
+            {
+                int len = U8(); if (len != 3) return DBNull.Value;
+                var d = Bytes(3); return DateTime.MinValue.AddDays(d[0] | (d[1] << 8) | (d[2] << 16));
+            }
             case 0x29: case 0x2A: case 0x2B:
             {
-                byte scale = U8(); int len = U8();
-                col = new Column(p.Name, t == 0x29 ? Kind.Time : Kind.DateTime); p.SqlType = t == 0x29 ? "time" : "datetime2";
-                if (len > 0)
-                {
-                    var d = Bytes(len); int tl = t == 0x29 ? len : len - 3 - (t == 0x2B ? 2 : 0);
-                    long units = 0; for (int i = tl - 1; i >= 0; i--) units = (units << 8) | d[i];
-                    for (int i = scale; i < 7; i++) units *= 10;
-                    if (t == 0x29) v = new TimeSpan(units);
-                    else { int days = d[tl] | (d[tl + 1] << 8) | (d[tl + 2] << 16); v = DateTime.MinValue.AddDays(days).AddTicks(units); }
-                }
-                break;
+                int len = U8(); if (len == 0) return DBNull.Value;
+                var d = Bytes(len); int tl = t == 0x29 ? len : len - 3 - (t == 0x2B ? 2 : 0);
+                long units = 0; for (int i = tl - 1; i >= 0; i--) units = (units << 8) | d[i];
+                for (int i = ti.Scale; i < 7; i++) units *= 10;
+                if (t == 0x29) return new TimeSpan(units);
+                int days = d[tl] | (d[tl + 1] << 8) | (d[tl + 2] << 16);
+                return DateTime.MinValue.AddDays(days).AddTicks(units);
             }
             case 0xA5: case 0xAD: case 0xA7: case 0xAF: case 0xE7: case 0xEF:
             {
-                int max = U16(); bool text = t != 0xA5 && t != 0xAD; bool uni = t == 0xE7 || t == 0xEF;
-                if (text) Bytes(5);
                 byte[] d;
-                if (max == 0xFFFF) d = Plp();
+                if (ti.Max == 0xFFFF) d = Plp();
                 else { int len = U16(); d = len == 0xFFFF ? null : Bytes(len); }
-                col = new Column(p.Name, text ? Kind.NVarChar : Kind.VarBinary) { Max = max == 0xFFFF };
-                p.SqlType = text ? (uni ? "nvarchar" : "varchar") + (max == 0xFFFF ? "(max)" : $"({Math.Max(1, uni ? max / 2 : max)})") : "varbinary(max)";
-                if (d != null) v = text ? (uni ? Encoding.Unicode.GetString(d) : Encoding.Latin1.GetString(d)) : d;
-                break;
+                if (d == null) return DBNull.Value;
+                if (t == 0xA5 || t == 0xAD) return d;
+                return t == 0xE7 || t == 0xEF ? Encoding.Unicode.GetString(d) : Encoding.Latin1.GetString(d);
             }
-            case 0x22: case 0x23: case 0x63:
+            default:   // text, ntext, image
             {
-                I32(); if (t != 0x22) Bytes(5);
-                int len = I32(); byte[] d = len == -1 ? null : Bytes(len);
-                col = new Column(p.Name, t == 0x22 ? Kind.VarBinary : Kind.NVarChar) { Max = true };
-                p.SqlType = t == 0x22 ? "varbinary(max)" : "nvarchar(max)";
-                if (d != null) v = t == 0x63 ? Encoding.Unicode.GetString(d) : t == 0x23 ? Encoding.Latin1.GetString(d) : d;
-                break;
+                if (rowData) { int ptr = U8(); if (ptr == 0) return DBNull.Value; Bytes(ptr + 8); }
+                int len = I32(); if (len == -1) return DBNull.Value;
+                var d = Bytes(len);
+                return t == 0x63 ? Encoding.Unicode.GetString(d) : t == 0x23 ? (object)Encoding.Latin1.GetString(d) : d;
             }
-            default: throw new NotSupportedException($"parameter type 0x{t:X2} is not supported");
         }
-        p.Col = col; p.Value = v ?? DBNull.Value;
+    }
+
+    public RpcParam Param()
+    {
+        var p = new RpcParam { Name = BVarChar() };
+        p.Output = (U8() & 1) != 0;
+        var ti = ReadTypeInfo();
+        (p.Col, p.SqlType) = Describe(ti, p.Name);
+        p.Value = ReadValue(ti);
         return p;
     }
 

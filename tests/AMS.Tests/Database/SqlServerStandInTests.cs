@@ -149,6 +149,36 @@ namespace AMS.Tests.Database
         }
 
         [Fact]
+        public void BulkCopyWritesRowsWithTheirTypes()
+        {
+            using (var c = Open())
+            {
+                Run(c, "IF OBJECT_ID('CIAT_RESULT') IS NOT NULL DROP TABLE CIAT_RESULT;" +
+                       "CREATE TABLE CIAT_RESULT (ID int IDENTITY(1,1) PRIMARY KEY, BLK_IDX int, INDEX_VALUE decimal(10,3), CALC_DATE datetime, NOTE nvarchar(20))");
+                var t = new DataTable();
+                t.Columns.Add("BLK_IDX", typeof(int)); t.Columns.Add("INDEX_VALUE", typeof(decimal));
+                t.Columns.Add("CALC_DATE", typeof(DateTime)); t.Columns.Add("NOTE", typeof(string));
+                t.Rows.Add(7, 1.5m, new DateTime(2024, 2, 29, 13, 45, 0), "first");
+                t.Rows.Add(8, DBNull.Value, DBNull.Value, DBNull.Value);
+                using (var bulk = new SqlBulkCopy(c) { DestinationTableName = "CIAT_RESULT" })
+                {
+                    foreach (DataColumn col in t.Columns) bulk.ColumnMappings.Add(col.ColumnName, col.ColumnName);
+                    bulk.WriteToServer(t);
+                }
+                using (var r = new SqlCommand("SELECT ID, INDEX_VALUE, CALC_DATE, NOTE FROM CIAT_RESULT ORDER BY BLK_IDX", c).ExecuteReader())
+                {
+                    Assert.True(r.Read());
+                    Assert.Equal(1, r.GetInt32(0));
+                    Assert.Equal(1.5m, r.GetDecimal(1));
+                    Assert.Equal(new DateTime(2024, 2, 29, 13, 45, 0), r.GetDateTime(2));
+                    Assert.Equal("first", r.GetString(3));
+                    Assert.True(r.Read());
+                    Assert.True(r.IsDBNull(1) && r.IsDBNull(2) && r.IsDBNull(3));
+                }
+            }
+        }
+
+        [Fact]
         public void LoginWithWrongPasswordIsRefused()
         {
             using (var c = Open())
