@@ -43,6 +43,7 @@ sealed class Session
     long tranId;
     TokenWriter w;
     int depth;           // > 0 inside a procedure or RPC: DONEINPROC
+    int tryDepth;        // > 0 inside BEGIN TRY
     long rowCount;
     SqlError lastError;
     Dictionary<string, string> storedNames;
@@ -353,7 +354,9 @@ sealed class Session
         foreach (var st in list)
         {
             if (f.Return != null) return;
-            Statement(st, f, toks);
+            try { Statement(st, f, toks); }
+            // constraint, truncation and arithmetic errors end the statement only, as on SQL Server
+            catch (SqlError e) when (tryDepth == 0 && e.Number is 2627 or 2601 or 547 or 515 or 8152 or 8134) { Error(e); }
         }
     }
 
@@ -673,9 +676,10 @@ sealed class Session
                 if (th.ErrorNumber == null) throw lastError ?? new SqlError(50000, "THROW");
                 throw new SqlError(Convert.ToInt32(Scalar(th.ErrorNumber, f, toks)), Convert.ToString(Scalar(th.Message, f, toks)));
             case TryCatchStatement tc:
-                try { Statements(tc.TryStatements.Statements, f, toks); }
+                try { tryDepth++; Statements(tc.TryStatements.Statements, f, toks); tryDepth--; }
                 catch (SqlError e)
                 {
+                    tryDepth--;
                     lastError = e;
                     if (inTran) { try { Exec("ROLLBACK TO SAVEPOINT tds_s"); } catch (SqlError) { } }
                     f.Vars["@@error_message"] = new Var { Type = "nvarchar(max)", Value = e.Message };
@@ -772,7 +776,8 @@ sealed class Session
                 return;
             case CreateTableStatement ct:
                 RunSql(Sql(st, f, toks, ps), ps, st);
-                RememberNames(ct.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value).Append(ct.SchemaObjectName.BaseIdentifier.Value));
+                if (!ct.SchemaObjectName.BaseIdentifier.Value.StartsWith("#"))
+                    RememberNames(ct.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value).Append(ct.SchemaObjectName.BaseIdentifier.Value));
                 return;
             case AlterTableAddTableElementStatement at:
                 RunSql(Sql(st, f, toks, ps), ps, st);
@@ -940,6 +945,23 @@ sealed class Session
             case "sp_addrolemember": case "sp_droprolemember": case "sp_addrole": case "sp_grantdbaccess": case "sp_change_users_login":
             case "sp_defaultdb": case "sp_configure": case "sp_updatestats": case "sp_refreshview": case "sp_recompile": case "sp_reset_connection":
                 return new CallResult { Outputs = outs };
+            case "sp_describe_first_result_set":
+            {
+                var dscript = (TSqlScript)Parse(Convert.ToString(args.Count > 0 ? args[0].Value : ""));
+                var first = dscript.Batches.SelectMany(b => b.Statements).FirstOrDefault();
+                var desc = new List<object[]>();
+                if (first is SelectStatement { Into: null })
+                {
+                    var ps2 = new List<NpgsqlParameter>();
+                    var sql = Sql(first, new Frame(), dscript.ScriptTokenStream, ps2);
+                    Query("SELECT * FROM (" + sql + ") AS tds_f LIMIT 0", ps2, out var fc);
+                    var names = SelectNames(first);
+                    for (int i = 0; i < fc.Count; i++)
+                        desc.Add(new object[] { false, i + 1, names != null && i < names.Count && names[i] != null ? names[i] : ColumnName(fc[i].Name), true, fc[i].Kind.ToString().ToLowerInvariant() });
+                }
+                Send(new List<Column> { new("is_hidden", Kind.Bit), new("column_ordinal", Kind.Int), new("name", Kind.NVarChar), new("is_nullable", Kind.Bit), new("system_type_name", Kind.NVarChar) }, desc, null);
+                return new CallResult { Outputs = outs };
+            }
             case "sp_tablecollations_100":
             {
                 var ps2 = new List<NpgsqlParameter> { new() { Value = Convert.ToString(args[0].Value) } };
