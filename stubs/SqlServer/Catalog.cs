@@ -23,6 +23,18 @@ UPDATE pg_cast SET castcontext = 'e' WHERE castsource = 'bool'::regtype AND cast
 -- string + string
 CREATE OR REPLACE FUNCTION tds.tcat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'select $1 || $2';
 DO $$ BEGIN CREATE OPERATOR tds.+ (leftarg = text, rightarg = text, function = tds.tcat); EXCEPTION WHEN duplicate_function THEN NULL; END $$;
+-- a string compared with a number is read as a number, as T-SQL converts it
+DO $$ DECLARE o text; n int := 0; BEGIN
+  FOREACH o IN ARRAY array['=', '<>', '<', '>', '<=', '>='] LOOP
+    n := n + 1;
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(text, numeric) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1::numeric ' || o || ' $2');
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(numeric, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1 ' || o || ' $2::numeric');
+    BEGIN
+      EXECUTE format('CREATE OPERATOR tds.%s (leftarg = text, rightarg = numeric, function = tds.tcmp%s)', o, n);
+      EXECUTE format('CREATE OPERATOR tds.%s (leftarg = numeric, rightarg = text, function = tds.tcmp%s)', o, n);
+    EXCEPTION WHEN duplicate_function THEN NULL; END;
+  END LOOP;
+END $$;
 -- SUM keeps int as int
 DO $$ BEGIN
   CREATE AGGREGATE tds.tsum(int4) (sfunc = int4pl, stype = int4);
