@@ -18,7 +18,21 @@ CREATE TABLE IF NOT EXISTS tds.procs (id serial PRIMARY KEY, name text COLLATE t
 CREATE TABLE IF NOT EXISTS tds.names (lower text PRIMARY KEY, name text);
 CREATE TABLE IF NOT EXISTS tds.logins (name text COLLATE tds.ci PRIMARY KEY, hash text, default_db text);
 -- bit columns are boolean: 0 and 1 compare and assign as in T-SQL
-UPDATE pg_cast SET castcontext = 'i' WHERE castsource = 'int4'::regtype AND casttarget = 'bool'::regtype;
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'int4'::regtype AND casttarget = 'bool'::regtype;
+CREATE OR REPLACE FUNCTION tds.beq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select $1 = ($2 <> 0)';
+CREATE OR REPLACE FUNCTION tds.beq(integer, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select ($1 <> 0) = $2';
+CREATE OR REPLACE FUNCTION tds.bne(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select $1 <> ($2 <> 0)';
+CREATE OR REPLACE FUNCTION tds.bne(integer, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select ($1 <> 0) <> $2';
+DO $$ BEGIN
+  CREATE OPERATOR tds.= (leftarg = boolean, rightarg = integer, function = tds.beq);
+  CREATE OPERATOR tds.= (leftarg = integer, rightarg = boolean, function = tds.beq);
+  CREATE OPERATOR tds.<> (leftarg = boolean, rightarg = integer, function = tds.bne);
+  CREATE OPERATOR tds.<> (leftarg = integer, rightarg = boolean, function = tds.bne);
+EXCEPTION WHEN duplicate_function THEN NULL; END $$;
+-- ISNULL: the second value takes the first one's type
+CREATE OR REPLACE FUNCTION tds.isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2)';
+CREATE OR REPLACE FUNCTION tds.isnull(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2 <> 0)';
+CREATE OR REPLACE FUNCTION tds.isnull(anyelement, text) RETURNS anyelement LANGUAGE plpgsql IMMUTABLE AS 'begin if $1 is null then return $2; end if; return $1; end';
 UPDATE pg_cast SET castcontext = 'e' WHERE castsource = 'bool'::regtype AND casttarget = 'int4'::regtype;
 -- string + string
 CREATE OR REPLACE FUNCTION tds.tcat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'select $1 || $2';

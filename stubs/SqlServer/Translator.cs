@@ -266,7 +266,7 @@ sealed class Translator : TSqlFragmentVisitor
         if (fc.CallTarget != null) return null;
         switch (name)
         {
-            case "ISNULL": return $"COALESCE({Args(fc)})";
+            case "ISNULL": return $"tds.isnull({Args(fc)})";
             case "COUNT": return fc.OverClause != null ? null : $"CAST({EmitRange(fc.FirstTokenIndex, fc.LastTokenIndex, fc)} AS int)";
             case "COUNT_BIG": return $"count({(fc.Parameters.Count == 1 && fc.Parameters[0] is ColumnReferenceExpression { ColumnType: ColumnType.Wildcard } ? "*" : (fc.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "") + Args(fc))})";
             case "SUM": return fc.OverClause != null ? null : $"tds.tsum({(fc.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "")}{Args(fc)})";
