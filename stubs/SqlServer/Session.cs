@@ -67,14 +67,24 @@ sealed class Session
                     var (type, status, data) = m.Value;
                     w = new TokenWriter();
                     if ((status & 0x18) != 0) Reset();
-                    switch (type)
+                    try
                     {
-                        case 0x01: Batch(data); break;
-                        case 0x03: Rpc(data); break;
-                        case 0x0E: TransactionRequest(data); break;
-                        case 0x07: BulkLoad(data); break;
-                        case 0x06: w.Done(0xFD, 0x20, 0); break;
-                        default: w.Message(true, 50000, 1, 16, $"Request type {type} is not supported."); w.Done(0xFD, 2, 0); break;
+                        switch (type)
+                        {
+                            case 0x01: Batch(data); break;
+                            case 0x03: Rpc(data); break;
+                            case 0x0E: TransactionRequest(data); break;
+                            case 0x07: BulkLoad(data); break;
+                            case 0x06: w.Done(0xFD, 0x20, 0); break;
+                            default: w.Message(true, 50000, 1, 16, $"Request type {type} is not supported."); w.Done(0xFD, 2, 0); break;
+                        }
+                    }
+                    catch (Exception e) when (e is not IOException)
+                    {
+                        // anything that is not a SQL error still ends the request with an error, not the connection
+                        if (Trace) Console.Error.WriteLine(e);
+                        w = new TokenWriter();
+                        w.Message(true, 50000, 1, 16, e.Message); w.Done(0xFD, 2, 0);
                     }
                     io.Write(0x04, w.Ms.ToArray());
                 }

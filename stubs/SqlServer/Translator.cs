@@ -80,8 +80,14 @@ sealed class Translator : TSqlFragmentVisitor
                 break;
             case SelectStatement ss when ss.Into != null && ss.Into.BaseIdentifier.Value.StartsWith("#"):
                 intoTemp.Add(ss.Into); break;
-            case TableHint th:
-                DropFragment(th); break;
+            case NamedTableReference nt when nt.TableHints.Count > 0:
+            {
+                int open = PrevSignificant(nt.TableHints[0].FirstTokenIndex), with = PrevSignificant(open);
+                int close = nt.TableHints[^1].LastTokenIndex + 1;
+                while (close < toks.Count && toks[close].TokenType != TSqlTokenType.RightParenthesis) close++;
+                Drop(with >= 0 && toks[with].TokenType == TSqlTokenType.With ? with : open, close);
+                break;
+            }
         }
     }
 
@@ -219,7 +225,9 @@ sealed class Translator : TSqlFragmentVisitor
             case QuerySpecification q:
             {
                 var top = q.TopRowFilter;
-                if (top.Percent || top.WithTies) return null;
+                if (top.WithTies) return null;
+                if (top.Percent)   // TOP 100 PERCENT (views with ORDER BY): all rows
+                    return EmitRange(q.FirstTokenIndex, top.FirstTokenIndex - 1, q) + EmitRange(top.LastTokenIndex + 1, q.LastTokenIndex, q);
                 return EmitRange(q.FirstTokenIndex, top.FirstTokenIndex - 1, q) + EmitRange(top.LastTokenIndex + 1, q.LastTokenIndex, q)
                        + " LIMIT (" + Emit(top.Expression) + ")";
             }
