@@ -135,7 +135,7 @@ CREATE OR REPLACE VIEW sys.indexes AS
     i.indisprimary AS is_primary_key, i.indisunique AS is_unique
   FROM pg_index i JOIN pg_class c ON c.oid = i.indexrelid JOIN sys.objects o ON o.object_id = i.indrelid::int;
 CREATE OR REPLACE VIEW sys.databases AS
-  SELECT datname::text COLLATE tds.ci AS name, oid::int AS database_id FROM pg_database WHERE datallowconn AND NOT datistemplate AND datname <> 'postgres';
+  SELECT coalesce(shobj_description(oid, 'pg_database'), datname::text) COLLATE tds.ci AS name, oid::int AS database_id FROM pg_database WHERE datallowconn AND NOT datistemplate AND datname <> 'postgres';
 CREATE OR REPLACE VIEW sys.dm_exec_requests AS SELECT 0 AS session_id, ''::varchar(32) AS command WHERE false;
 CREATE OR REPLACE VIEW sys.sysobjects AS
   SELECT name, object_id AS id, type AS xtype, type, parent_object_id AS parent_obj, 1 AS uid FROM sys.objects;
@@ -148,7 +148,8 @@ CREATE OR REPLACE FUNCTION tds.col_length(text, text) RETURNS int LANGUAGE sql S
   'select c.max_length::int from sys.columns c where c.object_id = tds.object_id($1) and c.name = $2 COLLATE tds.ci';
 CREATE OR REPLACE FUNCTION tds.db_id(text DEFAULT NULL) RETURNS int LANGUAGE sql STABLE AS
   'select database_id from sys.databases where name = coalesce(tds.basename($1), current_database()) COLLATE tds.ci';
-CREATE OR REPLACE FUNCTION tds.db_name() RETURNS text LANGUAGE sql STABLE AS 'select current_database()::text';
+CREATE OR REPLACE FUNCTION tds.db_name() RETURNS text LANGUAGE sql STABLE AS
+  $$select coalesce(shobj_description(oid, 'pg_database'), datname::text) from pg_database where datname = current_database()$$;
 CREATE OR REPLACE FUNCTION tds.fn_my_permissions(text, text) RETURNS TABLE (entity_name text, subentity_name text, permission_name text)
   LANGUAGE sql STABLE AS $$
   select coalesce($1, case upper($2) when 'SERVER' then 'server' else current_database() end), ''::text, p

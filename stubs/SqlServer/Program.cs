@@ -53,7 +53,11 @@ static class Server
     public static void CreateDatabase(string db)
     {
         using (var c = Admin())
+        {
             new NpgsqlCommand($"CREATE DATABASE {Translator.Ident(PgName(db))} TEMPLATE template0 ENCODING 'UTF8'", c).ExecuteNonQuery();
+            // the name as SQL Server was given it, for sys.databases and DB_NAME()
+            new NpgsqlCommand($"COMMENT ON DATABASE {Translator.Ident(PgName(db))} IS '{db.Trim('[', ']').Replace("'", "''")}'", c).ExecuteNonQuery();
+        }
         ready.TryRemove(PgName(db), out _);
     }
 
