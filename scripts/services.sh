@@ -8,7 +8,7 @@ PGBIN=$(ls -d /usr/lib/postgresql/*/bin 2>/dev/null | sort -V | tail -1)
 PGDATA=/tmp/ams-pg
 PGPORT=5433
 TDSPORT=${TDS_PORT:-1433}
-LOG=/tmp/ams-sqlserver.log
+LOG=/tmp/ams-sqlserver-$TDSPORT.log
 asuser() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
 listening() { (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null; }
 
@@ -25,13 +25,13 @@ start)
   if ! listening $TDSPORT; then
     dotnet build stubs/SqlServer/SqlServer.csproj -v q -nologo -clp:NoSummary >/dev/null || exit 1
     nohup dotnet stubs/SqlServer/bin/SqlServer.dll --port $TDSPORT >$LOG 2>&1 &
-    echo $! >/tmp/ams-sqlserver.pid
+    echo $! >/tmp/ams-sqlserver-$TDSPORT.pid
     for i in $(seq 1 100); do listening $TDSPORT && break; sleep 0.2; done
     listening $TDSPORT || { cat $LOG; exit 1; }
   fi
   ;;
 stop)
-  [ -f /tmp/ams-sqlserver.pid ] && kill "$(cat /tmp/ams-sqlserver.pid)" 2>/dev/null; rm -f /tmp/ams-sqlserver.pid
+  [ -f /tmp/ams-sqlserver-$TDSPORT.pid ] && kill "$(cat /tmp/ams-sqlserver-$TDSPORT.pid)" 2>/dev/null; rm -f /tmp/ams-sqlserver-$TDSPORT.pid
   [ -f $PGDATA/postmaster.pid ] && asuser "$PGBIN/pg_ctl" -D $PGDATA -w stop >/dev/null
   ;;
 esac

@@ -24,9 +24,10 @@ namespace AMS.Tests.Database
             return Regex.Match(json, "\"SaPassword\"\\s*:\\s*\"([^\"]*)\"").Groups[1].Value;
         }
 
-        // The form of DataConnector.CreateSqlConnectionString.
+        // The form of DataConnector.CreateSqlConnectionString; TDS_PORT (as scripts/services.sh takes it) picks another port.
         static string ConnectionString(string db, string user, string password) =>
-            "Data Source=127.0.0.1;Initial Catalog=" + db + ";Persist Security Info=True;User ID=" + user + ";Password=" + password +
+            "Data Source=127.0.0.1" + (Environment.GetEnvironmentVariable("TDS_PORT") is string port && port.Length > 0 ? "," + port : "") +
+            ";Initial Catalog=" + db + ";Persist Security Info=True;User ID=" + user + ";Password=" + password +
             ";TrustServerCertificate=True;Connection Timeout=60;ConnectRetryCount=6;ConnectRetryInterval=2";
 
         static SqlConnection Open()
