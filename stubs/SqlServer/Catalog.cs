@@ -57,6 +57,14 @@ DO $$ BEGIN
   CREATE AGGREGATE tds.tsum(float8) (sfunc = float8pl, stype = float8);
   CREATE AGGREGATE tds.tsum(float4) (sfunc = float4pl, stype = float4);
 EXCEPTION WHEN duplicate_function THEN NULL; END $$;
+-- AVG of integers is an integer
+CREATE OR REPLACE FUNCTION tds.avg_int(int8[]) RETURNS int4 LANGUAGE sql IMMUTABLE AS 'select case when $1[1] = 0 then null else ($1[2] / $1[1])::int4 end';
+DO $$ BEGIN
+  CREATE AGGREGATE tds.tavg(int4) (sfunc = int4_avg_accum, stype = int8[], finalfunc = tds.avg_int, initcond = '{0,0}');
+  CREATE AGGREGATE tds.tavg(int2) (sfunc = int2_avg_accum, stype = int8[], finalfunc = tds.avg_int, initcond = '{0,0}');
+  CREATE AGGREGATE tds.tavg(numeric) (sfunc = numeric_avg_accum, stype = internal, finalfunc = numeric_avg);
+  CREATE AGGREGATE tds.tavg(float8) (sfunc = float8_accum, stype = float8[], finalfunc = float8_avg, initcond = '{0,0,0}');
+EXCEPTION WHEN duplicate_function THEN NULL; END $$;
 CREATE OR REPLACE FUNCTION tds.getdate() RETURNS timestamp LANGUAGE sql AS 'select localtimestamp(3)';
 CREATE OR REPLACE FUNCTION tds.sysdatetime() RETURNS timestamp LANGUAGE sql AS 'select localtimestamp';
 CREATE OR REPLACE FUNCTION tds.getutcdate() RETURNS timestamp LANGUAGE sql AS $$select (now() at time zone 'utc')::timestamp(3)$$;

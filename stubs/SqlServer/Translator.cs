@@ -278,6 +278,7 @@ sealed class Translator : TSqlFragmentVisitor
             case "COUNT": return fc.OverClause != null ? null : $"CAST({EmitRange(fc.FirstTokenIndex, fc.LastTokenIndex, fc)} AS int)";
             case "COUNT_BIG": return $"count({(fc.Parameters.Count == 1 && fc.Parameters[0] is ColumnReferenceExpression { ColumnType: ColumnType.Wildcard } ? "*" : (fc.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "") + Args(fc))})";
             case "SUM": return fc.OverClause != null ? null : $"tds.tsum({(fc.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "")}{Args(fc)})";
+            case "AVG": return fc.OverClause != null ? null : $"tds.tavg({(fc.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "")}{Args(fc)})";
             case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":
                 if (fc.Parameters.Count > 0 && fc.Parameters[0] is ColumnReferenceExpression cr)
                     return $"tds.{(name == "DATENAME" ? "datepart" : name.ToLowerInvariant())}('{cr.MultiPartIdentifier.Identifiers[^1].Value}', {Args(fc, 1)})";
