@@ -32,7 +32,11 @@ start)
   ;;
 stop)
   [ -f /tmp/ams-sqlserver-$TDSPORT.pid ] && kill "$(cat /tmp/ams-sqlserver-$TDSPORT.pid)" 2>/dev/null; rm -f /tmp/ams-sqlserver-$TDSPORT.pid
-  [ -f $PGDATA/postmaster.pid ] && asuser "$PGBIN/pg_ctl" -D $PGDATA -w stop >/dev/null
+  sleep 0.5
+  # PostgreSQL stops only when no other client (another stand-in) still uses it
+  busy=$("$PGBIN/psql" -h 127.0.0.1 -p $PGPORT -U postgres -d postgres -Atc \
+    "select count(*) from pg_stat_activity where backend_type = 'client backend' and pid <> pg_backend_pid()" 2>/dev/null || echo 0)
+  [ "$busy" = 0 ] && [ -f $PGDATA/postmaster.pid ] && asuser "$PGBIN/pg_ctl" -D $PGDATA -w stop >/dev/null
   ;;
 esac
 exit 0
