@@ -175,7 +175,8 @@ sealed class Session
         if (inTran) { try { new NpgsqlCommand("ROLLBACK", pg).ExecuteNonQuery(); } catch { } inTran = false; }
         try { new NpgsqlCommand("DISCARD TEMP", pg).ExecuteNonQuery(); } catch { }
         if (!db.Equals(loginDb, StringComparison.OrdinalIgnoreCase)) Use(loginDb, false);
-        nocount = false;
+        nocount = false; fmtOnly = false; cursors.Clear();
+        w.EnvChangeBytes(18, Array.Empty<byte>(), Array.Empty<byte>());   // reset acknowledged
     }
 
     // ---- requests ----
