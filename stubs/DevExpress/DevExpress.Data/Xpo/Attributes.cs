@@ -20,7 +20,7 @@ namespace DevExpress.Xpo
     {
         public KeyAttribute() { }
         public KeyAttribute(bool autoGenerate) { AutoGenerate = autoGenerate; }
-        public bool AutoGenerate { get; }
+        public bool AutoGenerate { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
