@@ -42,7 +42,6 @@ namespace DevExpress.Xpo
             AssociationReference = classInfo.ObjectProperties.FirstOrDefault(m => owner.ClassInfo.IsAssignableTo(m.ReferenceType) && assoc != null && ((AssociationAttribute)m.FindAttributeInfo(typeof(AssociationAttribute)))?.Name == assoc.Name)
                 ?? classInfo.ObjectProperties.FirstOrDefault(m => owner.ClassInfo.IsAssignableTo(m.ReferenceType));
             if (AssociationReference != null) criteria = new BinaryOperator(new OperandProperty(AssociationReference.Name), new OperandValue(owner), BinaryOperatorType.Equal);
-            if (session.IsNewObject(owner)) loaded = true;
         }
 
         public Session Session { get { return session; } set { session = value; Invalidate(); } }
@@ -85,11 +84,16 @@ namespace DevExpress.Xpo
             loaded = true;
             if (session == null || classInfo == null) return;
             if (owner != null && AssociationReference == null) return;
-            items.AddRange(session.LoadObjects(classInfo, criteria, sorting, TopReturnedObjects, SelectDeleted, false));
+            if (owner == null || !session.IsNewObject(owner))
+            {
+                var list = session.LoadObjects(classInfo, criteria, sorting, TopReturnedObjects, SelectDeleted, false);
+                items.Clear();
+                items.AddRange(list);
+            }
             if (owner != null)
             {
                 // objects of this session that point at the owner but are not saved yet
-                foreach (var o in session.objectsToSave)
+                foreach (var o in session.objectsToSave.Concat(session.NewObjects))
                     if (!items.Contains(o) && classInfo.ClassType.IsInstanceOfType(o) && o.ClassInfo.IsAssignableTo(classInfo) && ReferenceEquals(AssociationReference.GetValue(o), owner)) items.Add(o);
             }
             OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
@@ -99,7 +103,6 @@ namespace DevExpress.Xpo
         {
             loaded = false;
             items.Clear();
-            if (owner != null && session.IsNewObject(owner)) loaded = true;
             OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 

@@ -69,6 +69,15 @@ namespace DevExpress.Xpo
         protected virtual void OnChanged(string propertyName, object oldValue, object newValue)
         {
             if (!Loading) session.MarkChanged(this);
+            if (oldValue is PersistentBase || newValue is PersistentBase)
+            {
+                var m = ClassInfoCore.FindMember(propertyName);
+                if (m != null && m.ReferenceType != null)
+                {
+                    if (oldValue is PersistentBase po) foreach (var c in po.LoadedCollections) if (c.AssociationReference == m) c.NoteReference(this, false);
+                    if (newValue is PersistentBase pn) foreach (var c in pn.LoadedCollections) if (c.AssociationReference == m) c.NoteReference(this, true);
+                }
+            }
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 

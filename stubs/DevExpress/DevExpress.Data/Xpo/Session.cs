@@ -99,6 +99,7 @@ namespace DevExpress.Xpo
         internal readonly List<PersistentBase> objectsToSave = new List<PersistentBase>();
         internal readonly List<PersistentBase> objectsToDelete = new List<PersistentBase>();
         readonly HashSet<PersistentBase> newObjects = new HashSet<PersistentBase>();
+        internal IEnumerable<PersistentBase> NewObjects { get { return newObjects.ToList(); } }
         Dictionary<string, IList> joinCache;
         bool explicitTransaction;
 
@@ -641,6 +642,7 @@ namespace DevExpress.Xpo
             foreach (var o in toSave) { o.IsSaving = true; o.OnSaving(); ObjectSaving?.Invoke(this, new ObjectManipulationEventArgs(this, o)); }
             // OnSaving may have touched more objects
             foreach (var o in objectsToSave) if (!toSave.Contains(o)) toSave.Add(o);
+            foreach (var ci in toSave.Concat(toDelete).Select(o => o.ClassInfo).Distinct().ToList()) EnsureSchema(ci);
             var ctx = Context;
             bool ownTx = !ctx.InTransaction;
             if (ownTx) Run(() => { ctx.BeginTransaction(); return 0; });
