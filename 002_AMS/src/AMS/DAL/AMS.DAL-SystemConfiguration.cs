@@ -1,6 +1,5 @@
 using AMS.Installer;
 using AMS.Utility;
-using AMS.Utility.Extensions;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

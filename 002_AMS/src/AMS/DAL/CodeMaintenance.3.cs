@@ -2,17 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.Xpo;
-using DevExpress.XtraReports.UI;
 
 namespace AMS.DAL
 {
     static partial class CodeMaintenance
     {
-        /// <summary>
-        /// This value is also the field ID of RiskPriorityNumber in the core table definition
-        /// below. Changing it changes that field's ID, and any new core field must not reuse 49.
-        /// </summary>
-        const int Map_CoordinateSystem_RecordCount = 49;
 
         /// <summary>
         /// Method Creates the list of System Application Modules and their unique codes.

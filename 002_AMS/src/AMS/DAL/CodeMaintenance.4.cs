@@ -3,9 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data.Common;
-using AMS.EntityClasses;
-using AMS.DataAccessLayer;
-using AMS.BusinessLayer;
 
 namespace AMS.DAL
 {

@@ -1,4 +1,3 @@
-using AMS.Log;
 using System.Data.SqlClient;
 
 namespace AMS.DAL

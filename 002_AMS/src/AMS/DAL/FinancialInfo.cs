@@ -3,12 +3,9 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.Data.Linq;
-using DevExpress.Export;
-using DevExpress.Printing.ExportHelpers;
 using DevExpress.Xpo.Helpers;
 using DevExpress.Xpo.Logger;
 using System.ComponentModel;
-using DevExpress.XtraExport.Helpers;
 
 namespace AMS.DAL
 {

@@ -8,11 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using AMS.Common;
-using AMS.Document;
 using AMS.Integration;
-using AMS.Model;
-using AMS.Scheduler;
 using AMS.Utility;
 
 using DevExpress.Data.Filtering;
@@ -31,9 +27,7 @@ using DevExpress.Xpo;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraVerticalGrid;
 
-using PixelMap = AMS.Common.PixelMap;
 using AMS.Installer;
-using AMS.Forms.UserControls;
 
 namespace AMS.DAL
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
-using AMS.Portal;
 
 namespace AMS.DAL
 {

@@ -1,9 +1,7 @@
 using DevExpress.DataAccess.Native.Sql;
 using DevExpress.DataAccess.Sql;
 using DevExpress.DataProcessing;
-using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
-using DevExpress.XtraExport;
 using DevExpress.Xpo;
 using System;
 using System.IO;

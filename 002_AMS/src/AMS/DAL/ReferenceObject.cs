@@ -1,4 +1,3 @@
-using AMS.Forms.SystemSetup.Data;
 using DevExpress.Utils;
 using DevExpress.Xpo;
 using System;

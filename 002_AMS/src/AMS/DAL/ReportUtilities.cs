@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;

@@ -1,4 +1,3 @@
-using AMS.Core;
 using AMS.Installer;
 using Microsoft.Win32;
 using System;

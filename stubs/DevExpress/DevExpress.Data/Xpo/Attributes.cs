@@ -70,6 +70,7 @@ namespace DevExpress.Xpo
         public IndexedAttribute(string additionalFields) { AdditionalFields = additionalFields; }
         public string AdditionalFields { get; }
         public bool Unique { get; set; }
+        public string Name { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Class)]

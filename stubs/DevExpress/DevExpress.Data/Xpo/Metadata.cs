@@ -333,7 +333,7 @@ namespace DevExpress.Xpo.Metadata
                     if (t.GetColumn(c.Name) != null) continue;
                     t.AddColumn(c);
                     if (m.IsKey) t.PrimaryKey = new DBPrimaryKey(new[] { c.Name });
-                    if (m.IsIndexed) t.Indexes.Add(new DBIndex("i" + m.MappingField + "_" + TableName, new[] { c.Name }, false));
+                    if (m.IsIndexed) { var ia = (IndexedAttribute)m.FindAttributeInfo(typeof(IndexedAttribute)); t.Indexes.Add(new DBIndex(ia.Name ?? "i" + m.MappingField + "_" + TableName, new[] { c.Name }, ia.Unique)); }
                     if (m.ReferenceType != null && m.ReferenceType.KeyProperty != null)
                         t.ForeignKeys.Add(new DBForeignKey(new[] { c.Name }, m.ReferenceType.TableName, new[] { m.ReferenceType.KeyProperty.MappingField }));
                 }
