@@ -37,16 +37,19 @@ UPDATE pg_cast SET castcontext = 'e' WHERE castsource = 'bool'::regtype AND cast
 -- string + string
 CREATE OR REPLACE FUNCTION tds.tcat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'select $1 || $2';
 DO $$ BEGIN CREATE OPERATOR tds.+ (leftarg = text, rightarg = text, function = tds.tcat); EXCEPTION WHEN duplicate_function THEN NULL; END $$;
--- a string compared with a number is read as a number, as T-SQL converts it
-DO $$ DECLARE o text; n int := 0; BEGIN
+-- a string compared with a number or a date is read as one, as T-SQL converts it
+DO $$ DECLARE o text; a text; n int := 0; BEGIN
   FOREACH o IN ARRAY array['=', '<>', '<', '>', '<=', '>='] LOOP
     n := n + 1;
     EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(text, numeric) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1::numeric ' || o || ' $2');
     EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(numeric, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1 ' || o || ' $2::numeric');
-    BEGIN
-      EXECUTE format('CREATE OPERATOR tds.%s (leftarg = text, rightarg = numeric, function = tds.tcmp%s)', o, n);
-      EXECUTE format('CREATE OPERATOR tds.%s (leftarg = numeric, rightarg = text, function = tds.tcmp%s)', o, n);
-    EXCEPTION WHEN duplicate_function THEN NULL; END;
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(text, timestamp) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1::timestamp ' || o || ' $2');
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(timestamp, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1 ' || o || ' $2::timestamp');
+    FOREACH a IN ARRAY array['text,numeric', 'numeric,text', 'text,timestamp', 'timestamp,text'] LOOP
+      BEGIN
+        EXECUTE format('CREATE OPERATOR tds.%s (leftarg = %s, rightarg = %s, function = tds.tcmp%s)', o, split_part(a, ',', 1), split_part(a, ',', 2), n);
+      EXCEPTION WHEN duplicate_function THEN NULL; END;
+    END LOOP;
   END LOOP;
 END $$;
 -- SUM keeps int as int
