@@ -98,7 +98,7 @@ CREATE OR REPLACE FUNCTION tds.dateadd(text, numeric, timestamp) RETURNS timesta
 CREATE OR REPLACE FUNCTION tds.datepart(text, timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$
   select case tds.unit($1) when 'weekday' then extract(dow from $2)::int + 1 when 'dw' then extract(dow from $2)::int + 1
     when 'day' then case when lower($1) in ('dy','y','dayofyear') then extract(doy from $2)::int else extract(day from $2)::int end
-    else extract(field from $2)::int end from (select tds.unit($1) as field) f$$;
+    else date_part(tds.unit($1), $2)::int end$$;
 CREATE OR REPLACE FUNCTION tds.datediff(text, timestamp, timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$
   select case tds.unit($1)
     when 'year' then (extract(year from $3) - extract(year from $2))::int

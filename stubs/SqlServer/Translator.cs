@@ -280,9 +280,9 @@ sealed class Translator : TSqlFragmentVisitor
             case "SUM": return fc.OverClause != null ? null : $"tds.tsum({(fc.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "")}{Args(fc)})";
             case "AVG": return fc.OverClause != null ? null : $"tds.tavg({(fc.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "")}{Args(fc)})";
             case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":
-                if (fc.Parameters.Count > 0 && fc.Parameters[0] is ColumnReferenceExpression cr)
-                    return $"tds.{(name == "DATENAME" ? "datepart" : name.ToLowerInvariant())}('{cr.MultiPartIdentifier.Identifiers[^1].Value}', {Args(fc, 1)})";
-                return null;
+                if (fc.Parameters.Count < 2) return null;
+                var part = toks[fc.Parameters[0].FirstTokenIndex].Text.Trim('[', ']', '"', '\'');   // the date part is a bare word
+                return $"tds.{(name == "DATENAME" ? "datepart" : name.ToLowerInvariant())}('{part.Replace("'", "")}', {Args(fc, 1)})";
             case "SCOPE_IDENTITY": return "tds.scope_identity()";
             case "LEN": case "CHARINDEX": case "GETDATE": case "GETUTCDATE": case "SYSDATETIME": case "YEAR": case "MONTH": case "DAY":
             case "OBJECT_ID": case "DB_ID": case "DB_NAME": case "COL_LENGTH": case "NEWID": case "ISNUMERIC": case "SPACE":
