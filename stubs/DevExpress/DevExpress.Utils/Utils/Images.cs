@@ -83,7 +83,7 @@ namespace DevExpress.Utils
         public void Add(Image image, string key) { Add(image); keys[Count - 1] = key; }
     }
 
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
@@ -94,6 +94,8 @@ namespace DevExpress.Utils
         public void AddImage(Image image) => Images.Add(image);
         public void AddImage(Image image, string key) => Images.Add(image, key);
         public void Clear() => Images.Clear();
+        public void BeginInit() { }
+        public void EndInit() { }
         public ImageList ToImageList()
         {
             var l = new ImageList { ImageSize = ImageSize };
@@ -102,7 +104,7 @@ namespace DevExpress.Utils
         }
     }
 
-    public class SvgImageCollection : Component
+    public class SvgImageCollection : Component, ISupportInitialize
     {
         readonly List<SvgImage> images = new List<SvgImage>();
         readonly List<string> names = new List<string>();
@@ -112,6 +114,8 @@ namespace DevExpress.Utils
         public void Add(string name, SvgImage image) { names.Add(name); images.Add(image); }
         public void Add(SvgImage image) => Add("", image);
         public int Count => images.Count;
+        public void BeginInit() { }
+        public void EndInit() { }
         public SvgImage this[int i] => images[i];
         public SvgImage this[string name] { get { int i = names.IndexOf(name); return i < 0 ? null : images[i]; } }
     }

@@ -50,9 +50,11 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Behaviors
 {
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, ISupportInitialize
     {
         public BehaviorManager() { }
         public BehaviorManager(IContainer container) { container?.Add(this); }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

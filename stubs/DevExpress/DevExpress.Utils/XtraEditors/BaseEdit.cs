@@ -113,7 +113,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Base of all editors: keeps EditValue and raises EditValueChanging/EditValueChanged.</summary>
-    public class BaseEdit : BaseControl
+    public class BaseEdit : BaseControl, ISupportInitialize
     {
         RepositoryItem properties;
         object editValue;
@@ -206,6 +206,8 @@ namespace DevExpress.XtraEditors
             return true;
         }
         public virtual void Reset() => EditValue = null;
+        public void BeginInit() { }
+        public void EndInit() { }
         public virtual void SelectAll() { }
         public virtual void SendKey(object message, KeyPressEventArgs e) { }
         public void RefreshEditValue() => UpdateDisplay();

@@ -15,7 +15,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         BorderStyles borderStyle;
         public PanelControl() { }
@@ -25,6 +25,8 @@ namespace DevExpress.XtraEditors
         public Image ContentImage { get; set; }
         public ContentAlignment ContentImageAlignment { get; set; }
         public bool AllowTouchScroll { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         protected override void OnCreateControl() { AppearanceApply.To(this, Appearance); if (ContentImage != null) BackgroundImage = ContentImage; base.OnCreateControl(); }
     }
 
@@ -40,7 +42,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A group box whose caption may carry header buttons (shown as small buttons at its top right).</summary>
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
         readonly FlowLayoutPanel header = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Anchor = AnchorStyles.Top | AnchorStyles.Right, Padding = Padding.Empty, Margin = Padding.Empty, BackColor = Color.Transparent };
         bool showCaption = true;
@@ -60,6 +62,8 @@ namespace DevExpress.XtraEditors
         public event BaseButtonEventHandler CustomButtonChecked;
         public event BaseButtonEventHandler CustomButtonUnchecked;
 
+        public void BeginInit() { }
+        public void EndInit() { }
         void BuildHeaderButtons()
         {
             header.Controls.Clear();

@@ -11,13 +11,15 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
         BorderStyles borderStyle;
         public ListBoxControl() { IntegralHeight = false; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new BorderStyles BorderStyle { get => borderStyle; set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool ItemAutoHeight { get; set; }
         public bool HotTrackItems { get; set; }
         public int ItemCount => Items.Count;
@@ -29,12 +31,14 @@ namespace DevExpress.XtraEditors
         protected override void OnCreateControl() { AppearanceApply.To(this, Appearance); base.OnCreateControl(); }
     }
 
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
         public CheckedListBoxControl() { CheckOnClick = true; IntegralHeight = false; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool ItemAutoHeight { get; set; }
         public event ItemCheckEventHandler ItemChecking;
+        public void BeginInit() { }
+        public void EndInit() { }
         public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
         public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
         protected override void OnItemCheck(ItemCheckEventArgs ice) { ItemChecking?.Invoke(this, ice); base.OnItemCheck(ice); }

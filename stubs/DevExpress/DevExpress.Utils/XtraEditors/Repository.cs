@@ -68,7 +68,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     /// <summary>Settings and events shared by an editor and, in containers, by all its cells.</summary>
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         int initCount;
         public RepositoryItem() { }
