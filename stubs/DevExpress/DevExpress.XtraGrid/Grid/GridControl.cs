@@ -1,0 +1,283 @@
+// Stand-in for DevExpress XtraGrid (not obtainable here): the grid control. It hosts a DataGridView
+// that its MainView drives, hands its DataSource/DataMember to the main view, keeps the views, levels
+// (master-detail) and repository items, and shows a plain navigator strip for the embedded navigator.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : UserControl, ISupportInitialize
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        internal readonly DataGridView Dgv;
+#if UTILS_PENDING
+        readonly GridControlNavigator navigator;
+#else
+        readonly Panel navigator = new Panel();
+#endif
+        object dataSource;
+        string dataMember = "";
+        BaseView mainView;
+        int initCount;
+
+        public GridControl()
+        {
+            Dgv = new DataGridView { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None, BackgroundColor = SystemColors.Window };
+#if UTILS_PENDING
+            navigator = new GridControlNavigator(this) { Dock = DockStyle.Bottom, Visible = false };
+#endif
+            Controls.Add(Dgv);
+            Controls.Add(navigator);
+            LevelTree = new GridLevelTree(this);
+        }
+
+        public object DataSource { get => dataSource; set { if (ReferenceEquals(dataSource, value)) return; dataSource = value; Rebind(); } }
+        public string DataMember { get => dataMember; set { dataMember = value ?? ""; Rebind(); } }
+
+        public BaseView MainView
+        {
+            get => mainView;
+            set
+            {
+                if (mainView == value) return;
+                mainView = value;
+                if (value != null)
+                {
+                    if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                    value.GridControl = this;
+                    LevelTree.LevelTemplate = value;
+                    if (value is GridView gv) gv.Attach(Dgv);
+                }
+                Rebind();
+            }
+        }
+        public BaseView DefaultView => mainView;
+        public BaseView FocusedView { get => focusedView ?? mainView; set => focusedView = value; }
+        BaseView focusedView;
+        public ViewCollectionOf ViewCollection { get; } = new ViewCollectionOf();
+        public ViewCollectionOf Views => ViewCollection;
+        public GridLevelTree LevelTree { get; }
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public object MenuManager { get; set; }
+#if UTILS_PENDING
+        public GridControlNavigator EmbeddedNavigator => navigator;
+#endif
+        public bool UseEmbeddedNavigator { get => navigator.Visible; set => navigator.Visible = value; }
+
+        void Rebind()
+        {
+            if (initCount > 0 || mainView == null) return;
+            mainView.Bind(dataSource, dataMember);
+#if UTILS_PENDING
+            navigator.UpdateText();
+#endif
+        }
+        /// <summary>Reads the bound list again (rows added or removed outside the grid).</summary>
+        public void RefreshDataSource() { if (mainView == null) return; if (mainView is ColumnView cv && cv.list == null) Rebind(); else mainView.RefreshData();
+#if UTILS_PENDING
+            navigator.UpdateText();
+#endif
+        }
+
+        public void BeginInit() { initCount++; foreach (var v in ViewCollection) v.BeginInit(); }
+        public void EndInit()
+        {
+            if (--initCount > 0) return;
+            initCount = 0;
+            foreach (var v in ViewCollection) v.EndInit();
+            Rebind();
+        }
+        int updateCount;
+        public void BeginUpdate() { updateCount++; mainView?.BeginUpdate(); }
+        public void EndUpdate() { if (updateCount > 0) updateCount--; mainView?.EndUpdate(); }
+        public void ForceInitialize() { Rebind(); }
+
+        public BaseView GetViewAt(Point pt) => mainView;
+        public void AdjustColumns() { (mainView as GridView)?.BestFitColumns(); }
+
+        // ---- export ----------------------------------------------------------------------------
+        public void ExportToXlsx(string path) => (mainView as GridView)?.ExportToXlsx(path);
+        public void ExportToXlsx(string path, object options) => (mainView as GridView)?.ExportToXlsx(path);
+        public void ExportToXls(string path) => (mainView as GridView)?.ExportToXls(path);
+        public void ExportToCsv(string path) => (mainView as GridView)?.ExportToCsv(path);
+        public void ExportToPdf(string path) => (mainView as GridView)?.ExportToPdf(path);
+        public void ExportToHtml(string path) => (mainView as GridView)?.ExportToHtml(path);
+        public void ExportToText(string path) => (mainView as GridView)?.ExportToText(path);
+
+        public class ViewCollectionOf : Collection<BaseView>
+        {
+            public void AddRange(BaseView[] views) { foreach (var v in views) if (!Contains(v)) Add(v); }
+        }
+    }
+
+    // ---- levels (master-detail) ---------------------------------------------------------------
+    public class GridLevelNode
+    {
+        public GridLevelNode() { Nodes = new GridLevelNodeCollection(this); }
+        public BaseView LevelTemplate { get; set; }
+        public string RelationName { get; set; }
+        public GridLevelNodeCollection Nodes { get; }
+        public GridLevelNode Parent { get; internal set; }
+
+        internal GridLevelNode Find(BaseView view)
+        {
+            if (LevelTemplate == view) return this;
+            foreach (var n in Nodes) { var r = n.Find(view); if (r != null) return r; }
+            return null;
+        }
+        internal GridLevelNode FindByRelation(string relation)
+        {
+            if (relation != null && RelationName == relation) return this;
+            foreach (var n in Nodes) { var r = n.FindByRelation(relation); if (r != null) return r; }
+            return null;
+        }
+    }
+    public class GridLevelNodeCollection : Collection<GridLevelNode>
+    {
+        readonly GridLevelNode owner;
+        internal GridLevelNodeCollection(GridLevelNode owner) { this.owner = owner; }
+        public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) Add(n); }
+        public GridLevelNode Add(string relationName, BaseView template) { var n = new GridLevelNode { RelationName = relationName, LevelTemplate = template }; Add(n); return n; }
+        protected override void InsertItem(int index, GridLevelNode item) { item.Parent = owner; base.InsertItem(index, item); }
+    }
+    public class GridLevelTree : GridLevelNode
+    {
+        internal GridLevelTree(GridControl grid) { Grid = grid; }
+        public GridControl Grid { get; }
+    }
+
+#if UTILS_PENDING
+    // ---- embedded navigator ------------------------------------------------------------------------
+    public class GridNavigatorButton
+    {
+        internal GridNavigatorButton(GridControlNavigator owner, NavigatorButtonType type, string text) { this.owner = owner; ButtonType = type; Text = text; }
+        readonly GridControlNavigator owner;
+        bool visible = true, enabled = true;
+        public NavigatorButtonType ButtonType { get; }
+        public string Text { get; }
+        public string Hint { get; set; }
+        public object Tag { get; set; }
+        public bool Visible { get => visible; set { visible = value; owner.UpdateButtons(); } }
+        public bool Enabled { get => enabled; set { enabled = value; owner.UpdateButtons(); } }
+    }
+
+    public class GridNavigatorButtons
+    {
+        internal GridNavigatorButtons(GridControlNavigator n)
+        {
+            First = new GridNavigatorButton(n, NavigatorButtonType.First, "|<");
+            PrevPage = new GridNavigatorButton(n, NavigatorButtonType.PrevPage, "<<");
+            Prev = new GridNavigatorButton(n, NavigatorButtonType.Prev, "<");
+            Next = new GridNavigatorButton(n, NavigatorButtonType.Next, ">");
+            NextPage = new GridNavigatorButton(n, NavigatorButtonType.NextPage, ">>");
+            Last = new GridNavigatorButton(n, NavigatorButtonType.Last, ">|");
+            Append = new GridNavigatorButton(n, NavigatorButtonType.Append, "+");
+            Remove = new GridNavigatorButton(n, NavigatorButtonType.Remove, "-");
+            Edit = new GridNavigatorButton(n, NavigatorButtonType.Edit, "Edit");
+            EndEdit = new GridNavigatorButton(n, NavigatorButtonType.EndEdit, "OK");
+            CancelEdit = new GridNavigatorButton(n, NavigatorButtonType.CancelEdit, "Cancel");
+        }
+        public GridNavigatorButton First { get; }
+        public GridNavigatorButton PrevPage { get; }
+        public GridNavigatorButton Prev { get; }
+        public GridNavigatorButton Next { get; }
+        public GridNavigatorButton NextPage { get; }
+        public GridNavigatorButton Last { get; }
+        public GridNavigatorButton Append { get; }
+        public GridNavigatorButton Remove { get; }
+        public GridNavigatorButton Edit { get; }
+        public GridNavigatorButton EndEdit { get; }
+        public GridNavigatorButton CancelEdit { get; }
+        public bool EnabledAutoRepeat { get; set; } = true;
+        public NavigatorCustomButtonCollection CustomButtons { get; } = new NavigatorCustomButtonCollection();
+        internal IEnumerable<GridNavigatorButton> All => new[] { First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit };
+    }
+
+    public class NavigatorCustomButtonCollection : Collection<NavigatorCustomButton>
+    {
+        public void AddRange(NavigatorCustomButton[] buttons) { foreach (var b in buttons) Add(b); }
+    }
+
+    /// <summary>The navigator strip under the grid: moves the focused row, adds and removes rows,
+    /// raising ButtonClick first (a handler may set Handled).</summary>
+    public class GridControlNavigator : FlowLayoutPanel
+    {
+        readonly GridControl grid;
+        readonly Label label = new Label { AutoSize = true, Margin = new Padding(6, 6, 3, 3) };
+        internal GridControlNavigator(GridControl grid)
+        {
+            this.grid = grid;
+            Height = 26;
+            Buttons = new GridNavigatorButtons(this);
+        }
+        public GridNavigatorButtons Buttons { get; }
+        public NavigatorCustomButtonCollection CustomButtons => Buttons.CustomButtons;
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public NavigatorButtonsTextLocation TextLocation { get; set; }
+        public string TextStringFormat { get => textFormat; set { textFormat = value; UpdateText(); } }
+        string textFormat = "Record {0} of {1}";
+        public event NavigatorButtonClickEventHandler ButtonClick;
+
+        internal void UpdateButtons()
+        {
+            SuspendLayout();
+            Controls.Clear();
+            foreach (var b in Buttons.All.Where(x => x.Visible))
+            {
+                var btn = new Button { Text = b.Text, Width = 40, Height = 22, Enabled = b.Enabled, Tag = b };
+                var bb = b;
+                btn.Click += (s, e) => DoClick(bb.ButtonType);
+                Controls.Add(btn);
+            }
+            Controls.Add(label);
+            ResumeLayout();
+        }
+        internal void UpdateText()
+        {
+            var v = grid.MainView as ColumnView;
+            int pos = v == null || v.FocusedRowHandle < 0 ? 0 : v.FocusedRowHandle + 1;
+            try { label.Text = string.Format(textFormat ?? "", pos, v?.RowCount ?? 0); } catch (FormatException) { label.Text = textFormat; }
+        }
+        protected override void OnCreateControl() { UpdateButtons(); UpdateText(); base.OnCreateControl(); }
+
+        /// <summary>Does what a navigator button does, unless a ButtonClick handler took it.</summary>
+        public void DoClick(NavigatorButtonType type)
+        {
+            var e = new NavigatorButtonClickEventArgs(type);
+            ButtonClick?.Invoke(this, e);
+            if (e.Handled || !(grid.MainView is ColumnView v)) { UpdateText(); return; }
+            switch (type)
+            {
+                case NavigatorButtonType.First: v.FocusedRowHandle = 0; break;
+                case NavigatorButtonType.Prev: if (v.FocusedRowHandle > 0) v.FocusedRowHandle--; break;
+                case NavigatorButtonType.PrevPage: v.FocusedRowHandle = Math.Max(0, v.FocusedRowHandle - 10); break;
+                case NavigatorButtonType.Next: if (v.FocusedRowHandle + 1 < v.DataRowCount) v.FocusedRowHandle++; break;
+                case NavigatorButtonType.NextPage: v.FocusedRowHandle = Math.Min(v.DataRowCount - 1, v.FocusedRowHandle + 10); break;
+                case NavigatorButtonType.Last: v.FocusedRowHandle = v.DataRowCount - 1; break;
+                case NavigatorButtonType.Append: v.AddNewRow(); break;
+                case NavigatorButtonType.Remove: v.DeleteRow(v.FocusedRowHandle); break;
+                case NavigatorButtonType.Edit: v.ShowEditor(); break;
+                case NavigatorButtonType.EndEdit: v.UpdateCurrentRow(); break;
+                case NavigatorButtonType.CancelEdit: v.CancelUpdateCurrentRow(); break;
+            }
+            UpdateText();
+        }
+    }
+#endif
+}
