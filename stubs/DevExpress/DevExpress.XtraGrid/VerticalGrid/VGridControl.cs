@@ -48,6 +48,13 @@ namespace DevExpress.XtraVerticalGrid.Events
         public string ErrorText { get; set; } = "";
     }
     public delegate void ValidateRecordEventHandler(object sender, ValidateRecordEventArgs e);
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(BaseRow row, BaseRow oldRow) { Row = row; OldRow = oldRow; }
+        public BaseRow Row { get; }
+        public BaseRow OldRow { get; }
+    }
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 }
 
 namespace DevExpress.XtraVerticalGrid.Rows
@@ -362,13 +369,6 @@ namespace DevExpress.XtraVerticalGrid
         public void EndUpdate() => EndInit();
     }
 
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(BaseRow row, BaseRow oldRow) { Row = row; OldRow = oldRow; }
-        public BaseRow Row { get; }
-        public BaseRow OldRow { get; }
-    }
-    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
     public class PropertyGridControl : VGridControl
     {
