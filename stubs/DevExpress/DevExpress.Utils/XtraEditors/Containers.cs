@@ -200,10 +200,10 @@ namespace DevExpress.XtraEditors
         public void SetPanelCollapsed(bool value) => Collapsed = value;
     }
 
-    public class FormIconOptions
+    public class BaseFormIconOptions
     {
         readonly Form owner;
-        internal FormIconOptions(Form owner) { this.owner = owner; }
+        internal BaseFormIconOptions(Form owner) { this.owner = owner; }
         public Icon Icon { get => owner.Icon; set { if (value != null) owner.Icon = value; } }
         public Image Image { get; set; }
         public SvgImage SvgImage { get; set; }
@@ -212,10 +212,10 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form
     {
-        public XtraForm() { IconOptions = new FormIconOptions(this); }
+        public XtraForm() { IconOptions = new BaseFormIconOptions(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public FormIconOptions IconOptions { get; }
+        public BaseFormIconOptions IconOptions { get; }
         public bool AllowFormSkin { get; set; } = true;
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
         protected override void OnLoad(EventArgs e) { AppearanceApply.To(this, Appearance); base.OnLoad(e); }

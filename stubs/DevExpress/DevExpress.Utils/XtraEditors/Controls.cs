@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;
+using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraEditors.Controls
 {
@@ -45,8 +46,8 @@ namespace DevExpress.XtraEditors.Controls
             AppearanceObject appearancePressed, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
             : this(kind, caption, width, enabled, visible, isLeft, imageOptions, shortcut, appearance, toolTip, tag, superTip, toolTipAnchor) { }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
-            EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor, bool unused)
-            : this(kind, caption, width, enabled, visible, isLeft, imageOptions, shortcut, appearance, toolTip, tag, superTip, toolTipAnchor) { }
+            ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
+            : this(kind, caption, width, enabled, visible, isLeft, new EditorButtonImageOptions { Image = image, Location = imageLocation, EnableTransparency = enableImageTransparency }, shortcut, appearance, toolTip, tag, superTip, ToolTipAnchor.Default) { }
         EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
         {
@@ -273,6 +274,10 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName, int width, string caption) : this(fieldName, caption) { Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
             : this(fieldName, caption, width) { FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder)
+            : this(fieldName, caption, width, formatType, formatString, visible, alignment) { SortOrder = sortOrder; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort)
+            : this(fieldName, caption, width, formatType, formatString, visible, alignment, sortOrder) { AllowSort = allowSort; }
         public string FieldName { get; set; } = "";
         public string Caption { get; set; } = "";
         public int Width { get; set; } = 20;
@@ -281,6 +286,7 @@ namespace DevExpress.XtraEditors.Controls
         public string FormatString { get; set; } = "";
         public HorzAlignment Alignment { get; set; }
         public DefaultBoolean AllowSort { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
     }
 
     public class LookUpColumnInfoCollection : CollectionBase

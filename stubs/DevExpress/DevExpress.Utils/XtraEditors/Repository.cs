@@ -387,6 +387,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemSpinEdit() { Buttons.Clear(); Buttons.AddDefault(new EditorButton(ButtonPredefines.SpinUp)); Buttons.DefaultOnly = false; Buttons.AddDefault(new EditorButton(ButtonPredefines.SpinDown)); }
         public decimal Increment { get; set; } = 1m;
+        public DefaultBoolean AllowNullInput { get; set; }
         public bool IsFloatValue { get; set; } = true;
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
