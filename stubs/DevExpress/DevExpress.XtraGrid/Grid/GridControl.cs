@@ -24,11 +24,7 @@ namespace DevExpress.XtraGrid
         public const int AutoFilterRowHandle = int.MinValue + 2;
 
         internal readonly DataGridView Dgv;
-#if UTILS_PENDING
         readonly GridControlNavigator navigator;
-#else
-        readonly Panel navigator = new Panel();
-#endif
         object dataSource;
         string dataMember = "";
         BaseView mainView;
@@ -37,9 +33,7 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             Dgv = new DataGridView { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None, BackgroundColor = SystemColors.Window };
-#if UTILS_PENDING
             navigator = new GridControlNavigator(this) { Dock = DockStyle.Bottom, Visible = false };
-#endif
             Controls.Add(Dgv);
             Controls.Add(navigator);
             LevelTree = new GridLevelTree(this);
@@ -75,24 +69,18 @@ namespace DevExpress.XtraGrid
         public bool ShowOnlyPredefinedDetails { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public object MenuManager { get; set; }
-#if UTILS_PENDING
         public GridControlNavigator EmbeddedNavigator => navigator;
-#endif
         public bool UseEmbeddedNavigator { get => navigator.Visible; set => navigator.Visible = value; }
 
         void Rebind()
         {
             if (initCount > 0 || mainView == null) return;
             mainView.Bind(dataSource, dataMember);
-#if UTILS_PENDING
             navigator.UpdateText();
-#endif
         }
         /// <summary>Reads the bound list again (rows added or removed outside the grid).</summary>
         public void RefreshDataSource() { if (mainView == null) return; if (mainView is ColumnView cv && cv.list == null) Rebind(); else mainView.RefreshData();
-#if UTILS_PENDING
             navigator.UpdateText();
-#endif
         }
 
         public void BeginInit() { initCount++; foreach (var v in ViewCollection) v.BeginInit(); }
@@ -162,14 +150,18 @@ namespace DevExpress.XtraGrid
         public GridControl Grid { get; }
     }
 
-#if UTILS_PENDING
     // ---- embedded navigator ------------------------------------------------------------------------
+    internal enum NavKind { First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit }
+
     public class GridNavigatorButton
     {
-        internal GridNavigatorButton(GridControlNavigator owner, NavigatorButtonType type, string text) { this.owner = owner; ButtonType = type; Text = text; }
+        internal GridNavigatorButton(GridControlNavigator owner, NavKind kind, string text) { this.owner = owner; Kind = kind; Text = text; }
         readonly GridControlNavigator owner;
         bool visible = true, enabled = true;
-        public NavigatorButtonType ButtonType { get; }
+        internal NavKind Kind { get; }
+#if UTILS_PENDING
+        public NavigatorButtonType ButtonType => (NavigatorButtonType)Enum.Parse(typeof(NavigatorButtonType), Kind.ToString());
+#endif
         public string Text { get; }
         public string Hint { get; set; }
         public object Tag { get; set; }
@@ -181,17 +173,17 @@ namespace DevExpress.XtraGrid
     {
         internal GridNavigatorButtons(GridControlNavigator n)
         {
-            First = new GridNavigatorButton(n, NavigatorButtonType.First, "|<");
-            PrevPage = new GridNavigatorButton(n, NavigatorButtonType.PrevPage, "<<");
-            Prev = new GridNavigatorButton(n, NavigatorButtonType.Prev, "<");
-            Next = new GridNavigatorButton(n, NavigatorButtonType.Next, ">");
-            NextPage = new GridNavigatorButton(n, NavigatorButtonType.NextPage, ">>");
-            Last = new GridNavigatorButton(n, NavigatorButtonType.Last, ">|");
-            Append = new GridNavigatorButton(n, NavigatorButtonType.Append, "+");
-            Remove = new GridNavigatorButton(n, NavigatorButtonType.Remove, "-");
-            Edit = new GridNavigatorButton(n, NavigatorButtonType.Edit, "Edit");
-            EndEdit = new GridNavigatorButton(n, NavigatorButtonType.EndEdit, "OK");
-            CancelEdit = new GridNavigatorButton(n, NavigatorButtonType.CancelEdit, "Cancel");
+            First = new GridNavigatorButton(n, NavKind.First, "|<");
+            PrevPage = new GridNavigatorButton(n, NavKind.PrevPage, "<<");
+            Prev = new GridNavigatorButton(n, NavKind.Prev, "<");
+            Next = new GridNavigatorButton(n, NavKind.Next, ">");
+            NextPage = new GridNavigatorButton(n, NavKind.NextPage, ">>");
+            Last = new GridNavigatorButton(n, NavKind.Last, ">|");
+            Append = new GridNavigatorButton(n, NavKind.Append, "+");
+            Remove = new GridNavigatorButton(n, NavKind.Remove, "-");
+            Edit = new GridNavigatorButton(n, NavKind.Edit, "Edit");
+            EndEdit = new GridNavigatorButton(n, NavKind.EndEdit, "OK");
+            CancelEdit = new GridNavigatorButton(n, NavKind.CancelEdit, "Cancel");
         }
         public GridNavigatorButton First { get; }
         public GridNavigatorButton PrevPage { get; }
@@ -205,14 +197,18 @@ namespace DevExpress.XtraGrid
         public GridNavigatorButton EndEdit { get; }
         public GridNavigatorButton CancelEdit { get; }
         public bool EnabledAutoRepeat { get; set; } = true;
+#if UTILS_PENDING
         public NavigatorCustomButtonCollection CustomButtons { get; } = new NavigatorCustomButtonCollection();
+#endif
         internal IEnumerable<GridNavigatorButton> All => new[] { First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit };
     }
 
+#if UTILS_PENDING
     public class NavigatorCustomButtonCollection : Collection<NavigatorCustomButton>
     {
         public void AddRange(NavigatorCustomButton[] buttons) { foreach (var b in buttons) Add(b); }
     }
+#endif
 
     /// <summary>The navigator strip under the grid: moves the focused row, adds and removes rows,
     /// raising ButtonClick first (a handler may set Handled).</summary>
@@ -227,12 +223,14 @@ namespace DevExpress.XtraGrid
             Buttons = new GridNavigatorButtons(this);
         }
         public GridNavigatorButtons Buttons { get; }
+#if UTILS_PENDING
         public NavigatorCustomButtonCollection CustomButtons => Buttons.CustomButtons;
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public NavigatorButtonsTextLocation TextLocation { get; set; }
+        public event NavigatorButtonClickEventHandler ButtonClick;
+#endif
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public string TextStringFormat { get => textFormat; set { textFormat = value; UpdateText(); } }
         string textFormat = "Record {0} of {1}";
-        public event NavigatorButtonClickEventHandler ButtonClick;
 
         internal void UpdateButtons()
         {
@@ -242,7 +240,7 @@ namespace DevExpress.XtraGrid
             {
                 var btn = new Button { Text = b.Text, Width = 40, Height = 22, Enabled = b.Enabled, Tag = b };
                 var bb = b;
-                btn.Click += (s, e) => DoClick(bb.ButtonType);
+                btn.Click += (s, e) => DoClick(bb.Kind);
                 Controls.Add(btn);
             }
             Controls.Add(label);
@@ -257,27 +255,29 @@ namespace DevExpress.XtraGrid
         protected override void OnCreateControl() { UpdateButtons(); UpdateText(); base.OnCreateControl(); }
 
         /// <summary>Does what a navigator button does, unless a ButtonClick handler took it.</summary>
-        public void DoClick(NavigatorButtonType type)
+        internal void DoClick(NavKind type)
         {
+#if UTILS_PENDING
             var e = new NavigatorButtonClickEventArgs(type);
             ButtonClick?.Invoke(this, e);
-            if (e.Handled || !(grid.MainView is ColumnView v)) { UpdateText(); return; }
+            if (e.Handled) { UpdateText(); return; }
+#endif
+            if (!(grid.MainView is ColumnView v)) { UpdateText(); return; }
             switch (type)
             {
-                case NavigatorButtonType.First: v.FocusedRowHandle = 0; break;
-                case NavigatorButtonType.Prev: if (v.FocusedRowHandle > 0) v.FocusedRowHandle--; break;
-                case NavigatorButtonType.PrevPage: v.FocusedRowHandle = Math.Max(0, v.FocusedRowHandle - 10); break;
-                case NavigatorButtonType.Next: if (v.FocusedRowHandle + 1 < v.DataRowCount) v.FocusedRowHandle++; break;
-                case NavigatorButtonType.NextPage: v.FocusedRowHandle = Math.Min(v.DataRowCount - 1, v.FocusedRowHandle + 10); break;
-                case NavigatorButtonType.Last: v.FocusedRowHandle = v.DataRowCount - 1; break;
-                case NavigatorButtonType.Append: v.AddNewRow(); break;
-                case NavigatorButtonType.Remove: v.DeleteRow(v.FocusedRowHandle); break;
-                case NavigatorButtonType.Edit: v.ShowEditor(); break;
-                case NavigatorButtonType.EndEdit: v.UpdateCurrentRow(); break;
-                case NavigatorButtonType.CancelEdit: v.CancelUpdateCurrentRow(); break;
+                case NavKind.First: v.FocusedRowHandle = 0; break;
+                case NavKind.Prev: if (v.FocusedRowHandle > 0) v.FocusedRowHandle--; break;
+                case NavKind.PrevPage: v.FocusedRowHandle = Math.Max(0, v.FocusedRowHandle - 10); break;
+                case NavKind.Next: if (v.FocusedRowHandle + 1 < v.DataRowCount) v.FocusedRowHandle++; break;
+                case NavKind.NextPage: v.FocusedRowHandle = Math.Min(v.DataRowCount - 1, v.FocusedRowHandle + 10); break;
+                case NavKind.Last: v.FocusedRowHandle = v.DataRowCount - 1; break;
+                case NavKind.Append: v.AddNewRow(); break;
+                case NavKind.Remove: v.DeleteRow(v.FocusedRowHandle); break;
+                case NavKind.Edit: v.ShowEditor(); break;
+                case NavKind.EndEdit: v.UpdateCurrentRow(); break;
+                case NavKind.CancelEdit: v.CancelUpdateCurrentRow(); break;
             }
             UpdateText();
         }
     }
-#endif
 }
