@@ -266,7 +266,7 @@ namespace DevExpress.XtraGrid.Views.Base
             for (int i = 0; i < rows.Count; i++) if (Equals(list[rows[i]], item)) return i;
             return InvalidRowHandle;
         }
-        internal int ListIndex(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count ? rows[rowHandle] : -1;
+        internal int ListIndex(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count && list != null && rows[rowHandle] < list.Count ? rows[rowHandle] : -1;
         public bool IsValidRowHandle(int rowHandle) => (rowHandle >= 0 && rowHandle < rows.Count) || (rowHandle == NewItemRowHandle && pendingNew != null);
         public bool IsNewItemRow(int rowHandle) => rowHandle == NewItemRowHandle;
         public bool IsGroupRow(int rowHandle) => false;
@@ -282,7 +282,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (rowHandle == NewItemRowHandle) return pendingNew;
             int i = ListIndex(rowHandle);
-            return i >= 0 ? list[i] : null;
+            return i >= 0 && i < list.Count ? list[i] : null;
         }
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(focused);

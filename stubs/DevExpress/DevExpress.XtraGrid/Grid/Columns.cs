@@ -29,7 +29,7 @@ namespace DevExpress.XtraGrid
         internal Columns.GridColumn Column;
 
         /// <summary>The value computed over the view's current (filtered) rows.</summary>
-        public object SummaryValue => View?.CalcSummary(this);
+        public object SummaryValue => (View ?? Column?.View)?.CalcSummary(this);
         public string GetDisplayText(object value) => string.IsNullOrEmpty(DisplayFormat) ? Convert.ToString(value) : string.Format(DisplayFormat, value);
     }
 
