@@ -33,7 +33,7 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             Dgv = new DataGridView { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None, BackgroundColor = SystemColors.Window };
-            navigator = new GridControlNavigator(this) { Dock = DockStyle.Bottom, Visible = false };
+            navigator = new GridControlNavigator(this) { Dock = DockStyle.Bottom, Height = 24, Visible = false };
             Controls.Add(Dgv);
             Controls.Add(navigator);
             LevelTree = new GridLevelTree(this);
@@ -151,133 +151,33 @@ namespace DevExpress.XtraGrid
     }
 
     // ---- embedded navigator ------------------------------------------------------------------------
-    internal enum NavKind { First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit }
-
-    public class GridNavigatorButton
-    {
-        internal GridNavigatorButton(GridControlNavigator owner, NavKind kind, string text) { this.owner = owner; Kind = kind; Text = text; }
-        readonly GridControlNavigator owner;
-        bool visible = true, enabled = true;
-        internal NavKind Kind { get; }
-#if UTILS_PENDING
-        public NavigatorButtonType ButtonType => (NavigatorButtonType)Enum.Parse(typeof(NavigatorButtonType), Kind.ToString());
-#endif
-        public string Text { get; }
-        public string Hint { get; set; }
-        public object Tag { get; set; }
-        public bool Visible { get => visible; set { visible = value; owner.UpdateButtons(); } }
-        public bool Enabled { get => enabled; set { enabled = value; owner.UpdateButtons(); } }
-    }
-
-    public class GridNavigatorButtons
-    {
-        internal GridNavigatorButtons(GridControlNavigator n)
-        {
-            First = new GridNavigatorButton(n, NavKind.First, "|<");
-            PrevPage = new GridNavigatorButton(n, NavKind.PrevPage, "<<");
-            Prev = new GridNavigatorButton(n, NavKind.Prev, "<");
-            Next = new GridNavigatorButton(n, NavKind.Next, ">");
-            NextPage = new GridNavigatorButton(n, NavKind.NextPage, ">>");
-            Last = new GridNavigatorButton(n, NavKind.Last, ">|");
-            Append = new GridNavigatorButton(n, NavKind.Append, "+");
-            Remove = new GridNavigatorButton(n, NavKind.Remove, "-");
-            Edit = new GridNavigatorButton(n, NavKind.Edit, "Edit");
-            EndEdit = new GridNavigatorButton(n, NavKind.EndEdit, "OK");
-            CancelEdit = new GridNavigatorButton(n, NavKind.CancelEdit, "Cancel");
-        }
-        public GridNavigatorButton First { get; }
-        public GridNavigatorButton PrevPage { get; }
-        public GridNavigatorButton Prev { get; }
-        public GridNavigatorButton Next { get; }
-        public GridNavigatorButton NextPage { get; }
-        public GridNavigatorButton Last { get; }
-        public GridNavigatorButton Append { get; }
-        public GridNavigatorButton Remove { get; }
-        public GridNavigatorButton Edit { get; }
-        public GridNavigatorButton EndEdit { get; }
-        public GridNavigatorButton CancelEdit { get; }
-        public bool EnabledAutoRepeat { get; set; } = true;
-#if UTILS_PENDING
-        public NavigatorCustomButtonCollection CustomButtons { get; } = new NavigatorCustomButtonCollection();
-#endif
-        internal IEnumerable<GridNavigatorButton> All => new[] { First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit };
-    }
-
-#if UTILS_PENDING
-    public class NavigatorCustomButtonCollection : Collection<NavigatorCustomButton>
-    {
-        public void AddRange(NavigatorCustomButton[] buttons) { foreach (var b in buttons) Add(b); }
-    }
-#endif
-
-    /// <summary>The navigator strip under the grid: moves the focused row, adds and removes rows,
-    /// raising ButtonClick first (a handler may set Handled).</summary>
-    public class GridControlNavigator : FlowLayoutPanel
+    /// <summary>The navigator strip under the grid: moves the focused row, adds and removes rows.</summary>
+    public class GridControlNavigator : NavigatorBase
     {
         readonly GridControl grid;
-        readonly Label label = new Label { AutoSize = true, Margin = new Padding(6, 6, 3, 3) };
-        internal GridControlNavigator(GridControl grid)
+        internal GridControlNavigator(GridControl grid) { this.grid = grid; }
+        ColumnView View => grid.MainView as ColumnView;
+        protected override int CurrentRecord => View == null ? -1 : View.FocusedRowHandle == ColumnView.NewItemRowHandle ? View.DataRowCount : View.FocusedRowHandle;
+        protected override int RecordCount => View?.RowCount ?? 0;
+        internal void UpdateText() => UpdateState();
+        protected override void DoAction(NavigatorButtonType type)
         {
-            this.grid = grid;
-            Height = 26;
-            Buttons = new GridNavigatorButtons(this);
-        }
-        public GridNavigatorButtons Buttons { get; }
-#if UTILS_PENDING
-        public NavigatorCustomButtonCollection CustomButtons => Buttons.CustomButtons;
-        public NavigatorButtonsTextLocation TextLocation { get; set; }
-        public event NavigatorButtonClickEventHandler ButtonClick;
-#endif
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public string TextStringFormat { get => textFormat; set { textFormat = value; UpdateText(); } }
-        string textFormat = "Record {0} of {1}";
-
-        internal void UpdateButtons()
-        {
-            SuspendLayout();
-            Controls.Clear();
-            foreach (var b in Buttons.All.Where(x => x.Visible))
-            {
-                var btn = new Button { Text = b.Text, Width = 40, Height = 22, Enabled = b.Enabled, Tag = b };
-                var bb = b;
-                btn.Click += (s, e) => DoClick(bb.Kind);
-                Controls.Add(btn);
-            }
-            Controls.Add(label);
-            ResumeLayout();
-        }
-        internal void UpdateText()
-        {
-            var v = grid.MainView as ColumnView;
-            int pos = v == null || v.FocusedRowHandle < 0 ? 0 : v.FocusedRowHandle + 1;
-            try { label.Text = string.Format(textFormat ?? "", pos, v?.RowCount ?? 0); } catch (FormatException) { label.Text = textFormat; }
-        }
-        protected override void OnCreateControl() { UpdateButtons(); UpdateText(); base.OnCreateControl(); }
-
-        /// <summary>Does what a navigator button does, unless a ButtonClick handler took it.</summary>
-        internal void DoClick(NavKind type)
-        {
-#if UTILS_PENDING
-            var e = new NavigatorButtonClickEventArgs(type);
-            ButtonClick?.Invoke(this, e);
-            if (e.Handled) { UpdateText(); return; }
-#endif
-            if (!(grid.MainView is ColumnView v)) { UpdateText(); return; }
+            var v = View;
+            if (v == null) return;
             switch (type)
             {
-                case NavKind.First: v.FocusedRowHandle = 0; break;
-                case NavKind.Prev: if (v.FocusedRowHandle > 0) v.FocusedRowHandle--; break;
-                case NavKind.PrevPage: v.FocusedRowHandle = Math.Max(0, v.FocusedRowHandle - 10); break;
-                case NavKind.Next: if (v.FocusedRowHandle + 1 < v.DataRowCount) v.FocusedRowHandle++; break;
-                case NavKind.NextPage: v.FocusedRowHandle = Math.Min(v.DataRowCount - 1, v.FocusedRowHandle + 10); break;
-                case NavKind.Last: v.FocusedRowHandle = v.DataRowCount - 1; break;
-                case NavKind.Append: v.AddNewRow(); break;
-                case NavKind.Remove: v.DeleteRow(v.FocusedRowHandle); break;
-                case NavKind.Edit: v.ShowEditor(); break;
-                case NavKind.EndEdit: v.UpdateCurrentRow(); break;
-                case NavKind.CancelEdit: v.CancelUpdateCurrentRow(); break;
+                case NavigatorButtonType.First: v.FocusedRowHandle = 0; break;
+                case NavigatorButtonType.Prev: if (v.FocusedRowHandle > 0) v.FocusedRowHandle--; break;
+                case NavigatorButtonType.PrevPage: v.FocusedRowHandle = Math.Max(0, v.FocusedRowHandle - 10); break;
+                case NavigatorButtonType.Next: if (v.FocusedRowHandle + 1 < v.DataRowCount) v.FocusedRowHandle++; break;
+                case NavigatorButtonType.NextPage: v.FocusedRowHandle = Math.Min(v.DataRowCount - 1, v.FocusedRowHandle + 10); break;
+                case NavigatorButtonType.Last: v.FocusedRowHandle = v.DataRowCount - 1; break;
+                case NavigatorButtonType.Append: v.AddNewRow(); break;
+                case NavigatorButtonType.Remove: v.DeleteRow(v.FocusedRowHandle); break;
+                case NavigatorButtonType.Edit: v.ShowEditor(); break;
+                case NavigatorButtonType.EndEdit: v.UpdateCurrentRow(); break;
+                case NavigatorButtonType.CancelEdit: v.CancelUpdateCurrentRow(); break;
             }
-            UpdateText();
         }
     }
 }

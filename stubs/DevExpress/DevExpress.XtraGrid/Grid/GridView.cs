@@ -31,9 +31,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ColumnAutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
-#if UTILS_PENDING
         public FilterCriteriaDisplayStyle FilterCriteriaDisplayStyle { get; set; }
-#endif
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public bool RowAutoHeight { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
@@ -284,6 +282,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             }
             finally { syncing--; }
+            GridControl?.EmbeddedNavigator.UpdateText();
             RaiseLayout();
         }
 
