@@ -246,7 +246,8 @@ namespace DevExpress.XtraBars.Ribbon
                 if (first != _SelectedPage)
                 {
                     _SelectedPage = first;
-                    SelectedPageChanged?.Invoke(this, EventArgs.Empty);
+                    // Pages added while the designer code runs select quietly.
+                    if (_InitCount == 0) SelectedPageChanged?.Invoke(this, EventArgs.Empty);
                 }
             }
             OnLayoutChanged();
