@@ -200,7 +200,7 @@ namespace DevExpress.XtraBars
 
         internal void ClearBars()
         {
-            foreach (Control c in new List<Control>(Controls.Count > 0 ? GetStrips() : new Control[0])) Controls.Remove(c);
+            foreach (Control c in new List<Control>(GetStrips())) Controls.Remove(c);
         }
 
         private IEnumerable<Control> GetStrips()
