@@ -94,9 +94,6 @@ namespace DevExpress.XtraBars
 
         internal void SetManager(BarManager manager) => _Manager = manager;
 
-        /// <summary>The links that show this item (in ribbon groups, bars, menus and sub-items).</summary>
-        public IEnumerable<BarItemLink> Links => _Links;
-
         public event ItemClickEventHandler ItemClick;
 
         /// <summary>Clicks the item through its first link, as the user does.</summary>
@@ -173,7 +170,6 @@ namespace DevExpress.XtraBars
 
         internal BarItemLinkCollection(IBarLinkHolder holder) { _Holder = holder; }
 
-        public int Count => _List.Count;
         public BarItemLink this[int index] => _List[index];
 
         public BarItemLink Add(BarItem item) => Add(item, false);
@@ -187,18 +183,6 @@ namespace DevExpress.XtraBars
             _List.Add(link);
             _Holder.OnLinksChanged();
             return link;
-        }
-
-        public void Remove(BarItemLink link)
-        {
-            if (_List.Remove(link)) { link.Item._Links.Remove(link); link.Holder = null; _Holder.OnLinksChanged(); }
-        }
-
-        public void Clear()
-        {
-            foreach (BarItemLink link in _List) { link.Item._Links.Remove(link); link.Holder = null; }
-            _List.Clear();
-            _Holder.OnLinksChanged();
         }
 
         public IEnumerator<BarItemLink> GetEnumerator() => _List.GetEnumerator();

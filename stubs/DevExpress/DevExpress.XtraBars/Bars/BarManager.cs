@@ -107,8 +107,6 @@ namespace DevExpress.XtraBars
         public bool AllowQuickCustomization { get; set; } = true;
         public BarAndDockingController Controller { get; set; }
         public Docking.DockManager DockManager { get; set; }
-        public object Images { get; set; }
-        public object LargeImages { get; set; }
 
         /// <summary>The form or user control the bars are shown on.</summary>
         public Control Form { get => _Form; set { _Form = value; LayoutBars(); } }
@@ -153,7 +151,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A toolbar, menu bar or status bar: a ToolStrip of its links.</summary>
-    public class Bar : IBarLinkHolder, IDisposable
+    public class Bar : IBarLinkHolder
     {
         private bool _Visible = true;
         private BarDockStyle _DockStyle = BarDockStyle.Top;
@@ -187,8 +185,6 @@ namespace DevExpress.XtraBars
             BarStripBuilder.Fill(Strip.Items, ItemLinks, false);
             Strip.ResumeLayout();
         }
-
-        public void Dispose() => Strip.Dispose();
     }
 
     /// <summary>The strip along one side of the form that holds the bars docked there.</summary>
@@ -286,9 +282,6 @@ namespace DevExpress.XtraBars
         public Ribbon.RibbonControl Ribbon { get; set; }
         public string Name { get; set; } = string.Empty;
 
-        /// <summary>Whether the menu is open.</summary>
-        public bool Opened => _Strip != null && _Strip.Visible;
-
         public void ShowPopup(Point screenPoint)
         {
             HidePopup();
@@ -301,7 +294,7 @@ namespace DevExpress.XtraBars
 
         void IDXDropDownControl.Show(IDXMenuManager manager, Control control, Point pos) => ShowPopup(control != null ? control.PointToScreen(pos) : pos);
         void IDXDropDownControl.Hide() => HidePopup();
-        bool IDXDropDownControl.Visible => Opened;
+        bool IDXDropDownControl.Visible => _Strip != null && _Strip.Visible;
 
         public void OnLinksChanged() { }
 

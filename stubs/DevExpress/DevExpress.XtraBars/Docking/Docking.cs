@@ -88,7 +88,6 @@ namespace DevExpress.XtraBars.Docking
         public DockingStyle SavedDock { get; set; }
         public int SavedIndex { get; set; }
         public double SavedSizeFactor { get; set; }
-        public DockManager DockManager { get; internal set; }
 
         public override string Text { get => base.Text; set { base.Text = value; _Caption.Text = value; } }
 
@@ -182,25 +181,10 @@ namespace DevExpress.XtraBars.Docking
 
     public class DockPanelCollection : Collection<DockPanel>
     {
-        private readonly DockManager _Manager;
-        internal DockPanelCollection(DockManager manager) { _Manager = manager; }
-
         public void AddRange(DockPanel[] panels)
         {
-            foreach (DockPanel panel in panels) Add(panel);
+            foreach (DockPanel panel in panels) if (!Contains(panel)) Add(panel);
         }
-
-        protected override void InsertItem(int index, DockPanel item)
-        {
-            if (Contains(item)) return;
-            base.InsertItem(index, item);
-            if (_Manager != null) item.DockManager = _Manager;
-        }
-    }
-
-    public class TopZIndexControls : List<string>
-    {
-        public new void AddRange(IEnumerable<string> names) => base.AddRange(names);
     }
 
     /// <summary>Keeps the dock panels of a form; saves and restores their layout.</summary>
@@ -208,18 +192,13 @@ namespace DevExpress.XtraBars.Docking
     {
         private DockPanel _ActivePanel;
 
-        public DockManager()
-        {
-            RootPanels = new DockPanelCollection(this);
-            HiddenPanels = new DockPanelCollection(this);
-        }
-
+        public DockManager() { }
         public DockManager(IContainer container) : this() { container?.Add(this); }
 
         public ContainerControl Form { get; set; }
-        public DockPanelCollection RootPanels { get; }
-        public DockPanelCollection HiddenPanels { get; }
-        public TopZIndexControls TopZIndexControls { get; } = new TopZIndexControls();
+        public DockPanelCollection RootPanels { get; } = new DockPanelCollection();
+        public DockPanelCollection HiddenPanels { get; } = new DockPanelCollection();
+        public List<string> TopZIndexControls { get; } = new List<string>();
         public BarAndDockingController Controller { get; set; }
         public DockingOptions DockingOptions { get; } = new DockingOptions();
         public object MenuManager { get; set; }

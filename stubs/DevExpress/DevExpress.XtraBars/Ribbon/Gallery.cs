@@ -10,19 +10,12 @@ namespace DevExpress.XtraBars.Ribbon.Gallery
         public GalleryItem() { }
         public GalleryItem(string caption, object tag) { Caption = caption; Tag = tag; }
         public string Caption { get; set; } = string.Empty;
-        public string Description { get; set; }
         public object Tag { get; set; }
         public bool Checked { get; set; }
         public override string ToString() => Caption;
     }
 
-    public class GalleryItemCollection : Collection<GalleryItem>
-    {
-        public void AddRange(GalleryItem[] items)
-        {
-            foreach (GalleryItem item in items) Add(item);
-        }
-    }
+    public class GalleryItemCollection : Collection<GalleryItem> { }
 
     public class GalleryItemGroup
     {

@@ -51,7 +51,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageGroupState State { get; set; }
         public RibbonPageGroupImageOptions ImageOptions { get; } = new RibbonPageGroupImageOptions();
         public BarItemLinkCollection ItemLinks { get; }
-        public RibbonPage Page { get; internal set; }
+        internal RibbonPage Page { get; set; }
 
         public void OnLinksChanged() => Page?.Ribbon?.OnLayoutChanged();
     }
@@ -101,7 +101,7 @@ namespace DevExpress.XtraBars.Ribbon
         public bool Visible { get => _Visible; set { if (_Visible != value) { _Visible = value; Ribbon?.PageVisibilityChanged(this); } } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public RibbonPageGroupCollection Groups { get; }
-        public RibbonControl Ribbon { get; internal set; }
+        internal RibbonControl Ribbon { get; set; }
 
         public override string ToString() => Text;
     }
@@ -152,7 +152,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonMiniToolbar(IContainer container) { container?.Add(this); }
         public ContentAlignment Alignment { get; set; }
         public RibbonMiniToolbarOpacityOptions OpacityOptions { get; } = new RibbonMiniToolbarOpacityOptions();
-        public RibbonControl Ribbon { get; internal set; }
     }
 
     public class RibbonMiniToolbarOpacityOptions
@@ -160,12 +159,7 @@ namespace DevExpress.XtraBars.Ribbon
         public bool AllowTransparency { get; set; } = true;
     }
 
-    public class RibbonMiniToolbarCollection : Collection<RibbonMiniToolbar>
-    {
-        private readonly RibbonControl _Ribbon;
-        internal RibbonMiniToolbarCollection(RibbonControl ribbon) { _Ribbon = ribbon; }
-        protected override void InsertItem(int index, RibbonMiniToolbar item) { base.InsertItem(index, item); item.Ribbon = _Ribbon; }
-    }
+    public class RibbonMiniToolbarCollection : Collection<RibbonMiniToolbar> { }
 
     /// <summary>The ribbon: page headers in a MenuStrip, the selected page's items in a ToolStrip.</summary>
     public class RibbonControl : Control, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
@@ -181,7 +175,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             Manager = new BarManager();
             Pages = new RibbonPageCollection(this);
-            MiniToolbars = new RibbonMiniToolbarCollection(this);
+            MiniToolbars = new RibbonMiniToolbarCollection();
             ExpandCollapseItem = new RibbonExpandCollapseItem { Name = string.Empty };
             Manager.Items.Add(ExpandCollapseItem);
             Dock = DockStyle.Top;
