@@ -20,3 +20,4 @@ namespace DevExpress.XtraRichEdit.Fields.Expression { internal static class Name
 namespace DevExpress.XtraRichEdit.Internal { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRichEdit.Layout { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraRichEdit.Model { internal static class NamespaceMarker { } }
+namespace DevExpress.Docs { internal static class NamespaceMarker { } }

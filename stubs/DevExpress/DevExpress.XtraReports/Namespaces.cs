@@ -21,3 +21,14 @@ namespace DevExpress.XtraExport.Excel { internal static class NamespaceMarker { 
 namespace DevExpress.XtraExport.Helpers { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraExport.Implementation { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraExport.Xls { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraReports.Wizards3 { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraExport.Excel2007 { internal static class NamespaceMarker { } }
+namespace DevExpress.Printing { internal static class NamespaceMarker { } }
+namespace DevExpress.Printing.Native { internal static class NamespaceMarker { } }
+namespace DevExpress.Printing.Preview { internal static class NamespaceMarker { } }
+namespace DevExpress.Printing.Core.Native { internal static class NamespaceMarker { } }
+namespace DevExpress.Printing.ExportHelpers { internal static class NamespaceMarker { } }
+namespace DevExpress.Charts.Native { internal static class NamespaceMarker { } }
+namespace DevExpress.Charts.Primitives { internal static class NamespaceMarker { } }
+namespace DevExpress.Pdf.Native.BouncyCastle.Utilities { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraPdfViewer { internal static class NamespaceMarker { } }
