@@ -9,14 +9,22 @@ using Xunit;
 namespace AMS.Tests.Database
 {
     /// <summary>
-    /// The PMS screens read and write their lookup tables through designer OleDb adapters (select,
+    /// The PMS screens read and write their lookup tables (here the macro types of J33's
+    /// frmAlterRoadSegments_2) through designer OleDb adapters (select,
     /// insert, update and delete commands with `?` markers and SourceColumn/SourceVersion parameters)
     /// over the connection string DataConnector.GetOLEDBConnectionString builds; here they run
-    /// against the SQL Server stand-in on 127.0.0.1:1433 (started by scripts/services.sh).
+    /// against the SQL Server stand-in on 127.0.0.1 (started by scripts/services.sh).
     /// </summary>
     public class OleDbAdapterTests
     {
         const string Database = "AmsOleDbTests";
+
+        /// <summary>scripts/services.sh starts the stand-in on TDS_PORT, 1433 unless set.</summary>
+        static string Server()
+        {
+            string port = Environment.GetEnvironmentVariable("TDS_PORT");
+            return string.IsNullOrEmpty(port) ? "127.0.0.1" : "127.0.0.1," + port;
+        }
 
         static string SaPassword()
         {
@@ -31,13 +39,13 @@ namespace AMS.Tests.Database
         /// <summary>The form DataConnector.CreateOLEDBConnectionString gives, for the sa login.</summary>
         static string OleDbConnectionString()
         {
-            return "Provider=MSOLEDBSQL19;Server=127.0.0.1;Database=" + Database + ";User ID=sa;Password=" + SaPassword() +
+            return "Provider=MSOLEDBSQL19;Server=" + Server() + ";Database=" + Database + ";User ID=sa;Password=" + SaPassword() +
                    ";Persist Security Info=True;TrustServerCertificate=True;Use Encryption for Data=False;Connection Timeout=60;ConnectRetryCount=6;ConnectRetryInterval=2";
         }
 
         static void Sql(string database, string statement)
         {
-            using (var connection = new SqlConnection("Data Source=127.0.0.1;Initial Catalog=" + database + ";User ID=sa;Password=" + SaPassword()))
+            using (var connection = new SqlConnection("Data Source=" + Server() + ";Initial Catalog=" + database + ";User ID=sa;Password=" + SaPassword()))
             using (var command = new SqlCommand(statement, connection))
             {
                 connection.Open();
@@ -45,96 +53,118 @@ namespace AMS.Tests.Database
             }
         }
 
-        static void FreshHierarchyTable()
+        static void FreshMacroTypes()
         {
-            Sql("master", "IF NOT EXISTS (SELECT 1 FROM sys.databases WHERE name = '" + Database + "') CREATE DATABASE " + Database);
-            Sql(Database, "IF OBJECT_ID('dbo.LUP_HIERARCHY') IS NOT NULL DROP TABLE dbo.LUP_HIERARCHY");
-            Sql(Database, "CREATE TABLE dbo.LUP_HIERARCHY (HIERARCHY_CODE numeric(2,0) NOT NULL PRIMARY KEY, HIERARCHY_DESC varchar(50) NULL)");
-            Sql(Database, "INSERT INTO dbo.LUP_HIERARCHY (HIERARCHY_CODE, HIERARCHY_DESC) VALUES (1, 'Arterial'), (2, NULL), (3, 'Local')");
+            Sql("master", "IF DB_ID('" + Database + "') IS NULL CREATE DATABASE " + Database);
+            Sql(Database, "IF OBJECT_ID('dbo.LUP_MACROS') IS NOT NULL DROP TABLE dbo.LUP_MACROS");
+            Sql(Database, "CREATE TABLE dbo.LUP_MACROS (MACRO_TYPE varchar(1) NOT NULL PRIMARY KEY, DESCRIP varchar(50) NULL)");
+            Sql(Database, "INSERT INTO dbo.LUP_MACROS (MACRO_TYPE, DESCRIP) VALUES ('X', 'Network'), ('Y', NULL), ('Z', 'Reports')");
         }
 
-        /// <summary>The adapter as frmTraffic_2's designer code sets daLupHierarchy up.</summary>
-        static OleDbDataAdapter HierarchyAdapter(OleDbConnection oleDbConnection)
+        static string MacroTypes()
         {
-            var adapter = new OleDbDataAdapter();
-            var select = new OleDbCommand();
-            var insert = new OleDbCommand();
-            var update = new OleDbCommand();
-            var delete = new OleDbCommand();
-            adapter.DeleteCommand = delete;
-            adapter.InsertCommand = insert;
-            adapter.SelectCommand = select;
-            adapter.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
-                new System.Data.Common.DataTableMapping("Table", "LUP_HIERARCHY", new System.Data.Common.DataColumnMapping[] {
-                    new System.Data.Common.DataColumnMapping("HIERARCHY_CODE", "HIERARCHY_CODE"),
-                    new System.Data.Common.DataColumnMapping("HIERARCHY_DESC", "HIERARCHY_DESC")})});
-            adapter.UpdateCommand = update;
-            delete.CommandText = "DELETE FROM \"LUP_HIERARCHY\" WHERE ((\"HIERARCHY_CODE\" = ?) AND ((? = 1 AND \"HIERARCHY_DESC\" IS NULL) OR (\"HIERARCHY_DESC\" = ?)))";
-            delete.Connection = oleDbConnection;
-            delete.Parameters.AddRange(new OleDbParameter[] {
-                new OleDbParameter("Original_HIERARCHY_CODE", OleDbType.Numeric, 0, ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "HIERARCHY_CODE", DataRowVersion.Original, null),
-                new OleDbParameter("IsNull_HIERARCHY_DESC", OleDbType.Integer, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HIERARCHY_DESC", DataRowVersion.Original, true, null),
-                new OleDbParameter("Original_HIERARCHY_DESC", OleDbType.VarChar, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "HIERARCHY_DESC", DataRowVersion.Original, null)});
-            insert.CommandText = "INSERT INTO \"LUP_HIERARCHY\" (\"HIERARCHY_CODE\", \"HIERARCHY_DESC\") VALUES (?, ?)";
-            insert.Connection = oleDbConnection;
-            insert.Parameters.AddRange(new OleDbParameter[] {
-                new OleDbParameter("HIERARCHY_CODE", OleDbType.Numeric, 0, ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "HIERARCHY_CODE", DataRowVersion.Current, null),
-                new OleDbParameter("HIERARCHY_DESC", OleDbType.VarChar, 0, "HIERARCHY_DESC")});
-            select.CommandText = "SELECT        HIERARCHY_CODE, HIERARCHY_DESC\r\nFROM            dbo.LUP_HIERARCHY\r\nORDER BY HIERARCHY_CODE";
-            select.Connection = oleDbConnection;
-            update.CommandText = "UPDATE \"LUP_HIERARCHY\" SET \"HIERARCHY_CODE\" = ?, \"HIERARCHY_DESC\" = ? WHERE ((\"HIERARCHY_CODE\" = ?) AND ((? = 1 AND \"HIERARCHY_DESC\" IS NULL) OR (\"HIERARCHY_DESC\" = ?)))";
-            update.Connection = oleDbConnection;
-            update.Parameters.AddRange(new OleDbParameter[] {
-                new OleDbParameter("HIERARCHY_CODE", OleDbType.Numeric, 0, ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "HIERARCHY_CODE", DataRowVersion.Current, null),
-                new OleDbParameter("HIERARCHY_DESC", OleDbType.VarChar, 0, "HIERARCHY_DESC"),
-                new OleDbParameter("Original_HIERARCHY_CODE", OleDbType.Numeric, 0, ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "HIERARCHY_CODE", DataRowVersion.Original, null),
-                new OleDbParameter("IsNull_HIERARCHY_DESC", OleDbType.Integer, 0, ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "HIERARCHY_DESC", DataRowVersion.Original, true, null),
-                new OleDbParameter("Original_HIERARCHY_DESC", OleDbType.VarChar, 0, ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "HIERARCHY_DESC", DataRowVersion.Original, null)});
-            return adapter;
+            using (var connection = new SqlConnection("Data Source=" + Server() + ";Initial Catalog=" + Database + ";User ID=sa;Password=" + SaPassword()))
+            using (var command = new SqlCommand("SELECT MACRO_TYPE, ISNULL(DESCRIP, '-') FROM dbo.LUP_MACROS ORDER BY MACRO_TYPE", connection))
+            {
+                connection.Open();
+                string rows = "";
+                using (SqlDataReader reader = command.ExecuteReader())
+                    while (reader.Read()) rows += reader.GetString(0) + "=" + reader.GetString(1) + ";";
+                return rows;
+            }
+        }
+
+        /// <summary>The macro-type adapter as frmAlterRoadSegments_2's designer code sets oleDbDataAdapter2 up.</summary>
+        static OleDbDataAdapter MacroTypeAdapter(OleDbConnection oleDbConnection1)
+        {
+            var oleDbDataAdapter2 = new OleDbDataAdapter();
+            var oleDbSelectCommand2 = new OleDbCommand();
+            var oleDbInsertCommand2 = new OleDbCommand();
+            var oleDbUpdateCommand2 = new OleDbCommand();
+            var oleDbDeleteCommand2 = new OleDbCommand();
+            oleDbSelectCommand2.CommandText = "SELECT * FROM LUP_MACROS WHERE MACRO_TYPE='X' OR MACRO_TYPE='Y'";
+            oleDbSelectCommand2.Connection = oleDbConnection1;
+            oleDbInsertCommand2.CommandText = "INSERT INTO [LUP_MACROS] ([MACRO_TYPE], [DESCRIP]) VALUES (?, ?)";
+            oleDbInsertCommand2.Connection = oleDbConnection1;
+            oleDbInsertCommand2.Parameters.AddRange(new OleDbParameter[2]
+            {
+                new OleDbParameter("MACRO_TYPE", OleDbType.VarChar, 0, "MACRO_TYPE"),
+                new OleDbParameter("DESCRIP", OleDbType.VarChar, 0, "DESCRIP")
+            });
+            oleDbUpdateCommand2.CommandText = "UPDATE [LUP_MACROS] SET [MACRO_TYPE] = ?, [DESCRIP] = ? WHERE (([MACRO_TYPE] = ?) AND ((? = 1 AND [DESCRIP] IS NULL) OR ([DESCRIP] = ?)))";
+            oleDbUpdateCommand2.Connection = oleDbConnection1;
+            oleDbUpdateCommand2.Parameters.AddRange(new OleDbParameter[5]
+            {
+                new OleDbParameter("MACRO_TYPE", OleDbType.VarChar, 0, "MACRO_TYPE"),
+                new OleDbParameter("DESCRIP", OleDbType.VarChar, 0, "DESCRIP"),
+                new OleDbParameter("Original_MACRO_TYPE", OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "MACRO_TYPE", DataRowVersion.Original, (object) null),
+                new OleDbParameter("IsNull_DESCRIP", OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "DESCRIP", DataRowVersion.Original, true, (object) null),
+                new OleDbParameter("Original_DESCRIP", OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "DESCRIP", DataRowVersion.Original, (object) null)
+            });
+            oleDbDeleteCommand2.CommandText = "DELETE FROM [LUP_MACROS] WHERE (([MACRO_TYPE] = ?) AND ((? = 1 AND [DESCRIP] IS NULL) OR ([DESCRIP] = ?)))";
+            oleDbDeleteCommand2.Connection = oleDbConnection1;
+            oleDbDeleteCommand2.Parameters.AddRange(new OleDbParameter[3]
+            {
+                new OleDbParameter("Original_MACRO_TYPE", OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "MACRO_TYPE", DataRowVersion.Original, (object) null),
+                new OleDbParameter("IsNull_DESCRIP", OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "DESCRIP", DataRowVersion.Original, true, (object) null),
+                new OleDbParameter("Original_DESCRIP", OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "DESCRIP", DataRowVersion.Original, (object) null)
+            });
+            oleDbDataAdapter2.DeleteCommand = oleDbDeleteCommand2;
+            oleDbDataAdapter2.InsertCommand = oleDbInsertCommand2;
+            oleDbDataAdapter2.SelectCommand = oleDbSelectCommand2;
+            oleDbDataAdapter2.TableMappings.AddRange(new System.Data.Common.DataTableMapping[1]
+            {
+                new System.Data.Common.DataTableMapping("Table", "LUP_MACROS", new System.Data.Common.DataColumnMapping[2]
+                {
+                    new System.Data.Common.DataColumnMapping("MACRO_TYPE", "MACRO_TYPE"),
+                    new System.Data.Common.DataColumnMapping("DESCRIP", "DESCRIP")
+                })
+            });
+            oleDbDataAdapter2.UpdateCommand = oleDbUpdateCommand2;
+            return oleDbDataAdapter2;
         }
 
         [Fact]
         public void DesignerAdapterFillsAndWritesBackInsertsUpdatesAndDeletes()
         {
-            FreshHierarchyTable();
-            using (var connection = new OleDbConnection(OleDbConnectionString()))
+            FreshMacroTypes();
+            using (var oleDbConnection1 = new OleDbConnection(OleDbConnectionString()))
             {
-                var adapter = HierarchyAdapter(connection);
-                var data = new DataSet("DataSet_LUP_HIERARCHY");
-                adapter.Fill(data);
+                var adapter = MacroTypeAdapter(oleDbConnection1);
+                var dsAdminMacroType1 = new DataSet("dsAdminMacroType");
+                adapter.Fill(dsAdminMacroType1);
 
-                DataTable table = data.Tables["LUP_HIERARCHY"];
-                Assert.Equal(3, table.Rows.Count);
-                Assert.Equal(2m, table.Rows[1]["HIERARCHY_CODE"]);
-                Assert.True(table.Rows[1].IsNull("HIERARCHY_DESC"));
+                DataTable table = dsAdminMacroType1.Tables["LUP_MACROS"];
+                Assert.Equal(2, table.Rows.Count);
+                Assert.Equal("Network", table.Rows[0]["DESCRIP"]);
+                Assert.True(table.Rows[1].IsNull("DESCRIP"));
 
-                table.Rows[0]["HIERARCHY_DESC"] = "Arterial road";   // update matched on a non-null original
-                table.Rows[1]["HIERARCHY_DESC"] = "Collector";       // update matched on a null original
-                table.Rows[2].Delete();
-                table.Rows.Add(4m, "Access");
-                Assert.Equal(4, adapter.Update(data, "LUP_HIERARCHY"));
+                table.Rows[0]["DESCRIP"] = "Network tools";   // matched on a non-null original
+                table.Rows[1]["DESCRIP"] = "Segments";        // matched on a null original
+                table.Rows.Add("W", "Works");
+                Assert.Equal(3, adapter.Update(dsAdminMacroType1, "LUP_MACROS"));
+                Assert.Equal("W=Works;X=Network tools;Y=Segments;Z=Reports;", MacroTypes());
 
-                var reread = new DataSet();
-                adapter.Fill(reread);
-                DataTable rows = reread.Tables["LUP_HIERARCHY"];
-                Assert.Equal(new object[] { 1m, 2m, 4m }, new[] { rows.Rows[0][0], rows.Rows[1][0], rows.Rows[2][0] });
-                Assert.Equal(new object[] { "Arterial road", "Collector", "Access" }, new[] { rows.Rows[0][1], rows.Rows[1][1], rows.Rows[2][1] });
+                table.Rows[0].Delete();
+                Assert.Equal(1, adapter.Update(dsAdminMacroType1, "LUP_MACROS"));
+                Assert.Equal("W=Works;Y=Segments;Z=Reports;", MacroTypes());
             }
         }
 
         [Fact]
         public void UpdateOfARowChangedMeanwhileIsAConcurrencyError()
         {
-            FreshHierarchyTable();
-            using (var connection = new OleDbConnection(OleDbConnectionString()))
+            FreshMacroTypes();
+            using (var oleDbConnection1 = new OleDbConnection(OleDbConnectionString()))
             {
-                var adapter = HierarchyAdapter(connection);
+                var adapter = MacroTypeAdapter(oleDbConnection1);
                 var data = new DataSet();
                 adapter.Fill(data);
-                Sql(Database, "UPDATE dbo.LUP_HIERARCHY SET HIERARCHY_DESC = 'Main road' WHERE HIERARCHY_CODE = 1");
+                Sql(Database, "UPDATE dbo.LUP_MACROS SET DESCRIP = 'Network admin' WHERE MACRO_TYPE = 'X'");
 
-                data.Tables["LUP_HIERARCHY"].Rows[0]["HIERARCHY_DESC"] = "Arterial road";
-                Assert.Throws<DBConcurrencyException>(() => adapter.Update(data, "LUP_HIERARCHY"));
+                data.Tables["LUP_MACROS"].Rows[0]["DESCRIP"] = "Network tools";
+                Assert.Throws<DBConcurrencyException>(() => adapter.Update(data, "LUP_MACROS"));
+                Assert.Equal("X=Network admin;Y=-;Z=Reports;", MacroTypes());
             }
         }
 
@@ -145,23 +175,23 @@ namespace AMS.Tests.Database
         [Fact]
         public void QueryRunsWhileAReaderIsOpenOnTheSameConnection()
         {
-            FreshHierarchyTable();
+            FreshMacroTypes();
             using (var connection = new OleDbConnection(OleDbConnectionString()))
             {
                 connection.Open();
-                var loop = new OleDbCommand("SELECT HIERARCHY_CODE FROM dbo.LUP_HIERARCHY ORDER BY HIERARCHY_CODE", connection);
+                var loop = new OleDbCommand("SELECT MACRO_TYPE FROM LUP_MACROS ORDER BY MACRO_TYPE", connection);
                 var descriptions = "";
                 using (OleDbDataReader loopReader = loop.ExecuteReader())
                 {
                     while (loopReader.Read())
                     {
-                        var body = new OleDbCommand("SELECT ISNULL(HIERARCHY_DESC, '-') FROM dbo.LUP_HIERARCHY WHERE HIERARCHY_CODE = ?", connection);
-                        body.Parameters.Add(new OleDbParameter("code", loopReader.GetValue(0)));
+                        var body = new OleDbCommand("SELECT ISNULL(DESCRIP, '-') FROM LUP_MACROS WHERE MACRO_TYPE = ?", connection);
+                        body.Parameters.Add(new OleDbParameter("type", loopReader.GetValue(0)));
                         descriptions += body.ExecuteScalar() + ";";
                     }
                 }
-                Assert.Equal("Arterial;-;Local;", descriptions);
-                Assert.Equal(3, new OleDbCommand("SELECT COUNT(*) FROM dbo.LUP_HIERARCHY", connection).ExecuteScalar());
+                Assert.Equal("Network;-;Reports;", descriptions);
+                Assert.Equal(3, new OleDbCommand("SELECT COUNT(*) FROM LUP_MACROS", connection).ExecuteScalar());
             }
         }
     }
