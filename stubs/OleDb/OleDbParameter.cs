@@ -121,8 +121,8 @@ namespace System.Data.OleDb
         public override bool IsNullable { get { return _isNullable; } set { _isNullable = value; } }
         public override string ParameterName { get { return _name; } set { _name = value ?? ""; } }
         public override int Size { get { return _size; } set { _size = value; } }
-        public new byte Precision { get { return _precision; } set { _precision = value; } }
-        public new byte Scale { get { return _scale; } set { _scale = value; } }
+        public override byte Precision { get { return _precision; } set { _precision = value; } }
+        public override byte Scale { get { return _scale; } set { _scale = value; } }
         public override string SourceColumn { get { return _sourceColumn; } set { _sourceColumn = value ?? ""; } }
         public override bool SourceColumnNullMapping { get { return _sourceColumnNullMapping; } set { _sourceColumnNullMapping = value; } }
         public override DataRowVersion SourceVersion { get { return _sourceVersion; } set { _sourceVersion = value; } }
