@@ -36,6 +36,10 @@ namespace ThinkGeo.Core
         public double NewScale { get; }
     }
 
+    public enum BingMapsMapType { Road, Aerial, AerialWithLabels }
+    public enum GoogleMapsMapType { RoadMap, Satellite, Hybrid, Terrain }
+    public enum ArcGISServerRestLayerImageFormat { Png, Png32, Jpeg, Gif }
+
     public class OverlaysDrawingMapViewEventArgs : EventArgs { public bool Cancel { get; set; } }
     public class OverlaysDrawnMapViewEventArgs : EventArgs { }
 
@@ -120,26 +124,26 @@ namespace ThinkGeo.Core
     }
 }
 
+namespace ThinkGeo.Core
+{
+    public class LayerOverlay : ThinkGeo.UI.WinForms.Overlay
+    {
+        public GeoCollection<Layer> Layers { get; } = new GeoCollection<Layer>();
+        public FileRasterTileCache TileCache { get; set; }
+        internal override void Draw(DrawContext dc, double scale) { foreach (var l in Layers) l.Draw(dc, scale); }
+    }
+}
+
 namespace ThinkGeo.UI.WinForms
 {
     public enum OverlayRefreshType { Redraw, Pan }
     public enum TrackMode { None, Point, Line, Polygon, Rectangle, Circle }
-    public enum BingMapsMapType { Road, Aerial, AerialWithLabels }
-    public enum GoogleMapsMapType { RoadMap, Satellite, Hybrid, Terrain }
-    public enum ArcGISServerRestLayerImageFormat { Png, Png32, Jpeg, Gif }
 
     public abstract class Overlay
     {
         public string Name { get; set; }
         public bool IsVisible { get; set; } = true;
         internal abstract void Draw(DrawContext dc, double scale);
-    }
-
-    public class LayerOverlay : Overlay
-    {
-        public GeoCollection<Layer> Layers { get; } = new GeoCollection<Layer>();
-        public FileRasterTileCache TileCache { get; set; }
-        internal override void Draw(DrawContext dc, double scale) { foreach (var l in Layers) l.Draw(dc, scale); }
     }
 
     public class BackgroundOverlay : Overlay
@@ -403,6 +407,7 @@ namespace ThinkGeo.UI.WinForms
         public Task RefreshAsync(Overlay overlay) => RefreshAsync();
         public Task RefreshAsync(Overlay overlay, OverlayRefreshType refreshType) => RefreshAsync();
         public Task RefreshAsync(IEnumerable<Overlay> overlays) => RefreshAsync();
+        public Task RefreshAsync(IEnumerable<Overlay> overlays, OverlayRefreshType refreshType) => RefreshAsync();
         public Task CenterAtAsync(PointShape worldPoint)
         {
             var e = CurrentExtent;
