@@ -71,7 +71,6 @@ using System.Windows.Media.Media3D;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.CodeParser;
 using DevExpress.XtraSpreadsheet.Forms;
-using ThinkGeo.MapSuite.Drawing;
 using DevExpress.XtraBars;
 using DevExpress.Pdf.Native.BouncyCastle.Utilities;
 

@@ -534,6 +534,19 @@ namespace AMS.DAL
                     (this.SourceTypeID == MapSourceTypes.ECWRaster);
             }
         }
+
+        /// <summary>
+        /// True for layers drawn from features (system, SQL Server, Oracle, shape and TAB
+        /// sources), whose features can be picked on the map.
+        /// </summary>
+        internal bool isOverlayLayer()
+        {
+            return this.SourceTypeID == MapSourceTypes.System ||
+                this.SourceTypeID == MapSourceTypes.SQLServerSpatial ||
+                this.SourceTypeID == MapSourceTypes.OracleSpatial ||
+                this.SourceTypeID == MapSourceTypes.ESRIShape ||
+                this.SourceTypeID == MapSourceTypes.MapInfoTAB;
+        }
         #endregion
 
         #region Constuctor Replacement

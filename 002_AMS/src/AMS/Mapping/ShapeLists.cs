@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using AMS.Common;
-using AMS.Profile;
 using ThinkGeo.Core;
 using ThinkGeo.UI.WinForms;
 

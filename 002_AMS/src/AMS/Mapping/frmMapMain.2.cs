@@ -10,8 +10,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid;
-using Garrerel;
-using AMS.Forms;
 using AMS.DAL;
 using Newtonsoft.Json.Linq;
 using System.Net;
@@ -795,7 +793,7 @@ namespace AMS.Mapping
             for (int i = _ThematicLayerInformation.VisibleFromZoomLevel; i <= _ThematicLayerInformation.VisibleToZoomLevel; i++)
             {
                 ZoomLevel zoomLevel = MappingTool.LevelToZoomLevel(i, _ThematicFeatureLayer);
-                int applyUntilScale_ = MappingTool.LevelToApplyUntilZoomLevel(_ThematicLayerInformation.VisibleToZoomLevel);
+                int applyUntilScale_ = (int)MappingTool.LevelToApplyUntilZoomLevel(_ThematicLayerInformation.VisibleToZoomLevel);
 
                 // The defaults are removed so that only the class-break style draws on these
                 // levels.

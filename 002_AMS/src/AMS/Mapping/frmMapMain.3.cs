@@ -4,7 +4,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using AMS.DAL;
-using AMS.UI;
 using System.Collections.Generic;
 using DevExpress.Printing.Preview;
 using DevExpress.XtraReports.UI;
@@ -28,7 +27,6 @@ using DevExpress.XtraSpreadsheet.Menu;
 using DevExpress.XtraRichEdit.Commands;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting.Drawing;
-using AMS.UI.Controls;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
@@ -36,13 +34,10 @@ using DevExpress.XtraTreeList;
 using System.Data.SqlClient;
 using ThinkGeo.Core;
 using System.Collections.ObjectModel;
-using AMS.Core;
 using System.Net.Http;
 using DevExpress.XtraRichEdit.Layout;
 using System.Net.Http.Headers;
 using DevExpress.XtraReports.Parameters;
-using AMS.UI.Forms;
-using DevExpress.Dashboard.Native;
 
 namespace AMS.Mapping
 {
@@ -213,7 +208,7 @@ namespace AMS.Mapping
 			view_Theme.Session = _UnitOfWork;
 			view_Theme.Reload();
 
-			if (TableID == (int)MapSystemTables.Pavement)
+			if (TableID == (int)MapSystemTables.Segment)
 			{
 				OleDbDataReader reader;
 				DataTable dt = new DataTable();
@@ -527,7 +522,7 @@ namespace AMS.Mapping
 		private bool LoadFeatureLayerCluster(FeatureLayer MapFeatureLayer, Map_LayerInformation LayerInfo)
 		{
 			// A layer without clustering counts as success.
-			if (LayerInfo.ClusterType == ClusterTypes.None) { return true; }
+			if (LayerInfo.ClusterType == MapLayerClusterPointTypes.NotClustered) { return true; }
 
 			string clusterLayerName = LayerInfo.ShortName + "_cluster";
 			if (mapControl.Overlays.Contains(clusterLayerName))
@@ -628,7 +623,7 @@ namespace AMS.Mapping
 			}
 			LoadFeatureLayer(sqlServerFeatureLayer, LayerInfo, ShowLabelsOnly);
 
-			if (LayerInfo.ClusterType != ClusterTypes.None)
+			if (LayerInfo.ClusterType != MapLayerClusterPointTypes.NotClustered)
 			{
 				// Create another feature layer for the cluster layer and load all of the features of that were returned by the spatial query
 				SqlServerFeatureLayer sqlServerFeatureLayer1 = new SqlServerFeatureLayer(sqlServerConnection, tableName, "ID", LayerInfo.SRID);
@@ -838,7 +833,7 @@ namespace AMS.Mapping
 			foreach (Map_LayerInformation LayerInformation in _Map_LayerInformation)
 			{
 				// Layers with SRID 0 or no usable shape are neither loaded nor removed.
-				if (LayerInformation.SRID == 0 || LayerInformation.Shape == ShapeGroups.Invalid || LayerInformation.Shape == ShapeGroups.None)
+				if (LayerInformation.SRID == 0 || LayerInformation.Shape == ShapeGroups.Invalid || LayerInformation.Shape == ShapeGroups.Undefined)
 				{
 					// Only valid maps to be loaded
 					continue;

@@ -19,7 +19,6 @@ using ThinkGeo.Core;
 using Operator = DevExpress.Data.Filtering.Operator;
 using Microsoft.Win32;
 using AMS.DAL;
-using AMS.TableDefinitions;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace AMS.Mapping

@@ -683,13 +683,13 @@ namespace AMS.Mapping
         {
             // A null source removes the logo. This happens when the box is unchecked or neither
             // logo file exists. The council logo is preferred over the application logo.
-            System.Windows.Media.Imaging.BitmapImage BI = null;
+            System.Drawing.Image BI = null;
             if (chkShowLogo.Checked)
             {
                 if (File.Exists(ApplicationSettings.CouncilLogoSmall))
-                    BI = new System.Windows.Media.Imaging.BitmapImage(new Uri(ApplicationSettings.CouncilLogoSmall, UriKind.RelativeOrAbsolute));
+                    BI = System.Drawing.Image.FromFile(ApplicationSettings.CouncilLogoSmall);
                 else if (File.Exists(ApplicationSettings.ApplicationLogoSmall))
-                    BI = new System.Windows.Media.Imaging.BitmapImage(new Uri(ApplicationSettings.ApplicationLogoSmall, UriKind.RelativeOrAbsolute));
+                    BI = System.Drawing.Image.FromFile(ApplicationSettings.ApplicationLogoSmall);
             }
             mapControl.MapTools.Logo.Source = BI;
         }

@@ -3,7 +3,6 @@ using System.Net;
 using System.Windows.Forms;
 
 using AMS.DAL;
-using AMS.VIEW;
 
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;

@@ -217,7 +217,7 @@ namespace AMS.Mapping
 					mapControl.Overlays.Remove("SpatialQueryResultOverlay");
 				}
 				this._SpatialQueryResultLayer = new InMemoryFeatureLayer();
-				this._SpatialQueryResultLayer.ZoomLevelSet.ZoomLevel01.DefaultLineStyle = LineStyle.CreateSimpleLineStyle(GeoColors.BrightRed, 4f, true);
+				this._SpatialQueryResultLayer.ZoomLevelSet.ZoomLevel01.DefaultLineStyle = ThinkGeo.Core.LineStyle.CreateSimpleLineStyle(GeoColors.BrightRed, 4f, true);
 				// An alpha of 120 out of 255 gives a fill about 47% opaque, so the features
 				// underneath stay visible.
 				GeoColor firstTransparentColor = GeoColor.FromArgb(120, GeoColors.BrightRed);

@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
 using AMS.DAL;
-using AMS.Profile;
 using System.Windows.Forms;
 using System.Net;
 using System.Runtime.ExceptionServices;

@@ -19,7 +19,6 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Controls;
 
 using AMS.DAL;
-using AMS.DAL.Events;
 
 using ThinkGeo.Core;
 using ThinkGeo.UI.WinForms;
@@ -390,7 +389,7 @@ namespace AMS.Mapping
                 // the commit.
                 if (_CurrentMapLayer.ID < 0)
                 {
-                    _CurrentMapLayer.ID = PersistenceTools.GetNextRecordID(KnownTables.MapLayerInformation);
+                    _CurrentMapLayer.ID = PersistenceTools.GetNextRecordID(KnownTables.Map_LayerInformation);
                 }
                 // Changes are committed only when every check passed.
                 CommitChanges(true);
@@ -504,7 +503,7 @@ namespace AMS.Mapping
             // New layers start as group folders named "Map layer", with an ID reserved
             // immediately.
             _CurrentMapLayer = new DAL.Map_LayerInformation(_UnitOfWork);
-            _CurrentMapLayer.ID = PersistenceTools.GetNextRecordID(KnownTables.MapLayerInformation);
+            _CurrentMapLayer.ID = PersistenceTools.GetNextRecordID(KnownTables.Map_LayerInformation);
             if (ParentRecord != null)
             {
                 _CurrentMapLayer.Parent_ID = ParentRecord;

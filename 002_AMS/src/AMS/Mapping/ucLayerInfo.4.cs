@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using AMS.DAL;
 using AMS.Resource;
-using AMS.TextBox;
-using AMS.Tree;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using DevExpress.XtraBars.Docking2010.Views;

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using AMS.Data;
-using ESRIClasses;
-using AMS.UIHelper;
 
 namespace AMS.Mapping
 {

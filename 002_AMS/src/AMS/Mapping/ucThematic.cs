@@ -306,7 +306,7 @@ namespace AMS.Mapping
             {
                 if (theme.ID < 0)
                 {
-                    theme.ID = PersistenceTools.GetNextRecordID(KnownTables.MapTheme);
+                    theme.ID = PersistenceTools.GetNextRecordID(KnownTables.Map_Theme);
                 }
                 _HasChangesToSave = true;
                 CommitChanges();
@@ -479,7 +479,7 @@ namespace AMS.Mapping
             {
                 if (thematic.ID < 0)
                 {
-                    thematic.ID = PersistenceTools.GetNextRecordID(KnownTables.MapThematic);
+                    thematic.ID = PersistenceTools.GetNextRecordID(KnownTables.Map_Thematic);
                 }
                 _HasChangesToSave = true;
                 CommitChanges();
@@ -658,7 +658,7 @@ namespace AMS.Mapping
                     else
                     { // Create a new will only be added to collection on successful Save()
                         Thm = new Map_Thematic(_UnitOfWork);
-                        Thm.ID = PersistenceTools.GetNextRecordID(KnownTables.MapThematic);
+                        Thm.ID = PersistenceTools.GetNextRecordID(KnownTables.Map_Thematic);
                         theme.Thematics.Add(Thm);
                     }
                     if (theme.ThemeType == MapThemeTypes.CodeValue)
