@@ -125,9 +125,9 @@ namespace AMS.Installer
 
         Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
-        // The connect attempt is bounded by WaitTimeMs. Success records whether it finished within
-        // that time.
-        Success = socket.BeginConnect(address, port, null, null).AsyncWaitHandle.WaitOne(WaitTimeMs, true);
+        // The connect attempt is bounded by WaitTimeMs. Success records whether it connected within
+        // that time; a refused connection also finishes at once, so the socket must be connected.
+        Success = socket.BeginConnect(address, port, null, null).AsyncWaitHandle.WaitOne(WaitTimeMs, true) && socket.Connected;
         socket.Shutdown(SocketShutdown.Both);
         socket.Disconnect(false);
         socket.Close();
