@@ -1516,6 +1516,8 @@ namespace AMS.Installer
                 "GetPropertyGridView",
                 BindingFlags.Instance | BindingFlags.NonPublic
             );
+            // Mono's PropertyGrid has no GetPropertyGridView; its splitter then stays where it is.
+            if (mi == null) return;
             object view = mi.Invoke(propertyGrid, new object[] { });
             Type viewTyp = view.GetType();
             MethodInfo mi2 = viewTyp.GetMethod(
