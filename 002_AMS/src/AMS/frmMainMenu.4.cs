@@ -8,13 +8,8 @@ using DevExpress.XtraBars.Ribbon;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using AMS.Combo;
-using AMS.TreeList;
 using DevExpress.XtraBars.Ribbon.Gallery;
-using StorageFluid;
-using Dashboard;
 using System.Timers;
-using AMS.Version;
 
 
 namespace AMS

@@ -1,4 +1,3 @@
-using AMS.tempUser;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
