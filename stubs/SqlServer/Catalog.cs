@@ -18,11 +18,40 @@ CREATE TABLE IF NOT EXISTS tds.procs (id serial PRIMARY KEY, name text COLLATE t
 CREATE TABLE IF NOT EXISTS tds.names (lower text PRIMARY KEY, name text);
 CREATE TABLE IF NOT EXISTS tds.logins (name text COLLATE tds.ci PRIMARY KEY, hash text, default_db text);
 -- bit columns are boolean: 0 and 1 compare and assign as in T-SQL
-UPDATE pg_cast SET castcontext = 'i' WHERE castsource = 'int4'::regtype AND casttarget = 'bool'::regtype;
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'int4'::regtype AND casttarget = 'bool'::regtype;
+CREATE OR REPLACE FUNCTION tds.beq(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select $1 = ($2 <> 0)';
+CREATE OR REPLACE FUNCTION tds.beq(integer, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select ($1 <> 0) = $2';
+CREATE OR REPLACE FUNCTION tds.bne(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select $1 <> ($2 <> 0)';
+CREATE OR REPLACE FUNCTION tds.bne(integer, boolean) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select ($1 <> 0) <> $2';
+DO $$ BEGIN
+  CREATE OPERATOR tds.= (leftarg = boolean, rightarg = integer, function = tds.beq);
+  CREATE OPERATOR tds.= (leftarg = integer, rightarg = boolean, function = tds.beq);
+  CREATE OPERATOR tds.<> (leftarg = boolean, rightarg = integer, function = tds.bne);
+  CREATE OPERATOR tds.<> (leftarg = integer, rightarg = boolean, function = tds.bne);
+EXCEPTION WHEN duplicate_function THEN NULL; END $$;
+-- ISNULL: the second value takes the first one's type
+CREATE OR REPLACE FUNCTION tds.isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2)';
+CREATE OR REPLACE FUNCTION tds.isnull(boolean, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'select coalesce($1, $2 <> 0)';
+CREATE OR REPLACE FUNCTION tds.isnull(anyelement, text) RETURNS anyelement LANGUAGE plpgsql IMMUTABLE AS 'begin if $1 is null then return $2; end if; return $1; end';
 UPDATE pg_cast SET castcontext = 'e' WHERE castsource = 'bool'::regtype AND casttarget = 'int4'::regtype;
 -- string + string
 CREATE OR REPLACE FUNCTION tds.tcat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'select $1 || $2';
 DO $$ BEGIN CREATE OPERATOR tds.+ (leftarg = text, rightarg = text, function = tds.tcat); EXCEPTION WHEN duplicate_function THEN NULL; END $$;
+-- a string compared with a number or a date is read as one, as T-SQL converts it
+DO $$ DECLARE o text; a text; n int := 0; BEGIN
+  FOREACH o IN ARRAY array['=', '<>', '<', '>', '<=', '>='] LOOP
+    n := n + 1;
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(text, numeric) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1::numeric ' || o || ' $2');
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(numeric, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1 ' || o || ' $2::numeric');
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(text, timestamp) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1::timestamp ' || o || ' $2');
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(timestamp, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1 ' || o || ' $2::timestamp');
+    FOREACH a IN ARRAY array['text,numeric', 'numeric,text', 'text,timestamp', 'timestamp,text'] LOOP
+      BEGIN
+        EXECUTE format('CREATE OPERATOR tds.%s (leftarg = %s, rightarg = %s, function = tds.tcmp%s)', o, split_part(a, ',', 1), split_part(a, ',', 2), n);
+      EXCEPTION WHEN duplicate_function THEN NULL; END;
+    END LOOP;
+  END LOOP;
+END $$;
 -- SUM keeps int as int
 DO $$ BEGIN
   CREATE AGGREGATE tds.tsum(int4) (sfunc = int4pl, stype = int4);
@@ -30,6 +59,14 @@ DO $$ BEGIN
   CREATE AGGREGATE tds.tsum(numeric) (sfunc = numeric_add, stype = numeric);
   CREATE AGGREGATE tds.tsum(float8) (sfunc = float8pl, stype = float8);
   CREATE AGGREGATE tds.tsum(float4) (sfunc = float4pl, stype = float4);
+EXCEPTION WHEN duplicate_function THEN NULL; END $$;
+-- AVG of integers is an integer
+CREATE OR REPLACE FUNCTION tds.avg_int(int8[]) RETURNS int4 LANGUAGE sql IMMUTABLE AS 'select case when $1[1] = 0 then null else ($1[2] / $1[1])::int4 end';
+DO $$ BEGIN
+  CREATE AGGREGATE tds.tavg(int4) (sfunc = int4_avg_accum, stype = int8[], finalfunc = tds.avg_int, initcond = '{0,0}');
+  CREATE AGGREGATE tds.tavg(int2) (sfunc = int2_avg_accum, stype = int8[], finalfunc = tds.avg_int, initcond = '{0,0}');
+  CREATE AGGREGATE tds.tavg(numeric) (sfunc = numeric_avg_accum, stype = internal, finalfunc = numeric_avg);
+  CREATE AGGREGATE tds.tavg(float8) (sfunc = float8_accum, stype = float8[], finalfunc = float8_avg, initcond = '{0,0,0}');
 EXCEPTION WHEN duplicate_function THEN NULL; END $$;
 CREATE OR REPLACE FUNCTION tds.getdate() RETURNS timestamp LANGUAGE sql AS 'select localtimestamp(3)';
 CREATE OR REPLACE FUNCTION tds.sysdatetime() RETURNS timestamp LANGUAGE sql AS 'select localtimestamp';
@@ -61,7 +98,7 @@ CREATE OR REPLACE FUNCTION tds.dateadd(text, numeric, timestamp) RETURNS timesta
 CREATE OR REPLACE FUNCTION tds.datepart(text, timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$
   select case tds.unit($1) when 'weekday' then extract(dow from $2)::int + 1 when 'dw' then extract(dow from $2)::int + 1
     when 'day' then case when lower($1) in ('dy','y','dayofyear') then extract(doy from $2)::int else extract(day from $2)::int end
-    else extract(field from $2)::int end from (select tds.unit($1) as field) f$$;
+    else date_part(tds.unit($1), $2)::int end$$;
 CREATE OR REPLACE FUNCTION tds.datediff(text, timestamp, timestamp) RETURNS int LANGUAGE sql IMMUTABLE AS $$
   select case tds.unit($1)
     when 'year' then (extract(year from $3) - extract(year from $2))::int
@@ -109,7 +146,7 @@ CREATE OR REPLACE VIEW sys.indexes AS
     i.indisprimary AS is_primary_key, i.indisunique AS is_unique
   FROM pg_index i JOIN pg_class c ON c.oid = i.indexrelid JOIN sys.objects o ON o.object_id = i.indrelid::int;
 CREATE OR REPLACE VIEW sys.databases AS
-  SELECT datname::text COLLATE tds.ci AS name, oid::int AS database_id FROM pg_database WHERE datallowconn AND NOT datistemplate AND datname <> 'postgres';
+  SELECT coalesce(shobj_description(oid, 'pg_database'), datname::text) COLLATE tds.ci AS name, oid::int AS database_id FROM pg_database WHERE datallowconn AND NOT datistemplate AND datname <> 'postgres';
 CREATE OR REPLACE VIEW sys.dm_exec_requests AS SELECT 0 AS session_id, ''::varchar(32) AS command WHERE false;
 CREATE OR REPLACE VIEW sys.sysobjects AS
   SELECT name, object_id AS id, type AS xtype, type, parent_object_id AS parent_obj, 1 AS uid FROM sys.objects;
@@ -122,7 +159,8 @@ CREATE OR REPLACE FUNCTION tds.col_length(text, text) RETURNS int LANGUAGE sql S
   'select c.max_length::int from sys.columns c where c.object_id = tds.object_id($1) and c.name = $2 COLLATE tds.ci';
 CREATE OR REPLACE FUNCTION tds.db_id(text DEFAULT NULL) RETURNS int LANGUAGE sql STABLE AS
   'select database_id from sys.databases where name = coalesce(tds.basename($1), current_database()) COLLATE tds.ci';
-CREATE OR REPLACE FUNCTION tds.db_name() RETURNS text LANGUAGE sql STABLE AS 'select current_database()::text';
+CREATE OR REPLACE FUNCTION tds.db_name() RETURNS text LANGUAGE sql STABLE AS
+  $$select coalesce(shobj_description(oid, 'pg_database'), datname::text) from pg_database where datname = current_database()$$;
 CREATE OR REPLACE FUNCTION tds.fn_my_permissions(text, text) RETURNS TABLE (entity_name text, subentity_name text, permission_name text)
   LANGUAGE sql STABLE AS $$
   select coalesce($1, case upper($2) when 'SERVER' then 'server' else current_database() end), ''::text, p
