@@ -95,6 +95,17 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
     public class TabbedView : BaseView
     {
         private ToolStrip _Tabs;
+        private bool _Updating;
+        private readonly System.Collections.Generic.HashSet<Form> _Watched = new System.Collections.Generic.HashSet<Form>();
+
+        /// <summary>A closed document loses its tab once it has gone from the MDI children.</summary>
+        private void OnDocumentClosed(object sender, FormClosedEventArgs e)
+        {
+            var f = (Form)sender;
+            f.FormClosed -= OnDocumentClosed;
+            _Watched.Remove(f);
+            if (MdiParent != null && MdiParent.IsHandleCreated) MdiParent.BeginInvoke(new MethodInvoker(UpdateDocuments));
+        }
 
         public TabbedView() { }
         public TabbedView(IContainer container) : base(container) { }
@@ -115,13 +126,22 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 
         protected internal override void UpdateDocuments()
         {
-            if (_Tabs == null || MdiParent == null) return;
+            if (_Tabs == null || MdiParent == null || _Updating) return;
+            _Updating = true;
+            try
+            {
+                // The active child fills the client area (the other children follow when activated).
+                Form current = MdiParent.ActiveMdiChild;
+                if (current != null && current.WindowState != FormWindowState.Maximized) current.WindowState = FormWindowState.Maximized;
+            }
+            finally { _Updating = false; }
             _Tabs.Items.Clear();
             Form active = MdiParent.ActiveMdiChild;
             foreach (Form child in MdiParent.MdiChildren)
             {
                 Form f = child;
-                if (f.WindowState != FormWindowState.Maximized) f.WindowState = FormWindowState.Maximized;
+                if (f.IsDisposed || f.Disposing) continue;
+                if (_Watched.Add(f)) f.FormClosed += OnDocumentClosed;
                 var tab = new ToolStripButton(f.Text) { Checked = f == active };
                 tab.Click += (s, e) => f.Activate();
                 _Tabs.Items.Add(tab);
