@@ -214,7 +214,7 @@ namespace AMS.DAL
                 Code = $"_{CurrentUserGroup.Code.ToUpper()}_DEFAULT_",
                 Description = $"Default permission for {CurrentUserGroup.Code.ToUpper()} user defined group",
                 Password = "N/A",
-                Type = (short)SystemUserTypes.DefaultPermissions,
+                Type = (byte)SystemUserTypes.DefaultPermissions,
                 SystemUserGroup_ID = CurrentUserGroup,
                 Disabled = true
             };

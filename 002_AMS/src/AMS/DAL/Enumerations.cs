@@ -238,7 +238,8 @@ namespace AMS.DAL
     {
         None = 0,
         Reset = 1,
-        Ratio = 2
+        Ratio = 2,
+        AddingValue = 3
     }
 
 

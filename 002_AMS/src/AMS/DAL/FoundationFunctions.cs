@@ -37,6 +37,7 @@ namespace AMS.DAL
 		/// 27, 31, 33 and 42 stay open because each number is fixed once stored.
 		/// </summary>
 		Unknown = 0,
+		NotDefined = Unknown,
 		EntityType = 1,
 		Asset = 2,
 		IdentityCounter = 3,
@@ -75,6 +76,7 @@ namespace AMS.DAL
 		AssetSubset = 43,
 		AssetSubsetItem = 44,
 		UserPermission = 45,
+		PermissionTableID = UserPermission,
 		SystemUserGroup = 46,
 		ContactAddress = 47,
 		AssetValuation = 48,
@@ -84,6 +86,7 @@ namespace AMS.DAL
 		ErrorLog = 52,
 		DataChangeLog = 53,
 		SystemDefault = 54,
+		Default = SystemDefault,
 		SecurityDescriptor = 55,
 		ProcessState = 56,
 		ProcessStateTransition = 57,
@@ -604,6 +607,7 @@ namespace AMS.DAL
 		/// Created but not submitted for approval
 		/// </summary>
 		Created = 10,
+		Initialising = Created,
 		/// <summary>
 		/// Submitted for approval
 		/// </summary>
@@ -702,6 +706,7 @@ namespace AMS.DAL
 		/// Process is still active
 		/// </summary>
 		NotApplicable = 0,
+		Incomplete = NotApplicable,
 		/// <summary>
 		/// Process closed
 		/// </summary>
@@ -734,6 +739,7 @@ namespace AMS.DAL
 		StateTransitionDefault = 20,	
 
 		InspectionRequest = 21,	
+		Request = InspectionRequest,
 		WorkOrder = 22,					
 		AssetInspection = 23,		
 		AssetTreatment = 24,				
@@ -971,6 +977,7 @@ namespace AMS.DAL
 		/// Values 1..8 equal the SystemUsers members of the same names.
 		/// </summary>
 		DBOwner = 2,
+		Administrator = DBOwner,
 		Manager = 3,
 		Advanced = 4,
 		Standard = 5,
@@ -987,6 +994,7 @@ namespace AMS.DAL
 		UserDefined = 0,
 		SystemDefined = 10,
 		SystemDefault = 11,
+		DefaultPermissions = SystemDefault,
 	}
 
 	/// <summary>
