@@ -38,10 +38,12 @@ sealed class Session
     TdsStream io;
     NpgsqlConnection pg;
     string db = "master", loginDb = "master", login;
-    bool inTran, savepoint, nocount;
+    bool inTran, savepoint, nocount, fmtOnly;
+    (string Table, List<string> Columns) bulkTarget;
     long tranId;
     TokenWriter w;
     int depth;           // > 0 inside a procedure or RPC: DONEINPROC
+    int tryDepth;        // > 0 inside BEGIN TRY
     long rowCount;
     SqlError lastError;
     Dictionary<string, string> storedNames;
@@ -65,13 +67,24 @@ sealed class Session
                     var (type, status, data) = m.Value;
                     w = new TokenWriter();
                     if ((status & 0x18) != 0) Reset();
-                    switch (type)
+                    try
                     {
-                        case 0x01: Batch(data); break;
-                        case 0x03: Rpc(data); break;
-                        case 0x0E: TransactionRequest(data); break;
-                        case 0x06: w.Done(0xFD, 0x20, 0); break;
-                        default: w.Message(true, 50000, 1, 16, $"Request type {type} is not supported."); w.Done(0xFD, 2, 0); break;
+                        switch (type)
+                        {
+                            case 0x01: Batch(data); break;
+                            case 0x03: Rpc(data); break;
+                            case 0x0E: TransactionRequest(data); break;
+                            case 0x07: BulkLoad(data); break;
+                            case 0x06: w.Done(0xFD, 0x20, 0); break;
+                            default: w.Message(true, 50000, 1, 16, $"Request type {type} is not supported."); w.Done(0xFD, 2, 0); break;
+                        }
+                    }
+                    catch (Exception e) when (e is not IOException)
+                    {
+                        // anything that is not a SQL error still ends the request with an error, not the connection
+                        if (Trace) Console.Error.WriteLine(e);
+                        w = new TokenWriter();
+                        w.Message(true, 50000, 1, 16, e.Message); w.Done(0xFD, 2, 0);
                     }
                     io.Write(0x04, w.Ms.ToArray());
                 }
@@ -162,7 +175,8 @@ sealed class Session
         if (inTran) { try { new NpgsqlCommand("ROLLBACK", pg).ExecuteNonQuery(); } catch { } inTran = false; }
         try { new NpgsqlCommand("DISCARD TEMP", pg).ExecuteNonQuery(); } catch { }
         if (!db.Equals(loginDb, StringComparison.OrdinalIgnoreCase)) Use(loginDb, false);
-        nocount = false;
+        nocount = false; fmtOnly = false; cursors.Clear();
+        w.EnvChangeBytes(18, Array.Empty<byte>(), Array.Empty<byte>());   // reset acknowledged
     }
 
     // ---- requests ----
@@ -218,6 +232,55 @@ sealed class Session
             }
             w.Done(0xFE, (more ? 1 : 0) | (failed ? 2 : 0), 0);
         }
+    }
+
+    /// <summary>The rows that follow an INSERT BULK statement: COLMETADATA, ROW tokens, DONE.</summary>
+    void BulkLoad(byte[] data)
+    {
+        var r = new TdsReader(data);
+        long total = 0;
+        try
+        {
+            if (bulkTarget.Table == null) throw new SqlError(4804, "Bulk load data came without an INSERT BULK statement.");
+            if (r.U8() != 0x81) throw new SqlError(4804, "Bulk load data does not start with column metadata.");
+            int n = r.U16();
+            var infos = new List<TdsReader.TypeInfo>(); var names = new List<string>(); var types = new List<string>();
+            for (int i = 0; i < n; i++)
+            {
+                r.I32(); r.U16();
+                var ti = r.ReadTypeInfo(true); var name = r.BVarChar();
+                infos.Add(ti); names.Add(name); types.Add(TdsReader.Describe(ti, name).SqlType);
+                if (Trace) Console.Error.WriteLine($"bulk column {name} {types[^1]}");
+            }
+            var rows = new List<object[]>();
+            while (!r.End && r.U8() == 0xD1)
+            {
+                var row = new object[n];
+                for (int i = 0; i < n; i++) row[i] = r.ReadValue(infos[i], true);
+                rows.Add(row);
+            }
+            var head = $"INSERT INTO {bulkTarget.Table} ({string.Join(", ", names.Select(Translator.Ident))}) VALUES ";
+            int per = Math.Max(1, Math.Min(1000, 30000 / Math.Max(1, n)));
+            for (int k = 0; k < rows.Count; k += per)
+            {
+                var ps = new List<NpgsqlParameter>(); var values = new List<string>();
+                foreach (var row in rows.Skip(k).Take(per))
+                {
+                    var slots = new List<string>();
+                    for (int i = 0; i < n; i++)
+                    {
+                        ps.Add(new NpgsqlParameter { Value = Coerce(row[i], types[i]), NpgsqlDbType = DbType(types[i]) });
+                        slots.Add("$" + ps.Count);
+                    }
+                    values.Add("(" + string.Join(", ", slots) + ")");
+                }
+                Query(head + string.Join(", ", values), ps, out _);
+                total += rowCount;
+            }
+            w.Done(0xFD, 0x10, total, 0xC3);
+        }
+        catch (SqlError e) { Error(e); w.Done(0xFD, 2, 0); }
+        finally { bulkTarget = default; }
     }
 
     void TransactionRequest(byte[] data)
@@ -302,7 +365,9 @@ sealed class Session
         foreach (var st in list)
         {
             if (f.Return != null) return;
-            Statement(st, f, toks);
+            try { Statement(st, f, toks); }
+            // constraint, truncation and arithmetic errors end the statement only, as on SQL Server
+            catch (SqlError e) when (tryDepth == 0 && e.Number is 2627 or 2601 or 547 or 515 or 8152 or 8134) { Error(e); }
         }
     }
 
@@ -317,7 +382,7 @@ sealed class Session
                     case "@@ROWCOUNT": return rowCount.ToString();
                     case "@@TRANCOUNT": return inTran ? "1" : "0";
                     case "@@ERROR": return "0";
-                    case "@@FETCH_STATUS": return "-1";
+                    case "@@FETCH_STATUS": return fetchStatus.ToString();
                     default: throw new SqlError(50000, $"{name} is not supported.");
                 }
             if (index.TryGetValue(name, out var p)) return p;
@@ -362,7 +427,13 @@ sealed class Session
             var rows = new List<object[]>();
             if (r.FieldCount == 0) { r.Close(); rowCount = Math.Max(0, r.RecordsAffected); return rows; }
             cols = new List<Column>();
-            for (int i = 0; i < r.FieldCount; i++) cols.Add(new Column(r.GetName(i), KindOf(r.GetDataTypeName(i), out var prec, out var scale)) { Precision = prec, Scale = scale });
+            for (int i = 0; i < r.FieldCount; i++)
+            {
+                var kind = KindOf(r.GetDataTypeName(i), out var prec, out var scale);
+                int mod = kind == Kind.Decimal && prec == 0 ? TypeModifier(r, i) : -1;
+                if (mod >= 4) { prec = (byte)Math.Min(38, ((mod - 4) >> 16) & 0xFFFF); scale = (byte)Math.Min(prec, (mod - 4) & 0xFFFF); }
+                cols.Add(new Column(r.GetName(i), kind) { Precision = prec, Scale = scale });
+            }
             while (r.Read())
             {
                 var row = new object[r.FieldCount];
@@ -377,6 +448,20 @@ sealed class Session
             return rows;
         }
         catch (PostgresException e) { throw Map(e); }
+    }
+
+    // The type modifier PostgreSQL sent for a result column (numeric precision and scale); Npgsql keeps it on its row description.
+    static readonly System.Reflection.FieldInfo RowDescription = typeof(NpgsqlDataReader).GetField("RowDescription", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+    static int TypeModifier(NpgsqlDataReader r, int i)
+    {
+        try
+        {
+            var rd = RowDescription?.GetValue(r);
+            var fd = rd?.GetType().GetProperty("Item")?.GetValue(rd, new object[] { i }) as Npgsql.BackendMessages.FieldDescription;
+            return fd?.TypeModifier ?? -1;
+        }
+        catch (Exception) { return -1; }
     }
 
     static Kind KindOf(string tn, out byte prec, out byte scale)
@@ -476,6 +561,11 @@ sealed class Session
     /// <summary>Runs one translated statement; inside a transaction a savepoint keeps the transaction usable after an error.</summary>
     void RunSql(string sql, List<NpgsqlParameter> ps, TSqlStatement st)
     {
+        if (fmtOnly)    // metadata only: selects give their columns and no rows, other statements do nothing
+        {
+            if (st is not SelectStatement { Into: null }) { Done(0, false, 0xC1); return; }
+            sql = "SELECT * FROM (" + sql + ") AS tds_f LIMIT 0";
+        }
         if (inTran) Exec(savepoint ? "RELEASE SAVEPOINT tds_s; SAVEPOINT tds_s" : "SAVEPOINT tds_s");
         savepoint = inTran;
         List<object[]> rows; List<Column> cols;
@@ -557,6 +647,7 @@ sealed class Session
                 var vars = q.SelectElements.Cast<SelectSetVariable>().ToList();
                 var sql = "SELECT " + string.Join(", ", vars.Select(v => Sql(v.Expression, f, toks, ps)));
                 var tail = q.FromClause == null && q.WhereClause == null ? "" : Sql(new TailFragment(q, vars[^1].LastTokenIndex + 1), f, toks, ps);
+                if (q.TopRowFilter != null) tail += " LIMIT (" + Sql(q.TopRowFilter.Expression, f, toks, ps) + ")";
                 var rows = Query(sql + " " + tail, ps, out _);
                 if (rows.Count > 0)
                     for (int k = 0; k < vars.Count; k++) { var v = f.Vars[vars[k].Variable.Name]; v.Value = Coerce(rows[^1][k], v.Type); }
@@ -564,6 +655,7 @@ sealed class Session
             }
             case PredicateSetStatement p:
                 if ((p.Options & SetOptions.NoCount) != 0) nocount = p.IsOn;
+                if ((p.Options & SetOptions.FmtOnly) != 0) fmtOnly = p.IsOn;
                 return;
             case SetIdentityInsertStatement ii:
                 if (!ii.IsOn) ResyncIdentity(Sql(ii.Table, f, toks, ps));
@@ -595,9 +687,10 @@ sealed class Session
                 if (th.ErrorNumber == null) throw lastError ?? new SqlError(50000, "THROW");
                 throw new SqlError(Convert.ToInt32(Scalar(th.ErrorNumber, f, toks)), Convert.ToString(Scalar(th.Message, f, toks)));
             case TryCatchStatement tc:
-                try { Statements(tc.TryStatements.Statements, f, toks); }
+                try { tryDepth++; Statements(tc.TryStatements.Statements, f, toks); tryDepth--; }
                 catch (SqlError e)
                 {
+                    tryDepth--;
                     lastError = e;
                     if (inTran) { try { Exec("ROLLBACK TO SAVEPOINT tds_s"); } catch (SqlError) { } }
                     f.Vars["@@error_message"] = new Var { Type = "nvarchar(max)", Value = e.Message };
@@ -688,9 +781,14 @@ sealed class Session
                 w.Message(false, 3014, 1, 0, $"RESTORE DATABASE successfully processed database '{name}' from '{file}'.");
                 return;
             }
+            case InsertBulkStatement ib:
+                bulkTarget = (Sql(ib.To, f, toks, ps), ib.ColumnDefinitions.Select(c => c.Column.ColumnIdentifier.Value).ToList());
+                Done(0, false, 0xC1);
+                return;
             case CreateTableStatement ct:
                 RunSql(Sql(st, f, toks, ps), ps, st);
-                RememberNames(ct.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value).Append(ct.SchemaObjectName.BaseIdentifier.Value));
+                if (!ct.SchemaObjectName.BaseIdentifier.Value.StartsWith("#"))
+                    RememberNames(ct.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value).Append(ct.SchemaObjectName.BaseIdentifier.Value));
                 return;
             case AlterTableAddTableElementStatement at:
                 RunSql(Sql(st, f, toks, ps), ps, st);
@@ -702,8 +800,27 @@ sealed class Session
                 RunSql("CREATE OR REPLACE " + sql.Substring(sql.IndexOf("view", StringComparison.OrdinalIgnoreCase)), ps, st);
                 return;
             }
-            case DeclareCursorStatement: case OpenCursorStatement: case FetchCursorStatement: case CloseCursorStatement: case DeallocateCursorStatement:
-                throw new SqlError(50000, "Cursors are not supported by this server.");
+            case DeclareCursorStatement dc:
+                cursors[dc.Name.Value] = new Cursor { Select = dc.CursorDefinition.Select };
+                return;
+            case OpenCursorStatement oc:
+            {
+                var c = FindCursor(oc.Cursor);
+                c.Rows = Query(Sql(c.Select, f, toks, ps), ps, out _); c.Pos = 0;
+                return;
+            }
+            case FetchCursorStatement fc:
+            {
+                var c = FindCursor(fc.Cursor);
+                if (c.Rows == null || c.Pos >= c.Rows.Count) { fetchStatus = -1; return; }
+                var row = c.Rows[c.Pos++];
+                for (int k = 0; k < fc.IntoVariables.Count && k < row.Length; k++)
+                    if (f.Vars.TryGetValue(fc.IntoVariables[k].Name, out var v)) v.Value = Coerce(row[k], v.Type);
+                fetchStatus = 0;
+                return;
+            }
+            case CloseCursorStatement cc: FindCursor(cc.Cursor).Rows = null; return;
+            case DeallocateCursorStatement dc: cursors.Remove(dc.Cursor.Name.Value); return;
             default:
                 RunSql(Sql(st, f, toks, ps), ps, st);
                 return;
@@ -774,6 +891,13 @@ sealed class Session
 
     // ---- procedures ----
 
+    sealed class Cursor { public SelectStatement Select; public List<object[]> Rows; public int Pos; }
+    readonly Dictionary<string, Cursor> cursors = new(StringComparer.OrdinalIgnoreCase);
+    int fetchStatus = -1;
+
+    Cursor FindCursor(CursorId id)
+        => cursors.TryGetValue(id.Name.Identifier?.Value ?? "", out var c) ? c : throw new SqlError(16916, $"A cursor with the name '{id.Name.Identifier?.Value}' does not exist.");
+
     sealed class CallResult { public int Status; public object[] Outputs; }
 
     void Execute(ExecuteSpecification spec, Frame f, IList<TSqlParserToken> toks)
@@ -832,6 +956,34 @@ sealed class Session
             case "sp_addrolemember": case "sp_droprolemember": case "sp_addrole": case "sp_grantdbaccess": case "sp_change_users_login":
             case "sp_defaultdb": case "sp_configure": case "sp_updatestats": case "sp_refreshview": case "sp_recompile": case "sp_reset_connection":
                 return new CallResult { Outputs = outs };
+            case "sp_describe_first_result_set":
+            {
+                var dscript = (TSqlScript)Parse(Convert.ToString(args.Count > 0 ? args[0].Value : ""));
+                var first = dscript.Batches.SelectMany(b => b.Statements).FirstOrDefault();
+                var desc = new List<object[]>();
+                if (first is SelectStatement { Into: null })
+                {
+                    var ps2 = new List<NpgsqlParameter>();
+                    var sql = Sql(first, new Frame(), dscript.ScriptTokenStream, ps2);
+                    Query("SELECT * FROM (" + sql + ") AS tds_f LIMIT 0", ps2, out var fc);
+                    var names = SelectNames(first);
+                    for (int i = 0; i < fc.Count; i++)
+                        desc.Add(new object[] { false, i + 1, names != null && i < names.Count && names[i] != null ? names[i] : ColumnName(fc[i].Name), true, fc[i].Kind.ToString().ToLowerInvariant() });
+                }
+                Send(new List<Column> { new("is_hidden", Kind.Bit), new("column_ordinal", Kind.Int), new("name", Kind.NVarChar), new("is_nullable", Kind.Bit), new("system_type_name", Kind.NVarChar) }, desc, null);
+                return new CallResult { Outputs = outs };
+            }
+            case "sp_tablecollations_100":
+            {
+                var ps2 = new List<NpgsqlParameter> { new() { Value = Convert.ToString(args[0].Value) } };
+                var crows = Query(@"SELECT a.attnum::int AS colid, a.attname::text AS name,
+                    CASE WHEN t.typcategory = 'S' THEN '\x0904d00034'::bytea END AS tds_collation_100,
+                    CASE WHEN t.typcategory = 'S' THEN 'SQL_Latin1_General_CP1_CI_AS' END AS collation_name
+                    FROM pg_attribute a JOIN pg_type t ON t.oid = a.atttypid
+                    WHERE a.attrelid::int = tds.object_id($1) AND a.attnum > 0 AND NOT a.attisdropped ORDER BY a.attnum", ps2, out var cols);
+                Send(cols, crows, null);
+                return new CallResult { Outputs = outs };
+            }
             case "sp_rename":
             {
                 var from = Convert.ToString(args[0].Value).Split('.'); var to = Convert.ToString(args[1].Value);

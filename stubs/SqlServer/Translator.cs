@@ -15,6 +15,7 @@ sealed class Translator : TSqlFragmentVisitor
     readonly Func<string, string> variable;      // @name -> "$n"
     readonly Dictionary<int, List<TSqlFragment>> special = new();
     readonly Dictionary<int, string> tokenText = new();
+    int rootFirst;
     readonly HashSet<TSqlFragment> ciTypes = new(), intoTemp = new(), marked = new();
 
     public Translator(IList<TSqlParserToken> tokens, Func<string, string> variable)
@@ -23,6 +24,7 @@ sealed class Translator : TSqlFragmentVisitor
     public string Translate(TSqlFragment f)
     {
         f.Accept(this);
+        rootFirst = f.FirstTokenIndex;
         return EmitRange(f.FirstTokenIndex, f.LastTokenIndex, null).Trim();
     }
 
@@ -78,8 +80,14 @@ sealed class Translator : TSqlFragmentVisitor
                 break;
             case SelectStatement ss when ss.Into != null && ss.Into.BaseIdentifier.Value.StartsWith("#"):
                 intoTemp.Add(ss.Into); break;
-            case TableHint th:
-                DropFragment(th); break;
+            case NamedTableReference nt when nt.TableHints.Count > 0:
+            {
+                int open = PrevSignificant(nt.TableHints[0].FirstTokenIndex), with = PrevSignificant(open);
+                int close = nt.TableHints[^1].LastTokenIndex + 1;
+                while (close < toks.Count && toks[close].TokenType != TSqlTokenType.RightParenthesis) close++;
+                Drop(with >= 0 && toks[with].TokenType == TSqlTokenType.With ? with : open, close);
+                break;
+            }
         }
     }
 
@@ -217,7 +225,9 @@ sealed class Translator : TSqlFragmentVisitor
             case QuerySpecification q:
             {
                 var top = q.TopRowFilter;
-                if (top.Percent || top.WithTies) return null;
+                if (top.WithTies) return null;
+                if (top.Percent)   // TOP 100 PERCENT (views with ORDER BY): all rows
+                    return EmitRange(q.FirstTokenIndex, top.FirstTokenIndex - 1, q) + EmitRange(top.LastTokenIndex + 1, q.LastTokenIndex, q);
                 return EmitRange(q.FirstTokenIndex, top.FirstTokenIndex - 1, q) + EmitRange(top.LastTokenIndex + 1, q.LastTokenIndex, q)
                        + " LIMIT (" + Emit(top.Expression) + ")";
             }
@@ -247,7 +257,10 @@ sealed class Translator : TSqlFragmentVisitor
                 return s;
             }
             case DropIndexClause dic: return Emit(dic.Index);
-            case ExistsPredicate ep: return "EXISTS " + Emit(ep.Subquery);
+            case ExistsPredicate ep:     // its range may start after the EXISTS keyword
+                if (toks[ep.FirstTokenIndex].TokenType == TSqlTokenType.Exists) return null;
+                return PrevSignificant(ep.FirstTokenIndex) >= rootFirst && toks[PrevSignificant(ep.FirstTokenIndex)].TokenType == TSqlTokenType.Exists
+                    ? null : "EXISTS " + Emit(ep.Subquery);
             case BackwardsCompatibleDropIndexClause bc: return Ident(bc.Index.BaseIdentifier.Value);
         }
         return null;
@@ -261,10 +274,11 @@ sealed class Translator : TSqlFragmentVisitor
         if (fc.CallTarget != null) return null;
         switch (name)
         {
-            case "ISNULL": return $"COALESCE({Args(fc)})";
+            case "ISNULL": return $"tds.isnull({Args(fc)})";
             case "COUNT": return fc.OverClause != null ? null : $"CAST({EmitRange(fc.FirstTokenIndex, fc.LastTokenIndex, fc)} AS int)";
             case "COUNT_BIG": return $"count({(fc.Parameters.Count == 1 && fc.Parameters[0] is ColumnReferenceExpression { ColumnType: ColumnType.Wildcard } ? "*" : (fc.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "") + Args(fc))})";
             case "SUM": return fc.OverClause != null ? null : $"tds.tsum({(fc.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "")}{Args(fc)})";
+            case "AVG": return fc.OverClause != null ? null : $"tds.tavg({(fc.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "")}{Args(fc)})";
             case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":
                 if (fc.Parameters.Count > 0 && fc.Parameters[0] is ColumnReferenceExpression cr)
                     return $"tds.{(name == "DATENAME" ? "datepart" : name.ToLowerInvariant())}('{cr.MultiPartIdentifier.Identifiers[^1].Value}', {Args(fc, 1)})";
