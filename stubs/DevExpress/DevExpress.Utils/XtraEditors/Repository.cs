@@ -68,7 +68,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     /// <summary>Settings and events shared by an editor and, in containers, by all its cells.</summary>
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         int initCount;
         public RepositoryItem() { }
@@ -387,6 +387,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemSpinEdit() { Buttons.Clear(); Buttons.AddDefault(new EditorButton(ButtonPredefines.SpinUp)); Buttons.DefaultOnly = false; Buttons.AddDefault(new EditorButton(ButtonPredefines.SpinDown)); }
         public decimal Increment { get; set; } = 1m;
+        public DefaultBoolean AllowNullInput { get; set; }
         public bool IsFloatValue { get; set; } = true;
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
