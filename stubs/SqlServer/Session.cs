@@ -348,7 +348,7 @@ sealed class Session
         var prevNames = batchNames;
         batchNames = new Dictionary<string, string>();
         foreach (var t in toks)
-            if (t.TokenType is TSqlTokenType.Identifier or TSqlTokenType.QuotedIdentifier or TSqlTokenType.AsciiStringLiteral)
+            if (t.TokenType is TSqlTokenType.Identifier or TSqlTokenType.QuotedIdentifier or TSqlTokenType.AsciiStringOrQuotedIdentifier or TSqlTokenType.AsciiStringLiteral)
             {
                 var s = t.TokenType == TSqlTokenType.Identifier ? t.Text : t.Text.Length > 1 ? t.Text[1..^1] : t.Text;
                 batchNames.TryAdd(s.ToLowerInvariant(), s);

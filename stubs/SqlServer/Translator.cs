@@ -154,6 +154,7 @@ sealed class Translator : TSqlFragmentVisitor
         switch (t.TokenType)
         {
             case TSqlTokenType.QuotedIdentifier:
+            case TSqlTokenType.AsciiStringOrQuotedIdentifier:
             {
                 var s = t.Text;
                 s = s[0] == '[' ? s[1..^1].Replace("]]", "]") : s[1..^1].Replace("\"\"", "\"");
