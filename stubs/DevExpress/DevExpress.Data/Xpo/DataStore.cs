@@ -296,7 +296,8 @@ namespace DevExpress.Xpo.DB
         {
             if (v == null) return DBNull.Value;
             if (v is Enum) return Convert.ChangeType(v, Enum.GetUnderlyingType(v.GetType()), CultureInfo.InvariantCulture);
-            if (v is char c) return c.ToString();
+            // NUL is no text a server keeps: the empty char is stored as NULL and read back as '\0'
+            if (v is char c) return c == '\0' ? (object)DBNull.Value : c.ToString();
             if (v is TimeSpan ts) return ts.TotalSeconds;
             if (v is IKeyedObject k) return ToDb(k.KeyValue);
             if (v is uint ui) return (long)ui;
