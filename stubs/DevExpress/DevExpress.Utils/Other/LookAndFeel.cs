@@ -9,7 +9,7 @@ namespace DevExpress.LookAndFeel
 {
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
 
-    public class UserLookAndFeel
+    public class UserLookAndFeel : DevExpress.Skins.ISkinProvider
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public UserLookAndFeel() { }
@@ -26,13 +26,14 @@ namespace DevExpress.LookAndFeel
         public void SetDefaultStyle() { UseDefaultLookAndFeel = true; StyleChanged?.Invoke(this, EventArgs.Empty); }
     }
 
+}
+
+namespace DevExpress.Utils
+{
+    /// <summary>System colours as the current skin gives them (here the Windows ones).</summary>
     public static class DXSystemColors
     {
         public static Color ControlLight => SystemColors.ControlLight;
-        public static Color Control => SystemColors.Control;
-        public static Color ControlText => SystemColors.ControlText;
-        public static Color Window => SystemColors.Window;
-        public static Color WindowText => SystemColors.WindowText;
     }
 }
 

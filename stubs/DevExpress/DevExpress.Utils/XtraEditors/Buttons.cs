@@ -71,7 +71,7 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
         public int ImageIndex { get; set; } = -1;
     }
 
-    public class GroupBoxButton : BaseButton
+    public class GroupBoxButton : DevExpress.XtraEditors.ButtonPanel.BaseButton
     {
         public GroupBoxButton() { }
         public GroupBoxButton(string caption, bool useCaption, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style,
@@ -109,7 +109,10 @@ namespace DevExpress.XtraEditors
         internal void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
     }
 
-    public class SimpleButton : Button
+    /// <summary>Base of the editors' push buttons.</summary>
+    public class BaseButton : Button { }
+
+    public class SimpleButton : BaseButton
     {
         string toolTip; SuperToolTip superTip;
         public SimpleButton() { UseVisualStyleBackColor = true; }

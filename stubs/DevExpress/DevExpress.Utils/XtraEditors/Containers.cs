@@ -69,7 +69,7 @@ namespace DevExpress.XtraEditors
             header.Controls.Clear();
             foreach (IBaseButton ib in CustomHeaderButtons)
             {
-                var b = ib as BaseButton;
+                var b = ib as DevExpress.XtraEditors.ButtonPanel.BaseButton;
                 if (b == null) continue;
                 var btn = new Button { FlatStyle = FlatStyle.Flat, Margin = new Padding(1, 0, 1, 0), TabStop = false, Tag = b, Size = new Size(b.Width > 0 ? b.Width : 20, 18) };
                 btn.FlatAppearance.BorderSize = 0;
@@ -81,7 +81,7 @@ namespace DevExpress.XtraEditors
             if (header.Controls.Count > 0 && header.Parent == null) { Controls.Add(header); header.BringToFront(); }
             PlaceHeader();
         }
-        static void Sync(Button btn, BaseButton b)
+        static void Sync(Button btn, DevExpress.XtraEditors.ButtonPanel.BaseButton b)
         {
             btn.Visible = b.Visible; btn.Enabled = b.Enabled;
             var img = b.ImageOptions.Image ?? b.ImageOptions.SvgImage?.Render(b.ImageOptions.SvgImageSize.IsEmpty ? new Size(16, 16) : b.ImageOptions.SvgImageSize);
@@ -91,7 +91,7 @@ namespace DevExpress.XtraEditors
             btn.BackColor = b.Checked ? SystemColors.ControlDark : Color.Transparent;
         }
         /// <summary>Clicks a header button: check buttons toggle (raising Checked/Unchecked), then CustomButtonClick.</summary>
-        public void PerformClick(BaseButton b)
+        public void PerformClick(DevExpress.XtraEditors.ButtonPanel.BaseButton b)
         {
             if (!b.Enabled) return;
             var e = new BaseButtonEventArgs(b);

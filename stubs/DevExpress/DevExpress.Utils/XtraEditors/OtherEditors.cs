@@ -318,3 +318,32 @@ namespace DevExpress.XtraEditors.Repository
     }
 
 }
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A rich text editor over RichTextBox; EditValue is the document text (RTF when it was given as RTF).</summary>
+    public class RichTextEdit : BaseEdit
+    {
+        readonly RichTextBox box = new RichTextBox { Dock = DockStyle.Fill, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+        public RichTextEdit()
+        {
+            Controls.Add(box);
+            Forward(box);
+            box.TextChanged += (s, e) => { if (updating == 0) { updating++; try { EditValue = IsRtf(EditValue) ? box.Rtf : box.Text; } finally { updating--; } } OnTextChanged(EventArgs.Empty); };
+        }
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRichTextEdit();
+        public new RepositoryItemRichTextEdit Properties => (RepositoryItemRichTextEdit)base.Properties;
+        static bool IsRtf(object v) => v is string s && s.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal);
+        public override string Text { get => box.Text; set => box.Text = value ?? ""; }
+        public override string DisplayText => box.Text;
+        protected override void UpdateDisplay()
+        {
+            if (updating > 0) return;
+            updating++;
+            try { var v = EditValue as string ?? Convert.ToString(EditValue); if (IsRtf(v)) box.Rtf = v; else box.Text = v ?? ""; }
+            finally { updating--; }
+        }
+        protected override void ApplyProperties() { box.ReadOnly = ReadOnly; base.ApplyProperties(); }
+        protected internal override void OnPropertiesChanged() { ApplyProperties(); base.OnPropertiesChanged(); }
+    }
+}

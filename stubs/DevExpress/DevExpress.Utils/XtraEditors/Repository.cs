@@ -659,5 +659,6 @@ namespace DevExpress.XtraEditors.Repository
         public object DocumentFormat { get; set; }
         public bool ShowCaretInReadOnly { get; set; }
         public int MaxHeight { get; set; }
+        protected override BaseEdit CreateEditorInstance() => new RichTextEdit();
     }
 }

@@ -50,9 +50,10 @@ namespace DevExpress.XtraEditors
         {
             typed = false;
             object v = ParseEditorText(box.Text);
-            updating++;
-            try { SetEditValue(v); } finally { updating--; }
+            fromBox = true;
+            try { SetEditValue(v); } finally { fromBox = false; }
         }
+        bool fromBox;
         protected virtual object ParseEditorText(string text)
         {
             object v = Properties.ParseText(text);
@@ -70,7 +71,7 @@ namespace DevExpress.XtraEditors
         }
         protected override void UpdateDisplay()
         {
-            if (updating > 0 && typed) return;
+            if (fromBox && box.Focused) return;
             string text = box.Focused ? EditText : DisplayText;
             updating++;
             try { if (box.Text != text) box.Text = text; typed = false; } finally { updating--; }
