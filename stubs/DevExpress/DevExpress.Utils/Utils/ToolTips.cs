@@ -22,8 +22,7 @@ namespace DevExpress.Utils
     public class ToolTipItem : BaseToolTipItem
     {
         public string Text { get; set; } = "";
-        public bool AllowHtmlText { get; set; }
-        public DefaultBoolean AllowHtmlTextEx { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
         public int LeftIndent { get; set; }
         public Image Image { get; set; }
         public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();

@@ -183,7 +183,7 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public MaskSettingsCollection MaskSettings { get; } = new MaskSettingsCollection();
         public bool UseReadOnlyAppearance { get; set; } = true;
-        public bool UseAdvancedMode { get; set; }
+        public DefaultBoolean UseAdvancedMode { get; set; }
         public string NullValuePrompt { get; set; } = "";
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public bool ValidateOnEnterKey { get; set; }
@@ -538,7 +538,7 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get; set; }
         public PictureStoreMode PictureStoreMode { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public float ZoomAccelerationFactor { get; set; } = 1;
+        public double ZoomAccelerationFactor { get; set; } = 1;
         public bool ShowMenu { get; set; } = true;
         public DefaultBoolean ShowZoomSubMenu { get; set; }
         public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;

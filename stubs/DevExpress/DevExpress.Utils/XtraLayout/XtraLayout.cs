@@ -174,7 +174,7 @@ namespace DevExpress.XtraLayout
         internal TabbedGroupPageCollection(TabbedControlGroup owner) { this.owner = owner; }
         public LayoutControlGroup this[int index] => (LayoutControlGroup)List[index];
         public int Add(LayoutControlGroup page) { page.Parent = null; if (owner.Owner != null) page.SetOwner(owner.Owner); return List.Add(page); }
-        public void AddRange(LayoutControlGroup[] pages) { foreach (var p in pages) Add(p); }
+        public void AddRange(BaseLayoutItem[] pages) { foreach (var p in pages) if (p is LayoutControlGroup g) Add(g); }
         public int IndexOf(LayoutControlGroup page) => List.IndexOf(page);
     }
 
