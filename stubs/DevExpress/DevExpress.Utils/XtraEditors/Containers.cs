@@ -148,6 +148,7 @@ namespace DevExpress.XtraEditors
             panel1.Owner = this; panel2.Owner = this;
             base.Panel1.Controls.Add(panel1); base.Panel2.Controls.Add(panel2);
             Orientation = Orientation.Vertical;
+            base.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             SplitterMoved += (s, e) => SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
         }
         public new SplitGroupPanel Panel1 => panel1;
@@ -181,19 +182,21 @@ namespace DevExpress.XtraEditors
             Panel1Collapsed = collapsed && target == 1 && collapsePanel != SplitCollapsePanel.None;
             Panel2Collapsed = collapsed && target == 2;
         }
-        /// <summary>Position of the splitter from the left (or top); kept until the control is big enough to take it.</summary>
+        /// <summary>Size of the fixed panel (Panel2 when it is the fixed one, else Panel1); kept until the
+        /// control is big enough to take it.</summary>
         public int SplitterPosition
         {
-            get => wantedPosition >= 0 ? wantedPosition : SplitterDistance;
+            get => wantedPosition >= 0 ? wantedPosition : base.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? Extent - SplitterDistance - SplitterWidth : SplitterDistance;
             set { wantedPosition = value; TryPlace(); }
         }
+        int Extent => Orientation == Orientation.Vertical ? Width : Height;
         void TryPlace()
         {
             if (wantedPosition < 0) return;
-            int extent = Orientation == Orientation.Vertical ? Width : Height;
-            if (wantedPosition >= Panel1MinSize && wantedPosition <= extent - Panel2MinSize - SplitterWidth)
+            int distance = base.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? Extent - wantedPosition - SplitterWidth : wantedPosition;
+            if (distance >= Panel1MinSize && distance <= Extent - Panel2MinSize - SplitterWidth)
             {
-                try { SplitterDistance = wantedPosition; wantedPosition = -1; } catch (Exception) { }
+                try { SplitterDistance = distance; wantedPosition = -1; } catch (Exception) { }
             }
         }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); TryPlace(); }
