@@ -59,6 +59,34 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void Focus() { GridControl?.Focus(); }
         public virtual void Invalidate() { GridControl?.Invalidate(); }
         internal abstract void Bind(object dataSource, string dataMember);
+
+        // ---- export -----------------------------------------------------------------------------------
+        public void ExportToXlsx(string path) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
+        public void ExportToXlsx(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
+        public void ExportToXls(string path) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
+        public void ExportToXls(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
+        public void ExportToCsv(string path) => DevExpress.XtraGrid.Export.GridExport.ToText(AsColumnView, path, ",");
+        public void ExportToCsv(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToText(AsColumnView, path, ",");
+        public void ExportToText(string path) => DevExpress.XtraGrid.Export.GridExport.ToText(AsColumnView, path, "\t");
+        public void ExportToHtml(string path) => DevExpress.XtraGrid.Export.GridExport.ToHtml(AsColumnView, path);
+        public void ExportToPdf(string path) => DevExpress.XtraGrid.Export.GridExport.ToPdf(AsColumnView, path);
+        /// <summary>Export by target name (Xlsx, Xls, Csv, Text, Html, Pdf); the printing system's target enum and options are taken as they come.</summary>
+        public void Export(Enum target, string path) => Export(target, path, null);
+        public void Export(Enum target, string path, object options)
+        {
+            switch (target.ToString())
+            {
+                case "Xlsx": case "Xls": ExportToXlsx(path); break;
+                case "Csv": ExportToCsv(path); break;
+                case "Text": ExportToText(path); break;
+                case "Html": case "Mht": ExportToHtml(path); break;
+                case "Pdf": ExportToPdf(path); break;
+                default: throw new NotSupportedException("Export to " + target);
+            }
+        }
+        ColumnView AsColumnView => this as ColumnView ?? throw new NotSupportedException("Export of " + GetType().Name);
+        public virtual object GetRow(int rowHandle) => null;
+        public virtual Grid.ViewInfo.GridHitInfo CalcHitInfo(System.Drawing.Point pt) => new Grid.ViewInfo.GridHitInfo { HitPoint = pt };
     }
 
     public class ColumnViewOptionsBehavior
@@ -278,7 +306,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetNextVisibleRow(int rowVisibleIndex) => rowVisibleIndex + 1 < RowCount ? rowVisibleIndex + 1 : InvalidRowHandle;
         public int GetPrevVisibleRow(int rowVisibleIndex) => rowVisibleIndex - 1 >= 0 ? rowVisibleIndex - 1 : InvalidRowHandle;
 
-        public object GetRow(int rowHandle)
+        public override object GetRow(int rowHandle)
         {
             if (rowHandle == NewItemRowHandle) return pendingNew;
             int i = ListIndex(rowHandle);

@@ -97,6 +97,8 @@ namespace DevExpress.XtraGrid
         public void ForceInitialize() { Rebind(); }
 
         public BaseView GetViewAt(Point pt) => mainView;
+        public event EventHandler Load;
+        protected override void OnCreateControl() { base.OnCreateControl(); Load?.Invoke(this, EventArgs.Empty); }
         public void AdjustColumns() { (mainView as GridView)?.BestFitColumns(); }
 
         // ---- export ----------------------------------------------------------------------------
@@ -156,7 +158,7 @@ namespace DevExpress.XtraGrid
     {
         readonly GridControl grid;
         internal GridControlNavigator(GridControl grid) { this.grid = grid; }
-        ColumnView View => grid.MainView as ColumnView;
+        ColumnView View => grid?.MainView as ColumnView;
         protected override int CurrentRecord => View == null ? -1 : View.FocusedRowHandle == ColumnView.NewItemRowHandle ? View.DataRowCount : View.FocusedRowHandle;
         protected override int RecordCount => View?.RowCount ?? 0;
         internal void UpdateText() => UpdateState();

@@ -288,7 +288,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override void OnFocusedRowMoved()
         {
-            base.OnFocusedRowMoved();
+            // the binding context may be made now (and rebind the grid); the grid follows the view after
+            syncing++;
+            try { base.OnFocusedRowMoved(); } finally { syncing--; }
             if (syncing == 0) LayoutChanged();
         }
 
@@ -338,7 +340,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CollapseAllGroups() { }
         public override void Invalidate() { Dgv?.Invalidate(); }
 
-        public GridHitInfo CalcHitInfo(Point pt)
+        public override GridHitInfo CalcHitInfo(Point pt)
         {
             var hi = new GridHitInfo { HitPoint = pt };
             var d = Dgv;
@@ -490,30 +492,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return write ? hive.CreateSubKey(p) : hive.OpenSubKey(p);
         }
 
-        // ---- export -----------------------------------------------------------------------------------
-        public void ExportToXlsx(string path) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(this, path);
-        public void ExportToXlsx(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(this, path);
-        public void ExportToXls(string path) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(this, path);
-        public void ExportToXls(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(this, path);
-        public void ExportToCsv(string path) => DevExpress.XtraGrid.Export.GridExport.ToText(this, path, ",");
-        public void ExportToCsv(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToText(this, path, ",");
-        public void ExportToText(string path) => DevExpress.XtraGrid.Export.GridExport.ToText(this, path, "\t");
-        public void ExportToHtml(string path) => DevExpress.XtraGrid.Export.GridExport.ToHtml(this, path);
-        public void ExportToPdf(string path) => DevExpress.XtraGrid.Export.GridExport.ToPdf(this, path);
-        /// <summary>Export by target name (Xlsx, Xls, Csv, Text, Html, Pdf); the printing system's target enum and options are taken as they come.</summary>
-        public void Export(Enum target, string path) => Export(target, path, null);
-        public void Export(Enum target, string path, object options)
-        {
-            switch (target.ToString())
-            {
-                case "Xlsx": case "Xls": ExportToXlsx(path); break;
-                case "Csv": ExportToCsv(path); break;
-                case "Text": ExportToText(path); break;
-                case "Html": case "Mht": ExportToHtml(path); break;
-                case "Pdf": ExportToPdf(path); break;
-                default: throw new NotSupportedException("Export to " + target);
-            }
-        }
     }
 
     public class GridViewPrintAppearances
