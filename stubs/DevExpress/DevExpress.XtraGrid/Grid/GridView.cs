@@ -278,7 +278,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (r >= 0 && r < d.RowCount && d.ColumnCount > 0)
                 {
                     int ci = FocusedColumn != null ? Math.Max(0, shown.IndexOf(FocusedColumn)) : d.CurrentCell?.ColumnIndex ?? 0;
-                    if (d.CurrentCell == null || d.CurrentCell.RowIndex != r) { try { d.CurrentCell = d.Rows[r].Cells[Math.Min(ci, d.ColumnCount - 1)]; } catch (InvalidOperationException) { } }
+                    if (d.CurrentCell == null || d.CurrentCell.RowIndex != r) { try { d.CurrentCell = d.Rows[r].Cells[Math.Min(ci, d.ColumnCount - 1)]; } catch (Exception ex) when (ex is InvalidOperationException || ex is ArgumentOutOfRangeException) { } }
                 }
             }
             finally { syncing--; }
