@@ -20,7 +20,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemGridLookUpEditBase() { }
         /// <summary>The view the drop-down shows; a GridView is made on first use.</summary>
         public ColumnView PopupView { get => popupView ?? (popupView = new GridView()); set => popupView = value; }
-        public GridView View => PopupView as GridView;
+        public GridView View { get => PopupView as GridView; set => PopupView = value; }
         public BestFitMode BestFitMode { get; set; }
         public PopupFilterMode PopupFilterMode { get; set; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();

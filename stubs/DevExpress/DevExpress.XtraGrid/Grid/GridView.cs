@@ -158,7 +158,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             d.VirtualMode = true;
             d.AutoGenerateColumns = false;
             d.AllowUserToDeleteRows = false;
-            d.CellValueNeeded += (s, e) => { if (e.ColumnIndex < shown.Count) e.Value = CellText(RowAt(e.RowIndex), shown[e.ColumnIndex]); };
+            d.CellValueNeeded += (s, e) => { if (e.ColumnIndex < shown.Count) e.Value = CellValue(RowAt(e.RowIndex), shown[e.ColumnIndex]); };
+            d.CurrentCellDirtyStateChanged += (s, e) => { if (d.CurrentCell is DataGridViewCheckBoxCell && d.IsCurrentCellDirty) d.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             d.CellValuePushed += (s, e) => OnCellPushed(e.RowIndex, e.ColumnIndex, e.Value);
             d.CellFormatting += (s, e) => OnCellFormatting(e);
             d.CurrentCellChanged += (s, e) => OnDgvCurrentCellChanged();
@@ -166,6 +167,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             d.CellEndEdit += (s, e) => { EditingCell = false; HiddenEditor?.Invoke(this, EventArgs.Empty); };
             d.CellValidating += (s, e) => OnCellValidating(e);
             d.CellMouseClick += (s, e) => OnCellMouseClick(e);
+            d.ColumnHeaderMouseClick += (s, e) =>
+            {
+                var c = ColumnAt(e.ColumnIndex);
+                if (c == null || e.Button != MouseButtons.Left || !OptionsCustomization.AllowSort || c.OptionsColumn.AllowSort == DefaultBoolean.False) return;
+                var order = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+                if ((Control.ModifierKeys & Keys.Shift) == 0) { SortInfo.Clear(); }
+                c.SortOrder = order;
+            };
             d.NewRowNeeded += (s, e) => { if (syncing == 0) AddNewRow(); };
             d.RowValidating += (s, e) => { if (syncing == 0 && !UpdateCurrentRow()) e.Cancel = true; };
             d.SelectionChanged += (s, e) => { if (syncing == 0 && OptionsSelection.MultiSelect) SetSelectionSilently(d.SelectedRows.Cast<DataGridViewRow>().Select(r => HandleAt(r.Index))); };
@@ -184,7 +193,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         bool CanEdit(GridColumn c) => c != null && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly;
 
-        string CellText(int handle, GridColumn c) => handle == InvalidRowHandle ? "" : GetRowCellDisplayText(handle, c);
+        bool IsCheck(GridColumn c) => c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && FieldType(c) == typeof(bool));
+        Type FieldType(GridColumn c) { var p = props.Find(c.FieldName, true); return p == null ? null : Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType; }
+        object CellValue(int handle, GridColumn c)
+        {
+            if (handle == InvalidRowHandle) return null;
+            if (!IsCheck(c)) return GetRowCellDisplayText(handle, c);
+            var v = GetRowCellValue(handle, c);
+            return c.ColumnEdit is RepositoryItemCheckEdit ce ? ce.CheckStateOf(v) == CheckState.Checked : v is bool b && b;
+        }
 
         void OnCellPushed(int dgvRow, int col, object value)
         {
@@ -192,6 +209,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             var c = ColumnAt(col);
             if (c == null || h == InvalidRowHandle) return;
             object v = value;
+            if (IsCheck(c)) { bool on = value is bool b && b; v = c.ColumnEdit is RepositoryItemCheckEdit ce ? ce.ValueOf(on ? CheckState.Checked : CheckState.Unchecked) : on; }
+            else if (c.ColumnEdit != null && value is string text) v = c.ColumnEdit.ParseText(text);
             var ve = new BaseContainerValidateEditorEventArgs(v);
             ValidatingEditor?.Invoke(this, ve);
             if (!ve.Valid) return;
@@ -214,7 +233,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (c == null || h == InvalidRowHandle) return;
             var app = new AppearanceObject(c.AppearanceCell);
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(h, c, app));
-            if (CustomDrawCell != null)
+            if (CustomDrawCell != null && !IsCheck(c))
             {
                 var d = new RowCellCustomDrawEventArgs(h, c, GetRowCellValue(h, c), Convert.ToString(e.Value), app, null, Rectangle.Empty);
                 CustomDrawCell(this, d);
@@ -259,7 +278,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     d.Columns.Clear();
                     foreach (var c in shown)
                     {
-                        var dc = new DataGridViewTextBoxColumn { Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name, HeaderText = c.Caption, Width = Math.Max(c.Width, 5), SortMode = DataGridViewColumnSortMode.Programmatic, ReadOnly = !CanEdit(c) };
+                        DataGridViewColumn dc = IsCheck(c) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        dc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name; dc.HeaderText = c.Caption; dc.Width = Math.Max(c.Width, 5);
+                        dc.SortMode = DataGridViewColumnSortMode.Programmatic; dc.ReadOnly = !CanEdit(c);
                         if (c.Fixed != FixedStyle.None) dc.Frozen = c.Fixed == FixedStyle.Left;
                         d.Columns.Add(dc);
                     }
