@@ -1,6 +1,7 @@
 // Stand-in for the ThinkGeo map engine (not obtainable here): the SQL Server, shapefile and
 // MapInfo TAB feature layers of ThinkGeo.Core. SQL Server rows are read through
-// System.Data.SqlClient (geometry as WKT); shapefiles are read by the served package
+// System.Data.SqlClient, the geometry column in SQL Server's binary format (read by the
+// SqlGeometry stand-in); shapefiles are read by the served package
 // NetTopologySuite.IO.Esri.Shapefile.
 using System;
 using System.Collections.Generic;
@@ -43,6 +44,7 @@ namespace ThinkGeo.Core
         {
             if (_columns != null) return;
             var columns = new Collection<FeatureSourceColumn>();
+            string binaryColumn = null;
             using (var c = Connect())
             using (var cmd = new SqlCommand("SELECT TOP 0 * FROM " + TableName, c))
             using (var r = cmd.ExecuteReader(CommandBehavior.SchemaOnly))
@@ -51,12 +53,16 @@ namespace ThinkGeo.Core
                 {
                     string name = r.GetName(i), type = r.GetDataTypeName(i);
                     bool spatial = type.EndsWith("geometry", StringComparison.OrdinalIgnoreCase) || type.EndsWith("geography", StringComparison.OrdinalIgnoreCase);
+                    // A server that hands spatial columns over as plain binary: the first binary column holds the shapes.
+                    if (!spatial && binaryColumn == null && (type.EndsWith("varbinary", StringComparison.OrdinalIgnoreCase) || type.EndsWith("image", StringComparison.OrdinalIgnoreCase)))
+                    { binaryColumn = name; continue; }
                     if (spatial && _geometryColumn == null && string.IsNullOrEmpty(CustomGeometryColumnName)) _geometryColumn = name;
                     else if (!string.Equals(name, CustomGeometryColumnName, StringComparison.OrdinalIgnoreCase) && !spatial)
                         columns.Add(new FeatureSourceColumn(name, type, 0));
                 }
             }
             if (!string.IsNullOrEmpty(CustomGeometryColumnName)) _geometryColumn = CustomGeometryColumnName;
+            if (_geometryColumn == null) _geometryColumn = binaryColumn;
             if (_geometryColumn == null) throw new InvalidOperationException("No geometry column found in " + TableName);
             _columns = columns;
         }
@@ -77,7 +83,7 @@ namespace ThinkGeo.Core
             ReadSchema();
             var cols = columnNames.ToList();
             string geom = Quote(_geometryColumn);
-            string sql = "SELECT " + Quote(FeatureIdColumn) + ", " + geom + ".STAsText()" + string.Concat(cols.Select(n => ", " + Quote(n)))
+            string sql = "SELECT " + Quote(FeatureIdColumn) + ", " + geom + string.Concat(cols.Select(n => ", " + Quote(n)))
                 + " FROM " + TableName + " WHERE " + geom + " IS NOT NULL" + (IdFilter != null ? " AND " + Quote(FeatureIdColumn) + " = @id" : "") + Where();
             var result = new List<Feature>();
             using (var c = Connect())
@@ -90,7 +96,7 @@ namespace ThinkGeo.Core
                         var values = new Dictionary<string, string>();
                         for (int i = 0; i < cols.Count; i++)
                             values[cols[i]] = r.IsDBNull(i + 2) ? "" : Convert.ToString(r.GetValue(i + 2), CultureInfo.InvariantCulture);
-                        result.Add(new Feature(r.GetString(1), Convert.ToString(r.GetValue(0), CultureInfo.InvariantCulture), values));
+                        result.Add(new Feature(ToWellKnownText(r.GetValue(1)), Convert.ToString(r.GetValue(0), CultureInfo.InvariantCulture), values));
                     }
             }
             return result;
@@ -108,30 +114,41 @@ namespace ThinkGeo.Core
         {
             ReadSchema();
             using (var c = Connect())
-            using (var cmd = new SqlCommand("SELECT TOP 1 " + Quote(_geometryColumn) + ".STAsText() FROM " + TableName + " WHERE " + Quote(_geometryColumn) + " IS NOT NULL" + Where(), c))
+            using (var cmd = new SqlCommand("SELECT TOP 1 " + Quote(_geometryColumn) + " FROM " + TableName + " WHERE " + Quote(_geometryColumn) + " IS NOT NULL" + Where(), c))
             {
-                var wkt = cmd.ExecuteScalar() as string;
-                return wkt == null ? WellKnownType.Invalid : BaseShape.CreateShapeFromWellKnownData(wkt).GetWellKnownType();
+                var value = cmd.ExecuteScalar();
+                return value == null || value is DBNull ? WellKnownType.Invalid : BaseShape.CreateShapeFromWellKnownData(ToWellKnownText(value)).GetWellKnownType();
             }
         }
 
+        /// <summary>The WKT of a geometry value as the client hands it over: binary, a SqlGeometry or text.</summary>
+        static string ToWellKnownText(object value)
+        {
+            switch (value)
+            {
+                case byte[] bytes: return Microsoft.SqlServer.Types.SqlGeometry.Deserialize(new System.Data.SqlTypes.SqlBytes(bytes)).ToString();
+                case string text: return text;
+                default: return value.ToString();
+            }
+        }
+
+        /// <summary>Writes the buffered edits in one database transaction; shapes go in SQL Server's binary format.</summary>
         protected override void CommitCore(IList<Action> edits)
         {
-            _edits = new List<(string, string, string)>();
+            _edits = new List<(string, Feature)>();
             foreach (var a in edits) a();
             using (var c = Connect())
             using (var tx = c.BeginTransaction())
             {
-                foreach (var (kind, id, wkt) in _edits)
+                foreach (var (kind, feature) in _edits)
                 {
                     string sql = kind == "update"
-                        ? "UPDATE " + TableName + " SET " + Quote(_geometryColumn) + " = geometry::STGeomFromText(@wkt, @srid) WHERE " + Quote(FeatureIdColumn) + " = @id"
-                        : kind == "delete" ? "DELETE FROM " + TableName + " WHERE " + Quote(FeatureIdColumn) + " = @id"
-                        : "INSERT INTO " + TableName + " (" + Quote(FeatureIdColumn) + ", " + Quote(_geometryColumn) + ") VALUES (@id, geometry::STGeomFromText(@wkt, @srid))";
+                        ? "UPDATE " + TableName + " SET " + Quote(_geometryColumn) + " = @shape WHERE " + Quote(FeatureIdColumn) + " = @id"
+                        : "INSERT INTO " + TableName + " (" + Quote(FeatureIdColumn) + ", " + Quote(_geometryColumn) + ") VALUES (@id, @shape)";
                     using (var cmd = new SqlCommand(sql, c, tx))
                     {
-                        cmd.Parameters.AddWithValue("@id", id);
-                        if (wkt != null) { cmd.Parameters.AddWithValue("@wkt", wkt); cmd.Parameters.AddWithValue("@srid", Srid); }
+                        cmd.Parameters.AddWithValue("@id", feature.Id);
+                        cmd.Parameters.Add("@shape", SqlDbType.VarBinary, -1).Value = SqlServerGeometryWriter.Write(feature.Geometry, Srid);
                         cmd.ExecuteNonQuery();
                     }
                 }
@@ -140,10 +157,9 @@ namespace ThinkGeo.Core
             _edits = null;
         }
 
-        List<(string, string, string)> _edits;
-        protected override void AddCore(Feature feature) { ReadSchema(); _edits.Add(("insert", feature.Id, feature.GetWellKnownText())); }
-        protected override void UpdateCore(Feature feature) { ReadSchema(); _edits.Add(("update", feature.Id, feature.GetWellKnownText())); }
-        protected override void DeleteCore(string id) { ReadSchema(); _edits.Add(("delete", id, null)); }
+        List<(string, Feature)> _edits;
+        protected override void AddCore(Feature feature) { ReadSchema(); _edits.Add(("insert", feature)); }
+        protected override void UpdateCore(Feature feature) { ReadSchema(); _edits.Add(("update", feature)); }
 
         public override int ExecuteNonQuery(string sqlStatement)
         {

@@ -176,7 +176,6 @@ namespace ThinkGeo.Core
         public void AddFeature(Feature feature) => Edit(() => AddCore(ToInternal(feature)));
         public void UpdateFeature(Feature feature) => Edit(() => UpdateCore(ToInternal(feature)));
         public void UpdateFeature(BaseShape shape) => UpdateFeature(new Feature(shape) { Id = shape.Id });
-        public void DeleteFeature(string id) => Edit(() => DeleteCore(id));
 
         public void CommitTransaction()
         {
@@ -190,7 +189,6 @@ namespace ThinkGeo.Core
         protected virtual void CommitCore(IList<Action> edits) { foreach (var a in edits) a(); }
         protected virtual void AddCore(Feature feature) => throw new NotSupportedException(GetType().Name + " is read-only.");
         protected virtual void UpdateCore(Feature feature) => throw new NotSupportedException(GetType().Name + " is read-only.");
-        protected virtual void DeleteCore(string id) => throw new NotSupportedException(GetType().Name + " is read-only.");
         public virtual int ExecuteNonQuery(string sqlStatement) => throw new NotSupportedException(GetType().Name + " does not run SQL.");
     }
 
@@ -218,8 +216,6 @@ namespace ThinkGeo.Core
         public void BeginTransaction() => _layer.FeatureSource.BeginTransaction();
         public void CommitTransaction() => _layer.FeatureSource.CommitTransaction();
         public void Add(Feature feature) => _layer.FeatureSource.AddFeature(feature);
-        public void Update(Feature feature) => _layer.FeatureSource.UpdateFeature(feature);
-        public void Delete(string id) => _layer.FeatureSource.DeleteFeature(id);
     }
 
     public abstract class FeatureLayer : Layer
@@ -266,10 +262,6 @@ namespace ThinkGeo.Core
         protected override void UpdateCore(Feature feature)
         {
             for (int i = 0; i < InternalFeatures.Count; i++) if (InternalFeatures[i].Id == feature.Id) InternalFeatures[i] = feature;
-        }
-        protected override void DeleteCore(string id)
-        {
-            foreach (var f in InternalFeatures.Where(f => f.Id == id).ToList()) InternalFeatures.Remove(f);
         }
     }
 
