@@ -496,6 +496,7 @@ namespace PMS
         private DevExpress.XtraTab.XtraTabPage tpVisualCondition;
         private DevExpress.XtraGrid.GridControl gcPercentDefects;
         private DevExpress.XtraGrid.Views.Grid.GridView gvPercentDefects;
+        private DevExpress.XtraGrid.Views.Grid.GridView repositoryItemGridLookUpEdit1View;
         private DevExpress.XtraGrid.Columns.GridColumn colSurfaceDefect_ID;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit3;
         private DevExpress.XtraGrid.Columns.GridColumn colSurfaceDefectSurveyDate;
@@ -503,6 +504,7 @@ namespace PMS
         private DevExpress.XtraGrid.Columns.GridColumn colSurfaceDefectSeverity2;
         private DevExpress.XtraGrid.Columns.GridColumn colSurfaceDefectSeverity3;
         private DevExpress.XtraGrid.Columns.GridColumn colSurfaceDefectAccuracyFlag;
+        private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit repositoryItemGridLookUpEdit1;
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox4;
         private DevExpress.XtraTab.XtraTabPage tpTreatmentHistory;
@@ -630,6 +632,7 @@ namespace PMS
         private DevExpress.XtraGrid.Columns.GridColumn colSPEED;
         private DevExpress.XtraGrid.Columns.GridColumn colSpeedAvg;
         private DevExpress.XtraGrid.Columns.GridColumn colTRAFFICAccuracyFlag;
+        private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit repositoryItemGridLookUpEdit3;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView4;
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox2;
         private DevExpress.XtraTab.XtraTabPage tpPavementStructure;
@@ -860,6 +863,7 @@ namespace PMS
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit2;
         private DevExpress.XtraTab.XtraTabPage tpTexture;
         private DevExpress.XtraGrid.GridControl gcTexture;
+        private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit repositoryItemGridLookUpEdit7;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView10;
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox6;
         private DevExpress.XtraTab.XtraTabPage tpSkidResistance;
