@@ -152,6 +152,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal DataGridView Dgv => GridControl != null && GridControl.MainView == this ? GridControl.Dgv : null;
         int syncing;
         List<GridColumn> shown = new List<GridColumn>();
+        object builtFor;
 
         internal void Attach(DataGridView d)
         {
@@ -272,9 +273,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 var vis = VisibleColumns.ToList();
-                if (!vis.SequenceEqual(shown) || d.ColumnCount != vis.Count)
+                if (!vis.SequenceEqual(shown) || d.ColumnCount != vis.Count || !ReferenceEquals(builtFor, props))
                 {
-                    shown = vis;
+                    shown = vis; builtFor = props;
                     d.Columns.Clear();
                     foreach (var c in shown)
                     {
