@@ -1,6 +1,8 @@
 // Stand-in for DevExpress XtraPivotGrid (not obtainable here): a pivot grid that groups the rows of
 // its DataSource by its row-area and column-area fields and aggregates its data-area fields (Sum,
 // Count, Average, Min, Max), shown in a DataGridView, exported to xlsx, layout kept as XML.
+// CustomDrawCell (GRAPHICS_CACHE parts) is compiled once the editors stand-in has
+// DevExpress.Utils.Drawing.GraphicsCache and AppearanceObject.GetForeBrush.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,7 +16,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Data.PivotGrid;
 using DevExpress.Utils;
-#if UTILS_PENDING
+#if GRAPHICS_CACHE
 using DevExpress.Utils.Drawing;
 #endif
 using DevExpress.XtraGrid.Views.Base;
@@ -78,7 +80,7 @@ namespace DevExpress.XtraPivotGrid
         public bool ShowRowTotals { get; set; } = true;
     }
 
-#if UTILS_PENDING
+#if GRAPHICS_CACHE
     public class PivotCustomDrawCellEventArgs : EventArgs
     {
         internal PivotCustomDrawCellEventArgs(PivotGridField dataField, object value, string text, AppearanceObject appearance, GraphicsCache cache, Rectangle bounds)
@@ -115,7 +117,7 @@ namespace DevExpress.XtraPivotGrid
         {
             Fields = new PivotGridFieldCollection(this);
             dgv = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, BackgroundColor = SystemColors.Window };
-#if UTILS_PENDING
+#if GRAPHICS_CACHE
             dgv.CellPainting += OnCellPainting;
 #endif
             Controls.Add(dgv);
@@ -126,7 +128,7 @@ namespace DevExpress.XtraPivotGrid
         public string DataMember { get; set; } = "";
         public object DataSource { get => dataSource; set { dataSource = value; RefreshData(); } }
         public PivotResult Result => result ?? Compute();
-#if UTILS_PENDING
+#if GRAPHICS_CACHE
         public event PivotCustomDrawCellEventHandler CustomDrawCell;
 #endif
 
@@ -235,7 +237,7 @@ namespace DevExpress.XtraPivotGrid
             foreach (var row in t.Texts) dgv.Rows.Add(row.Cast<object>().ToArray());
         }
 
-#if UTILS_PENDING
+#if GRAPHICS_CACHE
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (CustomDrawCell == null || e.RowIndex < 0 || result == null) return;
