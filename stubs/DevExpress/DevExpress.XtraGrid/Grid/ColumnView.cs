@@ -28,7 +28,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string ViewCaption { get; set; }
         public object Tag { get; set; }
         public BorderStyles BorderStyle { get; set; }
-        public bool IsDetailView => ParentView != null;
         public BaseView ParentView { get; internal set; }
         public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
 
@@ -104,7 +103,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool MultiSelect { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool InvertSelection { get; set; }
     }
 
@@ -296,11 +294,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         internal int ListIndex(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count && list != null && rows[rowHandle] < list.Count ? rows[rowHandle] : -1;
         public bool IsValidRowHandle(int rowHandle) => (rowHandle >= 0 && rowHandle < rows.Count) || (rowHandle == NewItemRowHandle && pendingNew != null);
-        public bool IsNewItemRow(int rowHandle) => rowHandle == NewItemRowHandle;
-        public bool IsGroupRow(int rowHandle) => false;
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
         public int GetRowHandle(int listSourceIndex) { int i = rows.IndexOf(listSourceIndex); return i >= 0 ? i : InvalidRowHandle; }
-        public int GetDataSourceRowIndex(int rowHandle) => ListIndex(rowHandle);
         public int GetVisibleIndex(int rowHandle) => rowHandle == NewItemRowHandle ? rows.Count : IsDataRow(rowHandle) ? rowHandle : -1;
         public int GetVisibleRowHandle(int visibleIndex) => visibleIndex >= 0 && visibleIndex < rows.Count ? visibleIndex : visibleIndex == rows.Count && pendingNew != null ? NewItemRowHandle : InvalidRowHandle;
         public int GetNextVisibleRow(int rowVisibleIndex) => rowVisibleIndex + 1 < RowCount ? rowVisibleIndex + 1 : InvalidRowHandle;
@@ -314,7 +309,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public object GetFocusedRow() => GetRow(focused);
-        public DataRow GetFocusedDataRow() => GetDataRow(focused);
 
         // ---- cell values ---------------------------------------------------------------------
         GridColumn Col(string fieldName) => Columns.ColumnByFieldName(fieldName);
@@ -408,7 +402,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return GetDisplayText(column, v, rowHandle == NewItemRowHandle ? -1 : ListIndex(rowHandle));
         }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Col(fieldName));
-        public string GetFocusedDisplayText() => GetRowCellDisplayText(focused, FocusedColumn);
 
         internal string GetDisplayText(GridColumn column, object value, int listIndex)
         {
@@ -628,15 +621,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- selection ---------------------------------------------------------------------------
         public void SelectRow(int rowHandle) { var r = GetRow(rowHandle); if (r != null && selected.Add(r)) OnSelectionChanged(CollectionChangeAction.Add, rowHandle); }
-        public void UnselectRow(int rowHandle) { var r = GetRow(rowHandle); if (r != null && selected.Remove(r)) OnSelectionChanged(CollectionChangeAction.Remove, rowHandle); }
         public void SelectRows(int startRowHandle, int endRowHandle)
         {
             for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) { var r = GetRow(h); if (r != null) selected.Add(r); }
             OnSelectionChanged(CollectionChangeAction.Refresh, InvalidRowHandle);
         }
-        public void SelectAll() { SelectRows(0, rows.Count - 1); }
         public void ClearSelection() { if (selected.Count == 0) return; selected.Clear(); OnSelectionChanged(CollectionChangeAction.Refresh, InvalidRowHandle); }
-        public bool IsRowSelected(int rowHandle) { var r = GetRow(rowHandle); return r != null && (selected.Contains(r) || (!OptionsSelection.MultiSelect && rowHandle == focused)); }
         public int[] GetSelectedRows()
         {
             if (!OptionsSelection.MultiSelect) return IsValidRowHandle(focused) ? new[] { focused } : new int[0];

@@ -178,7 +178,6 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnCollection(ColumnView view) { this.view = view; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
         public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName, Name = "col" + fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
         public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => c.FieldName == fieldName) ?? this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
         public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
@@ -200,7 +199,6 @@ namespace DevExpress.XtraGrid.Columns
         readonly ColumnView view;
         internal GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
         public void AddRange(GridColumnSortInfo[] infos) { foreach (var i in infos) Add(i); }
-        public void ClearAndAddRange(GridColumnSortInfo[] infos) { Items.Clear(); AddRange(infos); }
         protected override void InsertItem(int index, GridColumnSortInfo item)
         {
             for (int i = Count - 1; i >= 0; i--) if (this[i].Column == item.Column) { base.RemoveItem(i); if (i < index) index--; }

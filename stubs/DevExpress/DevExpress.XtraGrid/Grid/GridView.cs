@@ -30,7 +30,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridBestFitMode BestFitMode { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
         public FilterCriteriaDisplayStyle FilterCriteriaDisplayStyle { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public bool RowAutoHeight { get; set; }
@@ -42,35 +41,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowGroupedColumns { get; set; }
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
         public bool ShowHorizontalLines { get; set; } = true;
         public bool ShowVerticalLines { get; set; } = true;
-        public bool ShowViewCaption { get; set; }
         public bool ShowPreview { get; set; }
         public DefaultBoolean ShowHorzLines { get; set; }
         public DefaultBoolean ShowVertLines { get; set; }
-        public bool ShowChildrenInGroupPanel { get; set; }
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
-        public bool ShowErrorPanel { get; set; }
-        public DefaultBoolean ShowBands { get; set; }
-        public WaitAnimationOptions WaitAnimationOptions { get; set; }
     }
-    public enum WaitAnimationOptions { Default, Indicator, Panel }
 
     public class GridOptionsCustomization
     {
         public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowRowSizing { get; set; }
-        public bool AllowBandMoving { get; set; } = true;
-        public bool AllowBandResizing { get; set; } = true;
-        public bool AllowChangeBandParent { get; set; }
-        public bool AllowChangeColumnParent { get; set; }
-        public bool ShowBandsInCustomizationForm { get; set; } = true;
     }
 
     public class GridOptionsDetail
@@ -79,32 +63,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableMasterViewMode { get; set; } = true;
         public bool ShowDetailTabs { get; set; } = true;
         public bool SmartDetailExpand { get; set; } = true;
-        public bool AllowExpandEmptyDetails { get; set; }
     }
 
     public class GridOptionsEditForm { public int EditFormColumnCount { get; set; } = 3; }
-    public class GridOptionsPrint { public bool PrintDetails { get; set; } public bool AutoWidth { get; set; } = true; public bool PrintHeader { get; set; } = true; }
-    public class GridOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; public bool ShowAutoFilterRowItem { get; set; } = true; }
-    public class GridOptionsNavigation { public bool AutoFocusNewRow { get; set; } public bool EnterMoveNextColumn { get; set; } public bool AutoMoveRowFocus { get; set; } = true; }
-    public class GridOptionsFind { public bool AlwaysVisible { get; set; } public bool AllowFindPanel { get; set; } = true; }
+    public class GridOptionsPrint { public bool PrintDetails { get; set; } }
 
-    public class GridViewAppearances
-    {
-        public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
-        public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
-        public AppearanceObject Preview { get; } = new AppearanceObject();
-    }
 
     public class GridView : ColumnView
     {
@@ -116,23 +79,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
-        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
-        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
-        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
-        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public ScrollVisibility HorzScrollVisibility { get; set; }
         public ScrollVisibility VertScrollVisibility { get; set; }
         public int BestFitMaxRowCount { get; set; } = -1;
         public int DetailHeight { get; set; } = 350;
         public int GroupRowHeight { get; set; } = -1;
-        public int RowHeight { get; set; } = -1;
         public string GroupPanelText { get; set; }
         public string ChildGridLevelName { get; set; }
-        public int LevelIndent { get; set; }
-        public int PreviewIndent { get; set; }
-        public GridViewPrintAppearances AppearancePrint { get; } = new GridViewPrintAppearances();
-        public ViewCollection ParentViews => null;
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
@@ -343,8 +297,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (column == null) return rowErrors.TryGetValue(row, out var r) ? r : "";
             return columnErrors.TryGetValue((row, column), out var s) ? s : "";
         }
-        public bool HasColumnErrors => columnErrors.Keys.Any(k => Equals(k.Item1, GetFocusedRow()));
-        public void ClearColumnErrors() { columnErrors.Clear(); rowErrors.Clear(); Invalidate(); }
 
         // ---- misc -----------------------------------------------------------------------------------
         public RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
@@ -358,8 +310,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void MakeRowVisible(int rowHandle) { var d = Dgv; int r = DgvRowOf(rowHandle); if (d != null && r >= 0 && r < d.RowCount) d.FirstDisplayedScrollingRowIndex = r; }
         public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
         public void RefreshRow(int rowHandle) { var d = Dgv; int r = DgvRowOf(rowHandle); if (d != null && r >= 0 && r < d.RowCount) d.InvalidateRow(r); }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
         public override void Invalidate() { Dgv?.Invalidate(); }
 
         public override GridHitInfo CalcHitInfo(Point pt)
@@ -420,7 +370,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var p = rel != null ? GetFieldValue(GetRow(rowHandle), rel) as IList : null;
             return p;
         }
-        public bool GetMasterRowExpanded(int rowHandle) => details.Keys.Any(k => Equals(k.Item1, GetRow(rowHandle)));
         public void SetMasterRowExpanded(int rowHandle, bool expanded) => SetMasterRowExpanded(rowHandle, 0, expanded);
         public void SetMasterRowExpanded(int rowHandle, int relationIndex, bool expanded)
         {
@@ -439,7 +388,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, relationIndex));
         }
         public BaseView GetDetailView(int rowHandle, int relationIndex) => details.TryGetValue((GetRow(rowHandle), relationIndex), out var v) ? v : null;
-        public void CollapseAllDetails() => details.Clear();
 
         // ---- layout ---------------------------------------------------------------------------------
         public void SaveLayoutToStream(Stream stream) => SaveLayoutToStream(stream, null);
@@ -516,12 +464,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     }
 
-    public class GridViewPrintAppearances
-    {
-        public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-    }
-    public class ViewCollection : System.Collections.ObjectModel.Collection<BaseView> { }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
@@ -536,8 +478,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public Point HitPoint { get; internal set; }
         public bool InRowCell => HitTest == GridHitTest.RowCell;
         public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator;
-        public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InDataRow => InRow && RowHandle >= 0;
         public bool IsValid => HitTest != GridHitTest.None;
     }
 

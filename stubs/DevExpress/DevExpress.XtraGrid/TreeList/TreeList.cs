@@ -153,7 +153,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Count => items.Count;
         public TreeListNode this[int index] => items[index];
         public TreeListNode FirstNode => items.FirstOrDefault();
-        public TreeListNode LastNode => items.LastOrDefault();
         public TreeListNode ParentNode => owner;
         public TreeList TreeList => tree;
         public int IndexOf(TreeListNode n) => items.IndexOf(n);
@@ -246,7 +245,7 @@ namespace DevExpress.XtraTreeList
         public Point MousePoint { get; internal set; }
     }
 
-    public class TreeListOptionsBehavior { public bool Editable { get; set; } = true; public bool PopulateServiceColumns { get; set; } public bool ReadOnly { get; set; } public bool EnableFiltering { get; set; } }
+    public class TreeListOptionsBehavior { public bool Editable { get; set; } = true; public bool PopulateServiceColumns { get; set; } public bool ReadOnly { get; set; } }
     public class TreeListOptionsDragAndDrop { public DragNodesMode DragNodesMode { get; set; } public DropNodesMode DropNodesMode { get; set; } }
     public class TreeListOptionsFilter { public bool AllowFilterEditor { get; set; } = true; }
     public class TreeListOptionsFind { public bool AllowFindPanel { get; set; } }
@@ -261,7 +260,6 @@ namespace DevExpress.XtraTreeList
         public bool ShowHorzLines { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowVertLines { get; set; } = true;
-        public bool ShowRoot { get; set; } = true;
         public LineStyle TreeLineStyle { get; set; } = LineStyle.Percent50;
     }
 
@@ -389,7 +387,6 @@ namespace DevExpress.XtraTreeList
         public List<TreeListNode> GetNodeList() => AllNodes().ToList();
         public TreeListNode FindNodeByID(int id) => AllNodes().FirstOrDefault(n => n.Id == id);
         public TreeListNode FindNodeByFieldValue(string fieldName, object value) => AllNodes().FirstOrDefault(n => Equals(n.GetValue(fieldName), value) || (value != null && Convert.ToString(n.GetValue(fieldName)) == Convert.ToString(value) && n.GetValue(fieldName) != null));
-        public TreeListNode FindNodeByKeyID(object key) => FindNodeByFieldValue(KeyFieldName, key);
         public int GetVisibleIndexByNode(TreeListNode node)
         {
             int i = 0;
@@ -549,7 +546,6 @@ namespace DevExpress.XtraTreeList
         public void EndInit() { if (--lockLoad <= 0) { lockLoad = 0; if (dataSource != null) LoadFromDataSource(); } }
         public void PostEditor() { }
         public void CloseEditor() { }
-        public bool ShowEditorAllowed() { var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); return !e.Cancel && OptionsBehavior.Editable; }
 
         public TreeListHitInfo CalcHitInfo(Point pt)
         {

@@ -149,16 +149,14 @@ namespace DevExpress.XtraVerticalGrid
     public enum ScrollVisibility { Auto, Never, Vertical, Horizontal, Both }
     public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRecord, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
 
-    public class VGridOptionsBehavior { public bool Editable { get; set; } = true; public bool ResizeRowHeaders { get; set; } = true; public bool ResizeRowValues { get; set; } = true; }
+    public class VGridOptionsBehavior { public bool Editable { get; set; } = true; public bool ResizeRowHeaders { get; set; } = true; }
     public class VGridOptionsLayoutColumns { public bool RemoveOldColumns { get; set; } = true; public bool AddNewColumns { get; set; } = true; }
     public class VGridOptionsLayout { public VGridOptionsLayoutColumns Columns { get; } = new VGridOptionsLayoutColumns(); }
-    public class VGridOptionsView { public bool FixRowHeaderPanelWidth { get; set; } public bool AllowReadOnlyRowAppearance { get; set; } public bool ShowRootCategories { get; set; } = true; }
+    public class VGridOptionsView { public bool FixRowHeaderPanelWidth { get; set; } public bool AllowReadOnlyRowAppearance { get; set; } }
     public class VGridAppearanceCollection
     {
         public AppearanceObject ReadOnlyRecordValue { get; } = new AppearanceObject();
         public AppearanceObject ReadOnlyRow { get; } = new AppearanceObject();
-        public AppearanceObject RecordValue { get; } = new AppearanceObject();
-        public AppearanceObject RowHeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Category { get; } = new AppearanceObject();
     }
 
@@ -345,7 +343,6 @@ namespace DevExpress.XtraVerticalGrid
             int i = shown.FindIndex(r => r.Properties == props);
             if (i >= 0) Dgv.Rows[i].Cells[1].ErrorText = errorText ?? "";
         }
-        public bool HasRowErrors => errors.Count > 0;
 
         internal void LayoutRows()
         {
