@@ -418,12 +418,8 @@ namespace DevExpress.XtraPrinting
         {
             _doc = doc;
             Text = "Print Preview - " + doc.Title;
-            float scale = Zoom * DeviceDpi / 100f;
-            var panelContent = new Panel { Width = 1, Height = (int)((doc.PageHeight + 20) * scale * Math.Max(1, doc.Pages.Count)), Location = new Point(0, 0) };
-            _pages.Controls.Clear();
-            _pages.Controls.Add(panelContent);
-            panelContent.Visible = false;
-            _pages.AutoScrollMinSize = new Size((int)((doc.PageWidth + 40) * scale), panelContent.Height);
+            float scale = Zoom * 96f / 100f;
+            _pages.AutoScrollMinSize = new Size((int)((doc.PageWidth + 40) * scale), (int)((doc.PageHeight + 20) * scale * Math.Max(1, doc.Pages.Count)));
             _pages.Invalidate();
         }
 
@@ -437,7 +433,7 @@ namespace DevExpress.XtraPrinting
         private void PaintPages(object sender, PaintEventArgs e)
         {
             if (_doc == null) return;
-            float scale = Zoom * DeviceDpi / 100f;
+            float scale = Zoom * 96f / 100f;
             var g = e.Graphics;
             g.TranslateTransform(_pages.AutoScrollPosition.X + 10, _pages.AutoScrollPosition.Y + 10);
             for (int i = 0; i < _doc.Pages.Count; i++)
