@@ -228,6 +228,7 @@ namespace DevExpress.Spreadsheet
     public class Workbook : IWorkbook, IDisposable
     {
         internal XLWorkbook Book = new XLWorkbook();
+        private MemoryStream _source;
 
         public Workbook() { Worksheets = new WorksheetCollection(this); Book.Worksheets.Add("Sheet1"); }
 
@@ -269,7 +270,16 @@ namespace DevExpress.Spreadsheet
                     }
                 }
             }
-            else book = new XLWorkbook(stream);
+            else
+            {
+                // ClosedXML reads the source stream again when saving, so it gets its own copy.
+                var copy = new MemoryStream();
+                stream.CopyTo(copy);
+                copy.Position = 0;
+                book = new XLWorkbook(copy);
+                _source?.Dispose();
+                _source = copy;
+            }
             Book.Dispose();
             Book = book;
             return true;
@@ -298,6 +308,6 @@ namespace DevExpress.Spreadsheet
         }
 
         public void SaveDocument(string fileName, DocumentFormat format) => Book.SaveAs(fileName);
-        public void Dispose() => Book.Dispose();
+        public void Dispose() { Book.Dispose(); _source?.Dispose(); }
     }
 }

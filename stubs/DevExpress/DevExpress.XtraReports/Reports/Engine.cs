@@ -287,7 +287,11 @@ namespace DevExpress.XtraReports.UI
                 if (control is XRPageBreak) { pageBreak = true; continue; }
                 if (control.RaiseBeforePrint()) continue;
                 foreach (var item in MakeItems(control, band, ctx, control.LocationFloat.X, control.LocationFloat.Y))
-                    _page.Items.Add(item.Offset(_doc.MarginLeft, _doc.MarginTop + top));
+                {
+                    // Moved in place: page numbers are written into these items once the page count is known.
+                    item.Bounds.Offset(_doc.MarginLeft, _doc.MarginTop + top);
+                    _page.Items.Add(item);
+                }
             }
             _y = top + bottom;
             foreach (var sub in subreports.OrderBy(s => s.LocationFloat.Y))
