@@ -2,17 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.Xpo;
-using DevExpress.XtraReports.UI;
 
 namespace AMS.DAL
 {
     static partial class CodeMaintenance
     {
-        /// <summary>
-        /// This value is also the field ID of RiskPriorityNumber in the core table definition
-        /// below. Changing it changes that field's ID, and any new core field must not reuse 49.
-        /// </summary>
-        const int Map_CoordinateSystem_RecordCount = 49;
 
         /// <summary>
         /// Method Creates the list of System Application Modules and their unique codes.
@@ -69,90 +63,90 @@ namespace AMS.DAL
                     DataEntryFormat = DataEntryFormat.Form,
                     TableFieldsList = new TableFieldDefinition[]
                 {
-                    new TableFieldDefinition { ID= 1, DisplayOrder = 10, FieldName = "Name", VariableType = VariableTypes.String,Length = 64, },
+                    new TableFieldDefinition { ID= 1, DisplayOrder = 10, FieldName = "Name", VariableType = FieldType.String,Length = 64, },
                     
                     new TableFieldDefinition { ID= 46, DisplayOrder = 12, FieldName = "IsActive", DisplayName= "Active ?",
-                        VariableType = VariableTypes.Boolean  },
+                        VariableType = FieldType.Boolean  },
                     new TableFieldDefinition { ID= 38, DisplayOrder = 14, FieldName = "Status", DisplayName= "Status", 
-                        VariableType = VariableTypes.CodeRef, CodeTable_ID = 12  },
+                        VariableType = FieldType.CodeRef, CodeTable_ID = 12  },
                     new TableFieldDefinition { ID= 47, DisplayOrder = 16, FieldName = "ModelRecordedTreatments", DisplayName= "Modelling Enabled ?",
-                        VariableType = VariableTypes.Boolean  },
+                        VariableType = FieldType.Boolean  },
                     new TableFieldDefinition { ID= 2, DisplayOrder = 20, FieldName = "LongName", DisplayName= "Long Name", 
-                        VariableType = VariableTypes.String, Length = 128,   },
+                        VariableType = FieldType.String, Length = 128,   },
 
                     new TableFieldDefinition { ID= 39, DisplayOrder = 30, FieldName = "FullName",  
-                        VariableType = VariableTypes.String, Length = 1024, IsReadOnly = true, IsVisible = false },
-                    new TableFieldDefinition { ID= 3,  DisplayOrder = 40, FieldName = "Description", VariableType = VariableTypes.Memo, Length = 512 },
+                        VariableType = FieldType.String, Length = 1024, IsReadOnly = true, IsVisible = false },
+                    new TableFieldDefinition { ID= 3,  DisplayOrder = 40, FieldName = "Description", VariableType = FieldType.Memo, Length = 512 },
                     new TableFieldDefinition { ID= 4,  DisplayOrder = 50, FieldName = "Image",       
-                        VariableType = VariableTypes.Image   },
+                        VariableType = FieldType.Image   },
                
                     new TableFieldDefinition { ID= 5,  DisplayOrder = 60, FieldName = "LocationFactor", DisplayName= "Location Factor",
-                        VariableType = VariableTypes.Float, NumberEditorType_ID =  NumberEditorTypes.Standard   },
+                        VariableType = FieldType.Float, NumberEditorType_ID =  NumberEditorTypes.Standard   },
                     new TableFieldDefinition { ID= 6,  DisplayOrder = 70, FieldName = "ReplacementCost", DisplayName= "Current Replacement Cost",
-                        VariableType = VariableTypes.Money, NumberEditorType_ID =  NumberEditorTypes.Standard, IsReadOnly = true  },
+                        VariableType = FieldType.Money, NumberEditorType_ID =  NumberEditorTypes.Standard, IsReadOnly = true  },
                     new TableFieldDefinition { ID= 7,  DisplayOrder = 80, FieldName = "PurchaseValue", DisplayName= "Purchase Value",
-                        VariableType = VariableTypes.Money, NumberEditorType_ID =  NumberEditorTypes.Standard },
+                        VariableType = FieldType.Money, NumberEditorType_ID =  NumberEditorTypes.Standard },
                     new TableFieldDefinition { ID= 42, DisplayOrder = 110, FieldName = "RemainingLifePerc", DisplayName = "Remaining Life (%)",
-                        VariableType = VariableTypes.Float,  NumberEditorType_ID =  NumberEditorTypes.Standard, IsReadOnly = true},
+                        VariableType = FieldType.Float,  NumberEditorType_ID =  NumberEditorTypes.Standard, IsReadOnly = true},
 
                     new TableFieldDefinition { ID= 45, DisplayOrder = 120, FieldName = "DateManufactured", DisplayName= "Manufactured On",
-                        VariableType = VariableTypes.Date  },
+                        VariableType = FieldType.Date  },
                     new TableFieldDefinition { ID= 44, DisplayOrder = 130, FieldName = "MethodOfAcquisition", DisplayName= "Method Of Acquisition",
-                        VariableType = VariableTypes.CodeRef, CodeTable_ID = 14 ,IsMandatory = true   },
+                        VariableType = FieldType.CodeRef, CodeTable_ID = 14 ,IsMandatory = true   },
                     new TableFieldDefinition { ID= 10, DisplayOrder = 140, FieldName = "DatePurchased", DisplayName= "Purchase Date",
-                        VariableType = VariableTypes.Date  },
+                        VariableType = FieldType.Date  },
                     new TableFieldDefinition { ID= 48, DisplayOrder = 142, FieldName = "AccountingStartDate", DisplayName= "Accounting Start Date",
-                        VariableType = VariableTypes.Date  },
+                        VariableType = FieldType.Date  },
                     new TableFieldDefinition { ID= 11, DisplayOrder = 146, FieldName = "DateInstalled", DisplayName= "Installation Date",
-                        VariableType = VariableTypes.Date },
+                        VariableType = FieldType.Date },
                     new TableFieldDefinition { ID= 12, DisplayOrder = 150, FieldName = "DateDecommissioned", DisplayName= "Decommissioned On",
-                        VariableType = VariableTypes.Date },
+                        VariableType = FieldType.Date },
 
                     new TableFieldDefinition { ID= 14, DisplayOrder = 160, FieldName = "StartChainage", DisplayName= "Start Chainage",
-                        VariableType = VariableTypes.Float, NumberEditorType_ID =  NumberEditorTypes.Standard },
+                        VariableType = FieldType.Float, NumberEditorType_ID =  NumberEditorTypes.Standard },
                     new TableFieldDefinition { ID= 15, DisplayOrder = 170, FieldName = "EndChainage",  DisplayName= "End Chainage",
-                        VariableType = VariableTypes.Float, NumberEditorType_ID =  NumberEditorTypes.Standard },
+                        VariableType = FieldType.Float, NumberEditorType_ID =  NumberEditorTypes.Standard },
                     new TableFieldDefinition { ID= 16, DisplayOrder = 180, FieldName = "Length", Description = "Length of object",
-                        VariableType = VariableTypes.Float, NumberEditorType_ID = NumberEditorTypes.Standard},
+                        VariableType = FieldType.Float, NumberEditorType_ID = NumberEditorTypes.Standard},
                     new TableFieldDefinition { ID= 17, DisplayOrder = 190, FieldName = "Width",  Description = "Width of object",
-                        VariableType = VariableTypes.Float, NumberEditorType_ID = NumberEditorTypes.Standard},
+                        VariableType = FieldType.Float, NumberEditorType_ID = NumberEditorTypes.Standard},
                     new TableFieldDefinition { ID= 18, DisplayOrder = 200, FieldName = "Area",   Description = "Area of object",
-                        VariableType = VariableTypes.Float, NumberEditorType_ID = NumberEditorTypes.Standard},
+                        VariableType = FieldType.Float, NumberEditorType_ID = NumberEditorTypes.Standard},
                     new TableFieldDefinition { ID= 19, DisplayOrder = 210, FieldName = "Height", Description = "Height of object",
-                        VariableType = VariableTypes.Float, NumberEditorType_ID = NumberEditorTypes.Standard},
+                        VariableType = FieldType.Float, NumberEditorType_ID = NumberEditorTypes.Standard},
                     new TableFieldDefinition { ID= 20, DisplayOrder = 220, FieldName = "Volume", Description = "Volume", 
-                        VariableType = VariableTypes.Float, NumberEditorType_ID = NumberEditorTypes.Standard},
+                        VariableType = FieldType.Float, NumberEditorType_ID = NumberEditorTypes.Standard},
                     
                     new TableFieldDefinition { ID= 31, DisplayOrder = 230, FieldName = "LastInspection", DisplayName= "Last Inspection Date", 
-                        VariableType = VariableTypes.Date, IsReadOnly = true},
+                        VariableType = FieldType.Date, IsReadOnly = true},
                     new TableFieldDefinition { ID= 32, DisplayOrder = 240, FieldName = "CurrentCondition", Description= "Current Condition", 
-                        VariableType = VariableTypes.Float, NumberEditorType_ID = NumberEditorTypes.Standard, IsReadOnly =true },                      
-                    new TableFieldDefinition { ID = Map_CoordinateSystem_RecordCount, DisplayOrder = 244, FieldName = "RiskPriorityNumber", Description = "Risk Priority Number",VariableType = VariableTypes.Float, 
+                        VariableType = FieldType.Float, NumberEditorType_ID = NumberEditorTypes.Standard, IsReadOnly =true },                      
+                    new TableFieldDefinition { ID = Map_CoordinateSystem_RecordCount, DisplayOrder = 244, FieldName = "RiskPriorityNumber", Description = "Risk Priority Number",VariableType = FieldType.Float, 
                         IsRange = false, NumberEditorType_ID = NumberEditorTypes.Spin, IsReadOnly = false },
                     new TableFieldDefinition { ID= 33, DisplayOrder = 250, FieldName = "Unit", Description= "Number of Units in Asset",  
-                        VariableType = VariableTypes.Float,NumberEditorType_ID = NumberEditorTypes.Standard},
+                        VariableType = FieldType.Float,NumberEditorType_ID = NumberEditorTypes.Standard},
                     
                     new TableFieldDefinition { ID= 34, DisplayOrder = 260, FieldName = "WarrantyExpiryDate", DisplayName= "Warranty Expiry Date",
-                        VariableType = VariableTypes.Date  },
+                        VariableType = FieldType.Date  },
                     new TableFieldDefinition { ID= 35, DisplayOrder = 270, FieldName = "Manufacturer_ID", DisplayName= "Manufacturer", 
-                        VariableType = VariableTypes.Criteria  },
+                        VariableType = FieldType.Criteria  },
                         new TableFieldDefinition { ID= 36, DisplayOrder = 280, FieldName = "Owner_ID", DisplayName = "Owner",
-                        VariableType = VariableTypes.Criteria  },
+                        VariableType = FieldType.Criteria  },
                     new TableFieldDefinition { ID= 37, DisplayOrder = 290, FieldName = "Operator_ID", DisplayName= "Operator",
-                        VariableType = VariableTypes.Criteria  },
+                        VariableType = FieldType.Criteria  },
 
                
                     new TableFieldDefinition { ID= 21, DisplayOrder = 320, FieldName = "ExternalSystem_ID", DisplayName= "External System ID",
-                        VariableType = VariableTypes.String, Length =32   },
+                        VariableType = FieldType.String, Length =32   },
               
-                    new TableFieldDefinition { ID= 23, DisplayOrder = 900, FieldName = "IntegerField1", VariableType = VariableTypes.Integer, NumberEditorType_ID = NumberEditorTypes.Standard, IsVisible = false   },                    
-                    new TableFieldDefinition { ID= 24, DisplayOrder = 910, FieldName = "IntegerField2", VariableType = VariableTypes.Integer, NumberEditorType_ID = NumberEditorTypes.Standard, IsVisible = false   },                    
-                    new TableFieldDefinition { ID= 25, DisplayOrder = 920, FieldName = "MoneyField1", VariableType = VariableTypes.Money, NumberEditorType_ID = NumberEditorTypes.Standard, IsVisible = false   },                    
-                    new TableFieldDefinition { ID= 26, DisplayOrder = 930, FieldName = "MoneyField2",  VariableType = VariableTypes.Money, NumberEditorType_ID = NumberEditorTypes.Standard, IsVisible = false   },                    
-                    new TableFieldDefinition { ID= 27, DisplayOrder = 940, FieldName = "DateField1", VariableType = VariableTypes.Date, IsVisible = false   },                    
-                    new TableFieldDefinition { ID= 28, DisplayOrder = 950, FieldName = "DateField2", VariableType = VariableTypes.Date, IsVisible = false   },                    
-                    new TableFieldDefinition { ID= 29, DisplayOrder = 960, FieldName = "StringField1", VariableType = VariableTypes.String, Length = 256, IsVisible = false   },                    
-                    new TableFieldDefinition { ID= 30, DisplayOrder = 970, FieldName = "StringField2", VariableType = VariableTypes.String, Length = 256, IsVisible = false   },                    
+                    new TableFieldDefinition { ID= 23, DisplayOrder = 900, FieldName = "IntegerField1", VariableType = FieldType.Integer, NumberEditorType_ID = NumberEditorTypes.Standard, IsVisible = false   },                    
+                    new TableFieldDefinition { ID= 24, DisplayOrder = 910, FieldName = "IntegerField2", VariableType = FieldType.Integer, NumberEditorType_ID = NumberEditorTypes.Standard, IsVisible = false   },                    
+                    new TableFieldDefinition { ID= 25, DisplayOrder = 920, FieldName = "MoneyField1", VariableType = FieldType.Money, NumberEditorType_ID = NumberEditorTypes.Standard, IsVisible = false   },                    
+                    new TableFieldDefinition { ID= 26, DisplayOrder = 930, FieldName = "MoneyField2",  VariableType = FieldType.Money, NumberEditorType_ID = NumberEditorTypes.Standard, IsVisible = false   },                    
+                    new TableFieldDefinition { ID= 27, DisplayOrder = 940, FieldName = "DateField1", VariableType = FieldType.Date, IsVisible = false   },                    
+                    new TableFieldDefinition { ID= 28, DisplayOrder = 950, FieldName = "DateField2", VariableType = FieldType.Date, IsVisible = false   },                    
+                    new TableFieldDefinition { ID= 29, DisplayOrder = 960, FieldName = "StringField1", VariableType = FieldType.String, Length = 256, IsVisible = false   },                    
+                    new TableFieldDefinition { ID= 30, DisplayOrder = 970, FieldName = "StringField2", VariableType = FieldType.String, Length = 256, IsVisible = false   },                    
                 }
             }});
         }

@@ -17,18 +17,14 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : UserControl, ISupportInitialize
+    public class GridControl : Control, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
         public const int AutoFilterRowHandle = int.MinValue + 2;
 
         internal readonly DataGridView Dgv;
-#if UTILS_PENDING
         readonly GridControlNavigator navigator;
-#else
-        readonly Panel navigator = new Panel();
-#endif
         object dataSource;
         string dataMember = "";
         BaseView mainView;
@@ -37,9 +33,7 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             Dgv = new DataGridView { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None, BackgroundColor = SystemColors.Window };
-#if UTILS_PENDING
-            navigator = new GridControlNavigator(this) { Dock = DockStyle.Bottom, Visible = false };
-#endif
+            navigator = new GridControlNavigator(this) { Dock = DockStyle.Bottom, Height = 24, Visible = false };
             Controls.Add(Dgv);
             Controls.Add(navigator);
             LevelTree = new GridLevelTree(this);
@@ -75,24 +69,18 @@ namespace DevExpress.XtraGrid
         public bool ShowOnlyPredefinedDetails { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public object MenuManager { get; set; }
-#if UTILS_PENDING
         public GridControlNavigator EmbeddedNavigator => navigator;
-#endif
         public bool UseEmbeddedNavigator { get => navigator.Visible; set => navigator.Visible = value; }
 
         void Rebind()
         {
             if (initCount > 0 || mainView == null) return;
             mainView.Bind(dataSource, dataMember);
-#if UTILS_PENDING
             navigator.UpdateText();
-#endif
         }
         /// <summary>Reads the bound list again (rows added or removed outside the grid).</summary>
         public void RefreshDataSource() { if (mainView == null) return; if (mainView is ColumnView cv && cv.list == null) Rebind(); else mainView.RefreshData();
-#if UTILS_PENDING
             navigator.UpdateText();
-#endif
         }
 
         public void BeginInit() { initCount++; foreach (var v in ViewCollection) v.BeginInit(); }
@@ -162,106 +150,20 @@ namespace DevExpress.XtraGrid
         public GridControl Grid { get; }
     }
 
-#if UTILS_PENDING
     // ---- embedded navigator ------------------------------------------------------------------------
-    public class GridNavigatorButton
-    {
-        internal GridNavigatorButton(GridControlNavigator owner, NavigatorButtonType type, string text) { this.owner = owner; ButtonType = type; Text = text; }
-        readonly GridControlNavigator owner;
-        bool visible = true, enabled = true;
-        public NavigatorButtonType ButtonType { get; }
-        public string Text { get; }
-        public string Hint { get; set; }
-        public object Tag { get; set; }
-        public bool Visible { get => visible; set { visible = value; owner.UpdateButtons(); } }
-        public bool Enabled { get => enabled; set { enabled = value; owner.UpdateButtons(); } }
-    }
-
-    public class GridNavigatorButtons
-    {
-        internal GridNavigatorButtons(GridControlNavigator n)
-        {
-            First = new GridNavigatorButton(n, NavigatorButtonType.First, "|<");
-            PrevPage = new GridNavigatorButton(n, NavigatorButtonType.PrevPage, "<<");
-            Prev = new GridNavigatorButton(n, NavigatorButtonType.Prev, "<");
-            Next = new GridNavigatorButton(n, NavigatorButtonType.Next, ">");
-            NextPage = new GridNavigatorButton(n, NavigatorButtonType.NextPage, ">>");
-            Last = new GridNavigatorButton(n, NavigatorButtonType.Last, ">|");
-            Append = new GridNavigatorButton(n, NavigatorButtonType.Append, "+");
-            Remove = new GridNavigatorButton(n, NavigatorButtonType.Remove, "-");
-            Edit = new GridNavigatorButton(n, NavigatorButtonType.Edit, "Edit");
-            EndEdit = new GridNavigatorButton(n, NavigatorButtonType.EndEdit, "OK");
-            CancelEdit = new GridNavigatorButton(n, NavigatorButtonType.CancelEdit, "Cancel");
-        }
-        public GridNavigatorButton First { get; }
-        public GridNavigatorButton PrevPage { get; }
-        public GridNavigatorButton Prev { get; }
-        public GridNavigatorButton Next { get; }
-        public GridNavigatorButton NextPage { get; }
-        public GridNavigatorButton Last { get; }
-        public GridNavigatorButton Append { get; }
-        public GridNavigatorButton Remove { get; }
-        public GridNavigatorButton Edit { get; }
-        public GridNavigatorButton EndEdit { get; }
-        public GridNavigatorButton CancelEdit { get; }
-        public bool EnabledAutoRepeat { get; set; } = true;
-        public NavigatorCustomButtonCollection CustomButtons { get; } = new NavigatorCustomButtonCollection();
-        internal IEnumerable<GridNavigatorButton> All => new[] { First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit };
-    }
-
-    public class NavigatorCustomButtonCollection : Collection<NavigatorCustomButton>
-    {
-        public void AddRange(NavigatorCustomButton[] buttons) { foreach (var b in buttons) Add(b); }
-    }
-
-    /// <summary>The navigator strip under the grid: moves the focused row, adds and removes rows,
-    /// raising ButtonClick first (a handler may set Handled).</summary>
-    public class GridControlNavigator : FlowLayoutPanel
+    /// <summary>The navigator strip under the grid: moves the focused row, adds and removes rows.</summary>
+    public class GridControlNavigator : NavigatorBase
     {
         readonly GridControl grid;
-        readonly Label label = new Label { AutoSize = true, Margin = new Padding(6, 6, 3, 3) };
-        internal GridControlNavigator(GridControl grid)
+        internal GridControlNavigator(GridControl grid) { this.grid = grid; }
+        ColumnView View => grid.MainView as ColumnView;
+        protected override int CurrentRecord => View == null ? -1 : View.FocusedRowHandle == ColumnView.NewItemRowHandle ? View.DataRowCount : View.FocusedRowHandle;
+        protected override int RecordCount => View?.RowCount ?? 0;
+        internal void UpdateText() => UpdateState();
+        protected override void DoAction(NavigatorButtonType type)
         {
-            this.grid = grid;
-            Height = 26;
-            Buttons = new GridNavigatorButtons(this);
-        }
-        public GridNavigatorButtons Buttons { get; }
-        public NavigatorCustomButtonCollection CustomButtons => Buttons.CustomButtons;
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public NavigatorButtonsTextLocation TextLocation { get; set; }
-        public string TextStringFormat { get => textFormat; set { textFormat = value; UpdateText(); } }
-        string textFormat = "Record {0} of {1}";
-        public event NavigatorButtonClickEventHandler ButtonClick;
-
-        internal void UpdateButtons()
-        {
-            SuspendLayout();
-            Controls.Clear();
-            foreach (var b in Buttons.All.Where(x => x.Visible))
-            {
-                var btn = new Button { Text = b.Text, Width = 40, Height = 22, Enabled = b.Enabled, Tag = b };
-                var bb = b;
-                btn.Click += (s, e) => DoClick(bb.ButtonType);
-                Controls.Add(btn);
-            }
-            Controls.Add(label);
-            ResumeLayout();
-        }
-        internal void UpdateText()
-        {
-            var v = grid.MainView as ColumnView;
-            int pos = v == null || v.FocusedRowHandle < 0 ? 0 : v.FocusedRowHandle + 1;
-            try { label.Text = string.Format(textFormat ?? "", pos, v?.RowCount ?? 0); } catch (FormatException) { label.Text = textFormat; }
-        }
-        protected override void OnCreateControl() { UpdateButtons(); UpdateText(); base.OnCreateControl(); }
-
-        /// <summary>Does what a navigator button does, unless a ButtonClick handler took it.</summary>
-        public void DoClick(NavigatorButtonType type)
-        {
-            var e = new NavigatorButtonClickEventArgs(type);
-            ButtonClick?.Invoke(this, e);
-            if (e.Handled || !(grid.MainView is ColumnView v)) { UpdateText(); return; }
+            var v = View;
+            if (v == null) return;
             switch (type)
             {
                 case NavigatorButtonType.First: v.FocusedRowHandle = 0; break;
@@ -276,8 +178,6 @@ namespace DevExpress.XtraGrid
                 case NavigatorButtonType.EndEdit: v.UpdateCurrentRow(); break;
                 case NavigatorButtonType.CancelEdit: v.CancelUpdateCurrentRow(); break;
             }
-            UpdateText();
         }
     }
-#endif
 }
