@@ -50,7 +50,7 @@ namespace ThinkGeo.Core
     {
         public string Name { get; set; }
         public bool IsVisible { get; set; } = true;
-        public int Transparency { get; set; }
+        public float Transparency { get; set; }
         public bool IsOpen { get; private set; }
         public DrawingExceptionMode DrawingExceptionMode { get; set; }
         public event EventHandler<DrawingExceptionLayerEventArgs> DrawingException;

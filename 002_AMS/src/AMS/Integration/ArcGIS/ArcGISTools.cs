@@ -42,6 +42,15 @@ namespace AMS.Integration.ArcGIS
         internal const int ImageServerDefinitionIcon = 22;
         internal const int FeatureServerDefinitionIcon = 23;
 
+        /// <summary>
+        /// Icon results of a node analysis; Undefined is the warning icon, which leaves a node's
+        /// own icon in place.
+        /// </summary>
+        internal enum GeometryTypeToIconEnum
+        {
+            Undefined = CancelIcon,
+        }
+
         private static JsonSerializerSettings _JsonSerializerSettings = null;
         private static bool _SHOW_GEOMETRY_FIELD_NOT_DEFINED = true;
 

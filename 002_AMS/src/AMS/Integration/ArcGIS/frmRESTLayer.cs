@@ -418,7 +418,7 @@ namespace AMS.Integration.ArcGIS
       _SelectedNodeTag = treeArcGIS.SelectedNode.Tag;
 
       string file;
-      Type type = _SelectedNodeTag.GetType();
+      System.Type type = _SelectedNodeTag.GetType();
 
       try
       {
@@ -2184,7 +2184,7 @@ UPDATE b
       // UploadTable reads _CurrentLayerBase, so LayerDataTable must point at targetTable before
       // the call. The copy taken here is put back afterwards, so the grid data survives the
       // synchronise.
-      _CurrentLayerBase.ResetData();
+      _CurrentLayerBase.ResetData(true);
       // Copy keeps the fetched rows, because the staging fill goes into targetTable while it is
       // installed.
       DataTable sourceTable = _CurrentLayerBase.LayerDataTable.Copy();
