@@ -23,7 +23,7 @@ namespace DevExpress.Drawing
     {
         public DXFont(string familyName, float size) : this(familyName, size, DXFontStyle.Regular) { }
         public DXFont(string familyName, float size, DXFontStyle style) : this(familyName, size, style, DXGraphicsUnit.Point, null) { }
-        public DXFont(string familyName, float size, DXFontStyle style, DXGraphicsUnit unit, DXFontAdditionalProperty[] additionalProperties)
+        public DXFont(string familyName, float size, DXFontStyle style, DXGraphicsUnit unit, params DXFontAdditionalProperty[] additionalProperties)
         {
             Name = familyName; Size = size; Style = style; Unit = unit;
             AdditionalProperties = additionalProperties ?? new DXFontAdditionalProperty[0];
