@@ -69,7 +69,7 @@ namespace DevExpress.XtraEditors
             header.Controls.Clear();
             foreach (IBaseButton ib in CustomHeaderButtons)
             {
-                var b = ib as BaseButton;
+                var b = ib as DevExpress.XtraEditors.ButtonPanel.BaseButton;
                 if (b == null) continue;
                 var btn = new Button { FlatStyle = FlatStyle.Flat, Margin = new Padding(1, 0, 1, 0), TabStop = false, Tag = b, Size = new Size(b.Width > 0 ? b.Width : 20, 18) };
                 btn.FlatAppearance.BorderSize = 0;
@@ -81,7 +81,7 @@ namespace DevExpress.XtraEditors
             if (header.Controls.Count > 0 && header.Parent == null) { Controls.Add(header); header.BringToFront(); }
             PlaceHeader();
         }
-        static void Sync(Button btn, BaseButton b)
+        static void Sync(Button btn, DevExpress.XtraEditors.ButtonPanel.BaseButton b)
         {
             btn.Visible = b.Visible; btn.Enabled = b.Enabled;
             var img = b.ImageOptions.Image ?? b.ImageOptions.SvgImage?.Render(b.ImageOptions.SvgImageSize.IsEmpty ? new Size(16, 16) : b.ImageOptions.SvgImageSize);
@@ -91,7 +91,7 @@ namespace DevExpress.XtraEditors
             btn.BackColor = b.Checked ? SystemColors.ControlDark : Color.Transparent;
         }
         /// <summary>Clicks a header button: check buttons toggle (raising Checked/Unchecked), then CustomButtonClick.</summary>
-        public void PerformClick(BaseButton b)
+        public void PerformClick(DevExpress.XtraEditors.ButtonPanel.BaseButton b)
         {
             if (!b.Enabled) return;
             var e = new BaseButtonEventArgs(b);
@@ -148,6 +148,7 @@ namespace DevExpress.XtraEditors
             panel1.Owner = this; panel2.Owner = this;
             base.Panel1.Controls.Add(panel1); base.Panel2.Controls.Add(panel2);
             Orientation = Orientation.Vertical;
+            base.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             SplitterMoved += (s, e) => SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
         }
         public new SplitGroupPanel Panel1 => panel1;
@@ -181,19 +182,21 @@ namespace DevExpress.XtraEditors
             Panel1Collapsed = collapsed && target == 1 && collapsePanel != SplitCollapsePanel.None;
             Panel2Collapsed = collapsed && target == 2;
         }
-        /// <summary>Position of the splitter from the left (or top); kept until the control is big enough to take it.</summary>
+        /// <summary>Size of the fixed panel (Panel2 when it is the fixed one, else Panel1); kept until the
+        /// control is big enough to take it.</summary>
         public int SplitterPosition
         {
-            get => wantedPosition >= 0 ? wantedPosition : SplitterDistance;
+            get => wantedPosition >= 0 ? wantedPosition : base.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? Extent - SplitterDistance - SplitterWidth : SplitterDistance;
             set { wantedPosition = value; TryPlace(); }
         }
+        int Extent => Orientation == Orientation.Vertical ? Width : Height;
         void TryPlace()
         {
             if (wantedPosition < 0) return;
-            int extent = Orientation == Orientation.Vertical ? Width : Height;
-            if (wantedPosition >= Panel1MinSize && wantedPosition <= extent - Panel2MinSize - SplitterWidth)
+            int distance = base.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? Extent - wantedPosition - SplitterWidth : wantedPosition;
+            if (distance >= Panel1MinSize && distance <= Extent - Panel2MinSize - SplitterWidth)
             {
-                try { SplitterDistance = wantedPosition; wantedPosition = -1; } catch (Exception) { }
+                try { SplitterDistance = distance; wantedPosition = -1; } catch (Exception) { }
             }
         }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); TryPlace(); }

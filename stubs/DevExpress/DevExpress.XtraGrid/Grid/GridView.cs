@@ -30,7 +30,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridBestFitMode BestFitMode { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
         public FilterCriteriaDisplayStyle FilterCriteriaDisplayStyle { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public bool RowAutoHeight { get; set; }
@@ -42,35 +41,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowGroupedColumns { get; set; }
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
         public bool ShowHorizontalLines { get; set; } = true;
         public bool ShowVerticalLines { get; set; } = true;
-        public bool ShowViewCaption { get; set; }
         public bool ShowPreview { get; set; }
         public DefaultBoolean ShowHorzLines { get; set; }
         public DefaultBoolean ShowVertLines { get; set; }
-        public bool ShowChildrenInGroupPanel { get; set; }
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
-        public bool ShowErrorPanel { get; set; }
-        public DefaultBoolean ShowBands { get; set; }
-        public WaitAnimationOptions WaitAnimationOptions { get; set; }
     }
-    public enum WaitAnimationOptions { Default, Indicator, Panel }
 
     public class GridOptionsCustomization
     {
         public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowRowSizing { get; set; }
-        public bool AllowBandMoving { get; set; } = true;
-        public bool AllowBandResizing { get; set; } = true;
-        public bool AllowChangeBandParent { get; set; }
-        public bool AllowChangeColumnParent { get; set; }
-        public bool ShowBandsInCustomizationForm { get; set; } = true;
     }
 
     public class GridOptionsDetail
@@ -79,32 +63,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableMasterViewMode { get; set; } = true;
         public bool ShowDetailTabs { get; set; } = true;
         public bool SmartDetailExpand { get; set; } = true;
-        public bool AllowExpandEmptyDetails { get; set; }
     }
 
     public class GridOptionsEditForm { public int EditFormColumnCount { get; set; } = 3; }
-    public class GridOptionsPrint { public bool PrintDetails { get; set; } public bool AutoWidth { get; set; } = true; public bool PrintHeader { get; set; } = true; }
-    public class GridOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; public bool ShowAutoFilterRowItem { get; set; } = true; }
-    public class GridOptionsNavigation { public bool AutoFocusNewRow { get; set; } public bool EnterMoveNextColumn { get; set; } public bool AutoMoveRowFocus { get; set; } = true; }
-    public class GridOptionsFind { public bool AlwaysVisible { get; set; } public bool AllowFindPanel { get; set; } = true; }
+    public class GridOptionsPrint { public bool PrintDetails { get; set; } }
 
-    public class GridViewAppearances
-    {
-        public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupRow { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject ViewCaption { get; } = new AppearanceObject();
-        public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
-        public AppearanceObject Preview { get; } = new AppearanceObject();
-    }
 
     public class GridView : ColumnView
     {
@@ -116,23 +79,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
         public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
-        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
-        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
-        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
-        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public ScrollVisibility HorzScrollVisibility { get; set; }
         public ScrollVisibility VertScrollVisibility { get; set; }
         public int BestFitMaxRowCount { get; set; } = -1;
         public int DetailHeight { get; set; } = 350;
         public int GroupRowHeight { get; set; } = -1;
-        public int RowHeight { get; set; } = -1;
         public string GroupPanelText { get; set; }
         public string ChildGridLevelName { get; set; }
-        public int LevelIndent { get; set; }
-        public int PreviewIndent { get; set; }
-        public GridViewPrintAppearances AppearancePrint { get; } = new GridViewPrintAppearances();
-        public ViewCollection ParentViews => null;
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
@@ -152,13 +106,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal DataGridView Dgv => GridControl != null && GridControl.MainView == this ? GridControl.Dgv : null;
         int syncing;
         List<GridColumn> shown = new List<GridColumn>();
+        object builtFor;
 
         internal void Attach(DataGridView d)
         {
             d.VirtualMode = true;
             d.AutoGenerateColumns = false;
             d.AllowUserToDeleteRows = false;
-            d.CellValueNeeded += (s, e) => { if (e.ColumnIndex < shown.Count) e.Value = CellText(RowAt(e.RowIndex), shown[e.ColumnIndex]); };
+            d.CellValueNeeded += (s, e) => { if (e.ColumnIndex < shown.Count) e.Value = CellValue(RowAt(e.RowIndex), shown[e.ColumnIndex]); };
+            d.CurrentCellDirtyStateChanged += (s, e) => { if (d.CurrentCell is DataGridViewCheckBoxCell && d.IsCurrentCellDirty) d.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             d.CellValuePushed += (s, e) => OnCellPushed(e.RowIndex, e.ColumnIndex, e.Value);
             d.CellFormatting += (s, e) => OnCellFormatting(e);
             d.CurrentCellChanged += (s, e) => OnDgvCurrentCellChanged();
@@ -166,6 +122,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             d.CellEndEdit += (s, e) => { EditingCell = false; HiddenEditor?.Invoke(this, EventArgs.Empty); };
             d.CellValidating += (s, e) => OnCellValidating(e);
             d.CellMouseClick += (s, e) => OnCellMouseClick(e);
+            d.ColumnHeaderMouseClick += (s, e) =>
+            {
+                var c = ColumnAt(e.ColumnIndex);
+                if (c == null || e.Button != MouseButtons.Left || !OptionsCustomization.AllowSort || c.OptionsColumn.AllowSort == DefaultBoolean.False) return;
+                var order = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+                if ((Control.ModifierKeys & Keys.Shift) == 0) { SortInfo.Clear(); }
+                c.SortOrder = order;
+            };
             d.NewRowNeeded += (s, e) => { if (syncing == 0) AddNewRow(); };
             d.RowValidating += (s, e) => { if (syncing == 0 && !UpdateCurrentRow()) e.Cancel = true; };
             d.SelectionChanged += (s, e) => { if (syncing == 0 && OptionsSelection.MultiSelect) SetSelectionSilently(d.SelectedRows.Cast<DataGridViewRow>().Select(r => HandleAt(r.Index))); };
@@ -184,7 +148,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         bool CanEdit(GridColumn c) => c != null && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly;
 
-        string CellText(int handle, GridColumn c) => handle == InvalidRowHandle ? "" : GetRowCellDisplayText(handle, c);
+        bool IsCheck(GridColumn c) => c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && FieldType(c) == typeof(bool));
+        Type FieldType(GridColumn c) { var p = props.Find(c.FieldName, true); return p == null ? null : Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType; }
+        object CellValue(int handle, GridColumn c)
+        {
+            if (handle == InvalidRowHandle) return null;
+            if (!IsCheck(c)) return GetRowCellDisplayText(handle, c);
+            var v = GetRowCellValue(handle, c);
+            return c.ColumnEdit is RepositoryItemCheckEdit ce ? ce.CheckStateOf(v) == CheckState.Checked : v is bool b && b;
+        }
 
         void OnCellPushed(int dgvRow, int col, object value)
         {
@@ -192,6 +164,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             var c = ColumnAt(col);
             if (c == null || h == InvalidRowHandle) return;
             object v = value;
+            if (IsCheck(c)) { bool on = value is bool b && b; v = c.ColumnEdit is RepositoryItemCheckEdit ce ? ce.ValueOf(on ? CheckState.Checked : CheckState.Unchecked) : on; }
+            else if (c.ColumnEdit != null && value is string text) v = c.ColumnEdit.ParseText(text);
             var ve = new BaseContainerValidateEditorEventArgs(v);
             ValidatingEditor?.Invoke(this, ve);
             if (!ve.Valid) return;
@@ -214,7 +188,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (c == null || h == InvalidRowHandle) return;
             var app = new AppearanceObject(c.AppearanceCell);
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(h, c, app));
-            if (CustomDrawCell != null)
+            if (CustomDrawCell != null && !IsCheck(c))
             {
                 var d = new RowCellCustomDrawEventArgs(h, c, GetRowCellValue(h, c), Convert.ToString(e.Value), app, null, Rectangle.Empty);
                 CustomDrawCell(this, d);
@@ -253,13 +227,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 var vis = VisibleColumns.ToList();
-                if (!vis.SequenceEqual(shown) || d.ColumnCount != vis.Count)
+                if (!vis.SequenceEqual(shown) || d.ColumnCount != vis.Count || !ReferenceEquals(builtFor, props))
                 {
-                    shown = vis;
+                    shown = vis; builtFor = props;
                     d.Columns.Clear();
                     foreach (var c in shown)
                     {
-                        var dc = new DataGridViewTextBoxColumn { Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name, HeaderText = c.Caption, Width = Math.Max(c.Width, 5), SortMode = DataGridViewColumnSortMode.Programmatic, ReadOnly = !CanEdit(c) };
+                        DataGridViewColumn dc = IsCheck(c) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        dc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name; dc.HeaderText = c.Caption; dc.Width = Math.Max(c.Width, 5);
+                        dc.SortMode = DataGridViewColumnSortMode.Programmatic; dc.ReadOnly = !CanEdit(c);
                         if (c.Fixed != FixedStyle.None) dc.Frozen = c.Fixed == FixedStyle.Left;
                         d.Columns.Add(dc);
                     }
@@ -278,7 +254,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (r >= 0 && r < d.RowCount && d.ColumnCount > 0)
                 {
                     int ci = FocusedColumn != null ? Math.Max(0, shown.IndexOf(FocusedColumn)) : d.CurrentCell?.ColumnIndex ?? 0;
-                    if (d.CurrentCell == null || d.CurrentCell.RowIndex != r) { try { d.CurrentCell = d.Rows[r].Cells[Math.Min(ci, d.ColumnCount - 1)]; } catch (InvalidOperationException) { } }
+                    if (d.CurrentCell == null || d.CurrentCell.RowIndex != r) { try { d.CurrentCell = d.Rows[r].Cells[Math.Min(ci, d.ColumnCount - 1)]; } catch (Exception ex) when (ex is InvalidOperationException || ex is ArgumentOutOfRangeException) { } }
                 }
             }
             finally { syncing--; }
@@ -288,7 +264,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override void OnFocusedRowMoved()
         {
-            base.OnFocusedRowMoved();
+            // the binding context may be made now (and rebind the grid); the grid follows the view after
+            syncing++;
+            try { base.OnFocusedRowMoved(); } finally { syncing--; }
             if (syncing == 0) LayoutChanged();
         }
 
@@ -319,8 +297,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (column == null) return rowErrors.TryGetValue(row, out var r) ? r : "";
             return columnErrors.TryGetValue((row, column), out var s) ? s : "";
         }
-        public bool HasColumnErrors => columnErrors.Keys.Any(k => Equals(k.Item1, GetFocusedRow()));
-        public void ClearColumnErrors() { columnErrors.Clear(); rowErrors.Clear(); Invalidate(); }
 
         // ---- misc -----------------------------------------------------------------------------------
         public RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
@@ -334,11 +310,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void MakeRowVisible(int rowHandle) { var d = Dgv; int r = DgvRowOf(rowHandle); if (d != null && r >= 0 && r < d.RowCount) d.FirstDisplayedScrollingRowIndex = r; }
         public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
         public void RefreshRow(int rowHandle) { var d = Dgv; int r = DgvRowOf(rowHandle); if (d != null && r >= 0 && r < d.RowCount) d.InvalidateRow(r); }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
         public override void Invalidate() { Dgv?.Invalidate(); }
 
-        public GridHitInfo CalcHitInfo(Point pt)
+        public override GridHitInfo CalcHitInfo(Point pt)
         {
             var hi = new GridHitInfo { HitPoint = pt };
             var d = Dgv;
@@ -396,7 +370,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var p = rel != null ? GetFieldValue(GetRow(rowHandle), rel) as IList : null;
             return p;
         }
-        public bool GetMasterRowExpanded(int rowHandle) => details.Keys.Any(k => Equals(k.Item1, GetRow(rowHandle)));
         public void SetMasterRowExpanded(int rowHandle, bool expanded) => SetMasterRowExpanded(rowHandle, 0, expanded);
         public void SetMasterRowExpanded(int rowHandle, int relationIndex, bool expanded)
         {
@@ -415,7 +388,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, relationIndex));
         }
         public BaseView GetDetailView(int rowHandle, int relationIndex) => details.TryGetValue((GetRow(rowHandle), relationIndex), out var v) ? v : null;
-        public void CollapseAllDetails() => details.Clear();
 
         // ---- layout ---------------------------------------------------------------------------------
         public void SaveLayoutToStream(Stream stream) => SaveLayoutToStream(stream, null);
@@ -490,38 +462,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return write ? hive.CreateSubKey(p) : hive.OpenSubKey(p);
         }
 
-        // ---- export -----------------------------------------------------------------------------------
-        public void ExportToXlsx(string path) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(this, path);
-        public void ExportToXlsx(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(this, path);
-        public void ExportToXls(string path) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(this, path);
-        public void ExportToXls(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(this, path);
-        public void ExportToCsv(string path) => DevExpress.XtraGrid.Export.GridExport.ToText(this, path, ",");
-        public void ExportToCsv(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToText(this, path, ",");
-        public void ExportToText(string path) => DevExpress.XtraGrid.Export.GridExport.ToText(this, path, "\t");
-        public void ExportToHtml(string path) => DevExpress.XtraGrid.Export.GridExport.ToHtml(this, path);
-        public void ExportToPdf(string path) => DevExpress.XtraGrid.Export.GridExport.ToPdf(this, path);
-        /// <summary>Export by target name (Xlsx, Xls, Csv, Text, Html, Pdf); the printing system's target enum and options are taken as they come.</summary>
-        public void Export(Enum target, string path) => Export(target, path, null);
-        public void Export(Enum target, string path, object options)
-        {
-            switch (target.ToString())
-            {
-                case "Xlsx": case "Xls": ExportToXlsx(path); break;
-                case "Csv": ExportToCsv(path); break;
-                case "Text": ExportToText(path); break;
-                case "Html": case "Mht": ExportToHtml(path); break;
-                case "Pdf": ExportToPdf(path); break;
-                default: throw new NotSupportedException("Export to " + target);
-            }
-        }
     }
 
-    public class GridViewPrintAppearances
-    {
-        public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
-    }
-    public class ViewCollection : System.Collections.ObjectModel.Collection<BaseView> { }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
@@ -536,8 +478,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public Point HitPoint { get; internal set; }
         public bool InRowCell => HitTest == GridHitTest.RowCell;
         public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator;
-        public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InDataRow => InRow && RowHandle >= 0;
         public bool IsValid => HitTest != GridHitTest.None;
     }
 
