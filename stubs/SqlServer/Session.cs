@@ -711,6 +711,25 @@ sealed class Session
                 catch (SqlError e) when (e.Number == 2627) { throw new SqlError(2714, $"There is already an object named '{name}' in the database."); }
                 return;
             }
+            case CreateFunctionStatement cf when cf.ReturnType is SelectFunctionReturnType rt:
+            {
+                // An inline table-valued function: a PostgreSQL SQL function returning the rows of a
+                // view of the same select (the view gives the row type).
+                var fname = cf.Name.BaseIdentifier.Value;
+                var args = cf.Parameters.Select((p, i) => (p.VariableName.Value, Type: Translator.PgType(p.DataType, false), Index: i + 1)).ToList();
+                string Body(bool shape) => new Translator(toks, name =>
+                {
+                    var a = args.FirstOrDefault(x => x.Value.Equals(name, StringComparison.OrdinalIgnoreCase));
+                    if (a.Value == null) throw new SqlError(137, $"Must declare the scalar variable \"{name}\".", 15);
+                    return shape ? $"CAST(NULL AS {a.Type})" : "$" + a.Index;
+                }).Translate(rt.SelectStatement);
+                var row = Translator.Ident(fname + "__row");
+                Exec($"DROP FUNCTION IF EXISTS {Translator.Ident(fname)} CASCADE");
+                Exec($"DROP VIEW IF EXISTS {row} CASCADE");
+                Exec($"CREATE VIEW {row} AS {Body(true)}");
+                Exec($"CREATE FUNCTION {Translator.Ident(fname)}({string.Join(", ", args.Select(a => a.Type))}) RETURNS SETOF {row} LANGUAGE sql STABLE AS $fn$ {Body(false)} $fn$");
+                return;
+            }
             case DropProcedureStatement dp:
                 foreach (var o in dp.Objects)
                 {
