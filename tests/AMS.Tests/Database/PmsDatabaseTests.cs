@@ -266,6 +266,19 @@ namespace AMS.Tests.Database
                     "INSERT INTO PREDICTIONS (SCENARIO, STR_IDX, BLK_IDX, HDM_YR, PCI, STR_LEN, PAV_WIDTH) VALUES (0, 501, 1, 2025, 80, 100, 7);" +
                     "INSERT INTO SUB_NETWORK (STR_IDX, BLK_IDX, SystemUser_ID) VALUES (501, 1, 77), (501, 2, 77)");
 
+            // frmSubnetwork.PopulateSubnetwork: the chosen sub-network macro run for a user.
+            using (var c = Open(Db))
+            {
+                var cmd = new SqlCommand("ModellingExecuteProcedure", c) { CommandType = CommandType.StoredProcedure };
+                cmd.Parameters.Add("@ProcedureName", SqlDbType.VarChar).Value = "SUB_ALL";
+                cmd.Parameters.Add("@CurrentUser_ID", SqlDbType.Int).Value = 78;
+                cmd.Parameters.Add("@Scenario", SqlDbType.Int).Value = 0;
+                cmd.Parameters.Add("@ProcessOrder", SqlDbType.Int).Value = 1;
+                cmd.Parameters.Add("@Year", SqlDbType.Int).Value = 2022;
+                cmd.ExecuteNonQuery();
+            }
+            Assert.Equal(2, Scalar("SELECT COUNT(*) FROM SUB_NETWORK WHERE SystemUser_ID = 78 AND STR_IDX = 501"));
+
             // DashBoardRoadSummary: year, scenario, user.
             ExecSQLProc("POPULATE_ROAD_SORTER", "2025", "0", "77");
             Assert.Equal(2, Scalar("SELECT COUNT(*) FROM ROAD_SORTER WHERE SYSTEMUSER_ID = 77 AND ROAD_NAME = 'Dash Road'"));

@@ -749,6 +749,34 @@ BEGIN
 END
 GO
 
+-- ------------------------------------------------------------------ sub-networks (SQLMACRO, MACRO_TYPE 'A', names SUB...)
+DROP PROCEDURE IF EXISTS [dbo].[SUB_ALL];
+CREATE PROCEDURE [dbo].[SUB_ALL] @SystemUser_ID INT
+AS
+BEGIN
+    -- The user's sub-network becomes the whole network. USERAWARE: ExecSQLProcExtraParams passes
+    -- the user's ID after the macro's own parameters (it has none).
+    SET NOCOUNT ON;
+    DELETE FROM SUB_NETWORK WHERE SYSTEMUSER_ID = @SystemUser_ID;
+    INSERT INTO SUB_NETWORK (STR_IDX, BLK_IDX, SYSTEMUSER_ID) SELECT STR_IDX, BLK_IDX, @SystemUser_ID FROM BLOCK;
+END
+GO
+
+DROP PROCEDURE IF EXISTS [dbo].[ModellingExecuteProcedure];
+CREATE PROCEDURE [dbo].[ModellingExecuteProcedure] @ProcedureName VARCHAR(128), @CurrentUser_ID INT, @Scenario INT = 0, @ProcessOrder INT = 1, @Year INT = NULL
+AS
+BEGIN
+    -- Modelling > Subnetwork: runs the chosen sub-network macro for the user.
+    SET NOCOUNT ON;
+    IF NOT EXISTS (SELECT 1 FROM SQLMACRO WHERE MACRO_NAME = @ProcedureName)
+    BEGIN
+        RAISERROR('Unknown sub-network procedure.', 16, 1);
+        RETURN;
+    END
+    EXEC @ProcedureName @CurrentUser_ID;
+END
+GO
+
 -- ------------------------------------------------------------------ valuation archives (frmFinancialYearArchivePrompt_2)
 DROP PROCEDURE IF EXISTS [dbo].[VALUE_PAV_ARCHIVE_PROCESS];
 CREATE PROCEDURE [dbo].[VALUE_PAV_ARCHIVE_PROCESS] @FIN_YEAR INT, @COMMENT VARCHAR(4000)
