@@ -259,6 +259,22 @@ namespace AMS.Tests.Database
         }
 
         [Fact]
+        public void AssetIdChangesAreCheckedThenApplied()
+        {
+            Sql(Db, "INSERT INTO BLOCK (STR_IDX, BLK_IDX, ASSET_ID1) VALUES (601, 1, 'A-1'), (601, 2, 'A-2');" +
+                    "INSERT INTO Integration_AssetIDChange (StreetNumber, SegmentNumber, ToAssetID) VALUES (601, 1, 'A-9'), (601, 2, 'A-1'), (602, 1, 'A-5')");
+
+            // frmSegmentSplitAnalysis: process (check), then submit (apply, then check again).
+            Sql(Db, "EXEC Integration_AssetIDChangeProcess;");
+            Assert.Equal(1, Scalar("SELECT COUNT(*) FROM Integration_AssetIDChange WHERE StreetNumber IN (601, 602) AND CanProcess = 1"));
+            Assert.Equal("Segment not found", Scalar("SELECT Remarks FROM Integration_AssetIDChange WHERE StreetNumber = 602"));
+
+            Sql(Db, "EXEC Integration_AssetIDChangeSubmit;");
+            Assert.Equal("A-9", Scalar("SELECT ASSET_ID1 FROM BLOCK WHERE STR_IDX = 601 AND BLK_IDX = 1"));
+            Assert.Equal("A-2", Scalar("SELECT ASSET_ID1 FROM BLOCK WHERE STR_IDX = 601 AND BLK_IDX = 2"));   // A-1 was taken when checked
+        }
+
+        [Fact]
         public void DashboardListsFollowTheUsersSubNetwork()
         {
             Sql(Db, "INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (501, 'Dash Road');" +

@@ -777,6 +777,49 @@ BEGIN
 END
 GO
 
+-- ------------------------------------------------------------------ integration: asset id changes (frmSegmentSplitAnalysis)
+DROP PROCEDURE IF EXISTS [dbo].[Integration_AssetIDChangeProcess];
+CREATE PROCEDURE [dbo].[Integration_AssetIDChangeProcess]
+AS
+BEGIN
+    -- Checks each change that is not yet processed against the segments: the segment named by road
+    -- and segment number exists (IsFromInTarget), the new asset id is not already on another
+    -- segment (IsToInTarget); the segment's current ids are shown, and CanProcess says whether
+    -- Integration_AssetIDChangeSubmit may apply it.
+    SET NOCOUNT ON;
+    UPDATE Integration_AssetIDChange SET Processed = 0 WHERE Processed IS NULL;
+    UPDATE C SET IsFromInTarget = CASE WHEN B.STR_IDX IS NULL THEN 0 ELSE 1 END, CurrentAssetId1 = B.ASSET_ID1
+      FROM Integration_AssetIDChange C LEFT JOIN BLOCK B ON B.STR_IDX = C.StreetNumber AND B.BLK_IDX = C.SegmentNumber
+     WHERE C.Processed = 0;
+    UPDATE Integration_AssetIDChange
+       SET IsToInTarget = CASE WHEN EXISTS (SELECT 1 FROM BLOCK B WHERE B.ASSET_ID1 = Integration_AssetIDChange.ToAssetID
+                                              AND NOT (B.STR_IDX = Integration_AssetIDChange.StreetNumber AND B.BLK_IDX = Integration_AssetIDChange.SegmentNumber)) THEN 1 ELSE 0 END
+     WHERE Processed = 0;
+    UPDATE Integration_AssetIDChange
+       SET CanProcess = CASE WHEN IsFromInTarget = 1 AND IsToInTarget = 0 AND ToAssetID IS NOT NULL THEN 1 ELSE 0 END,
+           Remarks = CASE WHEN IsFromInTarget = 0 THEN 'Segment not found'
+                          WHEN IsToInTarget = 1 THEN 'Asset id already used by another segment'
+                          WHEN ToAssetID IS NULL THEN 'No new asset id'
+                          ELSE NULL END
+     WHERE Processed = 0;
+    UPDATE Integration_AssetIDChange SET CanProcess = 0 WHERE Processed = 1;
+END
+GO
+
+DROP PROCEDURE IF EXISTS [dbo].[Integration_AssetIDChangeSubmit];
+CREATE PROCEDURE [dbo].[Integration_AssetIDChangeSubmit]
+AS
+BEGIN
+    -- Applies the changes that can be processed: the segment takes the new asset id.
+    SET NOCOUNT ON;
+    UPDATE B SET ASSET_ID1 = C.ToAssetID
+      FROM BLOCK B, Integration_AssetIDChange C
+     WHERE B.STR_IDX = C.StreetNumber AND B.BLK_IDX = C.SegmentNumber AND C.CanProcess = 1 AND C.Processed = 0;
+    UPDATE Integration_AssetIDChange SET Processed = 1, CanProcess = 0, Remarks = 'Submitted'
+     WHERE CanProcess = 1 AND Processed = 0;
+END
+GO
+
 -- ------------------------------------------------------------------ valuation archives (frmFinancialYearArchivePrompt_2)
 DROP PROCEDURE IF EXISTS [dbo].[VALUE_PAV_ARCHIVE_PROCESS];
 CREATE PROCEDURE [dbo].[VALUE_PAV_ARCHIVE_PROCESS] @FIN_YEAR INT, @COMMENT VARCHAR(4000)
