@@ -149,7 +149,7 @@ namespace AMS.Tests.Database
         public void ScriptsCreateTheDatabaseThatPmsObjectsDescribes()
         {
             // SITE_DATA's one row carries the version VersionInfo.ReadPMSVersion reads.
-            Assert.Equal("24.11.00.00", Scalar("SELECT Version FROM SITE_DATA"));
+            Assert.Equal("24.11.01.00", Scalar("SELECT Version FROM SITE_DATA"));
             // RecreateDatabaseGrants' existence checks hold for every object PMS_OBJECTS names.
             foreach (DataRow r in Rows("SELECT OBJECT_NAME, OBJECT_TYPE FROM PMS_OBJECTS WHERE OBJECT_TYPE IN ('TABLE', 'VIEW', 'PROCEDURE')").Rows)
             {

@@ -2,8 +2,9 @@
 -- the base scenario, the administration tasks of Administration > PMS Tools (SQLMACRO, LUP_MACROS),
 -- the PMS_OBJECTS list RecreateDatabaseGrants and RecreatePrimaryAndForeignKeys read, and the
 -- code lists whose values the code itself names. No network data.
+-- The version is the program's own (CommonStrings.Version), so a new database needs no upgrade step.
 
-INSERT INTO SITE_DATA (SITE_KEY, AUTHORITY, VERSION, ROUGH_UNIT, YEAR_TYPE, NUM_PREDICT_YRS, DISCOUNT, MODELLINGMETHOD) VALUES (1, NULL, '24.11.00.00', 'IRI', 'F', 20, 6, 1);
+INSERT INTO SITE_DATA (SITE_KEY, AUTHORITY, VERSION, ROUGH_UNIT, YEAR_TYPE, NUM_PREDICT_YRS, DISCOUNT, MODELLINGMETHOD) VALUES (1, NULL, '24.11.01.00', 'IR', 'F', 20, 6, 1);
 
 INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, DATE_ENTERED, MODELLINGMETHOD) VALUES (0, 'Base scenario', GETDATE(), 1);
 
