@@ -350,7 +350,10 @@ namespace DevExpress.XtraPrinting
         /// </summary>
         public string Print(bool showDialog)
         {
-            if (PrinterSettings.InstalledPrinters.Count == 0)
+            int printers;
+            try { printers = PrinterSettings.InstalledPrinters.Count; }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is System.ComponentModel.Win32Exception || ex is InvalidPrinterException) { printers = 0; }
+            if (printers == 0)
             {
                 string file = Path.Combine(Path.GetTempPath(), MakeFileName(Title) + ".pdf");
                 ExportToPdf(file);
