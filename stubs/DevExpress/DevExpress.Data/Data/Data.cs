@@ -91,8 +91,10 @@ namespace DevExpress.Data
     /// A list of rows whose values are asked for through ValueNeeded and handed back through
     /// ValuePushed; bindable (ITypedList) with one property per UnboundSourceProperty.
     /// </summary>
-    public class UnboundSource : Component, IList, ITypedList
+    public class UnboundSource : Component, IList, ITypedList, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         int _count;
         public UnboundSource() { }
         public UnboundSource(IContainer container) { container?.Add(this); }

@@ -413,6 +413,7 @@ namespace DevExpress.Data.Filtering
         public static object GetMember(object target, string name)
         {
             if (target == null) return null;
+            if (name == "This") return target;
             if (target is ICriteriaMemberAccess ma && ma.TryGetMemberValue(name, out var v)) return v;
             if (target is System.Data.DataRowView drv) return drv.Row.Table.Columns.Contains(name) ? NullIfDb(drv[name]) : null;
             if (target is System.Data.DataRow dr) return dr.Table.Columns.Contains(name) ? NullIfDb(dr[name]) : null;

@@ -13,8 +13,11 @@ using DevExpress.Xpo.Metadata;
 
 namespace DevExpress.Xpo
 {
-    public abstract class XPBaseCollection : Component, IBindingList, ITypedList
+    public abstract class XPBaseCollection : Component, IBindingList, ITypedList, ISupportInitialize
     {
+        bool initializing;
+        void ISupportInitialize.BeginInit() { initializing = true; }
+        void ISupportInitialize.EndInit() { initializing = false; }
         Session session;
         XPClassInfo classInfo;
         CriteriaOperator criteria;
@@ -72,7 +75,7 @@ namespace DevExpress.Xpo
         {
             get
             {
-                if (!loaded && LoadingEnabled && session != null && classInfo != null && !DesignMode) Load();
+                if (!loaded && !initializing && LoadingEnabled && session != null && classInfo != null && !DesignMode) Load();
                 return items;
             }
         }
@@ -366,8 +369,11 @@ namespace DevExpress.Xpo
     }
 
     /// <summary>Rows of chosen expressions over a class's objects, grouped when aggregates are asked for.</summary>
-    public class XPView : Component, IBindingList, ITypedList
+    public class XPView : Component, IBindingList, ITypedList, ISupportInitialize
     {
+        bool initializing;
+        void ISupportInitialize.BeginInit() { initializing = true; }
+        void ISupportInitialize.EndInit() { initializing = false; }
         Session session;
         XPClassInfo classInfo;
         CriteriaOperator criteria, filter;
@@ -417,7 +423,7 @@ namespace DevExpress.Xpo
             {
                 if (records == null)
                 {
-                    if (session == null || classInfo == null || DesignMode) return new List<ViewRecord>();
+                    if (session == null || classInfo == null || DesignMode || initializing) return new List<ViewRecord>();
                     records = Build();
                 }
                 return records;
@@ -460,8 +466,8 @@ namespace DevExpress.Xpo
                 sorts.Add(new SortProperty(new OperandProperty(p.Name), p.Sorting == SortDirection.Descending ? SortingDirection.Descending : SortingDirection.Ascending));
             foreach (var s in sorting)
             {
-                var vp = props.FirstOrDefault(p => p.Name == s.PropertyName);
-                sorts.Add(new SortProperty(new OperandProperty(vp != null ? vp.Name : s.PropertyName), s.Direction));
+                var vp = props.FirstOrDefault(p => p.Name == s.PropertyName || (p.Property is OperandProperty op && op.PropertyName == s.PropertyName));
+                if (vp != null) sorts.Add(new SortProperty(new OperandProperty(vp.Name), s.Direction));
             }
             var sorted = Session.Sort(res.Cast<object>(), sorts).Cast<ViewRecord>().ToList();
             if (TopReturnedRecords > 0 && sorted.Count > TopReturnedRecords) sorted = sorted.GetRange(0, TopReturnedRecords);

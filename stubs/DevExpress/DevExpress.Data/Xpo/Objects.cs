@@ -220,7 +220,7 @@ namespace DevExpress.Xpo
     public class SortProperty
     {
         public SortProperty() { }
-        public SortProperty(string propertyName, DB.SortingDirection direction) : this(CriteriaOperator.Parse(propertyName), direction) { PropertyName = propertyName; }
+        public SortProperty(string propertyName, DB.SortingDirection direction) : this(CriteriaOperator.Parse(propertyName), direction) { }
         public SortProperty(CriteriaOperator property, DB.SortingDirection direction) { Property = property; Direction = direction; PropertyName = property is OperandProperty op ? op.PropertyName : property?.ToString(); }
         public string PropertyName { get; set; }
         public CriteriaOperator Property { get; set; }

@@ -88,8 +88,10 @@ namespace DevExpress.Xpo
         public static IDataLayer GetDataLayer(IDataStore provider) { return new SimpleDataLayer(Dictionary, provider); }
     }
 
-    public class Session : Component, ICriteriaJoinSource
+    public class Session : Component, ICriteriaJoinSource, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         XPDictionary dictionary;
         IDataLayer dataLayer;
         string connectionString;
