@@ -595,6 +595,18 @@ namespace DevExpress.Xpo
                 }
                 return base.VisitConstant(node);
             }
+
+            /// <summary>
+            /// A.B.C over a null A gives the default of C's type instead of throwing, as a join
+            /// over a missing reference selects nothing in the database.
+            /// </summary>
+            protected override Expression VisitMember(MemberExpression node)
+            {
+                var inner = Visit(node.Expression);
+                var access = node.Update(inner);
+                if (inner == null || inner.Type.IsValueType || !(inner is MemberExpression)) return access;
+                return Expression.Condition(Expression.Equal(inner, Expression.Constant(null, inner.Type)), Expression.Default(node.Type), access);
+            }
         }
 
         sealed class Query<TE> : IOrderedQueryable<TE>
