@@ -24,7 +24,6 @@ using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Base;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
-using Microsoft.Data.SqlClient;
 using System.Drawing;
 using Microsoft.Office.Interop.Excel;
 using Document = DevExpress.Spreadsheet.Document;

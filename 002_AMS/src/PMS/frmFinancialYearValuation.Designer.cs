@@ -34,7 +34,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using DevExpress.XtraVerticalGrid;
-using Microsoft.Data.SqlClient;
 
 namespace PMS
 {

@@ -32,7 +32,6 @@ using AMS.Security;
 using AMS.Utilities;
 using System.Timers;
 using DevExpress.XtraEditors.Filtering;
-using Microsoft.Data.SqlClient;
 
 namespace AMS.Integration
 {

@@ -1,5 +1,4 @@
 using DevExpress.Xpo.DB;
-using Microsoft.Data.SqlClient;
 using Newtonsoft.Json;
 using System;
 using System.Collections;
