@@ -128,13 +128,14 @@ namespace AMS.Installer
         }
 
         /// <summary>
-        /// Adds a definition with a name not yet used ("Database 1", "Database 2" ...).
+        /// Adds a definition with a name not yet used ("Database 1", "Database 2" ...), on the SQL
+        /// Server of this machine.
         /// </summary>
         internal static DatabaseDefinition NewDatabase()
         {
             int n = 1;
             while (DatabaseList.Exists(d => d.Name == "Database " + n)) n++;
-            DatabaseDefinition db = new DatabaseDefinition() { Name = "Database " + n, ServerName = "", CorrectedServerName = "" };
+            DatabaseDefinition db = new DatabaseDefinition() { Name = "Database " + n, ServerName = "127.0.0.1", CorrectedServerName = "127.0.0.1" };
             DatabaseList.Add(db);
             DatabaseDefinitionsChanged = true;
             return db;
