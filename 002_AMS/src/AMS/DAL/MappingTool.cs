@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using AMS.Mapping;
 using AMS.Resource;
-using DevExpress.Xpo;
 using ThinkGeo.Core;
 
 namespace AMS.DAL
@@ -15,7 +14,7 @@ namespace AMS.DAL
     /// styles built from a layer definition, zoom-level lookups, the system spatial tables and
     /// the coordinate systems in use.
     /// </summary>
-    internal class MappingTool
+    internal partial class MappingTool
     {
         /// <summary>
         /// Spherical (web) Mercator, the projection of the tile backgrounds. Feature layers are
@@ -239,11 +238,6 @@ namespace AMS.DAL
             }
         }
 
-        public static string GetConnectionString(MapSystemTables SystemTable)
-        {
-            return DataConnector.CreateSqlConnectionString(isRoadTable(SystemTable) ? SystemPersistenceStores.PMS_Main : SystemPersistenceStores.AMS_Core);
-        }
-
         /// <summary>
         /// The proj string of a GDA2020 coordinate system (geographic 7844, MGA zones 7846-7859),
         /// or an empty string for any other SRID.
@@ -321,40 +315,6 @@ namespace AMS.DAL
             }
             LayerInfo.Shape = GetFeatureSourceShape(LayerInfo.FileLocation, LayerInfo.SourceTypeID, out int invalidFeatureCount);
             LayerInfo.LoadVerified = invalidFeatureCount == 0;
-        }
-
-        /// <summary>
-        /// Gives every asset the map layer of its definition. Returns false when the update
-        /// fails.
-        /// </summary>
-        public static bool ReassignMapLayerInformationFromDefinitions()
-        {
-            try
-            {
-                UnitOfWork Work = PersistenceTools.GetUnitOfWork(true);
-                int visited = 0;
-                foreach (Asset asset in new XPCollection<Asset>(Work))
-                {
-                    Map_LayerInformation layer = asset.AssetDefinition_ID == null ? null : asset.AssetDefinition_ID.MapLayer_ID;
-                    if (!ReferenceEquals(asset.MapLayer_ID, layer))
-                    {
-                        asset.MapLayer_ID = layer;
-                        asset.Save();
-                    }
-                    // Committed in batches of 100, as the other batch tools do.
-                    if (++visited % 100 == 0)
-                    {
-                        Work.CommitChanges();
-                    }
-                }
-                Work.CommitChanges();
-                return true;
-            }
-            catch (Exception ex)
-            {
-                ExceptionHandler.RaiseError(ex, "MappingTool:ReassignMapLayerInformationFromDefinitions", 0);
-                return false;
-            }
         }
 
         #endregion
