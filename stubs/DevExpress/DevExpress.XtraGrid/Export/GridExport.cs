@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Base;
 namespace DevExpress.XtraGrid.Export
 {
     /// <summary>A table of captions and cells, as the user sees them.</summary>
-    public class ExportTable
+    internal class ExportTable
     {
         public List<string> Captions = new List<string>();
         public List<object[]> Values = new List<object[]>();
@@ -34,7 +34,7 @@ namespace DevExpress.XtraGrid.Export
         }
     }
 
-    public static class GridExport
+    internal static class ViewExport
     {
         public static void ToXlsx(ColumnView view, string path) => ToXlsx(ExportTable.From(view), path, string.IsNullOrEmpty(view.Name) ? "Sheet1" : view.Name);
 
@@ -62,7 +62,8 @@ namespace DevExpress.XtraGrid.Export
                         }
                     }
                 ws.Columns().AdjustToContents();
-                wb.SaveAs(path);
+                // saved through a stream: the file name may end in .xls as the callers' dialogs ask
+                using (var ms = new MemoryStream()) { wb.SaveAs(ms); File.WriteAllBytes(path, ms.ToArray()); }
             }
         }
 
@@ -98,7 +99,7 @@ namespace DevExpress.XtraGrid.Export
     }
 
     /// <summary>A plain PDF: lines of text in Helvetica, A4 landscape pages.</summary>
-    public static class SimplePdf
+    internal static class SimplePdf
     {
         public static void Write(string path, IList<string> lines)
         {

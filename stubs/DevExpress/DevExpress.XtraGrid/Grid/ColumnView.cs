@@ -60,15 +60,15 @@ namespace DevExpress.XtraGrid.Views.Base
         internal abstract void Bind(object dataSource, string dataMember);
 
         // ---- export -----------------------------------------------------------------------------------
-        public void ExportToXlsx(string path) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
-        public void ExportToXlsx(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
-        public void ExportToXls(string path) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
-        public void ExportToXls(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
-        public void ExportToCsv(string path) => DevExpress.XtraGrid.Export.GridExport.ToText(AsColumnView, path, ",");
-        public void ExportToCsv(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToText(AsColumnView, path, ",");
-        public void ExportToText(string path) => DevExpress.XtraGrid.Export.GridExport.ToText(AsColumnView, path, "\t");
-        public void ExportToHtml(string path) => DevExpress.XtraGrid.Export.GridExport.ToHtml(AsColumnView, path);
-        public void ExportToPdf(string path) => DevExpress.XtraGrid.Export.GridExport.ToPdf(AsColumnView, path);
+        public void ExportToXlsx(string path) => DevExpress.XtraGrid.Export.ViewExport.ToXlsx(AsColumnView, path);
+        public void ExportToXlsx(string path, object options) => DevExpress.XtraGrid.Export.ViewExport.ToXlsx(AsColumnView, path);
+        public void ExportToXls(string path) => DevExpress.XtraGrid.Export.ViewExport.ToXlsx(AsColumnView, path);
+        public void ExportToXls(string path, object options) => DevExpress.XtraGrid.Export.ViewExport.ToXlsx(AsColumnView, path);
+        public void ExportToCsv(string path) => DevExpress.XtraGrid.Export.ViewExport.ToText(AsColumnView, path, ",");
+        public void ExportToCsv(string path, object options) => DevExpress.XtraGrid.Export.ViewExport.ToText(AsColumnView, path, ",");
+        public void ExportToText(string path) => DevExpress.XtraGrid.Export.ViewExport.ToText(AsColumnView, path, "\t");
+        public void ExportToHtml(string path) => DevExpress.XtraGrid.Export.ViewExport.ToHtml(AsColumnView, path);
+        public void ExportToPdf(string path) => DevExpress.XtraGrid.Export.ViewExport.ToPdf(AsColumnView, path);
         /// <summary>Export by target name (Xlsx, Xls, Csv, Text, Html, Pdf); the printing system's target enum and options are taken as they come.</summary>
         public void Export(Enum target, string path) => Export(target, path, null);
         public void Export(Enum target, string path, object options)

@@ -200,7 +200,7 @@ namespace DevExpress.XtraPivotGrid
         }
 
         /// <summary>The pivot as captions and cell values, as shown.</summary>
-        public XtraGrid.Export.ExportTable ToTable()
+        internal XtraGrid.Export.ExportTable ToTable()
         {
             var r = Result;
             var t = new XtraGrid.Export.ExportTable();
@@ -254,7 +254,7 @@ namespace DevExpress.XtraPivotGrid
         }
 
 #endif
-        public void ExportToXlsx(string path) => XtraGrid.Export.GridExport.ToXlsx(ToTable(), path, string.IsNullOrEmpty(Name) ? "Pivot" : Name);
+        public void ExportToXlsx(string path) => XtraGrid.Export.ViewExport.ToXlsx(ToTable(), path, string.IsNullOrEmpty(Name) ? "Pivot" : Name);
         public void ExportToXlsx(string path, object options) => ExportToXlsx(path);
 
         public void SaveLayoutToStream(Stream stream)
