@@ -419,8 +419,8 @@ namespace PMS
 		{
 			PopulateGrids();
 			
-			AMS.DEGridControl.FormatGrids(dgrdHierarchy, gvHierarchy);
-			AMS.DEGridControl.FormatGrids(dgrdAxle, gridView1);
+			DEGridControl.FormatGrids(dgrdHierarchy, gvHierarchy);
+			DEGridControl.FormatGrids(dgrdAxle, gridView1);
 		}
 
 		//******************************

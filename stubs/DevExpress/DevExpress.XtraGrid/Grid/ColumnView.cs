@@ -279,9 +279,21 @@ namespace DevExpress.XtraGrid.Views.Base
             SortInfo.SetSilently(column, column.SortOrder);
             if (!IsLoading && list != null) RefreshData();
         }
-        internal void OnSortInfoChanged() { if (!IsLoading && list != null) RefreshData(); }
+        internal void OnSortInfoChanged() { ApplyGroupCount(); if (!IsLoading && list != null) RefreshData(); }
         public void ClearSorting() { SortInfo.Clear(); foreach (var c in Columns) c.SetSortOrderSilently(ColumnSortOrder.None); RefreshData(); }
-        public int GroupCount => Columns.Count(c => c.groupIndex >= 0);
+        /// <summary>Grouped columns; setting it groups by the first sort infos (as designers write it).</summary>
+        public int GroupCount
+        {
+            get => Columns.Count(c => c.groupIndex >= 0);
+            set { groupCountSetting = value; ApplyGroupCount(); if (!IsLoading && list != null) RefreshData(); }
+        }
+        int groupCountSetting = -1;
+        void ApplyGroupCount()
+        {
+            if (groupCountSetting < 0) return;
+            foreach (var c in Columns) c.groupIndex = -1;
+            for (int i = 0; i < Math.Min(groupCountSetting, SortInfo.Count); i++) SortInfo[i].Column.groupIndex = i;
+        }
         public IList<GridColumn> GroupedColumns => Columns.Where(c => c.groupIndex >= 0).OrderBy(c => c.groupIndex).ToList();
         public int GetDataRowHandleByGroupRowHandle(int rowHandle) => rowHandle;
 
