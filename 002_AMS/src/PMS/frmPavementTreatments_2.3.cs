@@ -16,7 +16,6 @@ using AMS.Forms;
 using AMS.Profile;
 using AMS.Model;
 using AMS.Security;
-using AMS.GridUtilities;
 using AMS.ThinkGis;
 using System.Data.SqlClient;
 
