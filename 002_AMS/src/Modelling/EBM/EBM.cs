@@ -145,7 +145,9 @@ namespace Modelling.EBM
         private int CNVT_IERR;
 
         internal const int Maximum_NumberOfAlternatives = 20;
-        private int Maximum_DataYearsForAlternative;
+        // One slot per year of the planning span, which CheckTimePeriods holds to one year or
+        // more for each of at most Maximum_NumberOfTimePeriods periods.
+        private int Maximum_DataYearsForAlternative = Maximum_NumberOfTimePeriods;
         /// <summary>
         /// 28 periods.
         /// </summary>
@@ -156,7 +158,7 @@ namespace Modelling.EBM
         private int Maximum_NumberOfIntervals = 20;
         private int MAXS_MAXLAT = 1000000;
         private int MAXS_MAXDP = 50000000;
-        internal const int MAXSTREAMS = 5;
+        internal const int MAXSTREAMS = 6;
         private MemoryStream[] _MemoryStreams;
         private string _TimeStamp = string.Empty;
         private string _RootFileDirectory = string.Empty;
@@ -386,6 +388,22 @@ namespace Modelling.EBM
                 SOL2_XNALT = new int[Maximum_NumberOfProjects + 1];
                 SOL2_NPV = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1];
                 SOL2_RES = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1, 52];
+                _ProjectAlternative = new ProjectAlternative(Maximum_NumberOfAlternatives, Maximum_DataYearsForAlternative, Maximum_NumberOfResources, Maximum_NumberOfTimePeriods);
+                _ProjectAlternatives = new Dictionary<int, ProjectAlternative>();
+
+                // The tables of fixed size: one data item per tokenised column, periods and
+                // resources from the maxima above, and SOLLEV one cell per resource and period.
+                Input_DataItem = new string[73];
+                Input_DataType = new int[73];
+                Problem_FirstYear = new int[Maximum_NumberOfTimePeriods + 1];
+                Problem_LastYear = new int[Maximum_NumberOfTimePeriods + 1];
+                Problem_Budget = new double[Maximum_NumberOfResources + 1, Maximum_NumberOfTimePeriods + 1];
+                Problem_ResourceName = new string[Maximum_NumberOfResources + 1, 3, 4];
+                Problem_ResourceCommand = new string[Maximum_NumberOfResources + 1, 4];
+                Optimum_Resource = new double[Maximum_NumberOfResources + 1, Maximum_NumberOfTimePeriods + 1];
+                SOL1_SYRRES = new double[Maximum_NumberOfResources + 1, Maximum_DataYearsForAlternative + 1];
+                SOL2_SOLLEV = new double[Maximum_NumberOfTimePeriods * Maximum_NumberOfResources + 1];
+                InitialiseCommands();
                 ok = true;
             }
             catch (Exception)
@@ -393,6 +411,73 @@ namespace Modelling.EBM
             }
 
             return ok;
+        }
+
+        /// <summary>
+        /// The command table ReadInputLine looks words up in, and the token delimiters. Entries 1
+        /// to 3 are the budgets of resources 1 to 3 (LoadResourceNames renames entry I to the
+        /// resource's label), so a budget line is "RES1 1000 250" until NAME RESOURCE renames it.
+        /// The other words are those of the sign-on list and of the cards the routines read: the
+        /// project cards PROJECT, ALTERNATIVE, ANNUAL VALUES and PENALTY; DISCOUNT RATE and TIME
+        /// PERIODS; READ and END INPUT (the end of a read stream); STANDARD OPTIONS; NAME
+        /// RESOURCE; PREDECESSOR; OPTIMIZE; PRINT INPUT and PRINT PROBLEM; SEND OUTPUT; HELP;
+        /// BATCH; SHOW; BYE. A first word shared by several entries is followed by its entries in
+        /// a row, with their count in COMS_RCOMEQ at the first.
+        /// </summary>
+        private void InitialiseCommands()
+        {
+            // { first word, second word, function (MainProcess switch), card type }
+            string[,] table =
+            {
+                { "RES1", "    ", "2", "3" },
+                { "RES2", "    ", "2", "4" },
+                { "RES3", "    ", "2", "5" },
+                { "PROJ", "    ", "1", "1" },
+                { "ALTE", "    ", "1", "2" },
+                { "ANNU", "VALU", "1", "3" },
+                { "PENA", "    ", "1", "4" },
+                { "DISC", "RATE", "2", "1" },
+                { "TIME", "PERI", "2", "2" },
+                { "PRED", "    ", "3", "1" },
+                { "OPTI", "    ", "4", "1" },
+                { "READ", "    ", "5", "1" },
+                { "END ", "INPU", "5", "2" },
+                { "BYE ", "    ", "6", "1" },
+                { "PRIN", "INPU", "7", "1" },
+                { "PRIN", "PROB", "8", "1" },
+                { "NAME", "RESO", "9", "1" },
+                { "SEND", "OUTP", "10", "1" },
+                { "HELP", "    ", "11", "1" },
+                { "STAN", "OPTI", "12", "1" },
+                { "BATC", "    ", "13", "1" },
+                { "SHOW", "    ", "14", "1" },
+            };
+            System_NumberOfCommands = table.GetLength(0);
+            System_CommandFirstPart = new string[System_NumberOfCommands + 1];
+            System_CommandSecondPart = new string[System_NumberOfCommands + 1];
+            COMS_RCOMEQ = new int[System_NumberOfCommands + 1];
+            COMS_RSRNO = new int[System_NumberOfCommands + 1];
+            COMS_RCRNO = new int[System_NumberOfCommands + 1];
+            for (var i = 1; i <= System_NumberOfCommands; i++)
+            {
+                System_CommandFirstPart[i] = table[i - 1, 0];
+                System_CommandSecondPart[i] = table[i - 1, 1];
+                COMS_RSRNO[i] = int.Parse(table[i - 1, 2]);
+                COMS_RCRNO[i] = int.Parse(table[i - 1, 3]);
+                if (i == 1 || System_CommandFirstPart[i] != System_CommandFirstPart[i - 1])
+                {
+                    var first = i;
+                    while (first + COMS_RCOMEQ[i] <= System_NumberOfCommands && table[first + COMS_RCOMEQ[i] - 1, 0] == System_CommandFirstPart[i])
+                    {
+                        COMS_RCOMEQ[i]++;
+                    }
+                }
+            }
+
+            // Blanks and commas separate items, and so does the minus of "1-4"; a minus before an
+            // item makes it negative (FNDBEG's sign flag).
+            _ValidDelimiters = new string[] { null, " ", ",", "-" };
+            _NumberOfDelimiters = 3;
         }
 
         /// <summary>
@@ -407,6 +492,8 @@ namespace Modelling.EBM
             _QuietMode = QuietMode;
             _ConsoleReader = new StreamReader(GetMemoryStream(MemoryFiles.OptimisationCommands));
             _ErrorWriter = new StreamWriter(GetMemoryStream(MemoryFiles.EBMErrorFile));
+            // KEEP starts on, so each command line is logged from the first one.
+            _CommandsEchoWriter = new StreamWriter(GetMemoryStream(MemoryFiles.EBMCommandLines)) { AutoFlush = true };
             QuietMode = true;
             _ConsoleWriter = StreamWriter.Null;
             _CurrentReader = _ConsoleReader;

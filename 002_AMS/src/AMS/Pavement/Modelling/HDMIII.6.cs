@@ -11,7 +11,6 @@ using AMS.Admin;
 using AMS.Common;
 using AMS.Miscellaneous;
 using Newtonsoft.Json;
-using static AMS.Modelling.ParseNumbersPavementModeling;
 namespace AMS.Pavement.Modelling
 {
     public partial class HDMIII : IDisposable

@@ -6,10 +6,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static AMS.Pavement.Modelling.HDM4;
-using static AMS.Pavement.Modelling.Strategy;
-using static AMS.Pavement.Modelling.Objective;
-using static AMS.Pavement.Modelling.HDMII_Output_Input;
 
 namespace AMS.Pavement.Modelling
 {
