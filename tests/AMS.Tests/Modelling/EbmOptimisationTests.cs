@@ -47,8 +47,9 @@ namespace AMS.Tests.Modelling
             Assert.True(engine.MainProcess(true, 3));
             string output = engine.GetStreamContent(MemoryFiles.EBMOutputFile);
 
-            // The chosen alternatives are listed under the ALTERNATIVE heading (columns 10-20),
-            // two lines below it, one row per project, as OptimisationProcess reads them.
+            // The chosen alternatives are listed three lines below the ALTERNATIVE heading
+            // (columns 10-20), one row per project up to a blank line, as OptimisationProcess
+            // reads them.
             var chosen = new Dictionary<string, string>();
             using (var reader = new StringReader(output))
             {
@@ -59,7 +60,7 @@ namespace AMS.Tests.Modelling
                     if (line.Trim().Length == 0) { rows = false; continue; }
                     if (line.Length >= 20 && line.Substring(9, 11) == "ALTERNATIVE")
                     {
-                        reader.ReadLine(); line = reader.ReadLine(); rows = true;
+                        reader.ReadLine(); reader.ReadLine(); line = reader.ReadLine(); rows = true;
                     }
                     if (rows)
                     {
@@ -72,6 +73,7 @@ namespace AMS.Tests.Modelling
             Assert.Equal("NIL1", chosen["SEGA"]);
             Assert.Equal("TRT1", chosen["SEGB"]);
             Assert.Equal("TRT1", chosen["SEGC"]);
+            Assert.Equal(3, chosen.Count);
         }
     }
 }

@@ -8,6 +8,17 @@ namespace Modelling.EBM
     internal class EBM
     {
         /// <summary>
+        /// How a segment's treatment was chosen (TargetSegment.TreatmentOption): not yet, as a
+        /// must-do project before the optimisation, or by the optimisation.
+        /// </summary>
+        internal static class TreatmentOrigin
+        {
+            internal const int NotSet = 0;
+            internal const int MustDo = 1;
+            internal const int EBM = 2;
+        }
+
+        /// <summary>
         /// Maps a MemoryFiles value to the base file name used by GetFileName.
         /// </summary>
         public class FileMapping
@@ -136,7 +147,9 @@ namespace Modelling.EBM
         /// </summary>
         private int _SaveCommands_Switch = 0;
         private int SWCH_SSAVE = 1;
-        private int SWCH_SENPV;
+        // 1 while a new alternative may be named: it starts so, and in direct NPV mode each new
+        // alternative clears it until its NPV line is read.
+        private int SWCH_SENPV = 1;
 
         private int CNVT_STR = 1;
         private int CNVT_END = 81;
