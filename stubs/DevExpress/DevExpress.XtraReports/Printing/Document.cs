@@ -350,7 +350,10 @@ namespace DevExpress.XtraPrinting
         /// </summary>
         public string Print(bool showDialog)
         {
-            if (PrinterSettings.InstalledPrinters.Count == 0)
+            int printers;
+            try { printers = PrinterSettings.InstalledPrinters.Count; }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is System.ComponentModel.Win32Exception || ex is InvalidPrinterException) { printers = 0; }
+            if (printers == 0)
             {
                 string file = Path.Combine(Path.GetTempPath(), MakeFileName(Title) + ".pdf");
                 ExportToPdf(file);
@@ -418,12 +421,8 @@ namespace DevExpress.XtraPrinting
         {
             _doc = doc;
             Text = "Print Preview - " + doc.Title;
-            float scale = Zoom * DeviceDpi / 100f;
-            var panelContent = new Panel { Width = 1, Height = (int)((doc.PageHeight + 20) * scale * Math.Max(1, doc.Pages.Count)), Location = new Point(0, 0) };
-            _pages.Controls.Clear();
-            _pages.Controls.Add(panelContent);
-            panelContent.Visible = false;
-            _pages.AutoScrollMinSize = new Size((int)((doc.PageWidth + 40) * scale), panelContent.Height);
+            float scale = Zoom * 96f / 100f;
+            _pages.AutoScrollMinSize = new Size((int)((doc.PageWidth + 40) * scale), (int)((doc.PageHeight + 20) * scale * Math.Max(1, doc.Pages.Count)));
             _pages.Invalidate();
         }
 
@@ -437,7 +436,7 @@ namespace DevExpress.XtraPrinting
         private void PaintPages(object sender, PaintEventArgs e)
         {
             if (_doc == null) return;
-            float scale = Zoom * DeviceDpi / 100f;
+            float scale = Zoom * 96f / 100f;
             var g = e.Graphics;
             g.TranslateTransform(_pages.AutoScrollPosition.X + 10, _pages.AutoScrollPosition.Y + 10);
             for (int i = 0; i < _doc.Pages.Count; i++)
