@@ -1,5 +1,5 @@
-using AMS.Modelling.EBM;
-using AMS.Modelling.Optimisation;
+using Modelling.EBM;
+using Modelling.Optimisation;
 using AMS.Pavement.Modelling;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;

@@ -12,6 +12,19 @@ namespace AMS.Pavement.Modelling
 
     internal static class ProcessCache
     {
+        /// <summary>
+        /// The scenario's optimisation method, numbered as OptimisationMethods; it decides which
+        /// saving OptimisationProcess offers the optimiser as an alternative's benefit.
+        /// </summary>
+        internal enum Approach
+        {
+            COST_BENEFIT = 1,
+            MAINTENANCE = 2,
+            ROUGHNESS = 3,
+            REHABILITATION = 4,
+            ENGINEERED = 5
+        }
+
         private static bool firstStructureError = true;
         private const string _UndefinedKey = "_undef_";
         internal static ModellingTypes _ModellingType;

@@ -19,6 +19,29 @@ namespace AMS.Pavement.Modelling
     /// </summary>
     internal class ModellerHDM
     {
+        /// <summary>
+        /// The operation of a status event (GenericEventArgs.Operation), as the modelling forms
+        /// switch on it; ModellingStatus gives the same numbers.
+        /// </summary>
+        internal enum Operations
+        {
+            Cancel = 1,
+            OtherMessages = 2,
+            ProcessUpdate = 3,
+            ResetCounters = 4
+        }
+
+        /// <summary>
+        /// The counter a ProcessUpdate or ResetCounters event is about: the batches in all, then
+        /// years, then segments.
+        /// </summary>
+        internal enum SubOperations
+        {
+            Total = 1,
+            Level2 = 2,
+            Level3 = 3
+        }
+
         internal const int DoNothingScenario = 0;
 
         internal const string PatchTreatmentCode = "PTC";
