@@ -7,21 +7,6 @@ using System.IO;
 namespace AMS
 {
     /// <summary>
-    /// A local Directory Types
-    /// </summary>
-    internal enum DocumentDirectoryTypes
-    {
-        PavementPredictionDashboard,
-        PavementPredictionPivot,
-        DataSource,
-        StandardQueryDefinition,
-        /// <summary>
-        /// A user-defined  dashboard definition
-        /// </summary>
-        StandardDashboardDefinition
-    }
-
-    /// <summary>
     /// A class to manage documentation related tasks;  includes functionalities to perform required environment setup
     /// </summary>
     internal static class AnalysisTools

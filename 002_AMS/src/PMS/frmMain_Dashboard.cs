@@ -9,7 +9,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using AMS;
 using AMS.DAL;
-using AMS.Extension;
+using static AMS.Extension;
 using DevExpress.Printing;
 using DevExpress.Printing.Native;
 using DevExpress.Utils;

@@ -39,7 +39,6 @@ namespace PMS
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.ImageList imageList1;
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ToolBarButton toolBarButtonOpen;
         private System.Windows.Forms.ToolBarButton toolBarButtonSave;
         private System.Windows.Forms.ToolBarButton toolBarButtonClear;

@@ -3,7 +3,7 @@ using AMS.ConstValues;
 using AMS.DAL;
 using AMS.DAL.IO;
 using AMS.ProcessPerformance;
-using AMS.WinFormTools;
+using static AMS.WinFormTools;
 using DevExpress.Data.Filtering;
 using System;
 using System.ComponentModel;

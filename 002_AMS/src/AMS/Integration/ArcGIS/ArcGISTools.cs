@@ -11,7 +11,7 @@ using Newtonsoft.Json.Linq;
 
 namespace AMS.Integration.ArcGIS
 {
-    public class ArcGISTools
+    public partial class ArcGISTools
     {
         /// <summary>
         /// These are image indexes returned by GeometryTypeToIcon. Each value is a position, so

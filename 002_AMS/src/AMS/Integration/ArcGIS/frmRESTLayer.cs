@@ -418,7 +418,7 @@ namespace AMS.Integration.ArcGIS
       _SelectedNodeTag = treeArcGIS.SelectedNode.Tag;
 
       string file;
-      Type type = _SelectedNodeTag.GetType();
+      System.Type type = _SelectedNodeTag.GetType();
 
       try
       {
