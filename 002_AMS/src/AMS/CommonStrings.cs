@@ -1,6 +1,5 @@
 using System;
 using AMS.DAL;
-using AMS.Presentation;
 using AMS;
 using System.Windows.Forms;
 

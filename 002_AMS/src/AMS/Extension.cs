@@ -20,7 +20,6 @@ using AMS.REST;
 using DevExpress.XtraEditors.Controls;
 using AMS.Utilities;
 using DevExpress.XtraGrid;
-using static AMS.FrmSplash;
 using Microsoft.Win32;
 using System.Drawing;
 using DevExpress.Skins;

@@ -21,12 +21,9 @@ using DevExpress.XtraReports.UI;
 using System.Linq;
 using DevExpress.XtraTreeList;
 using AMS.DAL;
-using AMS.TrapData;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraGrid.Views.Layout;
-using AMS.Viewer;
 using System.Text;
-using AMS.Tools;
 using AMS.Mapping;
 
 namespace AMS

@@ -1,5 +1,4 @@
 using AMS.DAL;
-using Common;
 using DevExpress.Data.Filtering;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors.Repository;

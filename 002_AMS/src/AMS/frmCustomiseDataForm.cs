@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
-using AMS.Shared;
 using AMS.DAL;
 using DevExpress.Data.Filtering;
 

@@ -13,7 +13,6 @@ using AMS.DAL;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using DevExpress.Data.Filtering;
-using AMS.Shared;
 using System.Reflection;
 
 namespace AMS

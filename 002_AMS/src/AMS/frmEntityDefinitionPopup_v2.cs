@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using AMS.DAL;
 using DevExpress.Xpo;
-using AMS.Shared;
 
 namespace AMS
 {

@@ -12,7 +12,6 @@ using DevExpress.XtraReports.UserDesigner;
 
 using AMS.DAL;
 using AMS;
-using AMS.Client;
 using AMS.Utilities;
 using DevExpress.Xpo;
 using DevExpress.XtraLayout;

@@ -1,5 +1,3 @@
-using AMS.Modelling.EBM;
-using AMS.Modelling.Optimisation;
 using AMS.Pavement.Modelling;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;

@@ -1,4 +1,3 @@
-using AMS.BusinessTier;
 using AMS.DAL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;

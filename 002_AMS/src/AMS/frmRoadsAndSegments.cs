@@ -17,7 +17,6 @@ using System.Data.OleDb;
 using System.Globalization;
 using AMS.DAL;
 using Mapping = AMS.Mapping;
-using AMS.Controls;
 using AMS.Reports;
 
 namespace AMS

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Repository;
 
 using AMS.DAL;
 using AMS;
-using AMS.Client;
 using AMS.Utilities;
 using DevExpress.Xpo;
 using DevExpress.XtraLayout;

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using DevExpress.XtraEditors;
 using AMS.DAL;
-using AMS.Shared;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors.Repository;

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Xpo;
 
-using AMS.Tools;
 using AMS.DAL;
 
 namespace AMS

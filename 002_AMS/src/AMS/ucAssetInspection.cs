@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using System.ComponentModel;
 
 using AMS.DAL;
-using AMS.UserInterface;
 
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;

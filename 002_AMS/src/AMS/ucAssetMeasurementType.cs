@@ -22,10 +22,6 @@ using DevExpress.XtraCharts.Wizard;
 using System.Resources;
 
 using AMS.DAL;
-using AMS.Dashboard;
-using ATS.Forms;
-using ATS.UserControls;
-using ATS.LookUpEdits;
 
 namespace AMS
 {

@@ -1,6 +1,5 @@
 #region Using Directives
 
-using AMS.Controls;
 using AMS.DAL;
 
 using DevExpress.Data.Filtering;

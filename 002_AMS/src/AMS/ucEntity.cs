@@ -363,7 +363,7 @@ namespace AMS
             this.Cursor = Cursors.WaitCursor;
             this.Enabled = false;
 
-            frmEntityDefinitionPopup_v2 frmAssetPopup = AssetManager.Forms.FormCache.EntityDefinitionFormPopup;
+            frmEntityDefinitionPopup_v2 frmAssetPopup = FormCache.EntityDefinitionFormPopup;
             frmAssetPopup.ID = _CurrentEntity.AssetDefinition_ID.ID;
             frmAssetPopup.Show();
             if (frmAssetPopup.WindowState == FormWindowState.Minimized)

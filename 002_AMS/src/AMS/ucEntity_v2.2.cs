@@ -8,7 +8,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraBars;
 
 using AMS.DAL;
-using AMS.Filtering;
 using AMS.Mapping;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

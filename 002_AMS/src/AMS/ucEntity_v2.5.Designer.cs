@@ -1,4 +1,3 @@
-using CoordinateSystems;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -23,7 +23,6 @@ namespace AMS {
     using AMS.Properties;
     using DevExpress.Xpo.Helpers;
     using DevExpress.XtraSpreadsheet;
-    using AMS.Services;
     using Newtonsoft.Json;
     using DevExpress.DataProcessing;
 #endregion Custom Using directives

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using AMS.DAL;
-using AMS.DT;
 using System.IO;
 using System.Data;
 using System.Data.SqlClient;

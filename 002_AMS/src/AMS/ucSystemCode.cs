@@ -11,7 +11,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraGrid.Views.Grid;
 
 using AMS.DAL;
-using AMS.Forms;
 using DevExpress.XtraEditors.Repository;
 
 namespace AMS

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using AMS.DAL;
-using AMS.TableAdapters;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 
 namespace AMS

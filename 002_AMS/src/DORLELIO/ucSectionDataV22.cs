@@ -21,8 +21,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI.Internal;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraTab;
-using PMS.Helpers;
-using AMS.Shared;
 
 namespace PMS
 {

@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Data.Linq;
 using System.Linq;
 using System.Windows.Forms;
-using AMS.DAL.UtilityFunctions;
 namespace AMS
 {
     /// <summary>

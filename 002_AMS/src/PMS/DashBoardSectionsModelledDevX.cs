@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using AMS.DAL;
-using AMS.Logic;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.GridBand;
 using DevExpress.XtraCharts;

@@ -1,5 +1,4 @@
 using DevExpress.XtraReports.UI;
-using PMS.Properties;
 using AMS.DAL;
 using AMS.Utilities;
 

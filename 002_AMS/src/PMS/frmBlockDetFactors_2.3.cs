@@ -20,7 +20,6 @@ namespace PMS
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
 
-    using GOAssetv2;
     #endregion
 
     internal partial class frmBlockDetFactors_2 : XtraForm

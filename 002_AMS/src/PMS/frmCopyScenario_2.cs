@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using AMS.DAL;
-using AMS.Core;
 using PMS.Entity;
 using PMS.DataContext;
 namespace PMS
@@ -44,7 +43,7 @@ namespace PMS
                 }
             }
 
-            catch (Exception e) { WinFormTools.ShowInternalError(e, false); }
+            catch (Exception e) { AMS.WinFormTools.ShowInternalError(e, false); }
         }
         public frmCopyScenario_2(int DefaultScenario)
         {

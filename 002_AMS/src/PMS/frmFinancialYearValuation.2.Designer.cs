@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using System.Data;
-using ADODB;
 using System.Collections.Generic;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -24,13 +23,12 @@ using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Base;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
-using Microsoft.Data.SqlClient;
+using System.Data.SqlClient;
 using System.Drawing;
 using Microsoft.Office.Interop.Excel;
 using Document = DevExpress.Spreadsheet.Document;
 using Microsoft.VisualBasic.Devices;
 using DevExpress.XtraVerticalGrid.Rows;
-using GoAssetValuation.Valuation_Module;
 using DevExpress.XtraVerticalGrid;
 using System.Data.Odbc;
 

@@ -34,7 +34,7 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using DevExpress.XtraVerticalGrid;
-using Microsoft.Data.SqlClient;
+using System.Data.SqlClient;
 
 namespace PMS
 {

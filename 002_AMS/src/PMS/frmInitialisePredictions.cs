@@ -11,7 +11,6 @@ using AMS;
 using AMS.DAL;
 using AMS.Pavement;
 using AMS.Pavement.Modelling;
-using AMS.Pavement.Modelling.Taldelor;
 using AMS.Utilities;
 using DevExpress.XtraEditors;
 

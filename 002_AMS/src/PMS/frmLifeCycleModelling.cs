@@ -5,7 +5,6 @@ using AMS.Utilities;
 using System.Text;
 using System.Windows.Forms;
 using AMS.DAL;
-using AMS.DataProcessor.BackOperation;
 using AMS.Pavement.Modelling;
 using Newtonsoft.Json;
 using PMS5.Reports;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using AMS.Utilities;
 using AMS.DAL;
-using AMS.Templates;
 using PMS5.Reports;
 using DevExpress.Data;
 using DevExpress.XtraCharts;

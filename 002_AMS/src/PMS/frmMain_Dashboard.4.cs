@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using AMS.DAL;
-using AMS.Models;
 
 namespace PMS
 {

@@ -24,15 +24,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab.ViewInfo;
-using PMS.Extensions;
 using AMS;
 using PMS.DataContext;
-using PMS.DBFunctions;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraEditors.Controls;
-using PMS.Enum;
 using Newtonsoft.Json;
-using PMS.Model.Models;
 using DevExpress.Utils.Extensions;
 #endregion
 

@@ -19,17 +19,11 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraReports;
 
-using AMS.Controls;
 using AMS.DAL;
-using AMS.Logging;
-using AMS.LicensingFramework;
-using AMS.Model;
 
-using AMS.SpatialFrameWork;
 using ThinkGeo.Core;
 using ThinkGeo.UI.WinForms;
 
-using PMS.BasicReporting;
 
 namespace PMS
 {

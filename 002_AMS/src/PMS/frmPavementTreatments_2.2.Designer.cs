@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
 using System.Data.SqlClient;
-using SharedFunctions;
 using AMS;
 using System.Data.OleDb;
 using System.Runtime.Remoting.Contexts;

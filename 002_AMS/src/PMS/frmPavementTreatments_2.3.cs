@@ -12,12 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
-using AMS.Forms;
-using AMS.Profile;
-using AMS.Model;
-using AMS.Security;
-using AMS.GridUtilities;
-using AMS.ThinkGis;
 using System.Data.SqlClient;
 
 

@@ -1,8 +1,5 @@
 using AMS;
-using AMS.ConstValues;
 using AMS.DAL;
-using AMS.DAL.IO;
-using AMS.ProcessPerformance;
 using static AMS.WinFormTools;
 using DevExpress.Data.Filtering;
 using System;

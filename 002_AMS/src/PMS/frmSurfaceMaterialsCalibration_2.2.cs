@@ -1,7 +1,5 @@
 using AMS.DAL;
 using DevExpress.XtraGrid.Views.Grid;
-using PMS.My;
-using SharedControllerFunctions;
 using System;
 using System.ComponentModel;
 using System.Data;

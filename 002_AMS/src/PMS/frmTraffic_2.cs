@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using DevExpress.XtraEditors;
 using AMS;
-using AMS.DataSets;
 
 namespace PMS
 {
@@ -419,8 +418,8 @@ namespace PMS
 		{
 			PopulateGrids();
 			
-			AMS.DEGridControl.FormatGrids(dgrdHierarchy, gvHierarchy);
-			AMS.DEGridControl.FormatGrids(dgrdAxle, gridView1);
+			DEGridControl.FormatGrids(dgrdHierarchy, gvHierarchy);
+			DEGridControl.FormatGrids(dgrdAxle, gridView1);
 		}
 
 		//******************************

@@ -2,7 +2,6 @@ namespace PMS
 {
     using AMS;
     using AMS.DAL;
-    using AMS.UIFunctionality;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid;

@@ -16,7 +16,6 @@ using DevExpress.XtraPrintingLinks;
 using System.Linq;
 using AMS.DAL;
 using AMS.Installer;
-using AMS.WinFormUserControls;
 
 namespace PMS
 {

@@ -6,7 +6,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using PMS.Properties;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Card;

@@ -8,8 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using AMS;
 using AMS.DAL;
-using AMS.Util;
-using AMS.WebService;
 using DevExpress.Office.Utils;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views;
@@ -24,10 +22,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraVerticalGrid.Rows;
-using PMS.Hello_World;
-using PMS.Works;
 using Form = System.Windows.Forms.Form;
-using Resources = PMS.Properties.Resources;
 
 namespace PMS
 {

@@ -15,18 +15,13 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using PMS.Reports;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
-using SurveyManager;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using PMS;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Presenter;
-using AMS.Commands;
-using AMS.Model;
-using FieldsApp.Services;
 #endregion
 
 namespace PMS

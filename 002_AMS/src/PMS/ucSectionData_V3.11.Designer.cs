@@ -1,14 +1,9 @@
 using System.Windows.Forms;
 using System.ComponentModel;
-using WindowsApplication1.client;
-using DataAccess;
-using WindowsApplication1.DataUtilities;
-using WindowsApplication1.client.cmTransDialog;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit.Fields.Expression;
-using WindowsApplication1.client.sectiondata.images;
 
 namespace PMS
 {

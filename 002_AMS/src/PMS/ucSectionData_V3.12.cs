@@ -12,16 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout.Customization;
 using Microsoft.SqlServer.Types;
-using PMS.Asset.Manager;
-using PMS.Client.Business;
-using PMS.Client.Constants;
-using PMS.Controllers;
-using PMS.IController;
-using PMS.Library.Utility;
-using PMS.Localization;
-using PMS.Localization.Data;
-using PMS.Security;
-using static PMS.Client.Business.Constants;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace PMS

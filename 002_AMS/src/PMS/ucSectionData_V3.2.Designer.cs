@@ -1,6 +1,4 @@
 using System;
-using AMS.Controls;
-using AMS.WindowsFormsUI;
 using System.Windows.Forms;
 
 namespace PMS

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
 using AMS;
-using AssetManagementSystem;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Docking2010;

@@ -1,4 +1,3 @@
-using PMS_Main;
 using System;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,5 +1,4 @@
 using AMS.DAL;
-using AMS.Shared;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
@@ -28,12 +27,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
 
-using static PMS.modMain;
-using static PMS.modFieldLabels;
-using PMS.RptReports.Maintenance___Rehab___Project_Proposal_Reports;
-using PMS.ImageViewer;
-using PMS.VideoViewer;
-using PMS.RptReports.Pavement_Marking;
 using PMS;
 
 namespace PMS

@@ -7,8 +7,6 @@ namespace PMS
     using System.Windows.Forms;
 
     #region Using directives
-    using PMS.Base;
-    using PMS.Base.Properties;
     using System.Data.OleDb;
     using System.Windows.Media.Media3D;
 

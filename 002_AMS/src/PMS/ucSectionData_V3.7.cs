@@ -13,9 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
-using GoAssetCode.Section_Extensions;
-using PMS.Data.Repositories;
-using PSZ.DAL;
 using FormatType = DevExpress.Utils.FormatType;
 
 namespace PMS

@@ -8,9 +8,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Text;
 using ICSharpCode.SharpZipLib.Zip;
-using AMS.Library.Configuration.Config;
 using ICSharpCode.SharpZipLib.BZip2;
-using AMS.AssetConditionSurveyTool.Forms;
 
 namespace AMS.Configuration
 {

@@ -850,7 +850,7 @@ namespace AMS.Integration
                 result =  true;
             }
             catch (Exception e) {
-                AMS.Tools.WinFormTools.ShowInternalError(e, false);
+                WinFormTools.ShowInternalError(e, false);
             }
             return result;
         }

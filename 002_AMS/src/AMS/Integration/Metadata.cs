@@ -104,7 +104,7 @@ namespace AMS.Integration
         //
         // i
         // ******************************************************************************
-        internal Boolean VerifyTargetTable(Microsoft.Data.SqlClient.SqlConnection Connection)
+        internal Boolean VerifyTargetTable(System.Data.SqlClient.SqlConnection Connection)
         {
             // Does not call Initialise, so it relies on TableName set by an earlier call. The name
             // is matched against objects of any type.

@@ -1,4 +1,3 @@
-using AMS.Core;
 using AMS.DAL;
 using AMS.Integration;
 

@@ -8,7 +8,6 @@ using DevExpress.Xpo;
 using DevExpress.Utils.Extensions;
 
 using AMS.DAL;
-using AMS.Tools;
 
 namespace AMS.Integration
 {

@@ -1,5 +1,3 @@
-using AMS.ArcGIS;
-using AMS.Core;
 using AMS.DAL;
 using AMS.Integration.ArcGIS;
 using AMS.Integration.Cysalix;
@@ -9,7 +7,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
-using static AMS.Common.Documentation;
 using static System.Net.WebRequestMethods;
 
 namespace AMS.Integration

@@ -127,7 +127,7 @@ namespace AMS.Integration
             IntegrationQuery query = _MappingData.Queries.Find(q => (q.QueryType == QueryType));
             if (query == null)
             {
-                CommonTools.WinFormTools.ShowInformation(this, "Unable retrieve " + QueryType.ToString() + " query.", MessageBoxButtons.OK);
+                WinFormTools.ShowInformation(this, "Unable retrieve " + QueryType.ToString() + " query.", MessageBoxButtons.OK);
                 return false;
             }
             string queryText = query.Statement;
@@ -160,9 +160,9 @@ namespace AMS.Integration
         private void lstQuery_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             IntegrationQuery query = (IntegrationQuery)lstQuery.SelectedItem;
-            ControlTools.WinFormTools.ShowProgressPanel(this);
+            WinFormTools.ShowProgressPanel(this);
             RetrieveData(query.Statement);
-            ControlTools.WinFormTools.CloseProgressPanel();
+            WinFormTools.CloseProgressPanel();
         }
         private void lstQuery_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -171,9 +171,9 @@ namespace AMS.Integration
             if (_DisableInterrupts)
                 return;
             IntegrationQuery query = (IntegrationQuery)lstQuery.SelectedItem;
-            ControlTools.WinFormTools.ShowProgressPanel(this);
+            WinFormTools.ShowProgressPanel(this);
             RetrieveData(query.Statement);
-            ControlTools.WinFormTools.CloseProgressPanel();
+            WinFormTools.CloseProgressPanel();
         }
         private List<AssetMapFeatureInfo> GetSelectedSegments()
         {
@@ -198,10 +198,10 @@ namespace AMS.Integration
             _SelectedItems = GetSelectedSegments();
             if (_SelectedItems.Count == 0)
                 return;
-            if (!CommonTools.WinFormTools.IsFormActive(this, typeof(PMS.frmSectionData_3), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined))
+            if (!WinFormTools.IsFormActive(this, typeof(PMS.frmSectionData_3), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined))
             {
-                PMS.frmSectionData_3 f = (PMS.frmSectionData_3)CommonTools.WinFormTools.ActivateForm(this, typeof(PMS.frmSectionData_3));
-                ControlTools.WinFormTools.ShowProgressPanel(this);
+                PMS.frmSectionData_3 f = (PMS.frmSectionData_3)WinFormTools.ActivateForm(this, typeof(PMS.frmSectionData_3));
+                WinFormTools.ShowProgressPanel(this);
                 // The handler is attached before Show so that it catches the first Shown event.
                 // The progress panel opened here is closed in that handler.
                 f.Shown += SegmentForm_Shown;
@@ -210,7 +210,7 @@ namespace AMS.Integration
             else
             {
                 // try to populate section data of the asset.
-                PMS.frmSectionData_3 f = (PMS.frmSectionData_3)CommonTools.WinFormTools.GetForm(typeof(PMS.frmSectionData_3));
+                PMS.frmSectionData_3 f = (PMS.frmSectionData_3)WinFormTools.GetForm(typeof(PMS.frmSectionData_3));
                 f.PopulateSectionDataForSelectedSections(_SelectedItems);
                 f.BringToFront();
                 f.Focus();
@@ -222,7 +222,7 @@ namespace AMS.Integration
 
             // try to populate section data of the asset.
             f.PopulateSectionDataForSelectedSections(_SelectedItems);
-            ControlTools.WinFormTools.CloseProgressPanel();
+            WinFormTools.CloseProgressPanel();
             this.Enabled = true;
             Application.DoEvents();
             f.BringToFront();
@@ -246,7 +246,7 @@ namespace AMS.Integration
             }
             catch (Exception ex)
             {
-                ControlTools.WinFormTools.ShowInternalError(ex, false);
+                WinFormTools.ShowInternalError(ex, false);
             }
             SetButtons();
         }
@@ -258,7 +258,7 @@ namespace AMS.Integration
             }
             catch(Exception ex)
             {
-                ControlTools.WinFormTools.ShowInternalError(ex, false);
+                WinFormTools.ShowInternalError(ex, false);
             }
             SetButtons();
         }
@@ -275,17 +275,17 @@ namespace AMS.Integration
                     OpenRoadSegmentForm();
                     break;
                 case "revalidate":
-                    ControlTools.WinFormTools.ShowProgressPanel(this);
+                    WinFormTools.ShowProgressPanel(this);
                     PostProcess();
                     ShowMappingRecords();
-                    ControlTools.WinFormTools.CloseProgressPanel();
+                    WinFormTools.CloseProgressPanel();
                     RestoreFilter = true;
                     break;
                 case "filter":
-                    ControlTools.WinFormTools.ShowProgressPanel(this);
+                    WinFormTools.ShowProgressPanel(this);
                     ExecuteQuery(IntegrationQueryType.Reject);
                     ShowMappingRecords();
-                    ControlTools.WinFormTools.CloseProgressPanel();
+                    WinFormTools.CloseProgressPanel();
                     RestoreFilter = true;
                     break;
                 case "submit":
@@ -307,12 +307,12 @@ namespace AMS.Integration
                                 break;
                         }
                     }
-                    if (!CommonTools.WinFormTools.AskProcessConfirmation("submit " + action + " requests"))
+                    if (!WinFormTools.AskProcessConfirmation("submit " + action + " requests"))
                         return;
-                    ControlTools.WinFormTools.ShowProgressPanel(this);
+                    WinFormTools.ShowProgressPanel(this);
                     SubmitChanges(SubmitType);
                     ShowMappingRecords();
-                    ControlTools.WinFormTools.CloseProgressPanel();
+                    WinFormTools.CloseProgressPanel();
                     RestoreFilter = true;
                     break;
                 case "excel":
@@ -321,7 +321,7 @@ namespace AMS.Integration
                     gridSynch.Export(RecordType.AssetMart, -1, "xls", string.Format("Data Synchronisation {0:yyyyMMdd_HHmm}", DateTime.Now));
                     break;
                 default:
-                    ControlTools.WinFormTools.ShowIntegrityError(this, "Undefined request received: " + button.Tag.ToString(), true);
+                    WinFormTools.ShowIntegrityError(this, "Undefined request received: " + button.Tag.ToString(), true);
                     break;
             }
             if (RestoreFilter)
@@ -453,7 +453,7 @@ namespace AMS.Integration
         }
         private void frmManualSync_FormClosing(object sender, FormClosingEventArgs e)
         {
-			CommonTools.WinFormTools.DeactivateForm(this.Name);
+			WinFormTools.DeactivateForm(this.Name);
 		}
         private void groupControl_DoubleClick(object sender, EventArgs e)
         {

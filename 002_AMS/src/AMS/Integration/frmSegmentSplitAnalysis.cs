@@ -15,7 +15,6 @@ using AMS.Integration;
 using AMS.Installer;
 using AMS.Utility;
 using System.Collections;
-using WinAMS;
 using DevExpress.XtraGrid;
 
 namespace AMS.Integration

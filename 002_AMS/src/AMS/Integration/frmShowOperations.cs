@@ -1,5 +1,4 @@
 using AMS.DAL;
-using AMS.FormDevelopment;
 using DevExpress.XtraEditors;
 using System;
 using System.Text;

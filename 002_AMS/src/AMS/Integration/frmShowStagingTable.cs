@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using AMS.DAL;
 using PMS;
 using System.Linq.Expressions;
-using static AMS.DAL.SwisDataContext;
 
 namespace AMS.Integration
 {

@@ -26,13 +26,11 @@ using System.Text;
 using System.Windows.Forms;
 using AMS.Integration.Cysalix;
 using AMS.Integration.ArcGIS;
-using AMS.Integration.Regions;
 using AMS.Mapping;
-using AMS.Security;
 using AMS.Utilities;
 using System.Timers;
 using DevExpress.XtraEditors.Filtering;
-using Microsoft.Data.SqlClient;
+using System.Data.SqlClient;
 
 namespace AMS.Integration
 {

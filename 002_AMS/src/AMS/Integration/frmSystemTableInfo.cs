@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using AMS.DAL;
-using AMS.FormDevelopment;
 
 namespace AMS.Integration
 {

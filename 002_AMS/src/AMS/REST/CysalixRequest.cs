@@ -1,8 +1,6 @@
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Windows;
-using AMS.Common;
-using AMS.Profile;
 using AMS.Utilities;
 
 namespace AMS.REST

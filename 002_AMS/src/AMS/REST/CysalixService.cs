@@ -1,4 +1,3 @@
-using AMS.Extensions;
 using AMS.Integration;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using AMS.Extensions;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;

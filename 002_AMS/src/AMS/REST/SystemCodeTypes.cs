@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using AMS.Common;
-using AMS.Profile;
 
 namespace AMS.REST
 {

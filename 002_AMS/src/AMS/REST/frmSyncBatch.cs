@@ -1,5 +1,4 @@
 using AMS.DAL;
-using AMS.Logic;
 using AMS.REST.Datasets;
 using AMS.REST.Datasets.WebSyncErrorLogTableAdapters;
 using AMS.REST.Datasets.WebSyncRecordTypeTableAdapters;
@@ -11,7 +10,6 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using WinFramework.Win.Forms;
 
 namespace AMS.REST
 {
@@ -139,7 +137,7 @@ namespace AMS.REST
 			}
 			catch (Exception ex)
 			{
-				WinFramework.Win.Forms.WinFormTools.ShowInternalError(ex);
+				WinFormTools.ShowInternalError(ex);
 			}
 		}
 		}

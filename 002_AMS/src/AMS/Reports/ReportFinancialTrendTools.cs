@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using AMS.DAL;
-using AMS.Controller;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using System.Windows.Forms;

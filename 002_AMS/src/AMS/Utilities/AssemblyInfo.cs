@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
-using AMS.Common;
 
 namespace AMS.Utilities
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using AMS.DAL;
 using DevExpress.XtraGrid;
 using System.IO;
-using AMS.Common;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using AMS.Reports;
@@ -11,9 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraEditors.Controls;
 using AMS.Utilities;
-using AMS.UpgradeManager;
 using DevExpress.Data.Filtering;
-using AMS.Expressions;
 
 namespace AMS.Utilities
 {

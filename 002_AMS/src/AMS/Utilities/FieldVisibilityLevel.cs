@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid;
-using AMS.Common;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraPivotGrid;
 using System.Security.Policy;

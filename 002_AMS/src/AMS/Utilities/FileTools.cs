@@ -9,7 +9,6 @@ using System.Linq;
 using System.Xml.Serialization;
 
 using AMS.DAL;
-using AMS.UpgradeManager;
 using AMS.Integration;
 
 using ICSharpCode.SharpZipLib.Zip;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using AMS.Common;
 
 namespace AMS.Utilities
 {

@@ -8,7 +8,6 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 
 using AMS.DAL;
-using AMS.AMSEnumerations;
 
 namespace AMS.Valuation
 {

@@ -1,11 +1,9 @@
-using AMS.Asset_Management;
 using DevExpress.Xpo;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Linq;
 using System.Windows.Forms;
-using AMS.Polling;
 
 namespace AMS.Valuation
 {
@@ -1295,7 +1293,7 @@ namespace AMS.Valuation
 			}
 			catch (Exception ex)
 			{
-				AMS.Forms.WinFormTools.ShowIntegrityError(ex);
+				WinFormTools.ShowIntegrityError(ex);
 				return;
 			}
 
@@ -1312,7 +1310,7 @@ namespace AMS.Valuation
 			}
 			catch (Exception ex)
 			{
-				AMS.Forms.WinFormTools.ShowInternalError(ex);
+				WinFormTools.ShowInternalError(ex);
 			}
 		}
 		#endregion Public Procedures

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using AMS.Common;
-using AMS.Integrator;
 using AMS.Integration;
 using System.Dynamic;
 using Newtonsoft.Json;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 
 using DevExpress.XtraReports.UI;
-using PMS5.Properties;
 
 namespace PMS5.Reports
 {

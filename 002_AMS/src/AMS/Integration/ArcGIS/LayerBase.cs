@@ -200,7 +200,7 @@ namespace AMS.Integration.ArcGIS
                 case "FeatureLayer":
                     return ((FeatureLayer)Source).layerBase;
                 default:
-                    AMS.Integration.ArcGIS.WinFormTools.ShowIntegrityError("LayerBase type " + Source.GetType().Name + " is not implemented.", true);
+                    WinFormTools.ShowIntegrityError("LayerBase type " + Source.GetType().Name + " is not implemented.", true);
                     break;
             }
             return LayerBaseDefn;
@@ -484,7 +484,7 @@ namespace AMS.Integration.ArcGIS
             catch(Exception ex)
             {
                 // Errors are reported and not rethrown. Returning false ends the paging loop.
-                AMS.Integration.ArcGIS.WinFormTools.ShowInternalError(ex, false);
+                WinFormTools.ShowInternalError(ex, false);
             }
             return RetrievedData;
         }

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using AMS.Pavement.Modelling;
-using AMS.Win;
-using AMS.Foundation;
 using Newtonsoft.Json;
 
 namespace AMS.Pavement.Modelling

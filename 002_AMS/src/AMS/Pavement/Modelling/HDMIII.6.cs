@@ -6,12 +6,7 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 
-using AMS.Forms;
-using AMS.Admin;
-using AMS.Common;
-using AMS.Miscellaneous;
 using Newtonsoft.Json;
-using static AMS.Modelling.ParseNumbersPavementModeling;
 namespace AMS.Pavement.Modelling
 {
     public partial class HDMIII : IDisposable

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using System.IO;
 using Newtonsoft.Json;
 using System.Runtime.CompilerServices;
-using JalteRo.Forms;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.Utils;
 using DevExpress.XtraReports.Parameters;

@@ -1,4 +1,3 @@
-using AMS.Pavement.Data;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System;
@@ -6,10 +5,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using static AMS.Pavement.Modelling.HDM4;
-using static AMS.Pavement.Modelling.Strategy;
-using static AMS.Pavement.Modelling.Objective;
-using static AMS.Pavement.Modelling.HDMII_Output_Input;
 
 namespace AMS.Pavement.Modelling
 {

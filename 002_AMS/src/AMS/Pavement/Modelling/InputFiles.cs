@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraCharts;
-using AMS.Common;
 using DevExpress.XtraPrinting;
 using System.Security.Policy;
 

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using System.Windows.Forms;
-using AMS.Common;
 using DevExpress.XtraPivotGrid;
 
 namespace AMS.Pavement.Modelling

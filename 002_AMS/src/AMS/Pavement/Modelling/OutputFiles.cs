@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using AMS.Common;
 
 namespace AMS.Pavement.Modelling
 {

@@ -1,4 +1,3 @@
-using AMS.Common;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.ComponentModel;

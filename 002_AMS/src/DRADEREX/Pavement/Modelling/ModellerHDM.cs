@@ -8,7 +8,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AMS.DAL;
-using AMS.Model;
 
 namespace AMS.Pavement.Modelling
 {

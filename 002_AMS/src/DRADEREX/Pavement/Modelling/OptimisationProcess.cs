@@ -1,5 +1,5 @@
 using DevExpress.Xpo.DB;
-using Microsoft.Data.SqlClient;
+using System.Data.SqlClient;
 using Newtonsoft.Json;
 using System;
 using System.Collections;
