@@ -1,18 +1,19 @@
 namespace PMS
 {
-    /// <summary>
-    /// The heading a result column gets and its kind: 0 text, 1 a number shown right-aligned
-    /// as "#,##0.00".
-    /// </summary>
-    internal class GridColumnInfo
-    {
-        internal string Caption { get; }
-        internal int FieldType { get; }
+	/// <summary>
+	/// The heading of a result grid column: its caption and whether it holds an amount
+	/// (FieldType 1, shown right-aligned as a number) or text (FieldType 0).
+	/// </summary>
+	class GridColumnInfo
+	{
+		public GridColumnInfo(string caption, int fieldType)
+		{
+			Caption = caption;
+			FieldType = fieldType;
+		}
 
-        internal GridColumnInfo(string Caption, int FieldType)
-        {
-            this.Caption = Caption;
-            this.FieldType = FieldType;
-        }
-    }
+		public string Caption { get; }
+
+		public int FieldType { get; }
+	}
 }

@@ -2,17 +2,14 @@ using System.Data;
 
 namespace PMS
 {
-    /// <summary>
-    /// A DataView that a grid of the section data control is bound to.
-    /// </summary>
-    internal class GridDataView : DataView
-    {
-    }
+	/// <summary>
+	/// The data view the section data and treatment grids are bound to.
+	/// </summary>
+	class GridDataView : DataView
+	{
+	}
 
-    /// <summary>
-    /// A DataView that a lookup of the pavement treatment form is bound to.
-    /// </summary>
-    internal class PMSGridDataView : DataView
-    {
-    }
+	class PMSGridDataView : GridDataView
+	{
+	}
 }

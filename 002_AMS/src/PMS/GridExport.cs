@@ -1,57 +1,48 @@
 using System.Data;
+
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace PMS
 {
-    /// <summary>
-    /// Writes a grid, or the first table of a data set, to an Excel workbook.
-    /// </summary>
-    internal static class GridExport
-    {
-        internal static void ExportTo(string FileName, GridControl Grid)
-        {
-            ExportTo(FileName, (ColumnView)Grid.MainView);
-        }
+	/// <summary>
+	/// Exports the PMS dashboard and works programme grids to spreadsheet files.
+	/// </summary>
+	static class GridExport
+	{
+		/// <summary>
+		/// Writes the rows and visible columns of the grid's main view.
+		/// </summary>
+		public static void ExportTo(string fileName, GridControl grid)
+		{
+			grid.MainView.ExportToXls(fileName);
+		}
 
-        internal static void ExportTo(string FileName, ColumnView View)
-        {
-            DevExpress.XtraGrid.Export.GridExport.ToXlsx(View, FileName);
-        }
+		public static void ExportTo(string fileName, GridView view)
+		{
+			view.ExportToXls(fileName);
+		}
 
-        /// <summary>
-        /// The headings name the table's columns by position; columns past the last heading keep
-        /// their own names.
-        /// </summary>
-        internal static void ExportTo(string FileName, DataSet Data, string[] Headings)
-        {
-            DataTable table = Data.Tables[0];
-            var export = new DevExpress.XtraGrid.Export.ExportTable();
-            for (int c = 0; c < table.Columns.Count; c++)
-            {
-                export.Captions.Add(Headings != null && c < Headings.Length ? Headings[c] : table.Columns[c].ColumnName);
-                export.Formats.Add("");
-            }
-            foreach (DataRow row in table.Rows)
-            {
-                if (row.RowState == DataRowState.Deleted) continue;
-                export.Values.Add(row.ItemArray);
-                export.Texts.Add(System.Array.ConvertAll(row.ItemArray, v => v == null ? "" : v.ToString()));
-            }
-            DevExpress.XtraGrid.Export.GridExport.ToXlsx(export, FileName, string.IsNullOrEmpty(table.TableName) ? "Sheet1" : table.TableName);
-        }
-    }
-
-    /// <summary>
-    /// Saves a grid view's layout (columns, sorting, filters) in the XML form that
-    /// RestoreLayoutFromXml reads back.
-    /// </summary>
-    internal static class GridLayoutSerializer
-    {
-        internal static void SaveLayout(GridView View, System.IO.Stream Stream)
-        {
-            View.SaveLayoutToStream(Stream);
-        }
-    }
+		/// <summary>
+		/// Writes the first table of the data set; the headings name its columns by position, and
+		/// columns past the headings keep their own names.
+		/// </summary>
+		public static void ExportTo(string fileName, DataSet ds, string[] headings)
+		{
+			DataTable table = ds.Tables[0];
+			GridView view = new GridView();
+			using (GridControl grid = new GridControl())
+			{
+				grid.MainView = view;
+				for (int i = 0; i < table.Columns.Count; i++)
+				{
+					string caption = i < headings.Length ? headings[i] : table.Columns[i].ColumnName;
+					view.Columns.Add(new GridColumn { FieldName = table.Columns[i].ColumnName, Caption = caption, Visible = true, VisibleIndex = i });
+				}
+				grid.DataSource = table;
+				view.ExportToXls(fileName);
+			}
+		}
+	}
 }
