@@ -1168,7 +1168,7 @@ namespace PMS
             var ses = PersistenceTools.GetUnitOfWork(true) as DevExpress.Xpo.Session;
             var result = ses.ExecuteScalar(string.Format(
                 "SELECT ID FROM Map_LayerInformation WHERE SourceTypeID = {0} AND SystemTableID = {1}",
-                (int)MapIdentifierTypes.AttributeAndShape, (int)MapSystemTables.Segment));
+                (int)MapSourceTypes.System, (int)MapSystemTables.Segment));
             // The result is -1 when there is no matching layer or when the value is not an int.
             // Callers treat any negative value as "no segment map layer".
             if (result is int)

@@ -6,10 +6,6 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 
-using AMS.Forms;
-using AMS.Admin;
-using AMS.Common;
-using AMS.Miscellaneous;
 using Newtonsoft.Json;
 namespace AMS.Pavement.Modelling
 {

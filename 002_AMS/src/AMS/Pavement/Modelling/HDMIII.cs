@@ -1,4 +1,3 @@
-using AMS.Pavement.Data;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System;
