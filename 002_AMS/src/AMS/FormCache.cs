@@ -14,7 +14,7 @@ namespace AMS
 
 		private static frmEntityDefinitionPopup_v2 _EntityDefinitionFormPopup;
 		private static frmEntityPopup _EntityFormPopup;
-		private static frmContactAddressPopup _ContactAddressPopup;
+		private static frmContactAddress _ContactAddressPopup;
 		private static frmAssetInspection _AssetInspection;
 		private static frmAssetTreatment _AssetTreatment;
 
@@ -55,7 +55,7 @@ namespace AMS
 			parentControl.Cursor = Cursors.WaitCursor;
 			parentControl.Enabled = false;
 
-			frmContactAddressPopup f = FormCache.ContactAddressPopup;
+			frmContactAddress f = FormCache.ContactAddressPopup;
 			f.Contact_ID = ID;
 
 			f.Show();
@@ -128,12 +128,12 @@ namespace AMS
 			{ return (_EntityFormPopup != null); }
 		}
 
-		public static frmContactAddressPopup ContactAddressPopup
+		public static frmContactAddress ContactAddressPopup
 		{
 			get
 			{
 				if (_ContactAddressPopup == null)
-				{ _ContactAddressPopup = new frmContactAddressPopup(); }
+				{ _ContactAddressPopup = new frmContactAddress(); }
 
 				return _ContactAddressPopup;
 			}

@@ -1,0 +1,61 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AMS.Tests.Forms
+{
+    /// <summary>Quick-info screens opened from the main menu (J47) and the asset valuation
+    /// progress form of the database tools (J41), through the forms' own code.</summary>
+    public class QuickInfoFormTests
+    {
+        static string TextOf(Form form, string name) => form.Controls[name].Text;
+
+        [Fact]
+        public void SolveFormulaEvaluatesThePolynomialAtTheValueGiven()
+        {
+            using (var form = new frmFormulaSolver())
+            {
+                form.Controls["txtInput"].Text = "-2x^2 + 1x + 100";
+                form.Controls["txtValue"].Text = "3";
+                form.Run();
+                Assert.Equal("85", TextOf(form, "txtOutput"));
+            }
+        }
+
+        [Fact]
+        public void TraverseListsEachPropertyAndTheMembersOfANestedObject()
+        {
+            using (var form = new frmTest_Traverse())
+            {
+                form.Controls["txtInput"].Text = "{\"id\": 7, \"owner\": {\"name\": \"Council\"}}";
+                form.Run();
+                string output = TextOf(form, "txtOutput");
+                Assert.Contains("Name: id Type: Property HasValue: True Count: 1 ValueType: Integer Value: 7", output);
+                Assert.Contains("  Name: name Type: Property HasValue: True Count: 1 ValueType: String Value: Council", output);
+            }
+        }
+
+        [Fact]
+        public void ValuationProgressCountsStepsAndAsksToCancelOnce()
+        {
+            using (var form = new frmAssetInitiationProgress())
+            {
+                int cancels = 0;
+                form.CancelRequest += (s, e) => cancels++;
+                form.NumberOfRecords = 2;
+                form.ID = 12;
+                form.Name = "Pump 3";
+                form.PerformStep();
+
+                Assert.Equal("1 of 2", TextOf(form, "lblCount"));
+                Assert.Equal("12 - Pump 3", TextOf(form, "lblAsset"));
+
+                var cancel = (Button)form.Controls["btnCancel"];
+                cancel.GetType().GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(cancel, new object[] { EventArgs.Empty });
+                Assert.Equal(1, cancels);
+                Assert.False(cancel.Enabled);
+            }
+        }
+    }
+}
