@@ -60,15 +60,15 @@ namespace DevExpress.XtraGrid.Views.Base
         internal abstract void Bind(object dataSource, string dataMember);
 
         // ---- export -----------------------------------------------------------------------------------
-        public void ExportToXlsx(string path) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
-        public void ExportToXlsx(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
-        public void ExportToXls(string path) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
-        public void ExportToXls(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToXlsx(AsColumnView, path);
-        public void ExportToCsv(string path) => DevExpress.XtraGrid.Export.GridExport.ToText(AsColumnView, path, ",");
-        public void ExportToCsv(string path, object options) => DevExpress.XtraGrid.Export.GridExport.ToText(AsColumnView, path, ",");
-        public void ExportToText(string path) => DevExpress.XtraGrid.Export.GridExport.ToText(AsColumnView, path, "\t");
-        public void ExportToHtml(string path) => DevExpress.XtraGrid.Export.GridExport.ToHtml(AsColumnView, path);
-        public void ExportToPdf(string path) => DevExpress.XtraGrid.Export.GridExport.ToPdf(AsColumnView, path);
+        public void ExportToXlsx(string path) => DevExpress.XtraGrid.Export.ViewExport.ToXlsx(AsColumnView, path);
+        public void ExportToXlsx(string path, object options) => DevExpress.XtraGrid.Export.ViewExport.ToXlsx(AsColumnView, path);
+        public void ExportToXls(string path) => DevExpress.XtraGrid.Export.ViewExport.ToXlsx(AsColumnView, path);
+        public void ExportToXls(string path, object options) => DevExpress.XtraGrid.Export.ViewExport.ToXlsx(AsColumnView, path);
+        public void ExportToCsv(string path) => DevExpress.XtraGrid.Export.ViewExport.ToText(AsColumnView, path, ",");
+        public void ExportToCsv(string path, object options) => DevExpress.XtraGrid.Export.ViewExport.ToText(AsColumnView, path, ",");
+        public void ExportToText(string path) => DevExpress.XtraGrid.Export.ViewExport.ToText(AsColumnView, path, "\t");
+        public void ExportToHtml(string path) => DevExpress.XtraGrid.Export.ViewExport.ToHtml(AsColumnView, path);
+        public void ExportToPdf(string path) => DevExpress.XtraGrid.Export.ViewExport.ToPdf(AsColumnView, path);
         /// <summary>Export by target name (Xlsx, Xls, Csv, Text, Html, Pdf); the printing system's target enum and options are taken as they come.</summary>
         public void Export(Enum target, string path) => Export(target, path, null);
         public void Export(Enum target, string path, object options)
@@ -279,9 +279,21 @@ namespace DevExpress.XtraGrid.Views.Base
             SortInfo.SetSilently(column, column.SortOrder);
             if (!IsLoading && list != null) RefreshData();
         }
-        internal void OnSortInfoChanged() { if (!IsLoading && list != null) RefreshData(); }
+        internal void OnSortInfoChanged() { ApplyGroupCount(); if (!IsLoading && list != null) RefreshData(); }
         public void ClearSorting() { SortInfo.Clear(); foreach (var c in Columns) c.SetSortOrderSilently(ColumnSortOrder.None); RefreshData(); }
-        public int GroupCount => Columns.Count(c => c.groupIndex >= 0);
+        /// <summary>Grouped columns; setting it groups by the first sort infos (as designers write it).</summary>
+        public int GroupCount
+        {
+            get => Columns.Count(c => c.groupIndex >= 0);
+            set { groupCountSetting = value; ApplyGroupCount(); if (!IsLoading && list != null) RefreshData(); }
+        }
+        int groupCountSetting = -1;
+        void ApplyGroupCount()
+        {
+            if (groupCountSetting < 0) return;
+            foreach (var c in Columns) c.groupIndex = -1;
+            for (int i = 0; i < Math.Min(groupCountSetting, SortInfo.Count); i++) SortInfo[i].Column.groupIndex = i;
+        }
         public IList<GridColumn> GroupedColumns => Columns.Where(c => c.groupIndex >= 0).OrderBy(c => c.groupIndex).ToList();
         public int GetDataRowHandleByGroupRowHandle(int rowHandle) => rowHandle;
 
