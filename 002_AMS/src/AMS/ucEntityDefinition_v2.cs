@@ -1462,7 +1462,7 @@ namespace AMS
             // no definition loaded, is reported rather than thrown.
             try
             {
-                ((frmEntityFormDesign)WinFormTools.ActivateForm(null, typeof(frmEntityFormDesign), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard, null, null, -1, null, true)).AssetDefinitionID = this._AssetDefinition.ID;
+                ((frmCustomiseDataForm)WinFormTools.ActivateForm(null, typeof(frmCustomiseDataForm), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard, null, null, -1, null, true)).AssetDefinitionID = this._AssetDefinition.ID;
             }
             catch (Exception xc)
             {
