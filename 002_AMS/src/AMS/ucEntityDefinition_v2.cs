@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraQueryBuilder;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
 using DevExpress.Data.Filtering;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using System.Data;
-using ADODB;
 using System.Collections.Generic;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -13,7 +12,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Repository;
 using System.Diagnostics.Eventing.Reader;
 using Microsoft.VisualBasic.Logging;
-using DevExpress.Xpf.Grid.Native;
 using DevExpress.Charts.Native;
 using DevExpress.XtraPivotGrid.Data;
 using System.Security.Principal;
@@ -25,11 +23,8 @@ using DevExpress.XtraGrid.Views.Base;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
 using System.Drawing;
-using Microsoft.Office.Interop.Excel;
-using Document = DevExpress.Spreadsheet.Document;
 using Microsoft.VisualBasic.Devices;
 using DevExpress.XtraVerticalGrid.Rows;
-using GoAssetValuation.Valuation_Module;
 using DevExpress.XtraVerticalGrid;
 using System.Data.Odbc;
 

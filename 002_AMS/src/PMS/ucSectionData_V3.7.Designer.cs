@@ -8,7 +8,6 @@ namespace PMS
 
     #region Using directives
     using System.Data.OleDb;
-    using System.Windows.Media.Media3D;
 
 
     #endregion

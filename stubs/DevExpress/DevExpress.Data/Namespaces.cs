@@ -9,7 +9,6 @@ namespace DevExpress.Data.Filtering.Helpers { internal static class NamespaceMar
 namespace DevExpress.Data.Helpers { internal static class NamespaceMarker { } }
 namespace DevExpress.Data.Utils { internal static class NamespaceMarker { } }
 namespace DevExpress.Data.ExpressionEditor { internal static class NamespaceMarker { } }
-namespace DevExpress.DataAccess.Wizard.Services { internal static class NamespaceMarker { } }
 namespace DevExpress.DataAccess.Native.Store { internal static class NamespaceMarker { } }
 namespace DevExpress.DataAccess.SpreadsheetSource { internal static class NamespaceMarker { } }
 namespace DevExpress.DataAccess.ObjectBinding { internal static class NamespaceMarker { } }

@@ -590,3 +590,12 @@ namespace DevExpress.DataAccess.UI.Sql
         public ICustomQueryValidator CustomQueryValidator { get; set; }
     }
 }
+
+namespace DevExpress.DataAccess.Wizard.Services
+{
+    /// <summary>Checks a custom SQL query before a data source runs it.</summary>
+    public interface ICustomQueryValidator
+    {
+        bool Validate(DevExpress.DataAccess.ConnectionParameters.DataConnectionParametersBase connectionParameters, string sql, ref string message);
+    }
+}
