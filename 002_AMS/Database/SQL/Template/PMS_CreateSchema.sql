@@ -997,7 +997,7 @@ CREATE TABLE [dbo].[ModellingSelectedTreatment] (
 );
 
 CREATE TABLE [dbo].[ModellingSetting] (
-    [Array1] FLOAT NULL,
+    [Array1] VARBINARY(MAX) NULL,
     [ID] INT NULL
 );
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using AMS.DAL;
 using Newtonsoft.Json;
-using AMS.Presentation;
 using AMS;
 using System.IO.Compression;
 
