@@ -67,7 +67,7 @@ namespace PMS5.Reports
                         dbType = args[1];
                         // args[2] is skipped here; the name comes from args[3].
                         reportName = PMSReportTool.Unpack(args[3]);
-                        frmPMSReports reportsForm = new frmPMSReports();
+                        frmPMSReports_V22 reportsForm = new frmPMSReports_V22();
                         reportsForm.Show();
                         break;
 
@@ -140,7 +140,7 @@ namespace PMS5.Reports
                         amsModule = "P";
                         dbType = args[1];
                         reportName = PMSReportTool.Unpack(args[3]);
-                        frmPMSReports pmsReportsForm = new frmPMSReports();
+                        frmPMSReports_V22 pmsReportsForm = new frmPMSReports_V22();
                         // ShowDialog blocks until the form closes, unlike the Show used by the
                         // other types.
                         pmsReportsForm.ShowDialog();
