@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using AMS.DAL;
-using AMS.DRAWING;
 
 
 namespace PMS5.Reports {
