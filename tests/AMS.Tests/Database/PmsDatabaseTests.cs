@@ -54,7 +54,7 @@ namespace AMS.Tests.Database
         /// procedures, functions and DECLARE blocks end on a line holding only GO, other statements
         /// on a line ending in ";" (or "go"), which is dropped.
         /// </summary>
-        static IEnumerable<string> Statements(string script)
+        internal static IEnumerable<string> Statements(string script)
         {
             var sb = new StringBuilder();
             bool block = false;
@@ -95,7 +95,7 @@ namespace AMS.Tests.Database
 
         public PmsDatabaseTests(PmsDatabaseFixture fixture) { _fixture = fixture; }
 
-        static string SaPassword()
+        internal static string SaPassword()
         {
             for (var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
             {
@@ -105,7 +105,7 @@ namespace AMS.Tests.Database
             throw new FileNotFoundException("stubs/SqlServer/sqlserver.json");
         }
 
-        static string Server => "127.0.0.1" + (Environment.GetEnvironmentVariable("TDS_PORT") is string port && port.Length > 0 ? "," + port : "");
+        internal static string Server => "127.0.0.1" + (Environment.GetEnvironmentVariable("TDS_PORT") is string port && port.Length > 0 ? "," + port : "");
 
         internal static SqlConnection Open(string database)
         {

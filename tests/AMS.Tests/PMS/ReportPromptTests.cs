@@ -1,0 +1,97 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+using System.IO;
+using System.Reflection;
+using AMS.Tests.Database;
+using ICSharpCode.SharpZipLib.Zip;
+using Xunit;
+
+namespace AMS.Tests.PMS
+{
+    /// <summary>
+    /// A PMS database of its own (the two template scripts) on the SQL Server stand-in.
+    /// </summary>
+    public class PromptDatabaseFixture
+    {
+        public const string Database = "PMS_ReportPromptTests";
+
+        public PromptDatabaseFixture()
+        {
+            PmsDatabaseTests.Sql("master", "IF DB_ID('" + Database + "') IS NOT NULL DROP DATABASE [" + Database + "]; CREATE DATABASE [" + Database + "]");
+            using (var zip = new ZipFile(new MemoryStream(AMS.Configuration.Configuration_Resources._Database_Scripts)))
+            using (var c = PmsDatabaseTests.Open(Database))
+                foreach (var file in new[] { "SQL/Template/PMS_CreateSchema.sql", "SQL/Template/PMS_LookupData.sql" })
+                    using (var reader = new StreamReader(zip.GetInputStream(zip.GetEntry(file))))
+                        foreach (var statement in PmsDatabaseFixture.Statements(reader.ReadToEnd()))
+                            new System.Data.SqlClient.SqlCommand(statement, c).ExecuteNonQuery();
+        }
+
+        public OleDbConnection Connection() => new OleDbConnection("Provider=MSOLEDBSQL19;Server=" + PmsDatabaseTests.Server + ";Database=" + Database +
+            ";User ID=sa;Password=" + PmsDatabaseTests.SaPassword() + ";Persist Security Info=True;TrustServerCertificate=True;Use Encryption for Data=False");
+    }
+
+    /// <summary>
+    /// The report prompts of J25 (Works Analysis) and J29 (pavement financial report), as the
+    /// report loader opens them with a closed connection and reads their answers.
+    /// </summary>
+    public class ReportPromptTests : IClassFixture<PromptDatabaseFixture>
+    {
+        readonly PromptDatabaseFixture _db;
+
+        public ReportPromptTests(PromptDatabaseFixture db) { _db = db; }
+
+        static object Field(object form, string name) => form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        static void Click(object form, string handler) =>
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+
+        [Fact]
+        public void WorksAnalysisPromptReturnsTheTickedScenariosAndLeavesTheConnectionClosed()
+        {
+            using (var conn = _db.Connection())
+            using (var prompt = new global::PMS5.Reports.frmWorksAnalysisPrompt(conn))
+            {
+                Assert.Equal(ConnectionState.Closed, conn.State);
+                var list = (DevExpress.XtraEditors.CheckedListBoxControl)Field(prompt, "clbScenarios");
+                Assert.Equal(new object[] { "0 - Base scenario" }, new System.Collections.ArrayList(list.Items).ToArray());
+                list.SetItemChecked(0, true);
+                Click(prompt, "btnOK_Click");
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, prompt.DialogResult);
+                Assert.Equal("0", prompt.Scenarios);
+                Assert.Equal("Base scenario", prompt.ScenarioDescriptions);
+                Assert.Equal(DateTime.Now.Year.ToString(), prompt.StartYear);
+            }
+        }
+
+        [Fact]
+        public void WorksAnalysisPromptCancelGivesNoScenarios()
+        {
+            using (var conn = _db.Connection())
+            using (var prompt = new global::PMS5.Reports.frmWorksAnalysisPrompt(conn))
+            {
+                ((DevExpress.XtraEditors.CheckedListBoxControl)Field(prompt, "clbScenarios")).SetItemChecked(0, true);
+                Click(prompt, "btnCancel_Click");
+                Assert.Equal("", prompt.Scenarios);
+            }
+        }
+
+        [Fact]
+        public void FinanceReportPromptListsThePavementFinancialYears()
+        {
+            PmsDatabaseTests.Sql(PromptDatabaseFixture.Database, "DELETE FROM FINANCIAL_SETTINGS_PAV; INSERT INTO FINANCIAL_SETTINGS_PAV (FIN_YEAR) VALUES (2024); INSERT INTO FINANCIAL_SETTINGS_PAV (FIN_YEAR) VALUES (2023)");
+            using (var conn = _db.Connection())
+            using (var prompt = new global::PMS5.Reports.frmFinanceReportPrompt(conn))
+            {
+                Assert.Equal(ConnectionState.Closed, conn.State);
+                // Nothing chosen yet: the report takes "" as no year.
+                Assert.Equal("", prompt.ReportYear);
+                var years = (DevExpress.XtraEditors.LookUpEdit)Field(prompt, "lueFinancialYear");
+                var view = (DataView)years.Properties.DataSource;
+                Assert.Equal(new[] { 2023, 2024 }, new[] { Convert.ToInt32(view[0]["FIN_YEAR"]), Convert.ToInt32(view[1]["FIN_YEAR"]) });
+                years.EditValue = view[1]["FIN_YEAR"];
+                Assert.Equal("2024", prompt.ReportYear);
+            }
+        }
+    }
+}
