@@ -111,7 +111,7 @@ namespace AMS
             DevExpress.XtraGrid.Views.Grid.GridView _GridView = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
             ProcessStateTransition _recTransition = (ProcessStateTransition)e.Row; 
 
-            if (_recTransition.ProcessType == ProcessType.Unknown)
+            if (_recTransition.ProcessType == ProcessTypes.NotDefined)
             {
                 e.Valid = false; _GridView.SetColumnError(this.colTransition_ProcessType, "Please define a valid process type.");
             }

@@ -9,7 +9,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using AMS;
 using AMS.DAL;
-using AMS.Extension;
+using static AMS.Extension;
 using DevExpress.Printing;
 using DevExpress.Printing.Native;
 using DevExpress.Utils;
@@ -24,15 +24,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab.ViewInfo;
-using PMS.Extensions;
 using AMS;
 using PMS.DataContext;
-using PMS.DBFunctions;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraEditors.Controls;
-using PMS.Enum;
 using Newtonsoft.Json;
-using PMS.Model.Models;
 using DevExpress.Utils.Extensions;
 #endregion
 

@@ -1,9 +1,6 @@
 using AMS;
-using AMS.ConstValues;
 using AMS.DAL;
-using AMS.DAL.IO;
-using AMS.ProcessPerformance;
-using AMS.WinFormTools;
+using static AMS.WinFormTools;
 using DevExpress.Data.Filtering;
 using System;
 using System.ComponentModel;

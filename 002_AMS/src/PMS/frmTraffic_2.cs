@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using DevExpress.XtraEditors;
 using AMS;
-using AMS.DataSets;
 
 namespace PMS
 {
