@@ -383,8 +383,7 @@ namespace PMS
         private void LoadTypes()
         {
             DataTable types = this.dsInvItem1.Tables["INV_TYPE"];
-            if (types.GetChanges() != null)
-                this.oleDbDataAdapter2.Update(types);
+            this.SaveTypes();
             types.Clear();
             DataRow item = this.gvInvItem.GetDataRow(this.gvInvItem.FocusedRowHandle);
             this.itemCode = item == null ? null : item["INV_ITEM_CODE"].ToString();
@@ -407,17 +406,27 @@ namespace PMS
                 this.gvInvType.CloseEditor();
                 this.gvInvType.UpdateCurrentRow();
                 this.oleDbDataAdapter1.Update(this.dsInvItem1, "INV_ITEM");
-                DataTable types = this.dsInvItem1.Tables["INV_TYPE"];
-                foreach (DataRow row in types.Rows)
-                    if (row.RowState == DataRowState.Added && row["INV_ITEM_CODE"] == DBNull.Value)
-                        row["INV_ITEM_CODE"] = (object)this.itemCode ?? DBNull.Value;
-                this.oleDbDataAdapter2.Update(types);
+                this.SaveTypes();
             }
             catch (Exception ex)
             {
                 Logger.log(ex);
                 WinFormTools.ShowInternalError(ex, false);
             }
+        }
+
+        /// <summary>
+        /// Writes the changed types shown; a new type belongs to the item they are shown for.
+        /// </summary>
+        private void SaveTypes()
+        {
+            DataTable types = this.dsInvItem1.Tables["INV_TYPE"];
+            if (types.GetChanges() == null)
+                return;
+            foreach (DataRow row in types.Rows)
+                if (row.RowState == DataRowState.Added && row["INV_ITEM_CODE"] == DBNull.Value)
+                    row["INV_ITEM_CODE"] = (object)this.itemCode ?? DBNull.Value;
+            this.oleDbDataAdapter2.Update(types);
         }
 
         private void btnClose_Click(object sender, EventArgs e) => this.Close();
