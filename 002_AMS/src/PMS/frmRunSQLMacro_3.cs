@@ -46,6 +46,7 @@ namespace PMS
             this.IconOptions.Icon = CommonResources.Application_Icon;
             this.oleDbConnection1.ConnectionString = PMSDataConnector.ConnectionString;
             this.gvMacroType.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvMacroType_FocusedRowChanged);
+            this.gvSQLMacro.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvSQLMacro_FocusedRowChanged);
         }
 
         protected override void Dispose(bool disposing)
@@ -161,7 +162,6 @@ namespace PMS
             // 
             // txtInstructions
             // 
-            this.txtInstructions.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dsSQLMacro1, "SQLMACRO.INSTRUCTIONS", true));
             this.txtInstructions.Location = new System.Drawing.Point(8, 354);
             this.txtInstructions.Name = "txtInstructions";
             this.txtInstructions.Properties.ReadOnly = true;
@@ -278,11 +278,24 @@ namespace PMS
         private void LoadMacros()
         {
             this.dsSQLMacro1.Clear();
+            this.txtInstructions.Text = "";
             DataRow dataRow = this.gvMacroType.GetDataRow(this.gvMacroType.FocusedRowHandle);
             if (dataRow == null)
                 return;
             this.oleDbDataAdapter1.SelectCommand.Parameters[0].Value = dataRow["MACRO_TYPE"].ToString();
             this.oleDbDataAdapter1.Fill(this.dsSQLMacro1);
+            this.ShowInstructions();
+        }
+
+        private void gvSQLMacro_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e) => this.ShowInstructions();
+
+        /// <summary>
+        /// Shows the focused procedure's instructions; the memo is empty without one.
+        /// </summary>
+        private void ShowInstructions()
+        {
+            DataRow dataRow = this.gvSQLMacro.GetDataRow(this.gvSQLMacro.FocusedRowHandle);
+            this.txtInstructions.Text = dataRow != null && dataRow.Table.Columns.Contains("INSTRUCTIONS") ? dataRow["INSTRUCTIONS"].ToString() : "";
         }
 
         /// <summary>
