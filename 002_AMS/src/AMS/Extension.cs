@@ -71,8 +71,10 @@ namespace AMS
         /// </summary>
         public static void RestoreLocationAndSize(this XtraForm CurrentForm)
         {
-            double scalingFactor = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width /
-                System.Windows.SystemParameters.PrimaryScreenWidth;
+            // Screen pixels per device-independent pixel, i.e. the screen's DPI over 96 (WPF's
+            // SystemParameters, which gave it, is not there under Mono).
+            double scalingFactor;
+            using (Graphics g = CurrentForm.CreateGraphics()) scalingFactor = g.DpiX / 96.0;
 
             bool IsSizable = IsSizableWindow(CurrentForm);
 

@@ -33,7 +33,7 @@ namespace AMS.Utilities
         public static void WriteLine(string Message)
         {
             // For messages not tied to a record, using -1 as the record id and undefined types.
-            WriteLine(ProcessTypes.Undefined, KnownTables.Undefined, -1, ErrorTypes.NotDefined, Message);
+            WriteLine(ProcessTypes.NotDefined, KnownTables.Unknown, -1, ErrorTypes.NotDefined, Message);
         }
     }
 }

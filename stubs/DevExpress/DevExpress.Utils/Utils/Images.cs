@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils.Svg
 {
-    public class SvgElement { public string Id { get; set; } }
+    public class SvgElement { public string Id { get; set; } public System.Collections.Hashtable Style { get; } = new System.Collections.Hashtable(); }
 
     public class SvgColor
     {
@@ -38,6 +38,19 @@ namespace DevExpress.Utils.Svg
         public static SvgImage FromResources(string name, System.Reflection.Assembly asm) { var s = asm.GetManifestResourceStream(name); return s == null ? new SvgImage() : new SvgImage(s); }
         public static implicit operator SvgImage(byte[] data) => data == null ? null : new SvgImage(new MemoryStream(data));
         public object Clone() => new SvgImage { Source = Source, Width = Width, Height = Height };
+        /// <summary>A copy whose elements' style tables the callback sets.</summary>
+        public SvgImage Clone(Action<SvgElement, System.Collections.Hashtable> updateStyle)
+        {
+            var copy = (SvgImage)Clone();
+            foreach (var e in Elements)
+            {
+                var c = new SvgElement { Id = e.Id };
+                foreach (System.Collections.DictionaryEntry s in e.Style) c.Style[s.Key] = s.Value;
+                updateStyle(c, c.Style);
+                copy.Elements.Add(c);
+            }
+            return copy;
+        }
         public Image Render(Size size, SvgPalette palette = null) => new SvgBitmap(this).Render(palette, size);
     }
 
