@@ -17,9 +17,17 @@ namespace DevExpress.XtraEditors
 
     public class XtraMessageShowingArgs : EventArgs
     {
-        public XtraMessageShowingArgs(Form form, SimpleButton[] buttons) { Form = form; Buttons = buttons; }
+        public XtraMessageShowingArgs(Form form, SimpleButton[] buttons) { Form = form; Buttons = new MessageButtonCollection(buttons); }
         public Form Form { get; }
-        public SimpleButton[] Buttons { get; }
+        public MessageButtonCollection Buttons { get; }
+    }
+
+    /// <summary>The message box's buttons, found by the result each gives.</summary>
+    public class MessageButtonCollection
+    {
+        readonly SimpleButton[] buttons;
+        internal MessageButtonCollection(SimpleButton[] buttons) { this.buttons = buttons ?? new SimpleButton[0]; }
+        public SimpleButton this[DialogResult result] => Array.Find(buttons, b => b.DialogResult == result);
     }
 
     public class XtraMessageBoxArgs : EventArgs
