@@ -624,7 +624,7 @@ namespace AMS.dsPMS_BLOCK_v3TableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(dsPMS_BLOCK_v3.BLOCKDataTable dataTable, int STR_IDX) {
+        public virtual int Fill(dsPMS_BLOCK_v3.BLOCKDataTable dataTable, decimal STR_IDX) {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand("SELECT [STR_IDX], [BLK_IDX], [BLK_FRM_NO], [BLK_FRM_STR], [BLK_FRM_CODE], [BLK_TO_NO], [BLK_TO_STR], [BLK_TO_CODE], [PAV_WIDTH], [SUB_IDX] FROM [BLOCK] WHERE [STR_IDX] = @STR_IDX ORDER BY [BLK_IDX]", this.Connection);
             command.Parameters.AddWithValue("@STR_IDX", ((object)(STR_IDX)) ?? global::System.DBNull.Value);
             this.Adapter.SelectCommand = command;

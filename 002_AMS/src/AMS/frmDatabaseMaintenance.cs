@@ -102,7 +102,7 @@ namespace AMS
             try
             {
                 CodeMaintenance.Create_CoreTableDefinition();
-                WinFormTools.ShowInformation(owner: this, message: "Core table definitions uploaded", buttons: MessageBoxButtons.OK);
+                WinFormTools.ShowInformation(this, "Core table definitions uploaded", MessageBoxButtons.OK);
             }
             catch (Exception ex)
             {
@@ -214,7 +214,7 @@ namespace AMS
             try
             {
                 CodeMaintenance.CreateCode_System();
-                WinFormTools.ShowInformation(owner: this, message: "System core codes (re)populated", buttons: MessageBoxButtons.OK);
+                WinFormTools.ShowInformation(this, "System core codes (re)populated", MessageBoxButtons.OK);
             }
             catch (Exception ex)
             {

@@ -1019,7 +1019,7 @@ namespace AMS.Configuration
         /// Steps are parsed when the Migrator is constructed; a parse exception escapes the
         /// constructor.
         /// </summary>
-        public Migrator(IWin32Window Owner)
+        public Migrator(IWin32Window Owner = null)
         {
             _Owner = Owner;
             CreateMigrationSteps();

@@ -7,7 +7,7 @@ namespace AMS.Utility
 {
     /// <summary>
     /// Encrypts and decrypts the short texts the program stores: account passwords and access
-    /// tokens (key set 1) and the licence text (key set 2). Rijndael with a 256-bit key derived
+    /// tokens (key set 1, the default) and the licence text (key set 2). Rijndael with a 256-bit key derived
     /// from the key set's pass phrase; a random salt and IV lead each Base64 result, so the same
     /// word encrypts differently each time but always decrypts back.
     /// </summary>
@@ -33,7 +33,7 @@ namespace AMS.Utility
                 return derive.GetBytes(32);
         }
 
-        public static string EncryptWord(string PlainText, int KeySet)
+        public static string EncryptWord(string PlainText, int KeySet = 1)
         {
             if (PlainText == null) return null;
             byte[] salt = new byte[SaltSize];
@@ -60,7 +60,7 @@ namespace AMS.Utility
         /// <summary>
         /// Throws when the text is not what EncryptWord gave for the same key set.
         /// </summary>
-        public static string DecryptWord(string CipherText, int KeySet)
+        public static string DecryptWord(string CipherText, int KeySet = 1)
         {
             if (CipherText == null) return null;
             byte[] all = Convert.FromBase64String(CipherText);

@@ -477,11 +477,6 @@ namespace DevExpress.DataAccess.Sql
         object GetSelectQuerySchema(SelectQuery selectQuery, DBSchema dbSchema, SqlDataConnection connection, ConnectionOptions connectionOptions, IEnumerable<IParameter> sourceParameters);
     }
 
-    public interface ICustomQueryValidator
-    {
-        bool Validate(DataConnectionParametersBase connectionParameters, string sql, ref string message);
-    }
-
     /// <summary>The filled results, one table per query name.</summary>
     public class ResultSet : IEnumerable<ResultTable>
     {
@@ -587,7 +582,7 @@ namespace DevExpress.DataAccess.UI.Sql
         public bool EnableCustomSql { get; set; }
         public IDBSchemaProviderEx DBSchemaProvider { get; set; }
         public IResultSchemaProvider ResultSchemaProvider { get; set; }
-        public ICustomQueryValidator CustomQueryValidator { get; set; }
+        public DevExpress.DataAccess.Wizard.Services.ICustomQueryValidator CustomQueryValidator { get; set; }
     }
 }
 
