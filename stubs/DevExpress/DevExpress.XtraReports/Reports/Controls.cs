@@ -202,6 +202,11 @@ namespace DevExpress.XtraReports.UI
         internal bool HasOwnBorders => _borders.HasValue;
     }
 
+    /// <summary>Formatted text; printed as its plain Text, as a label prints.</summary>
+    public class XRRichText : XRLabel
+    {
+    }
+
     public class XRLabel : XRControl
     {
         public XRSummary Summary { get; set; }
