@@ -10,7 +10,10 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 mkdir -p tests/results
 # The tests get a registry of their own: Mono keeps it in files under $HOME/.mono.
 rm -rf tests/results/home; mkdir -p tests/results/home
-HOME=$PWD/tests/results/home xvfb-run -a mono "$runner" tests/AMS.Tests/bin/AMS.Tests.dll -noshadow -xml tests/results/results.xml "$@"
+# Build the font cache of that home first, and run the tests one at a time: libgdiplus creates
+# fonts for forms that open at the same time unreliably.
+command -v fc-cache >/dev/null 2>&1 && HOME=$PWD/tests/results/home fc-cache >/dev/null 2>&1
+HOME=$PWD/tests/results/home xvfb-run -a mono "$runner" tests/AMS.Tests/bin/AMS.Tests.dll -noshadow -parallel none -xml tests/results/results.xml "$@"
 rc=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as E, sys
