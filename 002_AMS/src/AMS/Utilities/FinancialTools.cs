@@ -112,7 +112,7 @@ namespace AMS.Utilities
         /// </summary>
         private bool ReportWarning(Int32 RecordID, String WarningMessage)
         {
-            ErrorLogger.WriteLine(ProcessTypes.Financial, KnownTables.Assets, RecordID, ErrorTypes.Warning, WarningMessage);
+            ErrorLogger.WriteLine(ProcessTypes.FinancialInitiation, KnownTables.Asset, RecordID, ErrorTypes.Warning, WarningMessage);
             return false;
         }
 
@@ -122,17 +122,17 @@ namespace AMS.Utilities
         /// </summary>
         private bool ReportInvalidData(Int32 RecordID, String ErrorMessage)
         {
-            ErrorLogger.WriteLine(ProcessTypes.Financial, KnownTables.Assets, RecordID, ErrorTypes.Integrity, ErrorMessage);
+            ErrorLogger.WriteLine(ProcessTypes.FinancialInitiation, KnownTables.Asset, RecordID, ErrorTypes.Integrity, ErrorMessage);
             return true;           
         }
         private bool ReportSystemError(Int32 RecordID, String ErrorMessage)
         {
-            ErrorLogger.WriteLine(ProcessTypes.Financial, KnownTables.Assets, RecordID, ErrorTypes.SystemError, ErrorMessage);
+            ErrorLogger.WriteLine(ProcessTypes.FinancialInitiation, KnownTables.Asset, RecordID, ErrorTypes.SystemError, ErrorMessage);
             return true;
         }
         private bool ReportMissingData(Int32 RecordID, String ErrorMessage)
         {
-            ErrorLogger.WriteLine(ProcessTypes.Financial, KnownTables.Assets, RecordID, ErrorTypes.MissingData, ErrorMessage);
+            ErrorLogger.WriteLine(ProcessTypes.FinancialInitiation, KnownTables.Asset, RecordID, ErrorTypes.MissingData, ErrorMessage);
             return true;
         }
 
@@ -360,7 +360,7 @@ namespace AMS.Utilities
                 if ((_ResidualValuePercentage < 0) || (_ResidualValuePercentage > 100))
                     Invalid = ReportInvalidData(_AssetID, string.Format("Residual value percentage must between 0 and 100. [Found {0}].", _ResidualValuePercentage));
                 _DepreciationType = _FinancialInformationRecord.DepreciationType;
-                if (_DepreciationType == DeteriorationTypes.Unknown)
+                if (_DepreciationType == DeteriorationTypes.Undefined)
                     Invalid = ReportMissingData(_AssetID, "Unable to locate Depreciation Type Record");
                 _DeteriorationMethod = _FinancialInformationRecord.DeteriorationMethod_ID;
                 if (_DeteriorationMethod == null)
@@ -541,7 +541,7 @@ namespace AMS.Utilities
             {
                 if (defect.CompletionDate == DateTime.MinValue)
                     Invalid = ReportMissingData(_AssetID, string.Format("Asset treatment '{0}': Task completion date is not defined.", defect.TreatmentName));
-                if (defect.ExpenditureType == ExpenditureTypes.Uknown)
+                if (defect.ExpenditureType == ExpenditureTypes.NotDefined)
                     Invalid = ReportMissingData(_AssetID, string.Format("Asset treatment '{0}': Expenditure type is not defined.", defect.TreatmentName));
             }
 
@@ -738,7 +738,7 @@ namespace AMS.Utilities
                         AdjustExtremeEnding = true;
                         break;
                     case DeteriorationTypes.ConditionTable: 
-                        _ConditionLifePair = ConditionLifePair.FromString(_DeteriorationMethod.Formula);
+                        _ConditionLifePair = ConditionLifePair.FromString(_DeteriorationMethod.Formula, false);
                         _ConditionLifePair = ConditionLifePair.Elongate(_ConditionLifePair, ConditionMonthTarget);
                         Invalid = true;
                         break;
@@ -951,7 +951,7 @@ namespace AMS.Utilities
             {
                 if ((CurrentRecord.Updated == true) && (CurrentRecord.ID < 0))
                 {
-                    CurrentRecord.ID = PersistenceTools.GetNextRecordID(KnownTables.AssetValuations);
+                    CurrentRecord.ID = PersistenceTools.GetNextRecordID(KnownTables.AssetValuation);
                 }
                 CurrentRecord.Save();
             }
@@ -1315,7 +1315,7 @@ namespace AMS.Utilities
             try
             {
                 _UnitOfWork.CommitChanges();
-                DataChangeLogger.WriteLine(KnownTables.AssetValuations, DataOperationTypes.Initialise, _AssetID);
+                DataChangeLogger.WriteLine(KnownTables.AssetValuation, DataOperationTypes.Initialise, _AssetID);
 
                 
                 #region Print Values To Screen

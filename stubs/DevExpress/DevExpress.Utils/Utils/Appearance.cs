@@ -99,6 +99,8 @@ namespace DevExpress.Utils
         {
             if (cache is Graphics g) using (var b = new SolidBrush(ForeColor.IsEmpty ? SystemColors.ControlText : ForeColor)) g.DrawString(text, Font, b, bounds, TextOptions.GetStringFormat());
         }
+        public Brush GetForeBrush(DevExpress.Utils.Drawing.GraphicsCache cache) => cache.GetSolidBrush(ForeColor.IsEmpty ? SystemColors.ControlText : ForeColor);
+        public StringFormat GetStringFormat() => TextOptions.GetStringFormat();
         protected virtual void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
         public void Dispose() { }
     }

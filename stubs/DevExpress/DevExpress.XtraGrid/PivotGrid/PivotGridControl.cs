@@ -1,8 +1,7 @@
 // Stand-in for DevExpress XtraPivotGrid (not obtainable here): a pivot grid that groups the rows of
 // its DataSource by its row-area and column-area fields and aggregates its data-area fields (Sum,
 // Count, Average, Min, Max), shown in a DataGridView, exported to xlsx, layout kept as XML.
-// CustomDrawCell (GRAPHICS_CACHE parts) is compiled once the editors stand-in has
-// DevExpress.Utils.Drawing.GraphicsCache and AppearanceObject.GetForeBrush.
+// CustomDrawCell is raised from the DataGridView's cell painting.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,9 +15,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Data.PivotGrid;
 using DevExpress.Utils;
-#if GRAPHICS_CACHE
 using DevExpress.Utils.Drawing;
-#endif
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.Data.PivotGrid
@@ -80,7 +77,6 @@ namespace DevExpress.XtraPivotGrid
         public bool ShowRowTotals { get; set; } = true;
     }
 
-#if GRAPHICS_CACHE
     public class PivotCustomDrawCellEventArgs : EventArgs
     {
         internal PivotCustomDrawCellEventArgs(PivotGridField dataField, object value, string text, AppearanceObject appearance, GraphicsCache cache, Rectangle bounds)
@@ -94,7 +90,6 @@ namespace DevExpress.XtraPivotGrid
         public bool Handled { get; set; }
     }
     public delegate void PivotCustomDrawCellEventHandler(object sender, PivotCustomDrawCellEventArgs e);
-#endif
 
     /// <summary>The computed pivot: one row per distinct row-field values, one cell per distinct
     /// column-field values and data field.</summary>
@@ -117,9 +112,7 @@ namespace DevExpress.XtraPivotGrid
         {
             Fields = new PivotGridFieldCollection(this);
             dgv = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, BackgroundColor = SystemColors.Window };
-#if GRAPHICS_CACHE
             dgv.CellPainting += OnCellPainting;
-#endif
             Controls.Add(dgv);
         }
 
@@ -128,9 +121,7 @@ namespace DevExpress.XtraPivotGrid
         public string DataMember { get; set; } = "";
         public object DataSource { get => dataSource; set { dataSource = value; RefreshData(); } }
         public PivotResult Result => result ?? Compute();
-#if GRAPHICS_CACHE
         public event PivotCustomDrawCellEventHandler CustomDrawCell;
-#endif
 
         public void BeginUpdate() => lockCount++;
         public void EndUpdate() { if (--lockCount <= 0) { lockCount = 0; RefreshData(); } }
@@ -237,7 +228,6 @@ namespace DevExpress.XtraPivotGrid
             foreach (var row in t.Texts) dgv.Rows.Add(row.Cast<object>().ToArray());
         }
 
-#if GRAPHICS_CACHE
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             if (CustomDrawCell == null || e.RowIndex < 0 || result == null) return;
@@ -253,7 +243,6 @@ namespace DevExpress.XtraPivotGrid
             e.Handled = true;
         }
 
-#endif
         public void ExportToXlsx(string path) => XtraGrid.Export.ViewExport.ToXlsx(ToTable(), path, string.IsNullOrEmpty(Name) ? "Pivot" : Name);
         public void ExportToXlsx(string path, object options) => ExportToXlsx(path);
 
