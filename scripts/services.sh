@@ -2,11 +2,12 @@
 # Starts (or stops) what the program and the tests reach: a PostgreSQL cluster of this project's
 # own (data under /tmp/ams-pg, 127.0.0.1:5433, trust on this machine only) and the SQL Server
 # stand-in (stubs/SqlServer) on 127.0.0.1:1433, each only when it is not already running.
+# TDS_PORT and PG_PORT give a second pair of its own (data under /tmp/ams-pg-$PG_PORT).
 set -u
 cd "$(dirname "$0")/.."
 PGBIN=$(ls -d /usr/lib/postgresql/*/bin 2>/dev/null | sort -V | tail -1)
-PGDATA=/tmp/ams-pg
-PGPORT=5433
+PGPORT=${PG_PORT:-5433}
+PGDATA=/tmp/ams-pg; [ "$PGPORT" = 5433 ] || PGDATA=/tmp/ams-pg-$PGPORT
 TDSPORT=${TDS_PORT:-1433}
 LOG=/tmp/ams-sqlserver-$TDSPORT.log
 asuser() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
@@ -24,7 +25,7 @@ start)
   fi
   if ! listening $TDSPORT; then
     dotnet build stubs/SqlServer/SqlServer.csproj -v q -nologo -clp:NoSummary >/dev/null || exit 1
-    nohup dotnet stubs/SqlServer/bin/SqlServer.dll --port $TDSPORT >$LOG 2>&1 &
+    nohup dotnet stubs/SqlServer/bin/SqlServer.dll --port $TDSPORT --postgres "Host=127.0.0.1;Port=$PGPORT;Username=postgres" >$LOG 2>&1 &
     echo $! >/tmp/ams-sqlserver-$TDSPORT.pid
     for i in $(seq 1 100); do listening $TDSPORT && break; sleep 0.2; done
     listening $TDSPORT || { cat $LOG; exit 1; }

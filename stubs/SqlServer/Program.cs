@@ -86,6 +86,7 @@ static class Server
         if (File.Exists(file)) S = JsonSerializer.Deserialize<Settings>(File.ReadAllText(file)) ?? S;
         for (int i = 0; i + 1 < args.Length; i++)
             if (args[i] == "--port") S.Port = int.Parse(args[i + 1]);
+            else if (args[i] == "--postgres") S.Postgres = args[i + 1];
         if (!DatabaseExists("master")) CreateDatabase("master");
         Open("master").Dispose();
 
