@@ -48,7 +48,7 @@ namespace PMS
         public frmCopyScenario_2(int DefaultScenario)
         {
             InitializeComponent();
-            this.IconOptions.Icon = CommonResources.Application_Icon;
+            this.IconOptions.Icon = AMS.CommonResources.Application_Icon;
             // Needs the controls built by InitializeComponent, so it must come after that call.
             LoadScenarioList(DefaultScenario);
         }

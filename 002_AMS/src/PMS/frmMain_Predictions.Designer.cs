@@ -310,7 +310,7 @@ namespace PMS
             this.lblCalibrationQuality = new DevExpress.XtraEditors.LabelControl();
             this.label10 = new DevExpress.XtraEditors.LabelControl();
             this.btnPredictionsGraph = new DevExpress.XtraEditors.SimpleButton();
-            this.btnPredRegenerateALVIREXModel = new DevExpress.XtraEditors.SimpleButton();
+            this.btnPredRegenerateAARBModel = new DevExpress.XtraEditors.SimpleButton();
             this.lblPredTreatment = new DevExpress.XtraEditors.LabelControl();
             this.lblPredNotDefined = new DevExpress.XtraEditors.LabelControl();
             this.lblPredNeedsReview = new DevExpress.XtraEditors.LabelControl();
@@ -2616,7 +2616,7 @@ namespace PMS
             this.panel_Parameters.Controls.Add(this.lblCalibrationQuality);
             this.panel_Parameters.Controls.Add(this.label10);
             this.panel_Parameters.Controls.Add(this.btnPredictionsGraph);
-            this.panel_Parameters.Controls.Add(this.btnPredRegenerateALVIREXModel);
+            this.panel_Parameters.Controls.Add(this.btnPredRegenerateAARBModel);
             this.panel_Parameters.Controls.Add(this.lblPredTreatment);
             this.panel_Parameters.Controls.Add(this.lblPredNotDefined);
             this.panel_Parameters.Controls.Add(this.lblPredNeedsReview);
@@ -2933,20 +2933,20 @@ namespace PMS
             this.btnPredictionsGraph.Text = "Graph";
             this.btnPredictionsGraph.Click += new System.EventHandler(this.btnPredictionsGraph_Click);
             // 
-            // btnPredRegenerateALVIREXModel
+            // btnPredRegenerateAARBModel
             // 
-            this.btnPredRegenerateALVIREXModel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.btnPredRegenerateAARBModel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnPredRegenerateALVIREXModel.Appearance.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
-            this.btnPredRegenerateALVIREXModel.Appearance.Options.UseFont = true;
-            this.btnPredRegenerateALVIREXModel.Appearance.Options.UseTextOptions = true;
-            this.btnPredRegenerateALVIREXModel.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.btnPredRegenerateALVIREXModel.Location = new System.Drawing.Point(6, 351);
-            this.btnPredRegenerateALVIREXModel.Name = "btnPredRegenerateALVIREXModel";
-            this.btnPredRegenerateALVIREXModel.Size = new System.Drawing.Size(154, 41);
-            this.btnPredRegenerateALVIREXModel.TabIndex = 109;
-            this.btnPredRegenerateALVIREXModel.Text = "Regenerate ELMETIA Model";
-            this.btnPredRegenerateALVIREXModel.Click += new System.EventHandler(this.btnPredRegenerateALVIREXModel_Click);
+            this.btnPredRegenerateAARBModel.Appearance.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold);
+            this.btnPredRegenerateAARBModel.Appearance.Options.UseFont = true;
+            this.btnPredRegenerateAARBModel.Appearance.Options.UseTextOptions = true;
+            this.btnPredRegenerateAARBModel.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.btnPredRegenerateAARBModel.Location = new System.Drawing.Point(6, 351);
+            this.btnPredRegenerateAARBModel.Name = "btnPredRegenerateAARBModel";
+            this.btnPredRegenerateAARBModel.Size = new System.Drawing.Size(154, 41);
+            this.btnPredRegenerateAARBModel.TabIndex = 109;
+            this.btnPredRegenerateAARBModel.Text = "Regenerate ELMETIA Model";
+            this.btnPredRegenerateAARBModel.Click += new System.EventHandler(this.btnPredRegenerateAARBModel_Click);
             // 
             // lblPredTreatment
             // 

@@ -872,7 +872,7 @@ namespace PMS
         }
         private void EmbeddedNavigator_ButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
         {
-            if (Extension.ConfirmDeleteRecordFromGrid(e))
+            if (AMS.Extension.ConfirmDeleteRecordFromGrid(e))
             {
                 Application.DoEvents();
             }

@@ -36,6 +36,16 @@ namespace AMS.DAL
             }
         }
 
+        /// <summary>
+        /// The short forms used by the prediction screens: the error is shown and logged
+        /// (ErrorHandlerActionType.MessageOnly_WriteToLogFile).
+        /// </summary>
+        public static void RaiseError(Exception exp, string Source = "")
+        {
+            Logger.log(exp);
+            RaiseError(exp, Source, 1);
+        }
+
         public static void RaiseError(string exp, string Source, int type)
         {
             if (type == 0)

@@ -462,6 +462,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return write ? hive.CreateSubKey(p) : hive.OpenSubKey(p);
         }
 
+        /// <summary>The column that takes the width the other columns leave (kept for the layout).</summary>
+        public GridColumn AutoFillColumn { get; set; }
     }
 
 }

@@ -305,6 +305,8 @@ namespace DevExpress.XtraCharts.Printing
 {
     using DevExpress.XtraPrinting;
 
+    public enum PrintSizeMode { None, Stretch, Zoom }
+
     /// <summary>Puts a chart's picture into a print link's document.</summary>
     public class ChartPrinter : IDisposable
     {

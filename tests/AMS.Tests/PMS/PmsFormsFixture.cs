@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using AMS.DAL;
+using AMS.Installer;
+using AMS.Tests.Database;
+using ICSharpCode.SharpZipLib.Zip;
+
+namespace AMS.Tests.PMS
+{
+    /// <summary>
+    /// A PMS database of its own on the SQL Server stand-in, made as Migrator.CreatePMSDatabase
+    /// makes it (the two templates, then the COMMON migration steps), and the program pointed at
+    /// it the way the start does: SystemConfiguration's PMS server and database, a signed-in user
+    /// whose group holds the SQL login, and PMSDataConnector's connection.
+    /// </summary>
+    public class PmsFormsFixture
+    {
+        public const string Database = "PMS_PmsWorkTests";
+        const string ServicePassword = "Pms#Work1";
+
+        public PmsFormsFixture()
+        {
+            PmsDatabaseTests.Sql("master", "IF DB_ID('" + Database + "') IS NOT NULL DROP DATABASE [" + Database + "]; CREATE DATABASE [" + Database + "]");
+            var scripts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            using (var zip = new ZipFile(new MemoryStream(AMS.Configuration.Configuration_Resources._Database_Scripts)))
+                foreach (ZipEntry entry in zip)
+                    if (entry.IsFile)
+                        using (var reader = new StreamReader(zip.GetInputStream(entry)))
+                            scripts[entry.Name] = reader.ReadToEnd();
+            var files = new List<string> { "SQL/Template/PMS_CreateSchema.sql", "SQL/Template/PMS_LookupData.sql" };
+            bool common = false;
+            foreach (var line in scripts["SQL/Migration/MigrationSteps.txt"].Split('\n'))
+            {
+                var l = line.Trim();
+                if (l.Length == 0 || l.StartsWith("#")) continue;
+                if (Regex.IsMatch(l, @"^COMMON\s*$", RegexOptions.IgnoreCase)) common = true;
+                else if (Regex.IsMatch(l, @"^FROM\s*=", RegexOptions.IgnoreCase)) common = false;
+                else if (common) files.Add("SQL/" + l.Replace('\\', '/'));
+            }
+            using (var c = PmsDatabaseTests.Open(Database))
+                foreach (var file in files)
+                    foreach (var statement in PmsDatabaseFixture.Statements(scripts[file]))
+                        new SqlCommand(statement, c).ExecuteNonQuery();
+
+            try { PmsDatabaseTests.Sql("master", "CREATE LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
+            catch (SqlException e) when (e.Number == 15025) { PmsDatabaseTests.Sql("master", "ALTER LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
+            // The start reads the active database definition the installer registered; this one
+            // names the stand-in with the PMS database above (master stands for the AMS database,
+            // whose version read then finds no SystemDefault). It is removed again once read.
+            DatabaseDefinition definition = RegistrySettings.NewDatabase();
+            definition.ServerName = definition.CorrectedServerName = PmsDatabaseTests.Server;
+            definition.AMS_Database = "master";
+            definition.PMS_Database = Database;
+            definition.ServiceAccountPassword = ServicePassword;
+            RegistrySettings.SaveAll();
+            RegistrySettings.SaveActiveDatabase(definition.Name);
+            SystemConfiguration.OleDBProviderCode = "MSOLEDBSQL19";
+            SystemConfiguration.PMS_Server = PmsDatabaseTests.Server;
+            SystemConfiguration.PMS_Database = Database;
+            RegistrySettings.DeleteDatabase(definition);
+            RegistrySettings.SaveAll();
+            SystemConfiguration.CurrentUser = SignedInUser();
+            PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
+            PMSDataConnector.OpenPrimaryConnection(true);
+        }
+
+        /// <summary>
+        /// The user the login leaves behind (AMS_User with its group's SQL login and an empty
+        /// security context, so every screen gets the permission for a missing descriptor).
+        /// </summary>
+        static AMS_User SignedInUser()
+        {
+            const BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
+            var user = (AMS_User)FormatterServices.GetUninitializedObject(typeof(AMS_User));
+            typeof(AMS_User).GetField("_Group_Code", f).SetValue(user, "sa");
+            typeof(AMS_User).GetField("_Group_Password", f).SetValue(user, PmsDatabaseTests.SaPassword());
+            var context = FormatterServices.GetUninitializedObject(typeof(ApplicationSecurityContext));
+            typeof(ApplicationSecurityContext).GetField("_SecurityDescriptors", f).SetValue(context, new Dictionary<string, PermissionLevel>());
+            typeof(AMS_User).GetField("_SecurityContext", f).SetValue(user, context);
+            return user;
+        }
+
+        public void Sql(string statement) => PmsDatabaseTests.Sql(Database, statement);
+
+        public DataTable Rows(string query)
+        {
+            var t = new DataTable();
+            using (var c = PmsDatabaseTests.Open(Database)) new SqlDataAdapter(query, c).Fill(t);
+            return t;
+        }
+
+        public object Scalar(string query)
+        {
+            using (var c = PmsDatabaseTests.Open(Database)) return new SqlCommand(query, c).ExecuteScalar();
+        }
+    }
+
+    /// <summary>Reaches a form's private members and answers the dialogs it opens.</summary>
+    internal static class FormDriver
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        internal static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, Any).GetValue(form);
+
+        internal static void Click(object form, string handler) =>
+            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty });
+
+        /// <summary>Shows the form as frmMainMenu's WinFormTools.ActivateForm shows it and lets Load run.</summary>
+        internal static void Open(Form form)
+        {
+            form.Show();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs action; each modal window it opens (a message box or a dialog form) is handed to
+        /// answer, which fills it in and closes it. Returns the texts of the windows seen.
+        /// </summary>
+        internal static List<string> Answering(Action action, Action<Form> answer)
+        {
+            var seen = new List<string>();
+            var handled = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        if (!f.Modal || !f.Visible || handled.Contains(f)) continue;
+                        handled.Add(f);
+                        seen.Add(TextOf(f));
+                        answer(f);
+                    }
+                };
+                timer.Start();
+                action();
+                timer.Stop();
+            }
+            return seen;
+        }
+
+        /// <summary>The caption and message of a modal window (a message box keeps its text in a field).</summary>
+        static string TextOf(Form f)
+        {
+            var parts = new List<string> { f.Text };
+            foreach (var field in f.GetType().GetFields(Any).Where(x => x.FieldType == typeof(string)))
+                if (field.GetValue(f) is string s && s.Length > 0) parts.Add(s);
+            foreach (Control c in f.Controls)
+                if (c is Label && c.Text.Length > 0) parts.Add(c.Text);
+            return string.Join(" | ", parts.Distinct());
+        }
+    }
+}
