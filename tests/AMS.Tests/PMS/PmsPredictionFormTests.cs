@@ -9,7 +9,8 @@ namespace AMS.Tests.PMS
 {
     /// <summary>
     /// The prediction screens: a segment's predictions (J22, opened from the section data screen
-    /// through WinFormTools.ActivateForm and ShowSegment) on predictions put in the PMS database.
+    /// through WinFormTools.ActivateForm and ShowSegment) and the network predictions analysis
+    /// (J27, PMS > Modules > Predictions), on predictions put in the PMS database.
     /// </summary>
     [Collection("PMS forms")]
     public class PmsPredictionFormTests
@@ -47,6 +48,23 @@ namespace AMS.Tests.PMS
                 Assert.Equal(3.5m, Convert.ToDecimal(view.GetRowCellValue(1, "ROUGH")));
             }
             finally { form.Close(); form.Dispose(); }
+        }
+
+        [Fact]
+        public void PredictionsAnalysisOffersThePredictedYears()
+        {
+            Predictions("0, 10, 1, 2025, 3.2, 80", "0, 10, 1, 2026, 3.5, 76", "1, 10, 1, 2027, 3.9, 70");
+            using (var form = new global::PMS.frmMain_Predictions())
+            {
+                Open(form);
+                // Year columns run from the base scenario's first year to the last predicted year.
+                Assert.Equal("2025", Field<GridColumn>(form, "colYEAR1").Caption);
+                Assert.Equal("2027", Field<GridColumn>(form, "colYEAR3").Caption);
+                Assert.True(Field<GridColumn>(form, "colYEAR3").Visible);
+                Assert.False(Field<GridColumn>(form, "colYEAR4").Visible);
+                Assert.Equal(2025, Convert.ToInt32(Field<LookUpEdit>(form, "lupPredictionsDashMinYear").EditValue));
+                Assert.Equal(2027, Convert.ToInt32(Field<LookUpEdit>(form, "lupPredictionsDashMaxYear").EditValue));
+            }
         }
     }
 }
