@@ -93,7 +93,7 @@ namespace PMS
                     // the network dialog first.
                     if (text.Equals("Financial Report (Inventory)") || text.Equals("Gap Analysis (Inventory)"))
                     {
-                        Form form = new frmFinancialReportSubnet_2(financeYear, subnetOnly: false);
+                        Form form = new frmFinancialReportSubnet_2(financeYear, road_Inventory: false);
                         form.ShowDialog();
                         // Only an explicit No from the dialog cancels; any other result, including
                         // closing it another way, still runs the report.

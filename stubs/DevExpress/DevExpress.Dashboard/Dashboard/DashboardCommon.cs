@@ -31,6 +31,8 @@ namespace DevExpress.DashboardCommon
 
         /// <summary>Runs the queries again so the result (and its schema) follows the current SQL.</summary>
         public void RebuildResultSchema() => Fill();
+        /// <summary>The mode a query of this source runs in (one mode for the whole source here).</summary>
+        public DataProcessingMode GetDataProcessingMode(string queryName) => DataProcessingMode;
     }
 
     public class DataSourceCollection : Collection<IDashboardDataSource>

@@ -152,7 +152,7 @@ namespace DevExpress.XtraVerticalGrid
     public class VGridOptionsBehavior { public bool Editable { get; set; } = true; public bool ResizeRowHeaders { get; set; } = true; }
     public class VGridOptionsLayoutColumns { public bool RemoveOldColumns { get; set; } = true; public bool AddNewColumns { get; set; } = true; }
     public class VGridOptionsLayout { public VGridOptionsLayoutColumns Columns { get; } = new VGridOptionsLayoutColumns(); }
-    public class VGridOptionsView { public bool FixRowHeaderPanelWidth { get; set; } public bool AllowReadOnlyRowAppearance { get; set; } }
+    public class VGridOptionsView { public bool FixRowHeaderPanelWidth { get; set; } public DevExpress.Utils.DefaultBoolean AllowReadOnlyRowAppearance { get; set; } = DevExpress.Utils.DefaultBoolean.Default; }
     public class VGridAppearanceCollection
     {
         public AppearanceObject ReadOnlyRecordValue { get; } = new AppearanceObject();

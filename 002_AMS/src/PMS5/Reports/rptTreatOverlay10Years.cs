@@ -1,0 +1,262 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.OleDb;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
+
+namespace PMS5.Reports
+{
+    /// <summary>
+    /// Treatments: Overlays: one line per row of its query over the PMS database.
+    /// </summary>
+    internal class rptTreatOverlay10Years : XtraReport
+    {
+        private IContainer components = null;
+        private DetailBand Detail;
+        private ReportHeaderBand ReportHeader;
+        private PageHeaderBand PageHeader;
+        private XRLabel xrTitle;
+        private XRLabel xrHead0;
+        private XRLabel xrLabel0;
+        private XRLabel xrHead1;
+        private XRLabel xrLabel1;
+        private XRLabel xrHead2;
+        private XRLabel xrLabel2;
+        private XRLabel xrHead3;
+        private XRLabel xrLabel3;
+        private XRLabel xrHead4;
+        private XRLabel xrLabel4;
+        private XRLabel xrHead5;
+        private XRLabel xrLabel5;
+        private OleDbConnection oleDbConnection1;
+        private OleDbCommand oleDbSelectCommand1;
+        private OleDbDataAdapter oleDbDataAdapter1;
+        private DataSet dsTreatOverlay10Years1;
+
+        public rptTreatOverlay10Years()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills the report from the PMS database on the caller's (closed) connection.
+        /// </summary>
+        public rptTreatOverlay10Years(OleDbConnection conn)
+        {
+            oleDbConnection1 = conn;
+            InitializeComponent();
+            fillReport(conn);
+        }
+
+        private void fillReport(OleDbConnection conn)
+        {
+            Cursor crs = Cursor.Current;
+            Cursor.Current = Cursors.WaitCursor;
+            // Fill opens the closed connection and closes it again.
+            if (conn.State == ConnectionState.Open) conn.Close();
+            oleDbDataAdapter1.SelectCommand.Connection = conn;
+            oleDbDataAdapter1.SelectCommand.CommandTimeout = 600;
+            oleDbDataAdapter1.Fill(dsTreatOverlay10Years1);
+            Cursor.Current = crs;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+        private void InitializeComponent()
+        {
+            Detail = new DetailBand();
+            ReportHeader = new ReportHeaderBand();
+            PageHeader = new PageHeaderBand();
+            xrTitle = new XRLabel();
+            xrHead0 = new XRLabel();
+            xrLabel0 = new XRLabel();
+            xrHead1 = new XRLabel();
+            xrLabel1 = new XRLabel();
+            xrHead2 = new XRLabel();
+            xrLabel2 = new XRLabel();
+            xrHead3 = new XRLabel();
+            xrLabel3 = new XRLabel();
+            xrHead4 = new XRLabel();
+            xrLabel4 = new XRLabel();
+            xrHead5 = new XRLabel();
+            xrLabel5 = new XRLabel();
+            oleDbSelectCommand1 = new OleDbCommand();
+            oleDbDataAdapter1 = new OleDbDataAdapter();
+            dsTreatOverlay10Years1 = new DataSet();
+            ((ISupportInitialize)(dsTreatOverlay10Years1)).BeginInit();
+            ((ISupportInitialize)(this)).BeginInit();
+            //
+            // Detail
+            //
+            Detail.Controls.AddRange(new XRControl[] { xrLabel0, xrLabel1, xrLabel2, xrLabel3, xrLabel4, xrLabel5 });
+            Detail.Height = 17;
+            Detail.Name = "Detail";
+            //
+            // ReportHeader
+            //
+            ReportHeader.Controls.AddRange(new XRControl[] { xrTitle });
+            ReportHeader.Height = 55;
+            ReportHeader.Name = "ReportHeader";
+            //
+            // xrTitle
+            //
+            xrTitle.Font = new DevExpress.Drawing.DXFont("Verdana", 16F, DevExpress.Drawing.DXFontStyle.Underline);
+            xrTitle.Location = new Point(0, 0);
+            xrTitle.Name = "xrTitle";
+            xrTitle.Size = new Size(650, 34);
+            xrTitle.StyleName = "ReportTitle";
+            xrTitle.Text = "Treatments: Overlays";
+            //
+            // PageHeader
+            //
+            PageHeader.Controls.AddRange(new XRControl[] { xrHead0, xrHead1, xrHead2, xrHead3, xrHead4, xrHead5 });
+            PageHeader.Height = 20;
+            PageHeader.Name = "PageHeader";
+            //
+            // xrHead0
+            //
+            xrHead0.Location = new Point(0, 0);
+            xrHead0.Name = "xrHead0";
+            xrHead0.Size = new Size(108, 20);
+            xrHead0.StyleName = "TableHeading";
+            xrHead0.Text = "Street Index";
+            //
+            // xrLabel0
+            //
+            xrLabel0.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "TREAT_HIST.STR_IDX", "") });
+            xrLabel0.EvenStyleName = "EvenStyle";
+            xrLabel0.Location = new Point(0, 0);
+            xrLabel0.Name = "xrLabel0";
+            xrLabel0.OddStyleName = "OddStyle";
+            xrLabel0.Size = new Size(108, 17);
+            //
+            // xrHead1
+            //
+            xrHead1.Location = new Point(108, 0);
+            xrHead1.Name = "xrHead1";
+            xrHead1.Size = new Size(108, 20);
+            xrHead1.StyleName = "TableHeading";
+            xrHead1.Text = "Block Index";
+            //
+            // xrLabel1
+            //
+            xrLabel1.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "TREAT_HIST.BLK_IDX", "") });
+            xrLabel1.EvenStyleName = "EvenStyle";
+            xrLabel1.Location = new Point(108, 0);
+            xrLabel1.Name = "xrLabel1";
+            xrLabel1.OddStyleName = "OddStyle";
+            xrLabel1.Size = new Size(108, 17);
+            //
+            // xrHead2
+            //
+            xrHead2.Location = new Point(216, 0);
+            xrHead2.Name = "xrHead2";
+            xrHead2.Size = new Size(108, 20);
+            xrHead2.StyleName = "TableHeading";
+            xrHead2.Text = "Road Name";
+            //
+            // xrLabel2
+            //
+            xrLabel2.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "TREAT_HIST.ROAD_NAME", "") });
+            xrLabel2.EvenStyleName = "EvenStyle";
+            xrLabel2.Location = new Point(216, 0);
+            xrLabel2.Name = "xrLabel2";
+            xrLabel2.OddStyleName = "OddStyle";
+            xrLabel2.Size = new Size(108, 17);
+            //
+            // xrHead3
+            //
+            xrHead3.Location = new Point(324, 0);
+            xrHead3.Name = "xrHead3";
+            xrHead3.Size = new Size(108, 20);
+            xrHead3.StyleName = "TableHeading";
+            xrHead3.Text = "Treatment";
+            //
+            // xrLabel3
+            //
+            xrLabel3.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "TREAT_HIST.T_CODE", "") });
+            xrLabel3.EvenStyleName = "EvenStyle";
+            xrLabel3.Location = new Point(324, 0);
+            xrLabel3.Name = "xrLabel3";
+            xrLabel3.OddStyleName = "OddStyle";
+            xrLabel3.Size = new Size(108, 17);
+            //
+            // xrHead4
+            //
+            xrHead4.Location = new Point(432, 0);
+            xrHead4.Name = "xrHead4";
+            xrHead4.Size = new Size(108, 20);
+            xrHead4.StyleName = "TableHeading";
+            xrHead4.Text = "Date";
+            //
+            // xrLabel4
+            //
+            xrLabel4.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "TREAT_HIST.T_DATE", "") });
+            xrLabel4.EvenStyleName = "EvenStyle";
+            xrLabel4.Location = new Point(432, 0);
+            xrLabel4.Name = "xrLabel4";
+            xrLabel4.OddStyleName = "OddStyle";
+            xrLabel4.Size = new Size(108, 17);
+            //
+            // xrHead5
+            //
+            xrHead5.Location = new Point(540, 0);
+            xrHead5.Name = "xrHead5";
+            xrHead5.Size = new Size(108, 20);
+            xrHead5.StyleName = "TableHeading";
+            xrHead5.Text = "Cost";
+            //
+            // xrLabel5
+            //
+            xrLabel5.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "TREAT_HIST.ACTUAL_COST", "") });
+            xrLabel5.EvenStyleName = "EvenStyle";
+            xrLabel5.Location = new Point(540, 0);
+            xrLabel5.Name = "xrLabel5";
+            xrLabel5.OddStyleName = "OddStyle";
+            xrLabel5.Size = new Size(108, 17);
+            //
+            // oleDbSelectCommand1
+            //
+            oleDbSelectCommand1.CommandText = "SELECT H.STR_IDX, H.BLK_IDX, R.STR_NAME AS ROAD_NAME, H.T_CODE, H.T_DATE, H.ACTUAL_COST FROM TREAT_HIST H INNER JOIN TREATMENTS T ON T.T_CODE = H.T_CODE LEFT JOIN ROAD R ON R.STR_IDX = H.STR_IDX WHERE UPPER(T.DESCRIP) LIKE ? AND H.T_DATE >= ? ORDER BY H.T_DATE, H.STR_IDX, H.BLK_IDX";
+            oleDbSelectCommand1.Connection = oleDbConnection1;
+            // Overlays are the treatments described as overlays.
+            oleDbSelectCommand1.Parameters.Add(new OleDbParameter("DESCRIP", OleDbType.VarChar)).Value = "%OVERLAY%";
+            // The last ten years.
+            oleDbSelectCommand1.Parameters.Add(new OleDbParameter("T_DATE", OleDbType.DBTimeStamp)).Value = DateTime.Today.AddYears(-10);
+            //
+            // oleDbDataAdapter1
+            //
+            oleDbDataAdapter1.SelectCommand = oleDbSelectCommand1;
+            oleDbDataAdapter1.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] { new System.Data.Common.DataTableMapping("Table", "TREAT_HIST") });
+            //
+            // dsTreatOverlay10Years1
+            //
+            dsTreatOverlay10Years1.DataSetName = "dsTreatOverlay10Years";
+            //
+            // rptTreatOverlay10Years
+            //
+            Bands.AddRange(new Band[] { Detail, ReportHeader, PageHeader });
+            DataAdapter = oleDbDataAdapter1;
+            DataMember = "TREAT_HIST";
+            DataSource = dsTreatOverlay10Years1;
+            PageHeight = 1169;
+            PageWidth = 827;
+            PaperKind = DevExpress.Drawing.Printing.DXPaperKind.A4;
+            StyleSheetPath = AMS.DAL.SystemConfiguration.DesignTime_ReportStyle;
+            ((ISupportInitialize)(dsTreatOverlay10Years1)).EndInit();
+            ((ISupportInitialize)(this)).EndInit();
+        }
+        #endregion
+    }
+}

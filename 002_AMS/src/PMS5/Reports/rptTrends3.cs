@@ -1,0 +1,260 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Data.OleDb;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
+
+namespace PMS5.Reports
+{
+    /// <summary>
+    /// Trends 3: one line per row of its query over the PMS database.
+    /// </summary>
+    internal class rptTrends3 : XtraReport
+    {
+        private IContainer components = null;
+        private DetailBand Detail;
+        private ReportHeaderBand ReportHeader;
+        private PageHeaderBand PageHeader;
+        private XRLabel xrTitle;
+        private XRLabel xrHead0;
+        private XRLabel xrLabel0;
+        private XRLabel xrHead1;
+        private XRLabel xrLabel1;
+        private XRLabel xrHead2;
+        private XRLabel xrLabel2;
+        private XRLabel xrHead3;
+        private XRLabel xrLabel3;
+        private XRLabel xrHead4;
+        private XRLabel xrLabel4;
+        private XRLabel xrHead5;
+        private XRLabel xrLabel5;
+        private OleDbConnection oleDbConnection1;
+        private OleDbCommand oleDbSelectCommand1;
+        private OleDbDataAdapter oleDbDataAdapter1;
+        private DataSet dsTrends31;
+
+        public rptTrends3()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills the report from the PMS database on the caller's (closed) connection.
+        /// </summary>
+        public rptTrends3(OleDbConnection conn)
+        {
+            oleDbConnection1 = conn;
+            InitializeComponent();
+            fillReport(conn);
+        }
+
+        private void fillReport(OleDbConnection conn)
+        {
+            Cursor crs = Cursor.Current;
+            Cursor.Current = Cursors.WaitCursor;
+            // Fill opens the closed connection and closes it again.
+            if (conn.State == ConnectionState.Open) conn.Close();
+            oleDbDataAdapter1.SelectCommand.Connection = conn;
+            oleDbDataAdapter1.SelectCommand.CommandTimeout = 600;
+            oleDbDataAdapter1.Fill(dsTrends31);
+            Cursor.Current = crs;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+        private void InitializeComponent()
+        {
+            Detail = new DetailBand();
+            ReportHeader = new ReportHeaderBand();
+            PageHeader = new PageHeaderBand();
+            xrTitle = new XRLabel();
+            xrHead0 = new XRLabel();
+            xrLabel0 = new XRLabel();
+            xrHead1 = new XRLabel();
+            xrLabel1 = new XRLabel();
+            xrHead2 = new XRLabel();
+            xrLabel2 = new XRLabel();
+            xrHead3 = new XRLabel();
+            xrLabel3 = new XRLabel();
+            xrHead4 = new XRLabel();
+            xrLabel4 = new XRLabel();
+            xrHead5 = new XRLabel();
+            xrLabel5 = new XRLabel();
+            oleDbSelectCommand1 = new OleDbCommand();
+            oleDbDataAdapter1 = new OleDbDataAdapter();
+            dsTrends31 = new DataSet();
+            ((ISupportInitialize)(dsTrends31)).BeginInit();
+            ((ISupportInitialize)(this)).BeginInit();
+            //
+            // Detail
+            //
+            Detail.Controls.AddRange(new XRControl[] { xrLabel0, xrLabel1, xrLabel2, xrLabel3, xrLabel4, xrLabel5 });
+            Detail.Height = 17;
+            Detail.Name = "Detail";
+            //
+            // ReportHeader
+            //
+            ReportHeader.Controls.AddRange(new XRControl[] { xrTitle });
+            ReportHeader.Height = 55;
+            ReportHeader.Name = "ReportHeader";
+            //
+            // xrTitle
+            //
+            xrTitle.Font = new DevExpress.Drawing.DXFont("Verdana", 16F, DevExpress.Drawing.DXFontStyle.Underline);
+            xrTitle.Location = new Point(0, 0);
+            xrTitle.Name = "xrTitle";
+            xrTitle.Size = new Size(650, 34);
+            xrTitle.StyleName = "ReportTitle";
+            xrTitle.Text = "Trends 3";
+            //
+            // PageHeader
+            //
+            PageHeader.Controls.AddRange(new XRControl[] { xrHead0, xrHead1, xrHead2, xrHead3, xrHead4, xrHead5 });
+            PageHeader.Height = 20;
+            PageHeader.Name = "PageHeader";
+            //
+            // xrHead0
+            //
+            xrHead0.Location = new Point(0, 0);
+            xrHead0.Name = "xrHead0";
+            xrHead0.Size = new Size(108, 20);
+            xrHead0.StyleName = "TableHeading";
+            xrHead0.Text = "Scenario";
+            //
+            // xrLabel0
+            //
+            xrLabel0.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "V_TRENDS3.SCENARIO", "") });
+            xrLabel0.EvenStyleName = "EvenStyle";
+            xrLabel0.Location = new Point(0, 0);
+            xrLabel0.Name = "xrLabel0";
+            xrLabel0.OddStyleName = "OddStyle";
+            xrLabel0.Size = new Size(108, 17);
+            //
+            // xrHead1
+            //
+            xrHead1.Location = new Point(108, 0);
+            xrHead1.Name = "xrHead1";
+            xrHead1.Size = new Size(108, 20);
+            xrHead1.StyleName = "TableHeading";
+            xrHead1.Text = "Year";
+            //
+            // xrLabel1
+            //
+            xrLabel1.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "V_TRENDS3.HDM_YR", "") });
+            xrLabel1.EvenStyleName = "EvenStyle";
+            xrLabel1.Location = new Point(108, 0);
+            xrLabel1.Name = "xrLabel1";
+            xrLabel1.OddStyleName = "OddStyle";
+            xrLabel1.Size = new Size(108, 17);
+            //
+            // xrHead2
+            //
+            xrHead2.Location = new Point(216, 0);
+            xrHead2.Name = "xrHead2";
+            xrHead2.Size = new Size(108, 20);
+            xrHead2.StyleName = "TableHeading";
+            xrHead2.Text = "Capital Cost";
+            //
+            // xrLabel2
+            //
+            xrLabel2.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "V_TRENDS3.CAP_COST", "") });
+            xrLabel2.EvenStyleName = "EvenStyle";
+            xrLabel2.Location = new Point(216, 0);
+            xrLabel2.Name = "xrLabel2";
+            xrLabel2.OddStyleName = "OddStyle";
+            xrLabel2.Size = new Size(108, 17);
+            //
+            // xrHead3
+            //
+            xrHead3.Location = new Point(324, 0);
+            xrHead3.Name = "xrHead3";
+            xrHead3.Size = new Size(108, 20);
+            xrHead3.StyleName = "TableHeading";
+            xrHead3.Text = "PCI";
+            //
+            // xrLabel3
+            //
+            xrLabel3.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "V_TRENDS3.PCI", "") });
+            xrLabel3.EvenStyleName = "EvenStyle";
+            xrLabel3.Location = new Point(324, 0);
+            xrLabel3.Name = "xrLabel3";
+            xrLabel3.OddStyleName = "OddStyle";
+            xrLabel3.Size = new Size(108, 17);
+            //
+            // xrHead4
+            //
+            xrHead4.Location = new Point(432, 0);
+            xrHead4.Name = "xrHead4";
+            xrHead4.Size = new Size(108, 20);
+            xrHead4.StyleName = "TableHeading";
+            xrHead4.Text = "Roughness";
+            //
+            // xrLabel4
+            //
+            xrLabel4.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "V_TRENDS3.ROUGH", "") });
+            xrLabel4.EvenStyleName = "EvenStyle";
+            xrLabel4.Location = new Point(432, 0);
+            xrLabel4.Name = "xrLabel4";
+            xrLabel4.OddStyleName = "OddStyle";
+            xrLabel4.Size = new Size(108, 17);
+            //
+            // xrHead5
+            //
+            xrHead5.Location = new Point(540, 0);
+            xrHead5.Name = "xrHead5";
+            xrHead5.Size = new Size(108, 20);
+            xrHead5.StyleName = "TableHeading";
+            xrHead5.Text = "Cracking";
+            //
+            // xrLabel5
+            //
+            xrLabel5.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "V_TRENDS3.ACRACK", "") });
+            xrLabel5.EvenStyleName = "EvenStyle";
+            xrLabel5.Location = new Point(540, 0);
+            xrLabel5.Name = "xrLabel5";
+            xrLabel5.OddStyleName = "OddStyle";
+            xrLabel5.Size = new Size(108, 17);
+            //
+            // oleDbSelectCommand1
+            //
+            oleDbSelectCommand1.CommandText = "SELECT SCENARIO, HDM_YR, CAP_COST, PCI, ROUGH, ACRACK FROM V_TRENDS3 WHERE SYSTEMUSER_ID = ? ORDER BY SCENARIO, HDM_YR";
+            oleDbSelectCommand1.Connection = oleDbConnection1;
+            // The trends are those of the current user's subnetwork.
+            oleDbSelectCommand1.Parameters.Add(new OleDbParameter("SystemUser_ID", OleDbType.Integer)).Value = AMS.DAL.SystemConfiguration.CurrentUser.ID;
+            //
+            // oleDbDataAdapter1
+            //
+            oleDbDataAdapter1.SelectCommand = oleDbSelectCommand1;
+            oleDbDataAdapter1.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] { new System.Data.Common.DataTableMapping("Table", "V_TRENDS3") });
+            //
+            // dsTrends31
+            //
+            dsTrends31.DataSetName = "dsTrends3";
+            //
+            // rptTrends3
+            //
+            Bands.AddRange(new Band[] { Detail, ReportHeader, PageHeader });
+            DataAdapter = oleDbDataAdapter1;
+            DataMember = "V_TRENDS3";
+            DataSource = dsTrends31;
+            PageHeight = 1169;
+            PageWidth = 827;
+            PaperKind = DevExpress.Drawing.Printing.DXPaperKind.A4;
+            StyleSheetPath = AMS.DAL.SystemConfiguration.DesignTime_ReportStyle;
+            ((ISupportInitialize)(dsTrends31)).EndInit();
+            ((ISupportInitialize)(this)).EndInit();
+        }
+        #endregion
+    }
+}
