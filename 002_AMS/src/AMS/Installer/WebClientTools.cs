@@ -51,7 +51,8 @@ namespace AMS.Installer
         }
 
         /// <summary>
-        /// The site's version file holds one version a line, in the order the installer reads them.
+        /// The site's version file holds the versions separated by '|' (as InstallTools.CreatePackage
+        /// writes current.ver), in the order the installer reads them.
         /// </summary>
         internal List<Version> GetAvailableVersions(string VersionFile)
         {
@@ -59,7 +60,7 @@ namespace AMS.Installer
             using (WebClient client = new WebClient())
             {
                 string text = client.DownloadString(SourceAddress(null, VersionFile));
-                foreach (string line in text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (string line in text.Split(new[] { '|', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
                     versions.Add(new Version(line.Trim()));
             }
             return versions;
