@@ -55,6 +55,24 @@ namespace AMS.Tests.Installer
         }
 
         [Fact]
+        public void DeletingTheDatabasesOfADefinitionDropsBothFromTheServer()
+        {
+            try { Sql("master", "CREATE LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
+            catch (SqlException e) when (e.Number == 15025) { Sql("master", "ALTER LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
+            foreach (var name in new[] { "Drop_AMS", "Drop_PMS" })
+                Sql("master", "IF DB_ID('" + name + "') IS NULL CREATE DATABASE " + name);
+
+            var db = new DatabaseDefinition { Name = "Drop", ServerName = "127.0.0.1", AMS_Database = "Drop_AMS", PMS_Database = "Drop_PMS", ServiceAccountPassword = ServicePassword };
+            Assert.True(new DatabaseInstaller().DeleteDatabases(db));
+
+            using (var c = new SqlConnection("Data Source=127.0.0.1;Initial Catalog=master;User ID=sa;Password=" + SaPassword()))
+            {
+                c.Open();
+                Assert.Equal(0, (int)new SqlCommand("SELECT COUNT(*) FROM sys.databases WHERE name IN ('Drop_AMS', 'Drop_PMS')", c).ExecuteScalar());
+            }
+        }
+
+        [Fact]
         public void ScanOfAServerThatDoesNotAnswerReportsItUnreachable()
         {
             var db = new DatabaseDefinition { Name = "Closed", ServerName = "127.0.0.2", AMS_Database = "Scan_AMS", PMS_Database = "Scan_PMS", ServiceAccountPassword = ServicePassword };
