@@ -820,6 +820,45 @@ BEGIN
 END
 GO
 
+-- ------------------------------------------------------------------ integration: segment split input (frmSegmentSplitAnalysis)
+DROP PROCEDURE IF EXISTS [dbo].[Integration_SegmentSplitInputProcess];
+CREATE PROCEDURE [dbo].[Integration_SegmentSplitInputProcess]
+AS
+BEGIN
+    -- Analyses the imported split rows (a PMS segment FromAssetID split into the source segments
+    -- ToAssetID). The target is the PMS (BLOCK), the source the road segment service's staging
+    -- table the window reads. Each row gets where its two asset ids are found, the PMS road and
+    -- segment of the from id, the source road, segment and chainages of the to id, and a process
+    -- code: 1 a new segment (to id not yet in the PMS), 2 an existing PMS segment re-measured
+    -- (to id already in the PMS), 0 not processed (the remark says why). NumberOfSegments counts
+    -- the rows of the same from id, UniformOperation says whether they share one process code.
+    SET NOCOUNT ON;
+    UPDATE I SET IsFromInTarget = CASE WHEN B.ASSET_ID1 IS NULL THEN 0 ELSE 1 END,
+                 FromStreetNumber = B.STR_IDX, FromSegmentNumber = B.BLK_IDX
+      FROM Integration_SegmentSplitInput I LEFT JOIN BLOCK B ON B.ASSET_ID1 = I.FromAssetID;
+    UPDATE Integration_SegmentSplitInput
+       SET IsToInTarget = CASE WHEN EXISTS (SELECT 1 FROM BLOCK B WHERE B.ASSET_ID1 = Integration_SegmentSplitInput.ToAssetID) THEN 1 ELSE 0 END,
+           IsFromInSource = CASE WHEN EXISTS (SELECT 1 FROM _4a00b460_61f4_43de_b2c9_0a095efc7731 A WHERE A.Asset_Id = Integration_SegmentSplitInput.FromAssetID) THEN 1 ELSE 0 END;
+    UPDATE I SET IsToInSource = CASE WHEN A.Asset_Id IS NULL THEN 0 ELSE 1 END,
+                 ToStreetNumber = A.Segment_or_Group_Name, ToSegmentNumber = A.Segment_Number,
+                 ToStartChainage = A.Start_Chainage, ToEndChainage = A.End_Chainage
+      FROM Integration_SegmentSplitInput I LEFT JOIN _4a00b460_61f4_43de_b2c9_0a095efc7731 A ON A.Asset_Id = I.ToAssetID;
+    UPDATE Integration_SegmentSplitInput
+       SET ProcessCode = CASE WHEN FromAssetID IS NULL OR ToAssetID IS NULL THEN 0
+                              WHEN IsFromInTarget = 0 OR IsToInSource = 0 THEN 0
+                              WHEN IsToInTarget = 0 THEN 1
+                              ELSE 2 END,
+           Remarks = CASE WHEN FromAssetID IS NULL OR ToAssetID IS NULL THEN 'Asset id missing'
+                          WHEN IsFromInTarget = 0 THEN 'From asset id not in PMS'
+                          WHEN IsToInSource = 0 THEN 'To asset id not in source'
+                          WHEN IsToInTarget = 0 THEN 'New segment'
+                          ELSE 'Existing segment' END;
+    UPDATE Integration_SegmentSplitInput
+       SET NumberOfSegments = (SELECT COUNT(*) FROM Integration_SegmentSplitInput S WHERE S.FromAssetID = Integration_SegmentSplitInput.FromAssetID),
+           UniformOperation = CASE WHEN (SELECT COUNT(DISTINCT S.ProcessCode) FROM Integration_SegmentSplitInput S WHERE S.FromAssetID = Integration_SegmentSplitInput.FromAssetID) = 1 THEN 1 ELSE 0 END;
+END
+GO
+
 -- ------------------------------------------------------------------ valuation archives (frmFinancialYearArchivePrompt_2)
 DROP PROCEDURE IF EXISTS [dbo].[VALUE_PAV_ARCHIVE_PROCESS];
 CREATE PROCEDURE [dbo].[VALUE_PAV_ARCHIVE_PROCESS] @FIN_YEAR INT, @COMMENT VARCHAR(4000)

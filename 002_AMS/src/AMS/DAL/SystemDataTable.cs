@@ -752,7 +752,7 @@ namespace AMS.DAL
 		internal void SetMetadata(Metadata Metadata, bool ResetValidatedFlag = true)
 		{
 			Metadata.Service = this;
-			_Properties = Metadata.SerialiseToBinary<Metadata>();
+			_Properties = Metadata.ToBinary();
 
 			Modified(ResetValidatedFlag);
 		}
@@ -854,10 +854,10 @@ namespace AMS.DAL
 				else
 				{ 
 					FileTools Tools = new FileTools();
-					System.Data.DataTable TestDataTable;
+					Metadata TestDataTable;
 					try
 					{
-						TestDataTable = Tools.AnalyseDataInputFile(Path, this.RESTServer_ID.ServerType, Sheet, RefreshRowNumber: true);
+						TestDataTable = Tools.AnalyseDataInputFile(Path, this.RESTServer_ID.ServerType, Sheet);
 						if (TestDataTable != null)
 						{
 							SetValidated();
@@ -1029,11 +1029,11 @@ namespace AMS.DAL
 
 				// Indexes are dropped before the flags are deleted and recreated, then rebuilt
 				// before the flags are reset. Index steps run silently.
-				Metadata.RunQuery(IntegrationQueryType.DropIndexes, Silent: true, SubmitType: IntegrationSubmitType.All);
-				Metadata.RunQuery(IntegrationQueryType.DeleteFlags, Silent: false, SubmitType: IntegrationSubmitType.All);
-				Metadata.RunQuery(IntegrationQueryType.CreateFlags, Silent: false, SubmitType: IntegrationSubmitType.All);
-				Metadata.RunQuery(IntegrationQueryType.CreateIndexes, Silent: true, SubmitType: IntegrationSubmitType.All);
-				Metadata.RunQuery(IntegrationQueryType.ResetFlags, Silent: false, SubmitType: IntegrationSubmitType.All);
+				Metadata.RunQuery(IntegrationQueryType.DropIndexes, QuietMode: true, SubmitType: IntegrationSubmitType.All);
+				Metadata.RunQuery(IntegrationQueryType.DeleteFlags, QuietMode: false, SubmitType: IntegrationSubmitType.All);
+				Metadata.RunQuery(IntegrationQueryType.CreateFlags, QuietMode: false, SubmitType: IntegrationSubmitType.All);
+				Metadata.RunQuery(IntegrationQueryType.CreateIndexes, QuietMode: true, SubmitType: IntegrationSubmitType.All);
+				Metadata.RunQuery(IntegrationQueryType.ResetFlags, QuietMode: false, SubmitType: IntegrationSubmitType.All);
 
 				OK = true;
 			}

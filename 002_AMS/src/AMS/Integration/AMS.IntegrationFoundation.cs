@@ -85,6 +85,14 @@ namespace AMS.Integration
 		/// </summary>
 		[AMS.DAL.EnumElementInfo("AMS", Implemented = false, Description = "Application REST Services")] 
 		AMS = 100,
+		[AMS.DAL.EnumElementInfo("Other", Implemented = false, Description = "Other Data Files")]
+		Other = 6,
+		[AMS.DAL.EnumElementInfo("Database", Implemented = false, Description = "Database Tables")]
+		Database = 7,
+		[AMS.DAL.EnumElementInfo("ESRIREST", Implemented = false, Description = "ESRI REST Data File")]
+		ESRIREST = 8,
+		[AMS.DAL.EnumElementInfo("WebService", Implemented = false, Description = "Application Web Service")]
+		WebService = 9,
 	}
 
 	/// <summary>

@@ -840,10 +840,10 @@ namespace AMS.Integration
                 // Server types not listed here make no call and are reported as valid. If _Server
                 // is null, the resulting exception is shown and false is returned.
                 switch(_Server.ServerType) {
-                    case DAL.RESTServerType.ArcGIS:
+                    case RESTServerType.ArcGIS:
                         this.Get();
                         break;
-                    case DAL.RESTServerType.Cysalix:
+                    case RESTServerType.Cysalix:
                         this.Get("api/v2/auth");
                         break;
                 }

@@ -400,7 +400,7 @@ namespace AMS.Integration
                                     // WKT throws and fails the whole read.
                                     SqlGeometry SG = SqlGeometry.STGeomFromText(new System.Data.SqlTypes.SqlChars(Cell.Value.TextValue.ToCharArray()), 28354);
 
-                                    bool IsValid = SG.STIsValid();
+                                    bool IsValid = SG.STIsValid().IsTrue;
 
                                     // An invalid geometry leaves the column null rather than
                                     // failing the read.
@@ -536,7 +536,7 @@ namespace AMS.Integration
 
             // Comparison runs between removing and regenerating the system fields. Fields is
             // therefore compared without them.
-            MDT.RemoveSystemFields(null);
+            MDT.RemoveSystemFields((Metadata)null);
 
             foreach (MetadataField MD in Fields)
             {

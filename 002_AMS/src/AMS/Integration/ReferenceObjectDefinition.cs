@@ -129,7 +129,7 @@ namespace AMS.Integration
                     else
                     {
                         // A matched object comes off the deletion list so it survives.
-                        deletionList.Remove(r => r.ID.ToString() == targetObject.ID.ToString());
+                        deletionList.RemoveAll(r => r.ID.ToString() == targetObject.ID.ToString());
                         targetObject.Populate(sourceRecord);
                     }
                 }

@@ -112,7 +112,7 @@ namespace AMS.Integration
         hyper.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.Hypertext_Operations_ButtonClick);
         hyper.EndInit();
       }
-      Extension.AdjustColumns(gridSegments_View, AutoFill: true, BestFit: true, ColumnPanelOnly: false);
+      Extension.AdjustColumns(gridSegments_View);
       _SegmentDictionary = new Dictionary<decimal, SortedList<decimal, SegmentSplitInfo>>();
       _SegmentAssetIdDictionary = new Dictionary<string, SegmentSplitInfo>();
       foreach (SegmentSplitInfo ii in _SegmentList)
@@ -223,7 +223,7 @@ namespace AMS.Integration
       try
       {
         // True means the call returned without an exception.
-        DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "EXEC " + StoredProcedureName, Silent: false, ThrowsException: false);
+        DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "EXEC " + StoredProcedureName, RethrowException: false);
         OK = true;
       }
       catch (Exception e)
@@ -243,7 +243,7 @@ namespace AMS.Integration
       SegmentSplitDictionary = new Dictionary<string, SortedList<int, IntegrationSplitAsset>>();
       DataTable dt = DataConnector.GetTable(SystemPersistenceStores.PMS_Main, sql, false);
       bindingSourceSplit.DataSource = dt;
-      Extension.AdjustColumns(gridSplit_View, AutoFill: true, BestFit: false, ColumnPanelOnly: false);
+      Extension.AdjustColumns(gridSplit_View);
       foreach (DataRow dr in dt.Rows)
       {
         IntegrationSplitAsset sp = ReadSplitData(dr);
@@ -308,7 +308,7 @@ namespace AMS.Integration
       }
       try
       {
-        DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, sb.ToString(), Silent: false, ThrowsException: false);
+        DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, sb.ToString(), RethrowException: false);
       }
       catch (Exception ex)
       {
@@ -495,7 +495,7 @@ namespace AMS.Integration
             foreach (SegmentOperation so in ss.Operations.OperationList)
             {
               statement = so.GetStatement();
-              DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, statement, Silent: true, ThrowsException: false);
+              DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, statement, RethrowException: false);
               numCompleted++;
             }
           }
@@ -556,7 +556,7 @@ namespace AMS.Integration
             foreach (SegmentOperation so in ss.Operations.OperationList)
             {
               statement = so.GetStatement();
-              DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, statement, Silent: true, ThrowsException: false);
+              DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, statement, RethrowException: false);
               numCompleted++;
             }
           }
@@ -632,7 +632,7 @@ namespace AMS.Integration
       gridCode_View.BeginUpdate();
       // Import replaces the whole table. The server rows are deleted and the dataset reloaded
       // empty before the spreadsheet rows are appended.
-      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "DELETE FROM Integration_CodeListChange", Silent: false, ThrowsException: false);
+      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "DELETE FROM Integration_CodeListChange", RethrowException: false);
       LoadCodeChangeRecords();
       gridCode_View.EndUpdate();
       try
@@ -762,7 +762,7 @@ namespace AMS.Integration
       // When no statement was built, the query and the reload are both skipped.
       if (sb.Length > 0)
       {
-        DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, sb.ToString(), Silent: false, ThrowsException: false);
+        DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, sb.ToString(), RethrowException: false);
         LoadCodeChangeRecords();
         gridCode_View.RefreshData();
         gridCode.RefreshDataSource();
@@ -848,7 +848,7 @@ namespace AMS.Integration
     /// </summary>
     void ProcessSegmentDataChangeRecords()
     {
-      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "EXEC Integration_AssetIDChangeProcess;", Silent: false, ThrowsException: false);
+      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "EXEC Integration_AssetIDChangeProcess;", RethrowException: false);
       LoadSegmentDataChangeRecords();
     }
 
@@ -857,7 +857,7 @@ namespace AMS.Integration
     /// </summary>
     void SubmitSegmentDataChangeRecords()
     {
-      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "EXEC Integration_AssetIDChangeSubmit;", Silent: false, ThrowsException: false);
+      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "EXEC Integration_AssetIDChangeSubmit;", RethrowException: false);
       // Processing runs again after submit so the flags and the grid reflect the submitted state.
       ProcessSegmentDataChangeRecords();
     }
@@ -885,7 +885,7 @@ namespace AMS.Integration
       WinFormTools.ShowProgressPanel(this);
       // Import replaces all asset ID change records.
       string sql = "DELETE FROM[dbo].[Integration_AssetIDChange]";
-      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, sql, Silent: false, ThrowsException: false);
+      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, sql, RethrowException: false);
       LoadSegmentDataChangeRecords();
 
       // Load Spreadsheet into grid edit
@@ -1009,7 +1009,7 @@ namespace AMS.Integration
     /// </summary>
     void ProcessSegmentSplitInputRecords()
     {
-      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "EXEC Integration_SegmentSplitInputProcess;", Silent: false, ThrowsException: false);
+      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "EXEC Integration_SegmentSplitInputProcess;", RethrowException: false);
       LoadSegmentSplitInputRecords();
     }
 
@@ -1028,7 +1028,7 @@ namespace AMS.Integration
       gridSplit_View.BeginUpdate();
       // Import replaces all split input records. Only the two asset ID columns come from the
       // sheet.
-      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "DELETE FROM Integration_SegmentSplitInput", Silent: false, ThrowsException: false);
+      DataConnector.ExecuteQuery(SystemPersistenceStores.PMS_Main, "DELETE FROM Integration_SegmentSplitInput", RethrowException: false);
       LoadSegmentSplitInputRecords();
       gridSplit_View.EndUpdate();
       try
@@ -1110,7 +1110,7 @@ namespace AMS.Integration
     void LoadOrphanPMSSegmentsList()
     {
       gridOrphan.DataSource = DataConnector.GetTable(SystemPersistenceStores.PMS_Main, "SELECT *, ' ' '_' FROM Integration_OrphanPMSSegments", false);
-      Extension.AdjustColumns(gridOrphan_View, AutoFill: true, BestFit: true, ColumnPanelOnly: false);
+      Extension.AdjustColumns(gridOrphan_View);
     }
 
     bool CreateOrphanPMSSegmentsList()
@@ -1146,7 +1146,7 @@ namespace AMS.Integration
     {
       // Rows with no source segment number sort by their target segment number.
       gridExclusion.DataSource = DataConnector.GetTable(SystemPersistenceStores.PMS_Main, "SELECT * FROM Integration_ExclusionList ORDER BY StreetNumber, ISNULL(SegmentNumber_Source, SegmentNumber_Target)", false);
-      Extension.AdjustColumns(gridExclusion_View, AutoFill: true, BestFit: false, ColumnPanelOnly: false);
+      Extension.AdjustColumns(gridExclusion_View);
     }
 
     bool CreateStreetExclusionList()
@@ -1224,16 +1224,16 @@ namespace AMS.Integration
           + "  \r\n    AND a.Segment_or_Group_Name_$IsValid = 1\r\n  ORDER BY a.Segment_Number";
 
         gridSplitList.DataSource = DataConnector.GetTable(SystemPersistenceStores.PMS_Main, sql, false);
-        Extension.AdjustColumns(gridViewSplitList, AutoFill: true, BestFit: false, ColumnPanelOnly: false);
+        Extension.AdjustColumns(gridViewSplitList);
 
         gridChangeList.DataSource = DataConnector.GetTable(SystemPersistenceStores.PMS_Main, sql2, false);
-        Extension.AdjustColumns(gridViewChangeList, AutoFill: true, BestFit: false, ColumnPanelOnly: false);
+        Extension.AdjustColumns(gridViewChangeList);
 
         gridPMSList.DataSource = DataConnector.GetTable(SystemPersistenceStores.PMS_Main, sql3, false);
-        Extension.AdjustColumns(gridViewPMSList, AutoFill: true, BestFit: false, ColumnPanelOnly: false);
+        Extension.AdjustColumns(gridViewPMSList);
 
         gridSource.DataSource = DataConnector.GetTable(SystemPersistenceStores.PMS_Main, sql4, false);
-        Extension.AdjustColumns(gridViewSource, AutoFill: true, BestFit: false, ColumnPanelOnly: false);
+        Extension.AdjustColumns(gridViewSource);
         WinFormTools.CloseProgressPanel();
         // The split button is shown only after a street has been loaded, so the selected rows
         // refer to that street.

@@ -230,8 +230,8 @@ namespace AMS.Integration
             {
                 // For a whole package the selected rows are not exported. The selection only
                 // blocks an export when it is empty.
-                _ = package.PopulateDataTables(_UnitOfWork);
-                _ = package.PopulateReferenceObjects(_UnitOfWork);
+                package.PopulateDataTables(_UnitOfWork);
+                package.PopulateReferenceObjects(_UnitOfWork);
             }
             else
             {
@@ -244,7 +244,7 @@ namespace AMS.Integration
 
             // The panel closes before the file is written, and the save result is discarded.
             WinFormTools.CloseProgressPanel();
-            _ = AMS.Utilities.FileTools.SaveSystemObject(package, fileName);
+            AMS.Utilities.FileTools.SaveSystemObject(package, fileName);
         }
 
         internal void ShowTableInfo()
@@ -379,7 +379,7 @@ namespace AMS.Integration
 
         private void frmSystemTableDefinition_FormClosing(object sender, FormClosingEventArgs e)
         {
-            _ = WinFormTools.DeactivateForm(Name, EntityGroups.Undefined, TableDefinitionFilters.Undefined);
+            WinFormTools.DeactivateForm(Name, EntityGroups.Undefined, TableDefinitionFilters.Undefined);
         }
 
         public frmSystemTableDefinition()

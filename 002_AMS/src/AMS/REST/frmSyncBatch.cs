@@ -66,12 +66,12 @@ namespace AMS.REST
 			string fileName = string.Format("Batch#{0}_{1:yyyyMMdd_hhmm}", batchID,dataTimestamp);
 			// This exports the error grid as currently loaded, which holds only the focused
 			// batch's lines.
-			gridErrorLog.Export(AMS.DAL.RecordType.AssetMart, -1, "xls", fileName);
+			gridErrorLog.Export(DAL.RecordType.AssetMart, -1, "xls", fileName);
 		}
 
 		private void BtnNewRequest_Click(object sender, EventArgs e)
 		{
-			Integrator.ActivateLogger();
+			AMS.Integrator.ActivateLogger();
 		}
 
 		private void BtnSampleSet_Click(object sender, EventArgs e)
@@ -80,9 +80,9 @@ namespace AMS.REST
 			{
 				int millisecs = 1;
 				// The keys run from 1 to 100.
-				Integrator.ErrorLogger.AddMessage((i+millisecs).ToString(), 0, 0, string.Format("Error Message #{0}", i));
+				AMS.Integrator.ErrorLogger.AddMessage((i+millisecs).ToString(), 0, 0, string.Format("Error Message #{0}", i));
 			}
-			Integrator.ErrorLogger.CommitChanges();
+			AMS.Integrator.ErrorLogger.CommitChanges();
 		}
 		private void BtnShowConfiguration_Click(object sender, EventArgs e)
 		{

@@ -57,7 +57,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
+        public DefaultBoolean AllowGroup { get; set; }
         public DefaultBoolean AllowMerge { get; set; }
         public bool AllowMove { get; set; } = true;
         public bool AllowShowHide { get; set; } = true;
@@ -82,7 +82,7 @@ namespace DevExpress.XtraGrid.Columns
         public int ColumnSpan { get; set; }
         public int RowSpan { get; set; }
         public bool StartNewRow { get; set; }
-        public DefaultBoolean UseEditorColRowSpan { get; set; }
+        public bool UseEditorColRowSpan { get; set; }
         public DefaultBoolean Visible { get; set; }
     }
 

@@ -156,7 +156,7 @@ namespace AMS.REST.Datasets {
             private void InitClass() {
                 this.columnCreatedOn = new global::System.Data.DataColumn("CreatedOn", typeof(object), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCreatedOn);
-                this.columnID = new global::System.Data.DataColumn("ID", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
                 this.columnSourceSystem = new global::System.Data.DataColumn("SourceSystem", typeof(object), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSourceSystem);
@@ -214,10 +214,10 @@ namespace AMS.REST.Datasets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object ID {
+            public int ID {
                 get {
                     try {
-                        return ((object)(this[this.tableWebSyncRequest.IDColumn]));
+                        return ((int)(this[this.tableWebSyncRequest.IDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'WebSyncRequest\' is DBNull.", e);

@@ -61,7 +61,7 @@ namespace AMS.REST.Datasets {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        public partial class _WebSyncErrorLogDataTable : global::System.Data.TypedTableBase<_WebSyncErrorLogRow> {
+        public partial class _WebSyncErrorLogDataTable : global::System.Data.TypedTableBase<WebSyncErrorLogRow> {
             
             private global::System.Data.DataColumn columnAssetID;
             
@@ -143,20 +143,20 @@ namespace AMS.REST.Datasets {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public _WebSyncErrorLogRow this[int index] {
+            public WebSyncErrorLogRow this[int index] {
                 get {
-                    return ((_WebSyncErrorLogRow)(this.Rows[index]));
+                    return ((WebSyncErrorLogRow)(this.Rows[index]));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void Add_WebSyncErrorLogRow(_WebSyncErrorLogRow row) {
+            public void AddWebSyncErrorLogRow(WebSyncErrorLogRow row) {
                 this.Rows.Add(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public _WebSyncErrorLogRow New_WebSyncErrorLogRow() {
-                return ((_WebSyncErrorLogRow)(this.NewRow()));
+            public WebSyncErrorLogRow NewWebSyncErrorLogRow() {
+                return ((WebSyncErrorLogRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -202,24 +202,24 @@ namespace AMS.REST.Datasets {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new _WebSyncErrorLogRow(builder);
+                return new WebSyncErrorLogRow(builder);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
-                return typeof(_WebSyncErrorLogRow);
+                return typeof(WebSyncErrorLogRow);
             }
         }
         
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public partial class _WebSyncErrorLogRow : global::System.Data.DataRow {
+        public partial class WebSyncErrorLogRow : global::System.Data.DataRow {
             
             private _WebSyncErrorLogDataTable table_WebSyncErrorLog;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            internal _WebSyncErrorLogRow(global::System.Data.DataRowBuilder rb) : 
+            internal WebSyncErrorLogRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.table_WebSyncErrorLog = ((_WebSyncErrorLogDataTable)(this.Table));
             }
