@@ -54,7 +54,7 @@ namespace AMS
             }
             catch (Exception ex)
             {
-                ex.ShowInternalError(false);
+                WinFormTools.ShowInternalError(ex, false);
             }
         }
 

@@ -9,7 +9,7 @@ namespace AMS
         private const string _FORM_SECURITY_DESCRIPTOR_CODE_ = "data_AssetInspection";
         private const string _PROCESS_SECURITY_DESCRIPTOR_CODE_ = "process_AssetInspection";
 
-        private AMS.DAL.PermissionLevel _FormPermissions = AMS.DAL.PermissionLevel.NoAccess;
+        private AMS.DAL.PermissionLevel _FormPermissions = new AMS.DAL.PermissionLevel();   // a new level has no access until set
 
         private DevExpress.Xpo.UnitOfWork _UnitOfWork = null;
 

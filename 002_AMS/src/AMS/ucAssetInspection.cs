@@ -153,7 +153,7 @@ namespace AMS
             // whichever row comes back first.
             var rates = from price in new XPQuery<InspectionUnitRate>(_UnitOfWork)
                         where price.Inspection_ID.ID == nInspectionID && price.FromDate <= nInspectionDate && price.ToDate == null
-                        select new { price.UnitRateCost, price.UnitRateResource };
+                        select new { UnitRateCost = (double?)price.UnitRateCost, UnitRateResource = (double?)price.UnitRateResource };
             double Measurement = (double)vGridControl_Inspection.GetCellValue(rowMeasurement, RecordIndex);
 
             double nPlannedCost = 0, nPlannedResourceHours = 0;
@@ -889,7 +889,7 @@ namespace AMS
 
                 // Process the ID
                 if (currRecord.ID < 0)
-                    currRecord.ID = PersistenceTools.GetNextRecordID(KnownTables.AssetsDefect);
+                    currRecord.ID = PersistenceTools.GetNextRecordID(KnownTables.AssetDefect);
 
                 // The flag is set first because CommitChanges without force only commits when the
                 // flag is set.

@@ -124,7 +124,7 @@ namespace AMS
         // never saved with a negative key.
         if (amType.ID < 0)
         {
-          amType.ID = PersistenceTools.GetNextRecordID((short)KnownTables.AssetMeasurementType);
+          amType.ID = PersistenceTools.GetNextRecordID(KnownTables.AssetMeasurementType);
         }
         
         // Forced, because a confirmed row never sets _HasChangesToSave, yet each confirmed row
@@ -144,7 +144,7 @@ namespace AMS
       // The designer gets no unit of work and no data.
       if (UsageMode.DesignTime) { return; }
 
-      _UnitOfWork = PersistenceTools.GetUnitOfWork(value_create_if_does_not_exist: true);
+      _UnitOfWork = PersistenceTools.GetUnitOfWork(true);
       // Registered in components so Dispose also releases the unit of work.
       this.components.Add(_UnitOfWork);
 

@@ -131,7 +131,7 @@ namespace AMS
                                 where asset.ID == _Asset_ID
                                 select new
                                 {
-                                    TypeID = assetDefinition.TreatmentType_ID.ID
+                                    TypeID = (int?)assetDefinition.TreatmentType_ID.ID
                                 };
 
                 // TypeID is -1 when the asset definition cannot be found or has no treatment type.
@@ -236,8 +236,8 @@ namespace AMS
                                    price.ToDate == null
                              select new
                              {
-                                 Cost = price.UnitRateCost,
-                                 ResourceHours = price.UnitRateResource
+                                 Cost = (double?)price.UnitRateCost,
+                                 ResourceHours = (double?)price.UnitRateResource
                              };
 
             double Measurement = (double)vGridControl_Treatment.GetCellValue(rowMeasurement, RecordIndex);
@@ -353,10 +353,10 @@ namespace AMS
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
             // Setting Asset_ID keeps the new row inside the collection's Asset_ID criteria. New
-            // treatments start today with status Awaiting.
+            // treatments start today with status Waiting.
             view.SetRowCellValue(e.RowHandle, colTreatment_AssetID, _Asset_ID);
             view.SetRowCellValue(e.RowHandle, colTreatment_StartDate, DateTime.Today);
-            view.SetRowCellValue(e.RowHandle, colTreatment_ProcessStateID, (int)ProcessStates.Awaiting);
+            view.SetRowCellValue(e.RowHandle, colTreatment_ProcessStateID, (int)ProcessStates.Waiting);
         }
         // Summary 
         //   This method validates changes that are outside unit of work but maintained by a session
@@ -479,7 +479,7 @@ namespace AMS
         private void gridView_TreatedDefect_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
-            view.SetRowCellValue(e.RowHandle, colDefectTreatment_ProcessStateID, (int)ProcessStates.Awaiting);
+            view.SetRowCellValue(e.RowHandle, colDefectTreatment_ProcessStateID, (int)ProcessStates.Waiting);
 
         }
 

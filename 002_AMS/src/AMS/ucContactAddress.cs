@@ -40,7 +40,7 @@ namespace AMS
 
             #region Lookups
 
-            viewContactStatus.Criteria = new BinaryOperator( "CodeTable_ID", (int)KnownTables.ContactStatus );
+            viewContactStatus.Criteria = new BinaryOperator( "CodeTable_ID", CodeLists.ContactStatus );
             viewContactStatus.Session = _UnitOfWork;
             // The status lookup may still be loading when the form first shows.
             viewContactStatus.LoadAsync();

@@ -249,7 +249,7 @@ namespace AMS
 				// A negative ID marks a row with no record ID yet. It gets the next ID before the
 				// save.
 				if (_objDefectTreatment.ID < 0)
-					_objDefectTreatment.ID = PersistenceTools.GetNextRecordID(KnownTables._DefectTreatmentFactor);
+					_objDefectTreatment.ID = PersistenceTools.GetNextRecordID(KnownTables.DefectTreatmentFactor);
 
 				_HasChangesToSave = true;
 				// Each valid row is saved at once, so DataChangedEvent fires once per accepted

@@ -203,7 +203,7 @@ namespace AMS
                     // A negative ID marks a record with no key yet. Keys must be assigned before
                     // CommitChanges so the defect and its seeded severities are saved with their
                     // real IDs.
-                    Data.ID = PersistenceTools.GetNextRecordID(KnownTables.Defects);
+                    Data.ID = PersistenceTools.GetNextRecordID(KnownTables.Defect);
                 }
                 if (Data.DefectSeverities != null)
                 {
@@ -211,7 +211,7 @@ namespace AMS
                     {
                         if (Severity.ID < 0)
                         {
-                            Severity.ID = PersistenceTools.GetNextRecordID(KnownTables.DefectSeverities);
+                            Severity.ID = PersistenceTools.GetNextRecordID(KnownTables.DefectSeverity);
                         }
                     }
                 }
@@ -343,7 +343,7 @@ namespace AMS
                 // --------------------
                 if (Data.ID < 0)
                 {
-                    Data.ID = PersistenceTools.GetNextRecordID(KnownTables.DefectSeverities);
+                    Data.ID = PersistenceTools.GetNextRecordID(KnownTables.DefectSeverity);
                 }
                 // --------------------
                 _HasChangesToSave = true;

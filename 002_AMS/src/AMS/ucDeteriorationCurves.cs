@@ -119,7 +119,7 @@ namespace AMS
             }
             else view.SetColumnError(colMethod_Name, null);
           
-            if (m.DeteriorationType == DeteriorationTypes.Unknown)
+            if (m.DeteriorationType == DeteriorationTypes.Undefined)
             {
                 view.SetColumnError(colMethod_DetType, "Deterioration Type is a mandatory field.");
                 e.Valid = false;
@@ -130,7 +130,7 @@ namespace AMS
             {
                 // A negative ID marks a row that has no record ID yet. It takes the next ID for
                 // the table before the first save.
-                if (m.ID < 0) m.ID = PersistenceTools.GetNextRecordID(KnownTables.DeteriorationMethods);
+                if (m.ID < 0) m.ID = PersistenceTools.GetNextRecordID(KnownTables.DeteriorationMethod);
                 // Forced, so each valid row is saved at once, even if no change was flagged.
                 CommitChanges( true );
             }

@@ -583,7 +583,7 @@ namespace AMS
             TreeListNode treeListNode2 = treeAssetDefinition.AppendNode(null, treeListNode);
             _AssetDefinition = (AssetDefinition)collAssetDefinition[treeListNode2.Id];
             // The key comes from the table's record sequence, not from the database on insert.
-            _AssetDefinition.ID = PersistenceTools.GetNextRecordID(KnownTables.AssetDefinitions);
+            _AssetDefinition.ID = PersistenceTools.GetNextRecordID(KnownTables.AssetDefinition);
             if (treeListNode == null)
             {
                 _AssetDefinition.ParentID = null;
@@ -1355,7 +1355,7 @@ namespace AMS
         {
             try
             {
-                frmEntityFormDesign frmEntityFormDesign = (frmEntityFormDesign)WinFormTools.ActivateForm(null, typeof(frmEntityFormDesign), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, Mapping.MapActivationModes.Standard, null, null, -1, null, true);
+                frmCustomiseDataForm frmEntityFormDesign = (frmCustomiseDataForm)WinFormTools.ActivateForm(null, typeof(frmCustomiseDataForm), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, Mapping.MapActivationModes.Standard, null, null, -1, null, true);
                 frmEntityFormDesign.AssetDefinitionID = _AssetDefinition.ID;
             }
             catch (Exception ex)

@@ -313,7 +313,7 @@ namespace AMS
 
             if (WinFormTools.IsFormActive(null, typeof(frmMapMain)))
             {
-                WinFormTools.ActivateForm(null, typeof(frmMapMain), MapActivationModes.Standard);
+                WinFormTools.ActivateForm(null, typeof(frmMapMain), MapActivationMode: MapActivationModes.Standard);
                 AssetMapFeatureInfo feature = new AssetMapFeatureInfo();
                 feature.LayerID = _AssetDefinition.MapLayer_ID.ID;
                 feature.SystemTableID = MapSystemTables.FacilityAsset;
@@ -325,7 +325,7 @@ namespace AMS
                 // Subscribe before activating the map form, so a listening event raised while the
                 // form opens is not missed.
                 EventPublisher.FormIsListeningEvent += new EventHandler<AMS.DAL.FormEventArgs>(EventPublisher_MapFormIsListening);
-                WinFormTools.ActivateForm(null, typeof(frmMapMain), MapActivationModes.Standard);
+                WinFormTools.ActivateForm(null, typeof(frmMapMain), MapActivationMode: MapActivationModes.Standard);
             }
         }
 

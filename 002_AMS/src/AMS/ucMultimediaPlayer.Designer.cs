@@ -89,7 +89,7 @@ namespace AMS
 			{
 				if (current.ID < 0)
 				{
-					current.ID = PersistenceTools.GetNextRecordID(KnownTables.MultimediaPlayers);
+					current.ID = PersistenceTools.GetNextRecordID(KnownTables.MultimediaPlayer);
 				}
 
 				_UnitOfWork.CommitChanges();

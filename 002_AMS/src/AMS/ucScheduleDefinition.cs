@@ -9,7 +9,7 @@ namespace AMS
     /// schedule of one schedule definition type, on two tabs. The asset definition sets the
     /// inspection and treatment types first, then the schedule type, which loads both.
     /// </summary>
-    internal partial class ucScheduleDefinition : XtraUserControl
+    internal partial class ucScheduleDefinition : XtraUserControl, IAssetControlExtension
     {
         private bool _IsReadOnly;
 

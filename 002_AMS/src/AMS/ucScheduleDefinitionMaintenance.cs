@@ -204,7 +204,7 @@ namespace AMS
                     // A row conflicts when another active row has the same status and treatment, a
                     // different ID, and an RPN less than 1 away. For example, 5.0 and 5.6
                     // conflict, but 5.0 and 6.0 do not.
-                    if (schedDef.ProcessState_ID.isInState(ProcessStates.Active) == true
+                    if (ProcessTools.isInState(schedDef.ProcessState_ID, ProcessStates.Active) == true
                         && schedDef.ProcessState_ID.ID== schedule.ProcessState_ID.ID
                         && schedDef.Treatment_ID.ID==schedule.Treatment_ID.ID
                         && Math.Abs(schedDef.RiskPriorityNumber - schedule.RiskPriorityNumber) < 1

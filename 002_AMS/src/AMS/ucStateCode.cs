@@ -69,7 +69,7 @@ namespace AMS
 			if (e.Valid)
 			{
 				// Assign new id
-				if (state.ID < 0) state.ID = PersistenceTools.GetNextRecordID(KnownTables.States);
+				if (state.ID < 0) state.ID = PersistenceTools.GetNextRecordID(KnownTables.ProcessState);
 				// Every valid row is saved at once, with no separate save step.
 				this.CommitChanges();
 			}

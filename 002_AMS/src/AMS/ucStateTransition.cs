@@ -135,7 +135,7 @@ namespace AMS
 			{
 				// A negative ID marks a row not yet stored, so it takes the next table ID before
 				// the commit.
-				if (_recTransition.ID < 0) { _recTransition.ID = PersistenceTools.GetNextRecordID(KnownTables.PROCESSSTATETRANSITIONS); }
+				if (_recTransition.ID < 0) { _recTransition.ID = PersistenceTools.GetNextRecordID(KnownTables.ProcessStateTransition); }
 				// Forced, because editing a cell never sets the pending-changes flag.
 				CommitChanges(true);
 			}

@@ -170,7 +170,7 @@ namespace AMS
             Treatment record = (Treatment)e.Row;
 
             // treatment type
-            if (record.Type == TreatmentTypes.None)
+            if (record.Type == TreatmentTypes.NotDefined)
             {
                 view.SetColumnError(colTreatment_Type, "Treatment type is a mandatory field");
                 e.Valid = false;

@@ -130,7 +130,7 @@ namespace AMS {
             if (_FormPermissions.Denied) return;
 
             CriteriaOperator op = null;
-            if (_DocumentParentRecordType != DocumentParentRecordTypes.NotSpecified) {
+            if (_DocumentParentRecordType != DocumentParentRecordTypes.Undefined) {
                 op = new BinaryOperator("ParentRecordType", _DocumentParentRecordType);
             }
 
@@ -143,7 +143,7 @@ namespace AMS {
 
             //Additional filter for display
             CriteriaOperator additionalOp = null;
-            // UsedAsset and NotSpecified have no case here, so they add no group filter and rows
+            // UsedAsset and Undefined have no case here, so they add no group filter and rows
             // of every group load.
             switch (_DocumentDisplayFilter) {
                 case DocumentDisplayFilter.ConditionSurvey:
@@ -169,7 +169,7 @@ namespace AMS {
         public bool PopulateDocumentGroupList() {
             // Until both the filter and the record type are set, the lookup keeps its previous
             // data source and the method returns false.
-            if (_DocumentDisplayFilter == DocumentDisplayFilter.NotSpecified || _DocumentParentRecordType == DocumentParentRecordTypes.NotSpecified) {
+            if (_DocumentDisplayFilter == DocumentDisplayFilter.Undefined || _DocumentParentRecordType == DocumentParentRecordTypes.Undefined) {
                 return false;
             }
 

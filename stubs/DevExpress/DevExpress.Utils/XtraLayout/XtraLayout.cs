@@ -34,7 +34,6 @@ namespace DevExpress.XtraLayout.Resizing
 
 namespace DevExpress.XtraLayout
 {
-    public enum TextLocation { Default, Top, Left, Bottom, Right }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, UseDefaultSettings }
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
     public enum SplitterItemResizeMode { Default, OnlyLeftTop, AllControls }
@@ -56,7 +55,7 @@ namespace DevExpress.XtraLayout
         public int Width { get => Size.Width; set => Size = new Size(value, Size.Height); }
         public int Height { get => Size.Height; set => Size = new Size(Size.Width, value); }
         public bool TextVisible { get; set; } = true;
-        public TextLocation TextLocation { get; set; }
+        public DevExpress.Utils.Locations TextLocation { get; set; }
         public Size TextSize { get; set; }
         public int TextToControlDistance { get; set; } = 5;
         public TextAlignModeItem TextAlignMode { get; set; }
@@ -318,7 +317,7 @@ namespace DevExpress.XtraLayout
                 {
                     var measured = TextRenderer.MeasureText(li.Text, Font);
                     var ts = li.TextSize.Width > 0 ? li.TextSize : measured;
-                    bool top = li.TextLocation == TextLocation.Top;
+                    bool top = li.TextLocation == DevExpress.Utils.Locations.Top;
                     if (top)
                     {
                         captions.Add((new Rectangle(content.X, content.Y, content.Width, ts.Height), li.Text, false));
