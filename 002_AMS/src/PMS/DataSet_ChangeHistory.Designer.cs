@@ -466,7 +466,7 @@ namespace PMS.DataSet_ChangeHistoryTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(DataSet_ChangeHistory.ChangeHistoryDataTable dataTable, int STR_IDX, int BLK_IDX) {
+        public virtual int Fill(DataSet_ChangeHistory.ChangeHistoryDataTable dataTable, decimal STR_IDX, decimal BLK_IDX) {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand("SELECT [ID], [STR_IDX], [BLK_IDX], [ChangeDate], [ChangeHistoryItem_ID], [Remarks] FROM [ChangeHistory] WHERE [STR_IDX] = @STR_IDX AND [BLK_IDX] = @BLK_IDX ORDER BY [ChangeDate] DESC", this.Connection);
             command.Parameters.AddWithValue("@STR_IDX", ((object)(STR_IDX)) ?? global::System.DBNull.Value);
             command.Parameters.AddWithValue("@BLK_IDX", ((object)(BLK_IDX)) ?? global::System.DBNull.Value);

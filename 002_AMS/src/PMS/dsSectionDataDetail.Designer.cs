@@ -1271,6 +1271,12 @@ namespace PMS {
             
             private global::System.Data.DataColumn columnBASE_THICK_C;
             
+            private global::System.Data.DataColumn columnSTR_IDX;
+            
+            private global::System.Data.DataColumn columnBLK_IDX;
+            
+            private global::System.Data.DataColumn columnYEAR_CONS;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public STRUCTURESDataTable() {
                 this.TableName = "STRUCTURES";
@@ -1336,6 +1342,27 @@ namespace PMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STR_IDXColumn {
+                get {
+                    return this.columnSTR_IDX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BLK_IDXColumn {
+                get {
+                    return this.columnBLK_IDX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YEAR_CONSColumn {
+                get {
+                    return this.columnYEAR_CONS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1382,6 +1409,9 @@ namespace PMS {
                 this.columnBASE_CODE_L = base.Columns["BASE_CODE_L"];
                 this.columnBASE_CODE_R = base.Columns["BASE_CODE_R"];
                 this.columnBASE_THICK_C = base.Columns["BASE_THICK_C"];
+                this.columnSTR_IDX = base.Columns["STR_IDX"];
+                this.columnBLK_IDX = base.Columns["BLK_IDX"];
+                this.columnYEAR_CONS = base.Columns["YEAR_CONS"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1402,6 +1432,12 @@ namespace PMS {
                 base.Columns.Add(this.columnBASE_CODE_R);
                 this.columnBASE_THICK_C = new global::System.Data.DataColumn("BASE_THICK_C", typeof(object), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBASE_THICK_C);
+                this.columnSTR_IDX = new global::System.Data.DataColumn("STR_IDX", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR_IDX);
+                this.columnBLK_IDX = new global::System.Data.DataColumn("BLK_IDX", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBLK_IDX);
+                this.columnYEAR_CONS = new global::System.Data.DataColumn("YEAR_CONS", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnYEAR_CONS);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1626,6 +1662,81 @@ namespace PMS {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBASE_THICK_CNull() {
                 this[this.tableSTRUCTURES.BASE_THICK_CColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal STR_IDX {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableSTRUCTURES.STR_IDXColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'STR_IDX\' in table \'STRUCTURES\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSTRUCTURES.STR_IDXColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSTR_IDXNull() {
+                return this.IsNull(this.tableSTRUCTURES.STR_IDXColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSTR_IDXNull() {
+                this[this.tableSTRUCTURES.STR_IDXColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BLK_IDX {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableSTRUCTURES.BLK_IDXColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BLK_IDX\' in table \'STRUCTURES\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSTRUCTURES.BLK_IDXColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBLK_IDXNull() {
+                return this.IsNull(this.tableSTRUCTURES.BLK_IDXColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBLK_IDXNull() {
+                this[this.tableSTRUCTURES.BLK_IDXColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime YEAR_CONS {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableSTRUCTURES.YEAR_CONSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'YEAR_CONS\' in table \'STRUCTURES\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSTRUCTURES.YEAR_CONSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsYEAR_CONSNull() {
+                return this.IsNull(this.tableSTRUCTURES.YEAR_CONSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetYEAR_CONSNull() {
+                this[this.tableSTRUCTURES.YEAR_CONSColumn] = global::System.Convert.DBNull;
             }
         }
         

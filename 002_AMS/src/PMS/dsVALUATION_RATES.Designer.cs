@@ -531,7 +531,7 @@ namespace PMS.dsVALUATION_RATESTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int FillBy(dsVALUATION_RATES.VALUATION_RATESDataTable dataTable, int FIN_YEAR) {
+        public virtual int FillBy(dsVALUATION_RATES.VALUATION_RATESDataTable dataTable, decimal FIN_YEAR) {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand("SELECT [FIN_YEAR], [TYPE], [CODE], [UNITS], [UNIT_RATE], [LIFE], [RESIDUAL], [COMMENT] FROM [VALUATION_RATES] WHERE [FIN_YEAR] = @FIN_YEAR", this.Connection);
             command.Parameters.AddWithValue("@FIN_YEAR", ((object)(FIN_YEAR)) ?? global::System.DBNull.Value);
             this.Adapter.SelectCommand = command;
@@ -544,7 +544,7 @@ namespace PMS.dsVALUATION_RATESTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int FillByType(dsVALUATION_RATES.VALUATION_RATESDataTable dataTable, int FIN_YEAR, string TYPE) {
+        public virtual int FillByType(dsVALUATION_RATES.VALUATION_RATESDataTable dataTable, decimal FIN_YEAR, decimal TYPE) {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand("SELECT [FIN_YEAR], [TYPE], [CODE], [UNITS], [UNIT_RATE], [LIFE], [RESIDUAL], [COMMENT] FROM [VALUATION_RATES] WHERE [FIN_YEAR] = @FIN_YEAR AND [TYPE] = @TYPE", this.Connection);
             command.Parameters.AddWithValue("@FIN_YEAR", ((object)(FIN_YEAR)) ?? global::System.DBNull.Value);
             command.Parameters.AddWithValue("@TYPE", ((object)(TYPE)) ?? global::System.DBNull.Value);

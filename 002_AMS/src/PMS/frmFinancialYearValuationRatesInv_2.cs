@@ -386,14 +386,14 @@ namespace PMS
                     {
                         if (drRow["UNITS"] == null)
                         {
-                            columnVal = PMSDataConnector.pickValue(sql: "SELECT CASE ii.inv_code WHEN 'P' THEN 'Each' WHEN 'L' THEN 'Metre' ELSE 'Sq M' END FROM inventory_v5 i JOIN inv_type it on i.inv_item_code = it.inv_item_code and i.inv_type_code = it.inv_type_code JOIN inv_item ii on i.inv_item_code = ii.inv_item_code WHERE NOT EXISTS (SELECT * FROM valuation_rates_inv v WHERE v.inv_item_code = i.inv_item_code AND   v.inv_type_code = i.inv_type_code AND   v.fin_year = " + finYear + ") AND ii.inv_item_code='" + drRow["INV_ITEM_CODE"].ToString().Replace("'", "''") + "'");
+                            columnVal = PMSDataConnector.pickValue("SELECT CASE ii.inv_code WHEN 'P' THEN 'Each' WHEN 'L' THEN 'Metre' ELSE 'Sq M' END FROM inventory_v5 i JOIN inv_type it on i.inv_item_code = it.inv_item_code and i.inv_type_code = it.inv_type_code JOIN inv_item ii on i.inv_item_code = ii.inv_item_code WHERE NOT EXISTS (SELECT * FROM valuation_rates_inv v WHERE v.inv_item_code = i.inv_item_code AND   v.inv_type_code = i.inv_type_code AND   v.fin_year = " + finYear + ") AND ii.inv_item_code='" + drRow["INV_ITEM_CODE"].ToString().Replace("'", "''") + "'");
 
                             gvInvUnitRates.SetFocusedRowCellValue(colUNITS, columnVal); //units
                         }
 
                         if (drRow["UNIT_RATE"] == null)
                         {
-                            columnVal = PMSDataConnector.pickValue(sql: "SELECT it.REPLACE_COST FROM inventory_v5 i JOIN inv_type it on i.inv_item_code = it.inv_item_code and i.inv_type_code = it.inv_type_code JOIN inv_item ii on i.inv_item_code = ii.inv_item_code WHERE NOT EXISTS (SELECT * FROM valuation_rates_inv v WHERE v.inv_item_code = i.inv_item_code AND   v.inv_type_code = i.inv_type_code AND   v.fin_year = " + finYear + ")ii.INV_ITEM_CODE='" + drRow["INV_ITEM_CODE"].ToString().Replace("'", "''") + "' AND it.INV_TYPE_CODE='" + drRow["INV_TYPE_CODE"].ToString().Replace("'", "''") + "'");
+                            columnVal = PMSDataConnector.pickValue("SELECT it.REPLACE_COST FROM inventory_v5 i JOIN inv_type it on i.inv_item_code = it.inv_item_code and i.inv_type_code = it.inv_type_code JOIN inv_item ii on i.inv_item_code = ii.inv_item_code WHERE NOT EXISTS (SELECT * FROM valuation_rates_inv v WHERE v.inv_item_code = i.inv_item_code AND   v.inv_type_code = i.inv_type_code AND   v.fin_year = " + finYear + ")ii.INV_ITEM_CODE='" + drRow["INV_ITEM_CODE"].ToString().Replace("'", "''") + "' AND it.INV_TYPE_CODE='" + drRow["INV_TYPE_CODE"].ToString().Replace("'", "''") + "'");
 
                             if (columnVal.Length > 0)
                             {
@@ -404,7 +404,7 @@ namespace PMS
 
                         if (drRow["LIFE"] == null)
                         {
-                            columnVal = PMSDataConnector.pickValue(sql: "SELECT it.LIFE FROM inventory_v5 i JOIN inv_type it on i.inv_item_code = it.inv_item_code and i.inv_type_code = it.inv_type_code JOIN inv_item ii on i.inv_item_code = ii.inv_item_code WHERE NOT EXISTS (SELECT * FROM valuation_rates_inv v WHERE v.inv_item_code = i.inv_item_code AND   v.inv_type_code = i.inv_type_code AND   v.fin_year = " + finYear + ")ii.INV_ITEM_CODE='" + drRow["INV_ITEM_CODE"].ToString().Replace("'", "''") + "' AND it.INV_TYPE_CODE='" + drRow["INV_TYPE_CODE"].ToString().Replace("'", "''") + "'");
+                            columnVal = PMSDataConnector.pickValue("SELECT it.LIFE FROM inventory_v5 i JOIN inv_type it on i.inv_item_code = it.inv_item_code and i.inv_type_code = it.inv_type_code JOIN inv_item ii on i.inv_item_code = ii.inv_item_code WHERE NOT EXISTS (SELECT * FROM valuation_rates_inv v WHERE v.inv_item_code = i.inv_item_code AND   v.inv_type_code = i.inv_type_code AND   v.fin_year = " + finYear + ")ii.INV_ITEM_CODE='" + drRow["INV_ITEM_CODE"].ToString().Replace("'", "''") + "' AND it.INV_TYPE_CODE='" + drRow["INV_TYPE_CODE"].ToString().Replace("'", "''") + "'");
 
                             if (columnVal.Length > 0)
                             {
@@ -576,11 +576,11 @@ namespace PMS
 
 								if (PMSDataConnector.pickInt("SELECT COUNT(*) FROM FINANCE_SUBNETWORK_INVENTORY WHERE FIN_YEAR=" + previousYear.ToString()) > 0)
 								{
-									PMSDataConnector.ExecSQLProc(procName: "FINANCE_SUBNETWORK_INV_EXIST", val1, prmType1);
+									PMSDataConnector.ExecSQLProc("FINANCE_SUBNETWORK_INV_EXIST", val1, prmType1);
 								}
 								else
 								{
-									PMSDataConnector.ExecSQLProc(procName: "FINANCE_SUBNETWORK_INV", val1, prmType1);
+									PMSDataConnector.ExecSQLProc("FINANCE_SUBNETWORK_INV", val1, prmType1);
 								}
 
 							}
@@ -1301,8 +1301,8 @@ namespace PMS
 					{
 						string finYear = drRow["FIN_YEAR"].ToString();
 
-						PMSDataConnector.executeUpdate(sql: "DELETE FROM VALUATION_RATES_INV   FROM VALUATION_RATES_INV V  WHERE NOT EXISTS (  SELECT INV_ITEM_CODE, INV_TYPE_CODE  FROM INVENTORY_V5 I  WHERE V.INV_ITEM_CODE=I.INV_ITEM_CODE AND V.INV_TYPE_CODE=I.INV_TYPE_CODE)");
-						PMSDataConnector.executeUpdate(sql: "INSERT INTO valuation_rates_inv (fin_year,inv_item_code,inv_type_code,units,unit_rate,life,\"COMMENT\",checked) SELECT DISTINCT " + finYear + ",it.inv_item_code,it.inv_type_code, CASE ii.inv_code WHEN 'P' THEN 'Each' WHEN 'L' THEN 'Metre' ELSE 'Sq M' END, it.replace_cost,it.life,'Default Data',1 FROM inventory_v5 i JOIN inv_type it on i.inv_item_code = it.inv_item_code and i.inv_type_code = it.inv_type_code JOIN inv_item ii on i.inv_item_code = ii.inv_item_code WHERE NOT EXISTS (SELECT * FROM valuation_rates_inv v WHERE v.inv_item_code = i.inv_item_code AND   v.inv_type_code = i.inv_type_code AND   v.fin_year = " + finYear + ")");
+						PMSDataConnector.executeUpdate("DELETE FROM VALUATION_RATES_INV   FROM VALUATION_RATES_INV V  WHERE NOT EXISTS (  SELECT INV_ITEM_CODE, INV_TYPE_CODE  FROM INVENTORY_V5 I  WHERE V.INV_ITEM_CODE=I.INV_ITEM_CODE AND V.INV_TYPE_CODE=I.INV_TYPE_CODE)");
+						PMSDataConnector.executeUpdate("INSERT INTO valuation_rates_inv (fin_year,inv_item_code,inv_type_code,units,unit_rate,life,\"COMMENT\",checked) SELECT DISTINCT " + finYear + ",it.inv_item_code,it.inv_type_code, CASE ii.inv_code WHEN 'P' THEN 'Each' WHEN 'L' THEN 'Metre' ELSE 'Sq M' END, it.replace_cost,it.life,'Default Data',1 FROM inventory_v5 i JOIN inv_type it on i.inv_item_code = it.inv_item_code and i.inv_type_code = it.inv_type_code JOIN inv_item ii on i.inv_item_code = ii.inv_item_code WHERE NOT EXISTS (SELECT * FROM valuation_rates_inv v WHERE v.inv_item_code = i.inv_item_code AND   v.inv_type_code = i.inv_type_code AND   v.fin_year = " + finYear + ")");
 					}
 				}
 				dsFinYearValuationRatesInv1.Clear();
@@ -1421,7 +1421,7 @@ namespace PMS
                         {
                             MessageBox.Show("THE FINANCIAL SETTINGS FOR " + sFinYear + " HAVE NOT BEEN LOCKED DUE TO VALIDATION ERRORS!  A REPORT WILL NOW BE GENERATED WITH THE ERRORS");
 
-                            Utility.ShowPreview(new rptValidateFinDataLog(isInventory: true));
+                            Utility.ShowPreview(new rptValidateFinDataLog(true));
                         }
 
                     }

@@ -1222,7 +1222,7 @@ namespace PMS
 
             // The saved position and size are restored after content loading and are saved again
             // in FormClosing.
-            Extension.RestoreLocationAndSize(this);
+            AMS.Extension.RestoreLocationAndSize(this);
         }
 
         /// <summary>
@@ -1297,7 +1297,7 @@ namespace PMS
         private void frmSectionData_3_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The window is removed from the open-form registry by its Name.
-            Extension.SaveLocationAndSize(this);
+            AMS.Extension.SaveLocationAndSize(this);
             WinFormTools.DeactivateForm(this.Name, EntityGroups.Undefined, TableDefinitionFilters.Undefined);
         }
 

@@ -153,7 +153,7 @@ namespace PMS
         /// returns.
         /// </summary>
         private void gcSkid_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e) {
-            if (Extension.ConfirmDeleteRecordFromGrid(e, this, "Skid Resistance")) {
+            if (AMS.Extension.ConfirmDeleteRecordFromGrid(e, this, "Skid Resistance")) {
                 Application.DoEvents();
             }
         }
@@ -288,7 +288,7 @@ namespace PMS
 
 
         private void gcMiscellaneous_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e) {
-            if (Extension.ConfirmDeleteRecordFromGrid(e, this, "Segment Attribute (Miscellaneous)")) {
+            if (AMS.Extension.ConfirmDeleteRecordFromGrid(e, this, "Segment Attribute (Miscellaneous)")) {
                 Application.DoEvents();
             }
         }
@@ -342,7 +342,7 @@ namespace PMS
         #region Replacement Cost
 
         private void gcRepCost_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e) {
-            if (Extension.ConfirmDeleteRecordFromGrid(e, this, "Replacement Cost")) {
+            if (AMS.Extension.ConfirmDeleteRecordFromGrid(e, this, "Replacement Cost")) {
                 Application.DoEvents();
             }
         }
@@ -412,7 +412,7 @@ namespace PMS
         #region Crash Statistics
 
         private void gcCrashStatistics_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e) {
-            if (Extension.ConfirmDeleteRecordFromGrid(e, this, "Crash Statistics")) {
+            if (AMS.Extension.ConfirmDeleteRecordFromGrid(e, this, "Crash Statistics")) {
                 Application.DoEvents();
             }
         }
@@ -500,7 +500,7 @@ namespace PMS
         #region Other Planning Issues
 
         private void gcOtherPlanningIssues_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e) {
-            if (Extension.ConfirmDeleteRecordFromGrid(e, this, "Planning Issue")) {
+            if (AMS.Extension.ConfirmDeleteRecordFromGrid(e, this, "Planning Issue")) {
                 Application.DoEvents();
             }
         }

@@ -309,11 +309,11 @@ namespace PMS
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit1;
         private bool RoadChanged;
         /// <summary>
-        /// Timer resolves to System.Windows.Forms.Timer. Its Tick is raised on the UI thread
+        /// A System.Windows.Forms.Timer (PMS has a Timer class of its own). Its Tick is raised on the UI thread
         /// through the message loop, so handlers may touch controls directly. Ticks are delayed
         /// while that thread is busy and stop while Enabled is false.
         /// </summary>
-        private Timer tmrRoadChanged;
+        private System.Windows.Forms.Timer tmrRoadChanged;
         private DevExpress.XtraGrid.Columns.GridColumn colITEM_IDXActive;
         private DevExpress.XtraGrid.Columns.GridColumn colITEM_IDXHistorical;
         private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit3;

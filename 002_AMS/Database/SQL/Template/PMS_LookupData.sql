@@ -36,7 +36,7 @@ INSERT INTO ACCURACYDESCRIPTION (RATING, DESCRIPTION) VALUES (1, 'Very high'), (
 INSERT INTO LUP_PREDICTIONS_COLOURS (COLOUR_CODE, RED, GREEN, BLUE) VALUES ('1', 0, 128, 0), ('2', 144, 238, 144), ('3', 255, 255, 0), ('4', 255, 165, 0), ('5', 255, 0, 0);
 
 -- surface types 1 and 2 are named by the dashboards (CASE sur_type WHEN 1 THEN 'Seal' WHEN 2 THEN 'Asphalt')
-INSERT INTO LUP_SUR_TYPE (SUR_TYPE, DESCRIPTION) VALUES (1, 'Seal'), (2, 'Asphalt');
+INSERT INTO LUP_SUR_TYPE (SUR_TYPE, DESCRIPTION, SurfaceGroup_ID) VALUES (1, 'Seal', 1), (2, 'Asphalt', 2);
 INSERT INTO LUP_SUR_TYPES (SUR_CODE, SUR_TYPE, DESCRIP) VALUES ('SEAL', 1, 'Seal'), ('AC', 2, 'Asphalt');
 -- PTC is the routine maintenance treatment the works programme names
 INSERT INTO TREATMENTS (T_CODE, DESCRIP) VALUES ('PTC', 'ROUTINE MAINTENANCE');

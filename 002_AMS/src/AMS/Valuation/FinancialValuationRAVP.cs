@@ -1287,7 +1287,7 @@ namespace AMS.Valuation
 				_SurfaceGroup = new SurfaceGroup();
 				_ValuationRates = new ValuationRates(FinancialYear);
 				_PrevFinancial = new PreviousFinancial(FinancialYear - 1, GetPreviousFromStaging);
-				_Predictions = new Predictions(FinancialYear);
+				_Predictions = new Predictions(FinancialYear, 0);
 				_ChangeHistory = new ChangeHistory(_FinancialSettings.START_DATE, _FinancialSettings.END_DATE);
 				_TreatmentHistory = new TreatmentHistory(_FinancialSettings.START_DATE, _FinancialSettings.END_DATE);
 			}

@@ -92,6 +92,18 @@ namespace DevExpress.XtraEditors.Repository
             base.Assign(item);
             if (item is RepositoryItemLookUpEditBase l) { DataSource = l.DataSource; DisplayMember = l.DisplayMember; ValueMember = l.ValueMember; }
         }
+        /// <summary>The display value of the row whose ValueMember is keyValue and whose other key fields hold the other key values (null when none).</summary>
+        public object GetDisplayValueByMultipleKeyValues(object keyValue, object[] otherKeyValues, string[] otherKeyFields)
+        {
+            foreach (var r in Rows)
+            {
+                if (!SameKey(RowValue(r, ValueMember), keyValue)) continue;
+                bool all = true;
+                for (int i = 0; i < otherKeyFields.Length && all; i++) all = SameKey(RowValue(r, otherKeyFields[i]), otherKeyValues[i]);
+                if (all) return RowValue(r, DisplayMember);
+            }
+            return null;
+        }
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase

@@ -462,6 +462,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return write ? hive.CreateSubKey(p) : hive.OpenSubKey(p);
         }
 
+        /// <summary>Width of the row indicator column, in pixels (the grid shows the indicator as its row header).</summary>
+        public int IndicatorWidth { get; set; } = -1;
     }
 
 }
