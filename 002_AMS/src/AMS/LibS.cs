@@ -46,5 +46,13 @@ namespace AMS
 
             return tabs[Level];
         }
+
+        /// <summary>
+        /// One level (4 spaces), as the modelling messages indent their detail lines.
+        /// </summary>
+        internal static string Tab()
+        {
+            return Tab(1);
+        }
     }
 }

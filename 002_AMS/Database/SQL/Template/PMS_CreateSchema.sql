@@ -933,12 +933,10 @@ CREATE TABLE [dbo].[ModellingBatch] (
 CREATE TABLE [dbo].[ModellingErrorList] (
     [ModellingBatch_ID] INT NULL,
     [Segment_ID] INT NULL,
-    [PAVEMENTMODELLINGERROR_ID] INT NULL,
-    [PAVEMENTMODELLINGSOURCE_ID] INT NULL,
     [EffectiveYear] INT NULL,
-    [Remarks] VARCHAR(4000) NULL,
+    [Source_ID] INT NULL,
     [Error_ID] INT NULL,
-    [Source_ID] INT NULL
+    [Remarks] VARCHAR(4000) NULL
 );
 
 CREATE TABLE [dbo].[ModellingPredictions] (
@@ -1006,11 +1004,15 @@ CREATE TABLE [dbo].[ModellingRequest] (
 );
 
 CREATE TABLE [dbo].[ModellingSelectedTreatment] (
-    [MODELLINGBATCH_ID] INT NULL,
-    [SEGMENT_ID] INT NULL,
-    [YEAR] INT NULL,
-    [TREATMENT] VARCHAR(50) NULL,
-    [COST] FLOAT NULL
+    [ModellingBatch_ID] INT NULL,
+    [Segment_ID] INT NULL,
+    [ModellingYear] INT NULL,
+    [TreatmentCode] VARCHAR(50) NULL,
+    [TreatmentOption] INT NULL,
+    [Cost] FLOAT NULL,
+    [Benefit] FLOAT NULL,
+    [NetPresentValue] FLOAT NULL,
+    [BenefitCostRatio] FLOAT NULL
 );
 
 CREATE TABLE [dbo].[ModellingSetting] (

@@ -849,3 +849,339 @@ BEGIN
     SELECT @key, [ACCUM_DEP], [AGE], [ANNUAL_DEPRECIATION], [ASSESSMENT_DATE], [BLK_FRM_NO], [BLK_IDX], [BLK_TO_NO], [COMMENT], [COMMENT2], [COMMENT3], [CONDITION_ADJUST], [CONSTRUCTION_DATE], [DATE_ACQUIRED], [DIMENSION], [DISPOSAL_DATE], [DISPOSAL_VALUE], [END_CHAIN], [END_DATE], [FIN_YEAR], [HIERARCHY_DESC], [INV_COND_CODE], [INV_ITEM_CODE], [INV_TYPE_CODE], [ITEM_IDX], [LENGTH], [NET_VALUE_CHANGE], [NOMINAL_LIFE], [PERCENT_HEALTH], [PERCENT_HEALTH_AT_EOFY], [RECOVERED_RESIDUAL], [REMAIN_LIFE_AT_EOFY], [REMAIN_LIFE_PREV], [REPLACEMENT_COST], [RESIDUAL_PERCENT], [RESIDUAL_VALUE], [ROAD_NAME], [SANN], [SECTION], [SIDE], [START_CHAIN], [STR_IDX], [SUMREP], [SURVEY_DATE], [SWDV], [UNITS], [UNIT_RATE], [UNIT_RATE_PREV], [WDV_AT_EOFY], [WDV_AT_SOFY_NEW_RATES], [WDV_FRACTION_AT_EOFY], [WDV_FRACTION_PREV], [WDV_PREV] FROM VALUATION2_INV WHERE FIN_YEAR = @FIN_YEAR;
 END
 GO
+
+-- ------------------------------------------------------------------ pavement modelling (ProcessCache, ModellerHDM)
+-- A modelling run (PMS > Modelling > Initialisation, the life-cycle works programme) opens a request
+-- with ModellingInitialise, then per batch of segments reads them with ModellingRetrieveData (or
+-- ModellingRetrieveDataForScenario), bulk-copies its results into ModellingPredictions,
+-- ModellingErrorList, ModellingSelectedTreatment and ModellingSourceRecords, applies them with
+-- ModellingCommitChanges and closes the batch with ModellingFinalise. ProcessCache reads every result
+-- set by position and unboxes numbers by type, so the order and types below are those it reads.
+DROP PROCEDURE IF EXISTS [dbo].[ModellingInitialise];
+CREATE PROCEDURE [dbo].[ModellingInitialise] @UserId INT, @Scenario INT, @ModellingYear INT, @ModellingType INT, @BatchSize INT
+AS
+BEGIN
+    -- Opens a request for the user's sub-network: its segments are numbered into batches of
+    -- @BatchSize. Returns the settings and lookups of the run, then the request (id, number of
+    -- segments, first and last batch).
+    SET NOCOUNT ON;
+    DECLARE @Request_ID INT;
+    DECLARE @Size INT;
+    SET @Size = CASE WHEN ISNULL(@BatchSize, 0) < 1 THEN 1000 ELSE @BatchSize END;
+    INSERT INTO ModellingRequest (USERID, SCENARIO, MODELLINGYEAR, MODELLINGTYPE, BATCHSIZE, STARTED)
+    VALUES (@UserId, @Scenario, @ModellingYear, @ModellingType, @Size, GETDATE());
+    SET @Request_ID = SCOPE_IDENTITY();
+    INSERT INTO ModellingTargetList (MODELLINGREQUEST_ID, BATCHNUMBER, SEGMENT_ID)
+    SELECT @Request_ID, (ROW_NUMBER() OVER (ORDER BY B.STR_IDX, B.BLK_IDX) - 1) / @Size + 1, B.ID
+      FROM BLOCK B
+     WHERE EXISTS (SELECT 1 FROM SUB_NETWORK S WHERE S.SystemUser_ID = @UserId AND S.str_idx = B.STR_IDX AND S.blk_idx = B.BLK_IDX);
+
+    -- 1 modelling setting; roughness is kept in IRI (unit IR) or NAASRA counts, QI = 13 IRI
+    SELECT AUTHORITY, RAINFALL, ROUGH_UNIT, CAST(NUM_PREDICT_YRS AS NUMERIC(18,4)), CURRENCY, CAST(END_YEAR AS NUMERIC(18,4)),
+           CAST(SUR_AGE_DEDUCTPERYR AS NUMERIC(18,4)), CAST(MAX_SUR_AGE_DEDUCT AS NUMERIC(18,4)),
+           CAST(BASE_AGE_DEDUCTPERYR AS NUMERIC(18,4)), CAST(MAX_BASE_AGE_DEDUCT AS NUMERIC(18,4)), YEAR_TYPE,
+           CAST(SURFACEHEALTHINCLUDEDAGE AS VARCHAR(1)), CAST(MAXAGESPRAYSEAL AS NUMERIC(18,4)), CAST(MAXAGEASPHALT AS NUMERIC(18,4)),
+           CAST(MAXAGESLURRYSEAL AS NUMERIC(18,4)), CAST(MAXAGEOPENGRADE AS NUMERIC(18,4)),
+           CAST(CRACK_INIT_THRESHOLD AS NUMERIC(18,4)), CAST(STRIP_INIT_THRESHOLD AS NUMERIC(18,4)),
+           CAST(CASE WHEN ROUGH_UNIT = 'IR' THEN 0 ELSE 0.6233 END AS NUMERIC(18,4)),
+           CAST(CASE WHEN ROUGH_UNIT = 'IR' THEN 13 ELSE 0.4908 END AS NUMERIC(18,4)),
+           CAST(DISCOUNT AS NUMERIC(18,4))
+      FROM SITE_DATA;
+    -- 2 financial setting: the latest year
+    SELECT TOP 1 CAST(FIN_YEAR AS NUMERIC(18,0)), CAST(TERMINATINGSHCI AS NUMERIC(18,4)), CAST(TERMINATINGSHTI AS NUMERIC(18,4)),
+           CAST(TERMINATINGPHNI AS NUMERIC(18,4)), CAST(TERMINATINGPHRI AS NUMERIC(18,4))
+      FROM FINANCIAL_SETTINGS_PAV ORDER BY FIN_YEAR DESC;
+    -- 3 treatments
+    SELECT T_CODE, CAST(OP_NO AS NUMERIC(18,0)), T_TYPE, CAST(TYPE AS NUMERIC(18,0)), SUR_CODE, CAST(MIN_INTERVAL AS NUMERIC(18,0)),
+           CAST(LAST_YEAR AS NUMERIC(18,0)), CAST(STRENGTH AS NUMERIC(18,4)), CAST(THICK AS NUMERIC(18,0)), CAST(COST AS NUMERIC(18,4)),
+           CAST(ROUGH AS NUMERIC(18,4)), CAST(R_OP_NO AS NUMERIC(18,0)), BASE_CODE, CAST(INIT_ROUGH AS NUMERIC(18,4)),
+           CAST(FAULT_CODE AS NUMERIC(18,0)), CAST(SUR_THICK AS NUMERIC(18,0)), CAST(BASE_THICK AS NUMERIC(18,0)),
+           CAST(NEW_STR_NO AS NUMERIC(18,4)), CAST(INCREMENT_STR_NO AS NUMERIC(18,4)), CAST(SUR_TYPE AS NUMERIC(18,0))
+      FROM TREATMENTS;
+    -- 4 average ESA of the five vehicle classes
+    SELECT TOP 5 CAST(AVERAGE_ESA AS NUMERIC(18,4)) FROM LUP_AXLE ORDER BY AXLE_IDX;
+    -- 5 HDM-III surface type of a top surface (sur_top) over the layer below it (sur_next, 0 none):
+    -- 1 surface treatment, 2 asphalt, 3 slurry seal on surface treatment, 4 reseal on surface
+    -- treatment, 5 reseal on asphalt, 6 asphalt overlay on asphalt, 7 asphalt overlay on surface treatment
+    SELECT 0 AS sur_next, 1 AS sur_top, 1 AS hdm_sur_type UNION ALL
+    SELECT 0, 2, 2 UNION ALL SELECT 0, 3, 3 UNION ALL SELECT 0, 4, 2 UNION ALL
+    SELECT 1, 1, 4 UNION ALL SELECT 1, 2, 7 UNION ALL SELECT 1, 3, 3 UNION ALL SELECT 1, 4, 7 UNION ALL
+    SELECT 2, 1, 5 UNION ALL SELECT 2, 2, 6 UNION ALL SELECT 2, 3, 5 UNION ALL SELECT 2, 4, 6 UNION ALL
+    SELECT 3, 1, 4 UNION ALL SELECT 3, 2, 7 UNION ALL SELECT 3, 3, 3 UNION ALL SELECT 3, 4, 7 UNION ALL
+    SELECT 4, 1, 5 UNION ALL SELECT 4, 2, 6 UNION ALL SELECT 4, 3, 5 UNION ALL SELECT 4, 4, 6;
+    -- 6 surfaces and their calibration (deterioration factors 1-7, texture 8, skid 9, initial skid)
+    SELECT SUR_CODE, CAST(SUR_TYPE AS NUMERIC(18,0)), CAST(DET_FACTOR1 AS NUMERIC(18,4)), CAST(DET_FACTOR2 AS NUMERIC(18,4)),
+           CAST(DET_FACTOR3 AS NUMERIC(18,4)), CAST(DET_FACTOR4 AS NUMERIC(18,4)), CAST(DET_FACTOR5 AS NUMERIC(18,4)),
+           CAST(DET_FACTOR6 AS NUMERIC(18,4)), CAST(DET_FACTOR7 AS NUMERIC(18,4)), CAST(det_factor8 AS NUMERIC(18,4)),
+           CAST(det_factor9 AS NUMERIC(18,4)), CAST(INIT_SFC AS NUMERIC(18,4))
+      FROM LUP_SUR_TYPES;
+    -- 7 bases
+    SELECT BASE_CODE, CAST(BASE_TYPE AS NUMERIC(18,0)), CAST(MODULUS AS NUMERIC(18,4)) FROM LUP_BASE_TYPES;
+    -- 8 texture depth parameters and 9 skid coefficients by surface type and material: none kept
+    SELECT CAST(NULL AS VARCHAR(10)) AS SURFACE_TYPE, CAST(NULL AS VARCHAR(10)) AS MATERIAL, CAST(NULL AS NUMERIC(18,4)) AS MULTIPLIER,
+           CAST(NULL AS NUMERIC(18,4)) AS INTERCEPT FROM SITE_DATA WHERE 1 = 0;
+    SELECT CAST(NULL AS VARCHAR(10)) AS SURFACE_TYPE, CAST(NULL AS VARCHAR(10)) AS MATERIAL, CAST(NULL AS NUMERIC(18,4)) AS COEFFICIENT
+      FROM SITE_DATA WHERE 1 = 0;
+    -- 10 recurring maintenance
+    SELECT TOP 1 CAST(cost_asph AS NUMERIC(19,2)), CAST(cost_ss AS NUMERIC(19,2)), CAST(cost_conc AS NUMERIC(19,2)),
+           CAST(cost_rout AS NUMERIC(19,2)), CAST(percent_patch AS NUMERIC(19,2)), CAST(percent_pot AS NUMERIC(19,2))
+      FROM DEFAULT_RECUR_MAINT;
+    -- 11 the scenario's years and steps, in year order
+    SELECT SCENARIO, [YEAR], PROCESSORDER, CONSTRAINT_TYPE, CONSTRAINT_VALUE, OPT_METHOD, NUMPROJS, SUB_NETWORK, RULEBASE, MIN_PCI
+      FROM SCENARIO_SETUP WHERE SCENARIO = @Scenario ORDER BY [YEAR], PROCESSORDER;
+    -- 12 the request
+    SELECT @Request_ID AS ID, COUNT(*) AS TargetSize, MIN(BATCHNUMBER) AS FromBatchNumber, MAX(BATCHNUMBER) AS ToBatchNumber
+      FROM ModellingTargetList WHERE MODELLINGREQUEST_ID = @Request_ID;
+END
+GO
+
+DROP PROCEDURE IF EXISTS [dbo].[ModellingRetrieveSegmentData];
+CREATE PROCEDURE [dbo].[ModellingRetrieveSegmentData] @ModellingRequest_ID INT, @BatchNumber INT, @Scenario INT
+AS
+BEGIN
+    -- The records of the batch's segments that ModellingRetrieveData and
+    -- ModellingRetrieveDataForScenario return after the target segments: blocks, structures,
+    -- predictions of scenario 0 and of the request's scenario, treatments, deterioration factors,
+    -- traffic, roughness, rutting, deflection, skid, texture, defects and structural numbers, each by
+    -- segment and date.
+    SET NOCOUNT ON;
+    SELECT B.ID, CAST(B.BLK_FRM_NO AS NUMERIC(19,2)), CAST(B.BLK_TO_NO AS NUMERIC(19,2)), CAST(B.PAV_WIDTH AS NUMERIC(19,2)),
+           CAST((B.BLK_TO_NO - B.BLK_FRM_NO) * B.PAV_WIDTH AS NUMERIC(19,2)),
+           CAST((SELECT MAX(C.SUR_REP_COST) FROM PAV_COST C WHERE C.STR_IDX = B.STR_IDX AND C.BLK_IDX = B.BLK_IDX) AS NUMERIC(19,2)),
+           CAST((SELECT MAX(C.PAV_REP_COST) FROM PAV_COST C WHERE C.STR_IDX = B.STR_IDX AND C.BLK_IDX = B.BLK_IDX) AS NUMERIC(19,2))
+      FROM BLOCK B JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber;
+    SELECT B.ID, S.YEAR_CONS, CAST(S.SGRD_CBR AS NUMERIC(19,2)), S.OWC_CODE_C, CAST(S.OWC_THICK_C AS NUMERIC(19,2)),
+           S.BASE_CODE_C, CAST(S.BASE_THICK_C AS NUMERIC(19,2)), S.SBSE_CODE_C, CAST(S.SBSE_THICK_C AS NUMERIC(19,2)),
+           CAST((SELECT MAX(L.SUR_TYPE) FROM LUP_SUR_TYPES L WHERE L.SUR_CODE = S.OWC_CODE_C) AS NUMERIC(18,0)), S.SGRD_DATE
+      FROM STRUCTURES S JOIN BLOCK B ON B.STR_IDX = S.STR_IDX AND B.BLK_IDX = S.BLK_IDX
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber;
+    SELECT B.ID, P.scenario, CAST(P.HDM_YR AS NUMERIC(18,0)), CAST(P.str_len AS NUMERIC(19,2)), P.T_CODE, CAST(P.R_MTN AS NUMERIC(19,2)),
+           CAST(P.CAP_COST AS NUMERIC(19,2)), CAST(P.VEH_COST AS NUMERIC(19,2)), P.adt, P.rough, P.acrack, P.wcrack, CAST(NULL AS FLOAT),
+           P.ESA, CAST(P.STR_NO AS FLOAT), P.rarea, P.poth, P.rut, P.SDRUT, CAST(P.PHNI AS NUMERIC(18,0)), CAST(P.PHRI AS NUMERIC(18,0)),
+           CAST(P.SHCI AS NUMERIC(18,0)), CAST(P.SHTI AS NUMERIC(18,0)), CAST(P.PCI AS NUMERIC(18,4)), CAST(P.HIERARCHY_CODE AS NUMERIC(18,0)),
+           P.SUR_CODE, CAST(P.SUR_TYPE AS NUMERIC(18,0)), CAST(P.SUR_AGE AS NUMERIC(18,0)), CAST(P.TOP_SUR_THICK AS NUMERIC(18,0)),
+           CAST(P.LOWER_SUR_THICK AS NUMERIC(18,0)), CASE WHEN ISNULL(P.LOWER_SUR_THICK, 0) > 0 THEN 1 ELSE 0 END, P.BASE_CODE,
+           CAST(P.BASE_TYPE AS NUMERIC(18,0)), CAST(P.BASE_AGE AS NUMERIC(18,0)), CAST(P.PREVENT_AGE AS NUMERIC(18,0)),
+           CAST(P.BASE_THICK AS NUMERIC(18,0)), CAST(P.pav_width AS NUMERIC(19,2)), CAST(P.LOWER_SUR_TYPE AS NUMERIC(18,0)),
+           P.PREV_ALL_CRACK, P.PREV_WIDE_CRACK, CAST(NULL AS FLOAT), P.DEDUCT_AGE, P.TEXTURE_DEPTH, P.SFCSPEED, P.SFC50
+      FROM PREDICTIONS P JOIN BLOCK B ON B.STR_IDX = P.str_idx AND B.BLK_IDX = P.blk_idx
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber AND P.scenario = 0
+     ORDER BY B.ID, P.HDM_YR;
+    SELECT B.ID, P.scenario, CAST(P.HDM_YR AS NUMERIC(18,0)), CAST(P.str_len AS NUMERIC(19,2)), P.T_CODE, CAST(P.R_MTN AS NUMERIC(19,2)),
+           CAST(P.CAP_COST AS NUMERIC(19,2)), CAST(P.VEH_COST AS NUMERIC(19,2)), P.adt, P.rough, P.acrack, P.wcrack, CAST(NULL AS FLOAT),
+           P.ESA, CAST(P.STR_NO AS FLOAT), P.rarea, P.poth, P.rut, P.SDRUT, CAST(P.PHNI AS NUMERIC(18,0)), CAST(P.PHRI AS NUMERIC(18,0)),
+           CAST(P.SHCI AS NUMERIC(18,0)), CAST(P.SHTI AS NUMERIC(18,0)), CAST(P.PCI AS NUMERIC(18,4)), CAST(P.HIERARCHY_CODE AS NUMERIC(18,0)),
+           P.SUR_CODE, CAST(P.SUR_TYPE AS NUMERIC(18,0)), CAST(P.SUR_AGE AS NUMERIC(18,0)), CAST(P.TOP_SUR_THICK AS NUMERIC(18,0)),
+           CAST(P.LOWER_SUR_THICK AS NUMERIC(18,0)), CASE WHEN ISNULL(P.LOWER_SUR_THICK, 0) > 0 THEN 1 ELSE 0 END, P.BASE_CODE,
+           CAST(P.BASE_TYPE AS NUMERIC(18,0)), CAST(P.BASE_AGE AS NUMERIC(18,0)), CAST(P.PREVENT_AGE AS NUMERIC(18,0)),
+           CAST(P.BASE_THICK AS NUMERIC(18,0)), CAST(P.pav_width AS NUMERIC(19,2)), CAST(P.LOWER_SUR_TYPE AS NUMERIC(18,0)),
+           P.PREV_ALL_CRACK, P.PREV_WIDE_CRACK, CAST(NULL AS FLOAT), P.DEDUCT_AGE, P.TEXTURE_DEPTH, P.SFCSPEED, P.SFC50
+      FROM PREDICTIONS P JOIN BLOCK B ON B.STR_IDX = P.str_idx AND B.BLK_IDX = P.blk_idx
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber AND @Scenario <> 0 AND P.scenario = @Scenario
+     ORDER BY B.ID, P.HDM_YR;
+    -- a treatment with MODEL 'N' is kept out of the modelling
+    SELECT B.ID, H.T_DATE, H.T_CODE, H.THICK, CAST(R.T_TYPE AS NUMERIC(18,0)), R.SUR_CODE, R.SUR_THICK, R.BASE_CODE, R.BASE_THICK,
+           CAST(R.SUR_TYPE AS NUMERIC(18,0)), CAST(CASE WHEN H.MODEL = 'N' THEN 'Y' ELSE 'N' END AS VARCHAR(1))
+      FROM TREAT_HIST H JOIN BLOCK B ON B.STR_IDX = H.STR_IDX AND B.BLK_IDX = H.BLK_IDX
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+      LEFT JOIN TREATMENTS R ON R.T_CODE = H.T_CODE
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber
+     ORDER BY B.ID, H.T_DATE;
+    -- segment deterioration factors: none kept apart from the surfaces' own
+    SELECT CAST(NULL AS INT) AS SEGMENT_ID, CAST(NULL AS VARCHAR(20)) AS SUR_CODE, CAST(NULL AS NUMERIC(18,4)) AS F1, CAST(NULL AS NUMERIC(18,4)) AS F2,
+           CAST(NULL AS NUMERIC(18,4)) AS F3, CAST(NULL AS NUMERIC(18,4)) AS F4, CAST(NULL AS NUMERIC(18,4)) AS F5,
+           CAST(NULL AS NUMERIC(18,4)) AS F6, CAST(NULL AS NUMERIC(18,4)) AS F7
+      FROM SITE_DATA WHERE 1 = 0;
+    SELECT B.ID, R.AADT_DATE, R.AADT, R.LANE_NO_AADT, R.S2_PCENT, R.M3_5_PCENT, R.M2_PCENT, R.M3_PCENT, R.M4_5_PCENT, R.L3_PCENT,
+           R.L4_PCENT, R.L5_PCENT, R.L6_PCENT, R.L7_8_PCENT, R.MC_PCENT, R.LC_PCENT, R.OV_PCENT, R.GTH_RATE, R.SPEED,
+           CAST(R.HIERARCHY_CODE AS INT)
+      FROM TRAFFIC R JOIN BLOCK B ON B.STR_IDX = R.STR_IDX AND B.BLK_IDX = R.BLK_IDX
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber AND ISNULL(R.NotModel, 'N') <> 'Y'
+     ORDER BY B.ID, R.AADT_DATE;
+    SELECT B.ID, R.RGH_DATE, R.RGH_MEAN
+      FROM ROUGHNESS R JOIN BLOCK B ON B.STR_IDX = R.STR_IDX AND B.BLK_IDX = R.BLK_IDX
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber AND ISNULL(R.NOTMODEL, 'N') <> 'Y'
+     ORDER BY B.ID, R.RGH_DATE;
+    SELECT B.ID, R.RUT_DATE, R.RUT_MEAN, R.RUT_DEV
+      FROM RUTTING R JOIN BLOCK B ON B.STR_IDX = R.STR_IDX AND B.BLK_IDX = R.BLK_IDX
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber
+     ORDER BY B.ID, R.RUT_DATE;
+    SELECT B.ID, R.DFL_DATE, CAST(R.DEFLECT AS NUMERIC(19,2))
+      FROM DEFLECTION R JOIN BLOCK B ON B.STR_IDX = R.STR_IDX AND B.BLK_IDX = R.BLK_IDX
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber
+     ORDER BY B.ID, R.DFL_DATE;
+    SELECT B.ID, R.SURVEY_DATE, R.skid
+      FROM SKID R JOIN BLOCK B ON B.STR_IDX = R.str_idx AND B.BLK_IDX = R.blk_idx
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber
+     ORDER BY B.ID, R.SURVEY_DATE;
+    SELECT B.ID, R.SURVEY_DATE, R.TEXTURE_DEPTH
+      FROM TEXTURE R JOIN BLOCK B ON B.STR_IDX = R.STR_IDX AND B.BLK_IDX = R.BLK_IDX
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber AND ISNULL(R.NOTMODEL, 'N') <> 'Y'
+     ORDER BY B.ID, R.SURVEY_DATE;
+    SELECT B.ID, CAST(ISNULL(R.DEFLECT_ID, 0) AS VARCHAR(10)), R.SURVEY_DATE, R.SEV1_AREA, R.SEV2_AREA, R.SEV3_AREA
+      FROM PERCENT_DEFECTS R JOIN BLOCK B ON B.STR_IDX = R.STR_IDX AND B.BLK_IDX = R.BLK_IDX
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber AND ISNULL(R.NOTMODEL, 'N') <> 'Y'
+     ORDER BY B.ID, R.SURVEY_DATE;
+    SELECT B.ID, R.STR_DATE, R.STR_NO
+      FROM STRUCT_NUM R JOIN BLOCK B ON B.STR_IDX = R.STR_IDX AND B.BLK_IDX = R.BLK_IDX
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber AND ISNULL(R.NOTMODEL, 'N') <> 'Y'
+     ORDER BY B.ID, R.STR_DATE;
+END
+GO
+
+DROP PROCEDURE IF EXISTS [dbo].[ModellingRetrieveData];
+CREATE PROCEDURE [dbo].[ModellingRetrieveData] @ModellingRequest_ID INT, @BatchNumber INT
+AS
+BEGIN
+    -- Initialisation: opens the batch and returns its id, the batch's segments (for the request's
+    -- year, no treatment chosen), their records, then the years of condition surveys on them not yet
+    -- modelled.
+    SET NOCOUNT ON;
+    DECLARE @Batch_ID INT;
+    DECLARE @Year INT;
+    DECLARE @Scenario INT;
+    SELECT @Year = MODELLINGYEAR, @Scenario = SCENARIO FROM ModellingRequest WHERE ID = @ModellingRequest_ID;
+    INSERT INTO ModellingBatch (ModellingRequest_ID, BATCHNUMBER, ProcessOrder, STARTED) VALUES (@ModellingRequest_ID, @BatchNumber, 1, GETDATE());
+    SET @Batch_ID = SCOPE_IDENTITY();
+    SELECT @Batch_ID AS ModellingBatch_ID;
+    SELECT B.ID, B.ID, B.STR_IDX, B.BLK_IDX, @Year, CAST(NULL AS VARCHAR(20)), 0
+      FROM BLOCK B JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber
+     ORDER BY B.STR_IDX, B.BLK_IDX;
+    EXEC ModellingRetrieveSegmentData @ModellingRequest_ID, @BatchNumber, @Scenario;
+    SELECT DISTINCT YEAR(C.SurveyDate)
+      FROM ConditionSurvey C JOIN BLOCK B ON B.STR_IDX = C.STR_IDX AND B.BLK_IDX = C.BLK_IDX
+      JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber AND C.ModelledOn IS NULL AND C.SurveyDate IS NOT NULL;
+END
+GO
+
+DROP PROCEDURE IF EXISTS [dbo].[ModellingRetrieveDataForScenario];
+CREATE PROCEDURE [dbo].[ModellingRetrieveDataForScenario] @ModellingRequest_ID INT, @BatchNumber INT, @ModellingYear INT, @ProcessOrder INT,
+    @SubnetworkProcedure VARCHAR(128), @RulebaseProcedure VARCHAR(128), @SelectionMethod INT, @SelectionParameter INT
+AS
+BEGIN
+    -- A works-programme year: opens the batch and returns its id with the network totals of the
+    -- year before (area, PCI x area, (PCI + 30) x area, PCI and count, then the same for the must-do
+    -- segments), the batch's segments with their must-do treatment of the year (option 1) or none
+    -- (option 0), every treatment as a candidate of the segments without one, and their records.
+    SET NOCOUNT ON;
+    DECLARE @Batch_ID INT;
+    DECLARE @Scenario INT;
+    SELECT @Scenario = SCENARIO FROM ModellingRequest WHERE ID = @ModellingRequest_ID;
+    INSERT INTO ModellingBatch (ModellingRequest_ID, BATCHNUMBER, ProcessOrder, STARTED) VALUES (@ModellingRequest_ID, @BatchNumber, @ProcessOrder, GETDATE());
+    SET @Batch_ID = SCOPE_IDENTITY();
+    SELECT @Batch_ID AS ModellingBatch_ID,
+           CAST(ISNULL(SUM(P.str_len * P.pav_width), 0) AS FLOAT), CAST(ISNULL(SUM(P.PCI * P.str_len * P.pav_width), 0) AS FLOAT),
+           CAST(ISNULL(SUM((P.PCI + 30) * P.str_len * P.pav_width), 0) AS FLOAT), CAST(ISNULL(SUM(P.PCI), 0) AS FLOAT), COUNT(P.PCI),
+           CAST(ISNULL(SUM(CASE WHEN M.T_CODE IS NULL THEN 0 ELSE P.str_len * P.pav_width END), 0) AS FLOAT),
+           CAST(ISNULL(SUM(CASE WHEN M.T_CODE IS NULL THEN 0 ELSE P.PCI * P.str_len * P.pav_width END), 0) AS FLOAT),
+           CAST(ISNULL(SUM(CASE WHEN M.T_CODE IS NULL THEN 0 ELSE (P.PCI + 30) * P.str_len * P.pav_width END), 0) AS FLOAT),
+           CAST(ISNULL(SUM(CASE WHEN M.T_CODE IS NULL THEN 0 ELSE P.PCI END), 0) AS FLOAT),
+           COUNT(M.T_CODE)
+      FROM PREDICTIONS P
+      LEFT JOIN MUST_DO_PROJECTS M ON M.STR_IDX = P.str_idx AND M.BLK_IDX = P.blk_idx AND M.SCENARIO = @Scenario
+                                  AND M.[YEAR] = @ModellingYear AND M.PROCESSORDER = @ProcessOrder
+     WHERE P.scenario = CASE WHEN EXISTS (SELECT 1 FROM PREDICTIONS Q WHERE Q.scenario = @Scenario AND Q.HDM_YR = @ModellingYear - 1) THEN @Scenario ELSE 0 END
+       AND P.HDM_YR = @ModellingYear - 1;
+    SELECT B.ID, B.ID, B.STR_IDX, B.BLK_IDX, @ModellingYear, M.T_CODE, CASE WHEN M.T_CODE IS NULL THEN 0 ELSE 1 END
+      FROM BLOCK B JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+      LEFT JOIN MUST_DO_PROJECTS M ON M.STR_IDX = B.STR_IDX AND M.BLK_IDX = B.BLK_IDX AND M.SCENARIO = @Scenario
+                                  AND M.[YEAR] = @ModellingYear AND M.PROCESSORDER = @ProcessOrder
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber
+     ORDER BY B.STR_IDX, B.BLK_IDX;
+    SELECT B.ID, R.T_CODE
+      FROM BLOCK B JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
+      CROSS JOIN TREATMENTS R
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber
+       AND NOT EXISTS (SELECT 1 FROM MUST_DO_PROJECTS M WHERE M.STR_IDX = B.STR_IDX AND M.BLK_IDX = B.BLK_IDX AND M.SCENARIO = @Scenario
+                                                          AND M.[YEAR] = @ModellingYear AND M.PROCESSORDER = @ProcessOrder)
+     ORDER BY B.ID, R.T_CODE;
+    EXEC ModellingRetrieveSegmentData @ModellingRequest_ID, @BatchNumber, @Scenario;
+END
+GO
+
+DROP PROCEDURE IF EXISTS [dbo].[ModellingCommitChanges];
+CREATE PROCEDURE [dbo].[ModellingCommitChanges] @ModellingBatch_ID INT, @DeleteTemporary INT
+AS
+BEGIN
+    -- Applies the predictions the batch uploaded: each replaces the segment's prediction for that
+    -- year in the request's scenario. The uploaded rows are deleted unless an analysis still needs
+    -- them (@DeleteTemporary 0); errors stay for the error list.
+    SET NOCOUNT ON;
+    DECLARE @Scenario INT;
+    SELECT @Scenario = R.SCENARIO FROM ModellingBatch MB JOIN ModellingRequest R ON R.ID = MB.ModellingRequest_ID WHERE MB.ID = @ModellingBatch_ID;
+    SET @Scenario = ISNULL(@Scenario, 0);
+    DELETE FROM PREDICTIONS
+     WHERE scenario = @Scenario
+       AND EXISTS (SELECT 1 FROM ModellingPredictions M JOIN BLOCK B ON B.ID = M.Segment_ID
+                    WHERE M.ModellingBatch_ID = @ModellingBatch_ID AND B.STR_IDX = PREDICTIONS.str_idx AND B.BLK_IDX = PREDICTIONS.blk_idx
+                      AND M.ModellingYear = PREDICTIONS.HDM_YR);
+    INSERT INTO PREDICTIONS (str_idx, blk_idx, HDM_YR, scenario, str_len, T_CODE, R_MTN, CAP_COST, VEH_COST, adt, rough, acrack, wcrack, ESA,
+                             STR_NO, rarea, poth, rut, SDRUT, PHNI, PHRI, SHCI, SHTI, PCI, HIERARCHY_CODE, SUR_CODE, SUR_TYPE, SUR_AGE,
+                             TOP_SUR_THICK, LOWER_SUR_THICK, BASE_CODE, BASE_TYPE, BASE_AGE, PREVENT_AGE, BASE_THICK, pav_width,
+                             LOWER_SUR_TYPE, PREV_ALL_CRACK, PREV_WIDE_CRACK, DEDUCT_AGE, TEXTURE_DEPTH, SFCSPEED, SFC50)
+    SELECT B.STR_IDX, B.BLK_IDX, M.ModellingYear, @Scenario, M.SegmentLength, M.TreatmentCode, M.RegularMaintenance, M.CapitalCost, M.VehicleCost,
+           M.ADT, M.Roughness, M.AllCracking, M.WideCracking, M.ESA, M.StrengthNo, M.RAREA, M.Potholes, M.Rutting, M.RuttingStandardDeviation,
+           M.PHNI, M.PHRI, M.SHCI, M.SHTI, M.PCI, CAST(M.HierarchyCode AS VARCHAR(50)), M.SurfaceCode, M.SurfaceType, M.SurfaceAge,
+           M.TopSurfaceThickness, M.LowerSurfaceThickness, M.BaseCode, M.BaseType, M.BaseAge, M.PreventativeAge, M.BaseThickness, M.PavementWidth,
+           M.LowerSurfaceType, M.PreviousAllCracking, M.PreviousWideCracking, M.DeductionAge, M.TextureDepth, M.SkidResistanceAtSpeed, M.SkidResistanceAt50
+      FROM ModellingPredictions M JOIN BLOCK B ON B.ID = M.Segment_ID
+     WHERE M.ModellingBatch_ID = @ModellingBatch_ID;
+    IF @DeleteTemporary = 1
+    BEGIN
+        DELETE FROM ModellingPredictions WHERE ModellingBatch_ID = @ModellingBatch_ID;
+        DELETE FROM ModellingSourceRecords WHERE ModellingBatch_ID = @ModellingBatch_ID;
+    END
+    UPDATE ModellingBatch SET FINISHED = GETDATE() WHERE ID = @ModellingBatch_ID;
+END
+GO
+
+DROP PROCEDURE IF EXISTS [dbo].[ModellingFinalise];
+CREATE PROCEDURE [dbo].[ModellingFinalise] @Modelling_ID INT, @CompletionCode INT
+AS
+BEGIN
+    -- Closes the request with its completion code (ModellingStatus: 1 completed, 2 failed). A
+    -- completed run
+    -- stamps the roughness, texture, structural number and traffic records it used as modelled; an
+    -- initialisation (type 2) notes its year as the last modelled one.
+    SET NOCOUNT ON;
+    DECLARE @Type INT;
+    DECLARE @Year INT;
+    UPDATE ModellingRequest SET FINISHED = GETDATE(), COMPLETIONCODE = @CompletionCode WHERE ID = @Modelling_ID;
+    SELECT @Type = MODELLINGTYPE, @Year = MODELLINGYEAR FROM ModellingRequest WHERE ID = @Modelling_ID;
+    IF @CompletionCode = 1
+    BEGIN
+        UPDATE ROUGHNESS SET MODELLEDON = GETDATE()
+         WHERE EXISTS (SELECT 1 FROM ModellingSourceRecords S JOIN ModellingBatch MB ON MB.ID = S.ModellingBatch_ID JOIN BLOCK B ON B.ID = S.Segment_ID
+                        WHERE MB.ModellingRequest_ID = @Modelling_ID AND S.SourceTableNumber = 6 AND S.RecordDate = ROUGHNESS.RGH_DATE
+                          AND B.STR_IDX = ROUGHNESS.STR_IDX AND B.BLK_IDX = ROUGHNESS.BLK_IDX);
+        UPDATE TEXTURE SET MODELLEDON = GETDATE()
+         WHERE EXISTS (SELECT 1 FROM ModellingSourceRecords S JOIN ModellingBatch MB ON MB.ID = S.ModellingBatch_ID JOIN BLOCK B ON B.ID = S.Segment_ID
+                        WHERE MB.ModellingRequest_ID = @Modelling_ID AND S.SourceTableNumber = 9 AND S.RecordDate = TEXTURE.SURVEY_DATE
+                          AND B.STR_IDX = TEXTURE.STR_IDX AND B.BLK_IDX = TEXTURE.BLK_IDX);
+        UPDATE STRUCT_NUM SET MODELLEDON = GETDATE()
+         WHERE EXISTS (SELECT 1 FROM ModellingSourceRecords S JOIN ModellingBatch MB ON MB.ID = S.ModellingBatch_ID JOIN BLOCK B ON B.ID = S.Segment_ID
+                        WHERE MB.ModellingRequest_ID = @Modelling_ID AND S.SourceTableNumber = 2 AND S.RecordDate = STRUCT_NUM.STR_DATE
+                          AND B.STR_IDX = STRUCT_NUM.STR_IDX AND B.BLK_IDX = STRUCT_NUM.BLK_IDX);
+        UPDATE TRAFFIC SET MODELLEDON = GETDATE()
+         WHERE EXISTS (SELECT 1 FROM ModellingSourceRecords S JOIN ModellingBatch MB ON MB.ID = S.ModellingBatch_ID JOIN BLOCK B ON B.ID = S.Segment_ID
+                        WHERE MB.ModellingRequest_ID = @Modelling_ID AND S.SourceTableNumber = 4 AND S.RecordDate = TRAFFIC.AADT_DATE
+                          AND B.STR_IDX = TRAFFIC.STR_IDX AND B.BLK_IDX = TRAFFIC.BLK_IDX);
+        IF @Type = 2
+            UPDATE SITE_DATA SET LAST_MODELED_YEAR = @Year WHERE ISNULL(LAST_MODELED_YEAR, 0) < @Year;
+    END
+END
+GO

@@ -14,7 +14,7 @@ namespace AMS.DAL
         /// type does nothing. Single quotes are doubled for the SQL literal. A failed write falls
         /// back to a message box.
         /// </summary>
-        public static void RaiseError(Exception exp, string Source, int type)
+        public static void RaiseError(Exception exp, string Source, int type = 0)
         {
             string sSQL = "";
             if (type == 0)

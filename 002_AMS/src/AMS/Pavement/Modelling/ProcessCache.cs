@@ -743,7 +743,7 @@ namespace AMS.Pavement.Modelling
         /// recurring maintenance, scenarios, request. This must run before any retrieval, which
         /// uses ModellingRequest.ID.
         /// </summary>
-        public static void Initialise(int UserId, ModellingTypes ModellingType, int Scenario, int ModellingYear)
+        public static void Initialise(int UserId, ModellingTypes ModellingType, int Scenario, int ModellingYear = 0)
         {
             Modeller = new HDMIII(true, true);
             _UserId = UserId;
@@ -1030,6 +1030,10 @@ namespace AMS.Pavement.Modelling
 
             return Directory2;
         }
+        /// <summary>
+        /// Saving after a good run writes the separate-file layout, as the output dump does.
+        /// </summary>
+        internal static string DumpHDMInputFiles(int Scenario, int ProcessOrder, int StartYear) => DumpHDMInputFiles(Scenario, ProcessOrder, StartYear, false);
         internal static string DumpHDMInputFiles(int Scenario, int ProcessOrder, int StartYear, bool CompactFile)
         {
 

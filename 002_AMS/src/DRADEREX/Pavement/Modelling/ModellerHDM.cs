@@ -901,8 +901,9 @@ namespace AMS.Pavement.Modelling
                 }
                 if (i == 0)
                 {
-                    // CapitalCost is left at 0 unless the segment option is JobAlternatively.
-                    if (ProcessCache.CurrentSegment.TreatmentOption == TreatmentTypes.JobAlternatively)
+                    // CapitalCost is left at 0 unless the segment is a must-do treatment, whose
+                    // cost ModelSelectedTreatments sums.
+                    if (ProcessCache.CurrentSegment.TreatmentOption == PavementTreatmentOptions.MustDoTreatment)
                     {
                         CapitalCost = RC.CapitalConstruction;
                         ProcessCache.CurrentSegment.Cost = RC.CapitalConstruction;
