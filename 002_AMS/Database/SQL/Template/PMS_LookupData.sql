@@ -13,23 +13,27 @@ INSERT INTO LUP_MACROS (MACRO_TYPE, DESCRIP) VALUES
     ('Y', 'Database maintenance'),
     ('P', 'Database keys and permissions');
 
-INSERT INTO SQLMACRO (MACRO_TYPE, MACRO_NAME, MACRO_DESC, USERAWARE) VALUES
-    ('X', 'DEL_ROAD', 'DELETE A ROAD', 'N'),
-    ('X', 'DEL_BLOCK', 'DELETE A SEGMENT', 'N'),
-    ('X', 'CHNG_ROAD', 'RENUMBER A ROAD', 'N'),
-    ('X', 'CHNG_BLOCK', 'RENUMBER A SEGMENT', 'N'),
-    ('X', 'CHNG_ROAD_BLOCK', 'MOVE A SEGMENT TO ANOTHER ROAD', 'N'),
-    ('X', 'REVERSE_ROAD', 'REVERSE A ROAD', 'N'),
-    ('X', 'REVERSE_BLOCK', 'REVERSE A SEGMENT', 'N'),
-    ('X', 'SPLIT_BLOCK', 'SPLIT A SEGMENT', 'N'),
-    ('X', 'COPY_BLOCK', 'COPY A SEGMENT', 'N'),
-    ('Y', 'REFRESH_DISPOSAL_DATE', 'REFRESH TREATMENT DISPOSAL DATES', 'N'),
-    ('A', 'SUB_ALL', 'WHOLE NETWORK', 'Y'),
-    ('P', 'GRANT', 'RECREATE DATABASE PERMISSIONS', 'N'),
-    ('P', 'IND_PK_FK', 'RECREATE INDEXES, PRIMARY KEYS AND FOREIGN KEYS', 'N'),
-    ('P', 'DROP KEYS', 'DROP INDEXES, PRIMARY KEYS AND FOREIGN KEYS', 'N'),
-    ('P', 'ADD KEYS', 'ADD PRIMARY KEYS AND FOREIGN KEYS', 'N'),
-    ('P', 'ADD INDEXES', 'ADD INDEXES', 'N');
+-- The prompts (P1DESCR/P1TYPE ...) are what Run Stored Proc asks for before it runs a procedure,
+-- in the procedure's parameter order.
+INSERT INTO SQLMACRO (MACRO_TYPE, MACRO_NAME, MACRO_DESC, USERAWARE, P1DESCR, P1TYPE, P2DESCR, P2TYPE, P3DESCR, P3TYPE, P4DESCR, P4TYPE) VALUES
+    ('X', 'DEL_ROAD', 'DELETE A ROAD', 'N', 'Road number', 'Numeric', NULL, NULL, NULL, NULL, NULL, NULL),
+    ('X', 'DEL_BLOCK', 'DELETE A SEGMENT', 'N', 'Road number', 'Numeric', 'Segment number', 'Numeric', NULL, NULL, NULL, NULL),
+    ('X', 'CHNG_ROAD', 'RENUMBER A ROAD', 'N', 'Road number', 'Numeric', 'New road number', 'Numeric', NULL, NULL, NULL, NULL),
+    ('X', 'CHNG_BLOCK', 'RENUMBER A SEGMENT', 'N', 'Road number', 'Numeric', 'Segment number', 'Numeric', 'New segment number', 'Numeric', NULL, NULL),
+    ('X', 'CHNG_ROAD_BLOCK', 'MOVE A SEGMENT TO ANOTHER ROAD', 'N', 'Road number', 'Numeric', 'Segment number', 'Numeric', 'New road number', 'Numeric', NULL, NULL),
+    ('X', 'REVERSE_ROAD', 'REVERSE A ROAD', 'N', 'Road number', 'Numeric', NULL, NULL, NULL, NULL, NULL, NULL),
+    ('X', 'REVERSE_BLOCK', 'REVERSE A SEGMENT', 'N', 'Road number', 'Numeric', 'Segment number', 'Numeric', NULL, NULL, NULL, NULL),
+    ('X', 'COPY_BLOCK', 'COPY A SEGMENT', 'N', 'Road number', 'Numeric', 'Segment number', 'Numeric', 'New road number', 'Numeric', 'New segment number', 'Numeric'),
+    ('Y', 'REFRESH_DISPOSAL_DATE', 'REFRESH TREATMENT DISPOSAL DATES', 'N', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+    ('A', 'SUB_ALL', 'WHOLE NETWORK', 'Y', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+    ('P', 'GRANT', 'RECREATE DATABASE PERMISSIONS', 'N', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+    ('P', 'IND_PK_FK', 'RECREATE INDEXES, PRIMARY KEYS AND FOREIGN KEYS', 'N', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+    ('P', 'DROP KEYS', 'DROP INDEXES, PRIMARY KEYS AND FOREIGN KEYS', 'N', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+    ('P', 'ADD KEYS', 'ADD PRIMARY KEYS AND FOREIGN KEYS', 'N', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+    ('P', 'ADD INDEXES', 'ADD INDEXES', 'N', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL);
+INSERT INTO SQLMACRO (MACRO_TYPE, MACRO_NAME, MACRO_DESC, USERAWARE, P1DESCR, P1TYPE, P2DESCR, P2TYPE, P3DESCR, P3TYPE, P4DESCR, P4TYPE, P5DESCR, P5TYPE, P6DESCR, P6TYPE, P7DESCR, P7TYPE, P8DESCR, P8TYPE) VALUES
+    ('X', 'SPLIT_BLOCK', 'SPLIT A SEGMENT', 'N', 'Road number', 'Numeric', 'Segment number', 'Numeric', 'Chainage of the cut', 'Numeric', 'Description at the cut', 'String',
+     'New road number', 'Numeric', 'New segment number', 'Numeric', 'New segment before (1) or after (2) the cut', 'Number', 'Move the inventory (1) or not (0)', 'Number');
 
 -- the data accuracy ratings and their colours (frmAccuracyFilter_3, DATA_ACCURACY)
 INSERT INTO ACCURACYDESCRIPTION (RATING, DESCRIPTION) VALUES (1, 'Very high'), (2, 'High'), (3, 'Medium'), (4, 'Low'), (5, 'Very low');
