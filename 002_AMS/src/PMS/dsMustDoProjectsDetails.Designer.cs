@@ -176,11 +176,11 @@ namespace PMS {
             private void InitClass() {
                 this.columnSCENARIO = new global::System.Data.DataColumn("SCENARIO", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSCENARIO);
-                this.columnSTR_IDX = new global::System.Data.DataColumn("STR_IDX", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnSTR_IDX = new global::System.Data.DataColumn("STR_IDX", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSTR_IDX);
-                this.columnBLK_IDX = new global::System.Data.DataColumn("BLK_IDX", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnBLK_IDX = new global::System.Data.DataColumn("BLK_IDX", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBLK_IDX);
-                this.columnYEAR = new global::System.Data.DataColumn("YEAR", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnYEAR = new global::System.Data.DataColumn("YEAR", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYEAR);
                 this.columnProcessOrder = new global::System.Data.DataColumn("ProcessOrder", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProcessOrder);

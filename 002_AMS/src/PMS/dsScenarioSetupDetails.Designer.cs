@@ -254,25 +254,25 @@ namespace PMS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSCENARIO = new global::System.Data.DataColumn("SCENARIO", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnSCENARIO = new global::System.Data.DataColumn("SCENARIO", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSCENARIO);
-                this.columnProcessOrder = new global::System.Data.DataColumn("ProcessOrder", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnProcessOrder = new global::System.Data.DataColumn("ProcessOrder", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnProcessOrder);
                 this.columnAGGREGATION = new global::System.Data.DataColumn("AGGREGATION", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAGGREGATION);
                 this.columnCONSTRAINT_TYPE = new global::System.Data.DataColumn("CONSTRAINT_TYPE", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCONSTRAINT_TYPE);
-                this.columnCONSTRAINT_VALUE = new global::System.Data.DataColumn("CONSTRAINT_VALUE", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnCONSTRAINT_VALUE = new global::System.Data.DataColumn("CONSTRAINT_VALUE", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCONSTRAINT_VALUE);
-                this.columnCURRENTPCI = new global::System.Data.DataColumn("CURRENTPCI", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnCURRENTPCI = new global::System.Data.DataColumn("CURRENTPCI", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCURRENTPCI);
-                this.columnINITIALBUDGET = new global::System.Data.DataColumn("INITIALBUDGET", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnINITIALBUDGET = new global::System.Data.DataColumn("INITIALBUDGET", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnINITIALBUDGET);
-                this.columnMIN_PCI = new global::System.Data.DataColumn("MIN_PCI", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnMIN_PCI = new global::System.Data.DataColumn("MIN_PCI", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMIN_PCI);
-                this.columnNUMPROJS = new global::System.Data.DataColumn("NUMPROJS", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnNUMPROJS = new global::System.Data.DataColumn("NUMPROJS", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNUMPROJS);
-                this.columnOPT_METHOD = new global::System.Data.DataColumn("OPT_METHOD", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnOPT_METHOD = new global::System.Data.DataColumn("OPT_METHOD", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOPT_METHOD);
                 this.columnPROCESSING = new global::System.Data.DataColumn("PROCESSING", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPROCESSING);
@@ -280,7 +280,7 @@ namespace PMS {
                 base.Columns.Add(this.columnRULEBASE);
                 this.columnSUB_NETWORK = new global::System.Data.DataColumn("SUB_NETWORK", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSUB_NETWORK);
-                this.columnYEAR = new global::System.Data.DataColumn("YEAR", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnYEAR = new global::System.Data.DataColumn("YEAR", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnYEAR);
             }
             

@@ -14,7 +14,7 @@ namespace AMS.DAL
         /// type does nothing. Single quotes are doubled for the SQL literal. A failed write falls
         /// back to a message box.
         /// </summary>
-        public static void RaiseError(Exception exp, string Source, int type)
+        public static void RaiseError(Exception exp, string Source = "", int type = 0)
         {
             string sSQL = "";
             if (type == 0)
@@ -34,16 +34,6 @@ namespace AMS.DAL
             {
                 MessageBox.Show(exp.Message, "Error:" + Source, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-        }
-
-        /// <summary>
-        /// The short forms used by the prediction screens: the error is shown and logged
-        /// (ErrorHandlerActionType.MessageOnly_WriteToLogFile).
-        /// </summary>
-        public static void RaiseError(Exception exp, string Source = "")
-        {
-            Logger.log(exp);
-            RaiseError(exp, Source, 1);
         }
 
         public static void RaiseError(string exp, string Source, int type)
