@@ -5,11 +5,9 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using AMS.DAL;
-using AMS.Installer;
 using AMS.Tests.Database;
 using ICSharpCode.SharpZipLib.Zip;
 
@@ -18,13 +16,12 @@ namespace AMS.Tests.PMS
     /// <summary>
     /// A PMS database of its own on the SQL Server stand-in, made as Migrator.CreatePMSDatabase
     /// makes it (the two templates, then the COMMON migration steps), and the program pointed at
-    /// it the way the start does: SystemConfiguration's PMS server and database, a signed-in user
-    /// whose group holds the SQL login, and PMSDataConnector's connection.
+    /// it the way the start does: SystemConfiguration's PMS server and database and
+    /// PMSDataConnector's connection.
     /// </summary>
     public class PmsFormsFixture
     {
         public const string Database = "PMS_PmsWorkTests";
-        const string ServicePassword = "Pms#Work1";
 
         public PmsFormsFixture()
         {
@@ -50,42 +47,12 @@ namespace AMS.Tests.PMS
                     foreach (var statement in PmsDatabaseFixture.Statements(scripts[file]))
                         new SqlCommand(statement, c).ExecuteNonQuery();
 
-            try { PmsDatabaseTests.Sql("master", "CREATE LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
-            catch (SqlException e) when (e.Number == 15025) { PmsDatabaseTests.Sql("master", "ALTER LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
-            // The start reads the active database definition the installer registered; this one
-            // names the stand-in with the PMS database above (master stands for the AMS database,
-            // whose version read then finds no SystemDefault). It is removed again once read.
-            DatabaseDefinition definition = RegistrySettings.NewDatabase();
-            definition.ServerName = definition.CorrectedServerName = PmsDatabaseTests.Server;
-            definition.AMS_Database = "master";
-            definition.PMS_Database = Database;
-            definition.ServiceAccountPassword = ServicePassword;
-            RegistrySettings.SaveAll();
-            RegistrySettings.SaveActiveDatabase(definition.Name);
-            SystemConfiguration.OleDBProviderCode = "MSOLEDBSQL19";
+            // The program is configured once for all tests (ProgramConfiguration); here it is
+            // pointed at this database as the start points it at the active PMS database.
             SystemConfiguration.PMS_Server = PmsDatabaseTests.Server;
             SystemConfiguration.PMS_Database = Database;
-            RegistrySettings.DeleteDatabase(definition);
-            RegistrySettings.SaveAll();
-            SystemConfiguration.CurrentUser = SignedInUser();
             PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
             PMSDataConnector.OpenPrimaryConnection(true);
-        }
-
-        /// <summary>
-        /// The user the login leaves behind (AMS_User with its group's SQL login and an empty
-        /// security context, so every screen gets the permission for a missing descriptor).
-        /// </summary>
-        static AMS_User SignedInUser()
-        {
-            const BindingFlags f = BindingFlags.NonPublic | BindingFlags.Instance;
-            var user = (AMS_User)FormatterServices.GetUninitializedObject(typeof(AMS_User));
-            typeof(AMS_User).GetField("_Group_Code", f).SetValue(user, "sa");
-            typeof(AMS_User).GetField("_Group_Password", f).SetValue(user, PmsDatabaseTests.SaPassword());
-            var context = FormatterServices.GetUninitializedObject(typeof(ApplicationSecurityContext));
-            typeof(ApplicationSecurityContext).GetField("_SecurityDescriptors", f).SetValue(context, new Dictionary<string, PermissionLevel>());
-            typeof(AMS_User).GetField("_SecurityContext", f).SetValue(user, context);
-            return user;
         }
 
         public void Sql(string statement) => PmsDatabaseTests.Sql(Database, statement);
