@@ -48,7 +48,9 @@ namespace AMS.Tests.PMS
                         new SqlCommand(statement, c).ExecuteNonQuery();
 
             // The program is configured once for all tests (ProgramConfiguration); here it is
-            // pointed at this database as the start points it at the active PMS database.
+            // pointed at this database as the start points it at the active PMS database, with
+            // the signed-in user whose group holds the SQL login (other tests sign in others).
+            SystemConfiguration.CurrentUser = ProgramConfiguration.SignedInUser("sa", PmsDatabaseTests.SaPassword());
             SystemConfiguration.PMS_Server = PmsDatabaseTests.Server;
             SystemConfiguration.PMS_Database = Database;
             PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
