@@ -59,6 +59,52 @@ namespace AMS.Tests.PMS
             }
             Assert.Equal("Road", _db.Scalar("SELECT STR_TYPE FROM LUP_STREET_TYPE WHERE STR_TYPE_IDX = 1"));
         }
+
+        [Fact]
+        public void PavementTreatmentsAndRecurringMaintenanceEditedAreSavedOnExit()
+        {
+            _db.Sql("DELETE FROM DEFAULT_RECUR_MAINT; INSERT INTO DEFAULT_RECUR_MAINT (cost_asph, cost_ss, cost_conc, cost_rout, percent_patch, percent_pot) VALUES (10, 20, 30, 40, 5, NULL)");
+            _db.Sql("DELETE FROM TREATMENTS; INSERT INTO TREATMENTS (T_CODE, DESCRIP, T_TYPE, LAST_YEAR, MIN_INTERVAL) VALUES ('S1', 'Single seal', 2, 3, 1); " +
+                    "INSERT INTO TREATMENTS (T_CODE, DESCRIP, T_TYPE, LAST_YEAR, MIN_INTERVAL) VALUES ('O1', 'Overlay', 3, 3, 1)");
+            using (var form = new global::PMS.frmPavementTreatments_2())
+            {
+                Open(form);
+                Assert.Equal("10", Field<DevExpress.XtraEditors.TextEdit>(form, "txtCost_aspt").Text);
+                var spraySeal = Field<GridView>(form, "gridView8");
+                Assert.Equal(1, spraySeal.RowCount);
+                spraySeal.FocusedRowHandle = HandleOf(spraySeal, "T_CODE", "S1");
+                spraySeal.SetRowCellValue(spraySeal.FocusedRowHandle, "DESCRIP", "Two coat seal");
+                Assert.True(spraySeal.UpdateCurrentRow());
+                Field<DevExpress.XtraEditors.TextEdit>(form, "txtCost_ss").Text = "25";
+                Click(form, "btnExit_Click");
+            }
+            Assert.Equal(25.0, Convert.ToDouble(_db.Scalar("SELECT cost_ss FROM DEFAULT_RECUR_MAINT")));
+            Assert.Equal(10.0, Convert.ToDouble(_db.Scalar("SELECT cost_asph FROM DEFAULT_RECUR_MAINT")));
+            Assert.Equal("Two coat seal", _db.Scalar("SELECT DESCRIP FROM TREATMENTS WHERE T_CODE = 'S1'"));
+            Assert.Equal("Overlay", _db.Scalar("SELECT DESCRIP FROM TREATMENTS WHERE T_CODE = 'O1'"));
+        }
+
+        [Fact]
+        public void SurfaceCalibrationListsEachSurfaceGroupAndSavesAnEditedFactorOnExit()
+        {
+            _db.Sql("DELETE FROM LUP_SUR_TYPES; INSERT INTO LUP_SUR_TYPES (SUR_CODE, DESCRIP, SUR_TYPE, DET_FACTOR1) VALUES ('A1', 'Asphalt', 2, 1.0), ('A2', 'Open graded', 2, 1.1), " +
+                    "('G1', 'Gravel', 6, 1.5), ('E1', 'Earth', 7, 2.0)");
+            using (var form = new global::PMS.frmSurfaceMaterialsCalibration_2())
+            {
+                Open(form);
+                Assert.Equal("G1", Field<GridView>(form, "gridView4").GetRowCellValue(0, "SUR_CODE"));
+                Assert.Equal(1, Field<GridView>(form, "gridView4").RowCount);
+                Assert.Equal(1, Field<GridView>(form, "gridView3").RowCount);
+                var asphalt = Field<GridView>(form, "gridView6");
+                Assert.Equal(2, asphalt.RowCount);
+                asphalt.FocusedRowHandle = HandleOf(asphalt, "SUR_CODE", "A2");
+                asphalt.SetRowCellValue(asphalt.FocusedRowHandle, "DET_FACTOR1", 1.25);
+                Assert.True(asphalt.UpdateCurrentRow());
+                Click(form, "cmdExit_Click");
+            }
+            Assert.Equal(1.25, Convert.ToDouble(_db.Scalar("SELECT DET_FACTOR1 FROM LUP_SUR_TYPES WHERE SUR_CODE = 'A2'")));
+            Assert.Equal(1.0, Convert.ToDouble(_db.Scalar("SELECT DET_FACTOR1 FROM LUP_SUR_TYPES WHERE SUR_CODE = 'A1'")));
+        }
     }
 
     [CollectionDefinition("PMS forms")]
