@@ -22,6 +22,8 @@ namespace AMS.Tests.Database
     public class ProcedureDatabaseFixture
     {
         public const string Database = "PMS_ProcedureTests";
+        public const int UserId = 73;
+        const string ServicePassword = "Procedure#Tests1";
 
         public ProcedureDatabaseFixture()
         {
@@ -46,8 +48,32 @@ namespace AMS.Tests.Database
                     foreach (var statement in PmsDatabaseFixture.Statements(scripts[file]))
                         new SqlCommand(statement, c).ExecuteNonQuery();
 
-            PMSDataConnector.ConnectionString = "Provider=MSOLEDBSQL19;Server=" + PmsDatabaseTests.Server + ";Database=" + Database + ";User ID=sa;Password=" +
-                PmsDatabaseTests.SaPassword() + ";Persist Security Info=True;TrustServerCertificate=True;Use Encryption for Data=False;Connection Timeout=60";
+            // The program's start: the active database definition in the registry (its service
+            // account a real login), which SystemConfiguration reads when first used.
+            try { PmsDatabaseTests.Sql("master", "CREATE LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
+            catch (SqlException e) when (e.Number == 15025) { PmsDatabaseTests.Sql("master", "ALTER LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(AMS.Installer.RegistrySettings.APPLICATION_REGISTRY_ROOT, false);
+            foreach (var name in new[] { "_UserLicence", "_DatabaseList" })
+                typeof(AMS.Installer.RegistrySettings).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            var definition = AMS.Installer.RegistrySettings.NewDatabase();
+            definition.ServerName = definition.CorrectedServerName = PmsDatabaseTests.Server;
+            definition.AMS_Database = "master";
+            definition.PMS_Database = Database;
+            definition.ServiceAccountPassword = ServicePassword;
+            AMS.Installer.RegistrySettings.SaveAll();
+            AMS.Installer.RegistrySettings.SaveActiveDatabase(definition.Name);
+
+            // The settings the start reads (server, database, OLE DB provider) and a logged-in user
+            // whose group login reaches the database: PMSDataConnector connects with these on first use.
+            SystemConfiguration.OleDBProviderCode = "MSOLEDBSQL19";
+            SystemConfiguration.PMS_Server = PmsDatabaseTests.Server;
+            SystemConfiguration.PMS_Database = Database;
+            SystemConfiguration.UseIntegratedSecurity = false;
+            var user = new AMS_User("dashboard", null) { ID = UserId };
+            typeof(AMS_User).GetField("_Group_Code", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, "sa");
+            typeof(AMS_User).GetField("_Group_Password", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, PmsDatabaseTests.SaPassword());
+            SystemConfiguration.CurrentUser = user;
+            PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
             PMSDataConnector.OpenPrimaryConnection(true);
         }
     }
@@ -57,6 +83,7 @@ namespace AMS.Tests.Database
     /// Run Stored Proc (J32) with the prompts SQLMACRO gives, the pavement valuation's sub-network
     /// button (J29) and the PMS dashboard's inventory summary (J26).
     /// </summary>
+    [Collection("Registry")]
     public class PmsProcedureTests : IClassFixture<ProcedureDatabaseFixture>
     {
         const string Db = ProcedureDatabaseFixture.Database;
@@ -202,7 +229,7 @@ namespace AMS.Tests.Database
 
             var rows = Rows("SELECT STR_IDX, BLK_IDX, NAME, SECTION FROM FINANCE_SUBNETWORK_ROADS WHERE FIN_YEAR = 2031 AND STR_IDX IN (721, 999) ORDER BY BLK_IDX");
             Assert.Equal(2, rows.Rows.Count);
-            Assert.Equal(new object[] { 721m, 2m, "Finance Road", "B - C" }, rows.Rows[1].ItemArray);
+            Assert.Equal(new object[] { 721m, 2m, "Finance Road", "B - C" }, rows.Rows[1].ItemArray.Select((v, i) => i < 2 ? Convert.ToDecimal(v) : v).ToArray());
             Assert.Equal(1, Scalar("SELECT COUNT(*) FROM FINANCE_SUBNETWORK_ROADS WHERE FIN_YEAR = 2030 AND STR_IDX = 999"));
         }
 
@@ -215,7 +242,6 @@ namespace AMS.Tests.Database
                                      "(731, 1, 731, 'KERB', 0, 40, NULL), (731, 2, 732, 'KERB', 100, 160, NULL), (731, 2, 733, 'KERB', 160, 170, '2020-01-01');" +
                                      "INSERT INTO INVENTORY_PREDICTIONS (STR_IDX, BLK_IDX, ITEM_IDX, FIN_YEAR, REMAIN_LIFE, PERCENT_HEALTH) VALUES (731, 1, 731, 2026, 12, 60);" +
                                      "INSERT INTO SUB_NETWORK (STR_IDX, BLK_IDX, SystemUser_ID) VALUES (731, 1, 73)");
-            SystemConfiguration.CurrentUser = new AMS_User("dashboard", null) { ID = 73 };
             global::PMS.DashBoard_2.setYear(2026);
 
             // The dashboard's inventory panel, sub-network box clear, then ticked.
