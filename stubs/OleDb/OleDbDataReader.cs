@@ -66,7 +66,7 @@ namespace System.Data.OleDb
         public override long GetBytes(int ordinal, long dataOffset, byte[] buffer, int bufferOffset, int length) { return _reader.GetBytes(ordinal, dataOffset, buffer, bufferOffset, length); }
         public override char GetChar(int ordinal) { return _reader.GetChar(ordinal); }
         public override long GetChars(int ordinal, long dataOffset, char[] buffer, int bufferOffset, int length) { return _reader.GetChars(ordinal, dataOffset, buffer, bufferOffset, length); }
-        public override string GetDataTypeName(int ordinal) { return _reader.GetDataTypeName(ordinal); }
+        public override string GetDataTypeName(int ordinal) { return OleDbTypeName(_reader.GetDataTypeName(ordinal)); }
         public override DateTime GetDateTime(int ordinal) { return _reader.GetDateTime(ordinal); }
         public override decimal GetDecimal(int ordinal) { return _reader.GetDecimal(ordinal); }
         public override double GetDouble(int ordinal) { return _reader.GetDouble(ordinal); }
@@ -83,5 +83,35 @@ namespace System.Data.OleDb
         public override object GetValue(int ordinal) { return _reader.GetValue(ordinal); }
         public override int GetValues(object[] values) { return _reader.GetValues(values); }
         public override bool IsDBNull(int ordinal) { return _reader.IsDBNull(ordinal); }
+
+        /// <summary>The OLE DB name (DBTYPE_...) the SQL Server provider gives a column of this server type.</summary>
+        static string OleDbTypeName(string serverType)
+        {
+            switch ((serverType ?? "").ToLowerInvariant())
+            {
+                case "int": return "DBTYPE_I4";
+                case "smallint": return "DBTYPE_I2";
+                case "tinyint": return "DBTYPE_UI1";
+                case "bigint": return "DBTYPE_I8";
+                case "bit": return "DBTYPE_BOOL";
+                case "float": return "DBTYPE_R8";
+                case "real": return "DBTYPE_R4";
+                case "decimal": case "numeric": return "DBTYPE_NUMERIC";
+                case "money": case "smallmoney": return "DBTYPE_CY";
+                case "datetime": case "smalldatetime": case "datetime2": return "DBTYPE_DBTIMESTAMP";
+                case "date": return "DBTYPE_DBDATE";
+                case "char": return "DBTYPE_CHAR";
+                case "varchar": return "DBTYPE_VARCHAR";
+                case "text": return "DBTYPE_LONGVARCHAR";
+                case "nchar": return "DBTYPE_WCHAR";
+                case "nvarchar": return "DBTYPE_WVARCHAR";
+                case "ntext": return "DBTYPE_WLONGVARCHAR";
+                case "uniqueidentifier": return "DBTYPE_GUID";
+                case "binary": return "DBTYPE_BINARY";
+                case "varbinary": return "DBTYPE_VARBINARY";
+                case "image": return "DBTYPE_LONGVARBINARY";
+                default: return serverType;
+            }
+        }
     }
 }

@@ -214,26 +214,30 @@ namespace AMS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSTR_IDX = new global::System.Data.DataColumn("STR_IDX", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnSTR_IDX = new global::System.Data.DataColumn("STR_IDX", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSTR_IDX);
-                this.columnBLK_IDX = new global::System.Data.DataColumn("BLK_IDX", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnBLK_IDX = new global::System.Data.DataColumn("BLK_IDX", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBLK_IDX);
-                this.columnBLK_FRM_NO = new global::System.Data.DataColumn("BLK_FRM_NO", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnBLK_FRM_NO = new global::System.Data.DataColumn("BLK_FRM_NO", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBLK_FRM_NO);
-                this.columnBLK_FRM_STR = new global::System.Data.DataColumn("BLK_FRM_STR", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnBLK_FRM_STR = new global::System.Data.DataColumn("BLK_FRM_STR", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBLK_FRM_STR);
-                this.columnBLK_FRM_CODE = new global::System.Data.DataColumn("BLK_FRM_CODE", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnBLK_FRM_CODE = new global::System.Data.DataColumn("BLK_FRM_CODE", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBLK_FRM_CODE);
-                this.columnBLK_TO_NO = new global::System.Data.DataColumn("BLK_TO_NO", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnBLK_TO_NO = new global::System.Data.DataColumn("BLK_TO_NO", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBLK_TO_NO);
-                this.columnBLK_TO_STR = new global::System.Data.DataColumn("BLK_TO_STR", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnBLK_TO_STR = new global::System.Data.DataColumn("BLK_TO_STR", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBLK_TO_STR);
-                this.columnBLK_TO_CODE = new global::System.Data.DataColumn("BLK_TO_CODE", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnBLK_TO_CODE = new global::System.Data.DataColumn("BLK_TO_CODE", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBLK_TO_CODE);
-                this.columnPAV_WIDTH = new global::System.Data.DataColumn("PAV_WIDTH", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnPAV_WIDTH = new global::System.Data.DataColumn("PAV_WIDTH", typeof(double), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPAV_WIDTH);
-                this.columnSUB_IDX = new global::System.Data.DataColumn("SUB_IDX", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnSUB_IDX = new global::System.Data.DataColumn("SUB_IDX", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSUB_IDX);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnSTR_IDX, this.columnBLK_IDX}, true));
+                this.columnSTR_IDX.AllowDBNull = false;
+                this.columnBLK_IDX.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -261,10 +265,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object STR_IDX {
+            public decimal STR_IDX {
                 get {
                     try {
-                        return ((object)(this[this.tableBLOCK.STR_IDXColumn]));
+                        return ((decimal)(this[this.tableBLOCK.STR_IDXColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'STR_IDX\' in table \'BLOCK\' is DBNull.", e);
@@ -286,10 +290,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object BLK_IDX {
+            public decimal BLK_IDX {
                 get {
                     try {
-                        return ((object)(this[this.tableBLOCK.BLK_IDXColumn]));
+                        return ((decimal)(this[this.tableBLOCK.BLK_IDXColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BLK_IDX\' in table \'BLOCK\' is DBNull.", e);
@@ -311,10 +315,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object BLK_FRM_NO {
+            public double BLK_FRM_NO {
                 get {
                     try {
-                        return ((object)(this[this.tableBLOCK.BLK_FRM_NOColumn]));
+                        return ((double)(this[this.tableBLOCK.BLK_FRM_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BLK_FRM_NO\' in table \'BLOCK\' is DBNull.", e);
@@ -336,10 +340,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object BLK_FRM_STR {
+            public string BLK_FRM_STR {
                 get {
                     try {
-                        return ((object)(this[this.tableBLOCK.BLK_FRM_STRColumn]));
+                        return ((string)(this[this.tableBLOCK.BLK_FRM_STRColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BLK_FRM_STR\' in table \'BLOCK\' is DBNull.", e);
@@ -361,10 +365,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object BLK_FRM_CODE {
+            public string BLK_FRM_CODE {
                 get {
                     try {
-                        return ((object)(this[this.tableBLOCK.BLK_FRM_CODEColumn]));
+                        return ((string)(this[this.tableBLOCK.BLK_FRM_CODEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BLK_FRM_CODE\' in table \'BLOCK\' is DBNull.", e);
@@ -386,10 +390,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object BLK_TO_NO {
+            public double BLK_TO_NO {
                 get {
                     try {
-                        return ((object)(this[this.tableBLOCK.BLK_TO_NOColumn]));
+                        return ((double)(this[this.tableBLOCK.BLK_TO_NOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BLK_TO_NO\' in table \'BLOCK\' is DBNull.", e);
@@ -411,10 +415,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object BLK_TO_STR {
+            public string BLK_TO_STR {
                 get {
                     try {
-                        return ((object)(this[this.tableBLOCK.BLK_TO_STRColumn]));
+                        return ((string)(this[this.tableBLOCK.BLK_TO_STRColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BLK_TO_STR\' in table \'BLOCK\' is DBNull.", e);
@@ -436,10 +440,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object BLK_TO_CODE {
+            public string BLK_TO_CODE {
                 get {
                     try {
-                        return ((object)(this[this.tableBLOCK.BLK_TO_CODEColumn]));
+                        return ((string)(this[this.tableBLOCK.BLK_TO_CODEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'BLK_TO_CODE\' in table \'BLOCK\' is DBNull.", e);
@@ -461,10 +465,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object PAV_WIDTH {
+            public double PAV_WIDTH {
                 get {
                     try {
-                        return ((object)(this[this.tableBLOCK.PAV_WIDTHColumn]));
+                        return ((double)(this[this.tableBLOCK.PAV_WIDTHColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'PAV_WIDTH\' in table \'BLOCK\' is DBNull.", e);
@@ -486,10 +490,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object SUB_IDX {
+            public int SUB_IDX {
                 get {
                     try {
-                        return ((object)(this[this.tableBLOCK.SUB_IDXColumn]));
+                        return ((int)(this[this.tableBLOCK.SUB_IDXColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'SUB_IDX\' in table \'BLOCK\' is DBNull.", e);

@@ -154,14 +154,17 @@ namespace AMS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSTR_IDX = new global::System.Data.DataColumn("STR_IDX", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnSTR_IDX = new global::System.Data.DataColumn("STR_IDX", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSTR_IDX);
-                this.columnSTR_NAME = new global::System.Data.DataColumn("STR_NAME", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnSTR_NAME = new global::System.Data.DataColumn("STR_NAME", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSTR_NAME);
-                this.columnSTR_TYPE_IDX = new global::System.Data.DataColumn("STR_TYPE_IDX", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnSTR_TYPE_IDX = new global::System.Data.DataColumn("STR_TYPE_IDX", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSTR_TYPE_IDX);
-                this.columnORIGIN = new global::System.Data.DataColumn("ORIGIN", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnORIGIN = new global::System.Data.DataColumn("ORIGIN", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnORIGIN);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnSTR_IDX}, true));
+                this.columnSTR_IDX.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -189,10 +192,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object STR_IDX {
+            public decimal STR_IDX {
                 get {
                     try {
-                        return ((object)(this[this.tableROAD.STR_IDXColumn]));
+                        return ((decimal)(this[this.tableROAD.STR_IDXColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'STR_IDX\' in table \'ROAD\' is DBNull.", e);
@@ -214,10 +217,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object STR_NAME {
+            public string STR_NAME {
                 get {
                     try {
-                        return ((object)(this[this.tableROAD.STR_NAMEColumn]));
+                        return ((string)(this[this.tableROAD.STR_NAMEColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'STR_NAME\' in table \'ROAD\' is DBNull.", e);
@@ -239,10 +242,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object STR_TYPE_IDX {
+            public int STR_TYPE_IDX {
                 get {
                     try {
-                        return ((object)(this[this.tableROAD.STR_TYPE_IDXColumn]));
+                        return ((int)(this[this.tableROAD.STR_TYPE_IDXColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'STR_TYPE_IDX\' in table \'ROAD\' is DBNull.", e);
@@ -264,10 +267,10 @@ namespace AMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public object ORIGIN {
+            public string ORIGIN {
                 get {
                     try {
-                        return ((object)(this[this.tableROAD.ORIGINColumn]));
+                        return ((string)(this[this.tableROAD.ORIGINColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ORIGIN\' in table \'ROAD\' is DBNull.", e);

@@ -27,54 +27,109 @@ namespace AMS.Tests.Database
 
         public ProcedureDatabaseFixture()
         {
+            CreatePmsDatabase(Database, true);
+            PointProgramAt(Database, "master", UserId);
+        }
+
+        /// <summary>A PMS database made from the scripts package: the templates, and the COMMON step when asked.</summary>
+        internal static void CreatePmsDatabase(string database, bool common)
+        {
             var scripts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             using (var zip = new ZipFile(new MemoryStream(AMS.Configuration.Configuration_Resources._Database_Scripts)))
                 foreach (ZipEntry entry in zip)
                     if (entry.IsFile)
                         using (var reader = new StreamReader(zip.GetInputStream(entry)))
                             scripts[entry.Name] = reader.ReadToEnd();
-            PmsDatabaseTests.Sql("master", "IF DB_ID('" + Database + "') IS NOT NULL DROP DATABASE [" + Database + "]; CREATE DATABASE [" + Database + "]");
+            PmsDatabaseTests.Sql("master", "IF DB_ID('" + database + "') IS NOT NULL DROP DATABASE [" + database + "]; CREATE DATABASE [" + database + "]");
             var files = new List<string> { "SQL/Template/PMS_CreateSchema.sql", "SQL/Template/PMS_LookupData.sql" };
-            bool common = false;
+            bool inCommon = false;
             foreach (var line in scripts["SQL/Migration/MigrationSteps.txt"].Split('\n').Select(l => l.Trim()))
             {
-                if (line.Length == 0 || line.StartsWith("#")) continue;
-                if (Regex.IsMatch(line, @"^COMMON\s*$", RegexOptions.IgnoreCase)) common = true;
-                else if (Regex.IsMatch(line, @"^FROM\s*=", RegexOptions.IgnoreCase)) common = false;
-                else if (common) files.Add("SQL/" + line.Replace('\\', '/'));
+                if (!common || line.Length == 0 || line.StartsWith("#")) continue;
+                if (Regex.IsMatch(line, @"^COMMON\s*$", RegexOptions.IgnoreCase)) inCommon = true;
+                else if (Regex.IsMatch(line, @"^FROM\s*=", RegexOptions.IgnoreCase)) inCommon = false;
+                else if (inCommon) files.Add("SQL/" + line.Replace('\\', '/'));
             }
-            using (var c = PmsDatabaseTests.Open(Database))
+            using (var c = PmsDatabaseTests.Open(database))
                 foreach (var file in files)
                     foreach (var statement in PmsDatabaseFixture.Statements(scripts[file]))
                         new SqlCommand(statement, c).ExecuteNonQuery();
+        }
 
-            // The program's start: the active database definition in the registry (its service
-            // account a real login), which SystemConfiguration reads when first used.
+        /// <summary>
+        /// The program's start: the active database definition in the registry (its service account
+        /// a real login), which SystemConfiguration reads when first used; the settings it holds and
+        /// a logged-in user whose group login reaches the databases. PMSDataConnector connects with these.
+        /// </summary>
+        internal static void PointProgramAt(string pmsDatabase, string amsDatabase, int userId)
+        {
             try { PmsDatabaseTests.Sql("master", "CREATE LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
             catch (SqlException e) when (e.Number == 15025) { PmsDatabaseTests.Sql("master", "ALTER LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
-            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(AMS.Installer.RegistrySettings.APPLICATION_REGISTRY_ROOT, false);
             foreach (var name in new[] { "_UserLicence", "_DatabaseList" })
                 typeof(AMS.Installer.RegistrySettings).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             var definition = AMS.Installer.RegistrySettings.NewDatabase();
             definition.ServerName = definition.CorrectedServerName = PmsDatabaseTests.Server;
-            definition.AMS_Database = "master";
-            definition.PMS_Database = Database;
+            definition.AMS_Database = amsDatabase;
+            definition.PMS_Database = pmsDatabase;
             definition.ServiceAccountPassword = ServicePassword;
             AMS.Installer.RegistrySettings.SaveAll();
             AMS.Installer.RegistrySettings.SaveActiveDatabase(definition.Name);
 
-            // The settings the start reads (server, database, OLE DB provider) and a logged-in user
-            // whose group login reaches the database: PMSDataConnector connects with these on first use.
             SystemConfiguration.OleDBProviderCode = "MSOLEDBSQL19";
-            SystemConfiguration.PMS_Server = PmsDatabaseTests.Server;
-            SystemConfiguration.PMS_Database = Database;
+            SystemConfiguration.AMS_Server = SystemConfiguration.PMS_Server = PmsDatabaseTests.Server;
+            SystemConfiguration.AMS_Database = amsDatabase;
+            SystemConfiguration.PMS_Database = pmsDatabase;
             SystemConfiguration.UseIntegratedSecurity = false;
-            var user = new AMS_User("dashboard", null) { ID = UserId };
+            var user = new AMS_User("tester", null) { ID = userId };
             typeof(AMS_User).GetField("_Group_Code", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, "sa");
             typeof(AMS_User).GetField("_Group_Password", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, PmsDatabaseTests.SaPassword());
             SystemConfiguration.CurrentUser = user;
+            // A new start: the SQL connection string to the PMS database is made again from these settings.
+            typeof(DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
             PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
             PMSDataConnector.OpenPrimaryConnection(true);
+            FlushSettings();
+        }
+
+        /// <summary>
+        /// The settings the program keeps in the registry (the window's extent and place, the global
+        /// settings) written out now, while their folders are there: later tests start the registry afresh.
+        /// </summary>
+        internal static void FlushSettings()
+        {
+            // Mono keeps each key as a folder of its registry; a key opened before another test
+            // emptied the registry still points at its folder, so the folder is made again.
+            string registry = Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH") ??
+                              Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "registry");
+            foreach (var path in new[] { AMS.DAL.SystemSettings.APPLICATION_DEFAULT_ROOT, AMS.DAL.SystemSettings.RegistrySettingsRoot + "\\Global", AMS.DAL.SystemSettings.RegistrySettingsRoot })
+            {
+                Directory.CreateDirectory(Path.Combine(registry, "CurrentUser", path.ToLowerInvariant().Replace('\\', '/')));
+                using (var key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(path, true)) key?.Flush();
+            }
+        }
+
+    }
+
+    /// <summary>Closes the message boxes a program path raises while a test drives it.</summary>
+    static class Dialogs
+    {
+        /// <summary>Runs the action while a timer closes every new window it shows; a window that
+        /// onDialog claims (returns true for) is left to it.</summary>
+        internal static void Closed(Action action, Func<Form, bool> onDialog = null)
+        {
+            var known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var handled = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                        if (f.Visible && !known.Contains(f) && handled.Add(f) && !(onDialog != null && onDialog(f)))
+                            f.Close();
+                };
+                timer.Start();
+                action();
+            }
         }
     }
 
@@ -129,29 +184,7 @@ namespace AMS.Tests.Database
                 form.Show();
                 for (int i = 0; i < values.Length; i++)
                     ((Control)Field(form, "txtParam" + (i + 1))).Text = values[i];
-                WithDialogsClosed(() => Click(form, "cmdExit_Click"));
-            }
-        }
-
-        /// <summary>Runs the action while a timer closes every message box it raises; a prompt dialog
-        /// (frmRunStoredProc_2) is handed to onDialog instead.</summary>
-        static void WithDialogsClosed(Action action, Action<Form> onDialog = null)
-        {
-            var known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            var handled = new HashSet<Form>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                        if (f.Visible && !known.Contains(f) && handled.Add(f))
-                        {
-                            if (onDialog != null && f is global::PMS.frmRunStoredProc_2) onDialog(f);
-                            else f.Close();
-                        }
-                };
-                timer.Start();
-                action();
+                Dialogs.Closed(() => Click(form, "cmdExit_Click"));
             }
         }
 
@@ -173,12 +206,14 @@ namespace AMS.Tests.Database
 
                 // Execute asks for road, segment and new segment number in a dialog of its own.
                 string[] asked = null;
-                WithDialogsClosed(() => Click(form, "btnExec_Click"), dialog =>
+                Dialogs.Closed(() => Click(form, "btnExec_Click"), dialog =>
                 {
+                    if (!(dialog is global::PMS.frmRunStoredProc_2)) return false;
                     asked = Enumerable.Range(1, 3).Select(i => ((Control)Field(dialog, "lblParam" + i)).Text).ToArray();
                     string[] values = { "701", "1", "5" };
                     for (int i = 0; i < 3; i++) ((Control)Field(dialog, "txtParam" + (i + 1))).Text = values[i];
                     dialog.BeginInvoke((MethodInvoker)(() => Click(dialog, "cmdExit_Click")));
+                    return true;
                 });
                 Assert.Equal(new[] { "Road number", "Segment number", "New segment number" }, asked);
             }

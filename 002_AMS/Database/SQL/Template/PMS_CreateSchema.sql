@@ -1248,7 +1248,7 @@ CREATE TABLE [dbo].[PREDICTIONS] (
     [acrack] FLOAT NULL,
     [adt] FLOAT NULL,
     [blk_idx] NUMERIC(8,4) NULL,
-    [HDM_YR] INT NULL,
+    [HDM_YR] NUMERIC(4,0) NULL,
     [pav_width] FLOAT NULL,
     [PCI] FLOAT NULL,
     [poth] FLOAT NULL,

@@ -144,6 +144,8 @@ namespace DevExpress.Xpo
             if (m == null)
             {
                 if (string.Equals(name, XPClassInfo.GCRecordColumn, StringComparison.OrdinalIgnoreCase)) { value = DeletedFlag ? (object)1 : null; return true; }
+                // the lock counter of a class with optimistic locking, as views list it
+                if (string.Equals(name, XPClassInfo.OptimisticLockColumn, StringComparison.OrdinalIgnoreCase) && ClassInfoCore.OptimisticLocking) { value = OptimisticLockValue; return true; }
                 value = null; return false;
             }
             value = m.GetValue(this);
