@@ -367,21 +367,21 @@ namespace AMS.dsPMS_ROAD_v3TableAdapters {
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
             this._adapter.InsertCommand.CommandText = "INSERT INTO [ROAD] ([STR_IDX], [STR_NAME], [STR_TYPE_IDX], [ORIGIN]) VALUES (@STR_IDX, @STR_NAME, @STR_TYPE_IDX, @ORIGIN)";
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@STR_IDX", SourceColumn = "STR_IDX", SourceVersion = global::System.Data.DataRowVersion.Current });
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@STR_NAME", SourceColumn = "STR_NAME", SourceVersion = global::System.Data.DataRowVersion.Current });
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@STR_TYPE_IDX", SourceColumn = "STR_TYPE_IDX", SourceVersion = global::System.Data.DataRowVersion.Current });
-            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@ORIGIN", SourceColumn = "ORIGIN", SourceVersion = global::System.Data.DataRowVersion.Current });
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { SqlDbType = global::System.Data.SqlDbType.Decimal, ParameterName = "@STR_IDX", SourceColumn = "STR_IDX", SourceVersion = global::System.Data.DataRowVersion.Current });
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { SqlDbType = global::System.Data.SqlDbType.VarChar, ParameterName = "@STR_NAME", SourceColumn = "STR_NAME", SourceVersion = global::System.Data.DataRowVersion.Current });
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { SqlDbType = global::System.Data.SqlDbType.Int, ParameterName = "@STR_TYPE_IDX", SourceColumn = "STR_TYPE_IDX", SourceVersion = global::System.Data.DataRowVersion.Current });
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { SqlDbType = global::System.Data.SqlDbType.VarChar, ParameterName = "@ORIGIN", SourceColumn = "ORIGIN", SourceVersion = global::System.Data.DataRowVersion.Current });
             this._adapter.UpdateCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE [ROAD] SET [STR_NAME] = @STR_NAME, [STR_TYPE_IDX] = @STR_TYPE_IDX, [ORIGIN] = @ORIGIN WHERE [STR_IDX] = @Original_STR_IDX";
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@STR_NAME", SourceColumn = "STR_NAME", SourceVersion = global::System.Data.DataRowVersion.Current });
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@STR_TYPE_IDX", SourceColumn = "STR_TYPE_IDX", SourceVersion = global::System.Data.DataRowVersion.Current });
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@ORIGIN", SourceColumn = "ORIGIN", SourceVersion = global::System.Data.DataRowVersion.Current });
-            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@Original_STR_IDX", SourceColumn = "STR_IDX", SourceVersion = global::System.Data.DataRowVersion.Original });
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { SqlDbType = global::System.Data.SqlDbType.VarChar, ParameterName = "@STR_NAME", SourceColumn = "STR_NAME", SourceVersion = global::System.Data.DataRowVersion.Current });
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { SqlDbType = global::System.Data.SqlDbType.Int, ParameterName = "@STR_TYPE_IDX", SourceColumn = "STR_TYPE_IDX", SourceVersion = global::System.Data.DataRowVersion.Current });
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { SqlDbType = global::System.Data.SqlDbType.VarChar, ParameterName = "@ORIGIN", SourceColumn = "ORIGIN", SourceVersion = global::System.Data.DataRowVersion.Current });
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { SqlDbType = global::System.Data.SqlDbType.Decimal, ParameterName = "@Original_STR_IDX", SourceColumn = "STR_IDX", SourceVersion = global::System.Data.DataRowVersion.Original });
             this._adapter.DeleteCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
             this._adapter.DeleteCommand.CommandText = "DELETE FROM [ROAD] WHERE [STR_IDX] = @Original_STR_IDX";
-            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@Original_STR_IDX", SourceColumn = "STR_IDX", SourceVersion = global::System.Data.DataRowVersion.Original });
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { SqlDbType = global::System.Data.SqlDbType.Decimal, ParameterName = "@Original_STR_IDX", SourceColumn = "STR_IDX", SourceVersion = global::System.Data.DataRowVersion.Original });
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
