@@ -23,7 +23,7 @@ namespace AMS.Tests.Database
     {
         public const string Database = "PMS_ProcedureTests";
         public const int UserId = 73;
-        const string ServicePassword = "Procedure#Tests1";
+        const string ServicePassword = ProgramConfiguration.ServicePassword;
 
         public ProcedureDatabaseFixture()
         {
@@ -80,9 +80,8 @@ namespace AMS.Tests.Database
             SystemConfiguration.AMS_Database = amsDatabase;
             SystemConfiguration.PMS_Database = pmsDatabase;
             SystemConfiguration.UseIntegratedSecurity = false;
-            var user = new AMS_User("tester", null) { ID = userId };
-            typeof(AMS_User).GetField("_Group_Code", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, "sa");
-            typeof(AMS_User).GetField("_Group_Password", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, PmsDatabaseTests.SaPassword());
+            var user = ProgramConfiguration.SignedInUser("sa", PmsDatabaseTests.SaPassword());
+            user.ID = userId;
             SystemConfiguration.CurrentUser = user;
             // A new start: the SQL connection string to the PMS database is made again from these settings.
             typeof(DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
