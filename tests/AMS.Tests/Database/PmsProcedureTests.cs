@@ -268,6 +268,53 @@ namespace AMS.Tests.Database
         }
 
         [Fact]
+        public void DashboardRoadSummaryListsTheNetworkWithTheYearsPredictions()
+        {
+            PmsDatabaseTests.Sql(Db, "INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (741, 'Summary Road');" +
+                                     "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO) VALUES (741, 1, 0, 100), (741, 2, 100, 250);" +
+                                     "INSERT INTO PREDICTIONS (SCENARIO, STR_IDX, BLK_IDX, HDM_YR, PCI) VALUES (0, 741, 1, 2026, 72), (0, 741, 1, 2027, 70), (1, 741, 1, 2026, 90);" +
+                                     "INSERT INTO SUB_NETWORK (STR_IDX, BLK_IDX, SystemUser_ID) VALUES (741, 1, " + ProcedureDatabaseFixture.UserId + ")");
+            global::PMS.DashBoard_2.setYear(2026);
+            global::PMS.DashBoard_2.setScenario(0);
+
+            // The dashboard's road summary panel, sub-network box clear, then ticked.
+            DataRow[] Load(bool subnet)
+            {
+                var summary = new global::PMS.DashBoardRoadSummary();
+                using (var grid = new DevExpress.XtraGrid.GridControl())
+                {
+                    var view = new GridView(grid);
+                    var shown = subnet ? summary.loadRoadSummaryTableDataFromSubnet(grid, view) : summary.loadRoadSummaryTableData(grid, view);
+                    return ((DataSet)shown.DataSource).Tables[shown.DataMember].Select("STR_IDX = 741", "BLK_IDX");
+                }
+            }
+
+            var network = Load(false);
+            Assert.Equal(new[] { 1, 2 }, network.Select(r => Convert.ToInt32(r["BLK_IDX"])).ToArray());
+            Assert.Equal(72d, Convert.ToDouble(network[0]["PCI"]));
+            Assert.Equal(150d, Convert.ToDouble(network[1]["SECTION_LENGTH"]));
+            Assert.Equal(new[] { 1 }, Load(true).Select(r => Convert.ToInt32(r["BLK_IDX"])).ToArray());
+        }
+
+        [Fact]
+        public void RefreshDisposalDatesEndsEachTreatmentWhenTheNextIsLaid()
+        {
+            PmsDatabaseTests.Sql(Db, "INSERT INTO TREAT_HIST (STR_IDX, BLK_IDX, T_CODE, T_DATE) VALUES " +
+                                     "(751, 1, 'PTC', '2001-02-01'), (751, 1, 'PTC', '2009-05-01'), (751, 1, 'PTC', '2018-07-01'), (751, 2, 'PTC', '2005-01-01')");
+
+            // Run Stored Proc, database maintenance: a procedure without prompts runs straight away.
+            bool done = false;
+            Dialogs.Closed(() => done = PMSDataConnector.ExecSQLProcExtraParams("REFRESH_DISPOSAL_DATE", false, null));
+            Assert.True(done);
+
+            var dates = Rows("SELECT T_DATE, DISPOSAL_DATE FROM TREAT_HIST WHERE STR_IDX = 751 AND BLK_IDX = 1 ORDER BY T_DATE");
+            Assert.Equal(new DateTime(2009, 5, 1), dates.Rows[0]["DISPOSAL_DATE"]);
+            Assert.Equal(new DateTime(2018, 7, 1), dates.Rows[1]["DISPOSAL_DATE"]);
+            Assert.Equal(DBNull.Value, dates.Rows[2]["DISPOSAL_DATE"]);
+            Assert.Equal(DBNull.Value, Scalar("SELECT DISPOSAL_DATE FROM TREAT_HIST WHERE STR_IDX = 751 AND BLK_IDX = 2"));
+        }
+
+        [Fact]
         public void DashboardInventorySummaryListsTheNetworkOrOnlyTheSubNetwork()
         {
             PmsDatabaseTests.Sql(Db, "INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (731, 'Kerb Road');" +
