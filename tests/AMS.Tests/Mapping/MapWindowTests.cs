@@ -65,6 +65,9 @@ namespace AMS.Tests.Mapping
                 };
                 theme.Thematics.Add(new Map_Thematic(uow) { ID = 51, Code = "AC", Name = "Asphalt", ColourCode = AsphaltColour, IsVisible = true });
                 theme.Thematics.Add(new Map_Thematic(uow) { ID = 52, Code = "SEAL", Name = "Seal", ColourCode = SealColour, IsVisible = true });
+                // The record counters new layers, themes and colours take their IDs from.
+                foreach (var table in new[] { KnownTables.Map_LayerInformation, KnownTables.Map_Theme, KnownTables.Map_Thematic })
+                    new IdentityCounter(uow) { ID = (short)table, TableName = table.ToString(), LastRecordID = 100 };
                 uow.CommitChanges();
             }
 
@@ -106,7 +109,7 @@ namespace AMS.Tests.Mapping
     /// <summary>
     /// The GIS map (J03) opened as the main menu opens it: the segment layer built from the PMS
     /// segments, a surface theme coloured from each segment's value, and a selection by extent;
-    /// and a theme definition (J12) saved through its maintenance window.
+    /// and a layer and a theme definition (J12) saved through their maintenance windows.
     /// </summary>
     [Collection("Registry")]
     public class MapWindowTests : IClassFixture<MapDatabaseFixture>
@@ -218,6 +221,50 @@ namespace AMS.Tests.Mapping
             });
         }
         static object Member(object o, string name) => o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+        static object Invoke(object o, string name, params object[] args) =>
+            o.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic).Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
+
+        [Fact]
+        public void LayerMaintenanceSavesANewLayerOnlyWhenItsSourceIsComplete()
+        {
+            // Definitions > System > Map Layers, as the main menu opens it.
+            frmLayerEdit form = null;
+            Dialogs.Closed(() => form = (frmLayerEdit)AMS.WinFormTools.ActivateForm(null, typeof(frmLayerEdit), EntityGroups.Undefined,
+                TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard));
+            try
+            {
+                var layers = (ucLayerInfo)Member(form, "ctlLayerInfo");
+                Dialogs.Closed(() => Invoke(layers, "btnAddLayer_ItemClick", null, null));
+                var layer = (Map_LayerInformation)Member(layers, "_CurrentMapLayer");
+                Assert.True(layer.ID > 0);
+
+                // A SQL Server layer without its table is refused and the name is not stored.
+                layer.ShortName = "Kerbs";
+                layer.SourceTypeID = MapSourceTypes.SQLServerSpatial;
+                layer.SRID = 7856;
+                layer.ServerName = "127.0.0.1";
+                layer.DatabaseName = MapDatabaseFixture.PmsDatabase;
+                bool valid = true;
+                Dialogs.Closed(() => valid = (bool)Invoke(layers, "ValidateCurrentMapLayerRecord"));
+                Assert.False(valid);
+                using (UnitOfWork uow = PersistenceTools.GetUnitOfWork(true))
+                    Assert.Equal("Map layer", uow.GetObjectByKey<Map_LayerInformation>(layer.ID).ShortName);
+
+                layer.TableName = "INVENTORY_V5";
+                layer.IndexField = "ITEM_IDX";
+                Dialogs.Closed(() => valid = (bool)Invoke(layers, "ValidateCurrentMapLayerRecord"));
+                Assert.True(valid);
+                using (UnitOfWork uow = PersistenceTools.GetUnitOfWork(true))
+                {
+                    var saved = uow.GetObjectByKey<Map_LayerInformation>(layer.ID);
+                    Assert.Equal("Kerbs", saved.ShortName);
+                    Assert.Equal(MapSourceTypes.SQLServerSpatial, saved.SourceTypeID);
+                    Assert.Equal("INVENTORY_V5", saved.TableName);
+                }
+            }
+            finally { Dialogs.Closed(() => { form.Close(); form.Dispose(); }); ProcedureDatabaseFixture.FlushSettings(); }
+        }
 
         [Fact]
         public void ThemeMaintenanceSavesAThemeOnlyWhenItsStatementGivesIdsAndValues()
