@@ -7,7 +7,7 @@ using Xunit;
 namespace AMS.Tests.Data
 {
     /// <summary>A PMS database from the scripts, with the program pointed at it, and two roads.</summary>
-    public class DataSetDatabaseFixture
+    public class DataSetDatabaseFixture : IDisposable
     {
         public const string Database = "PMS_DataSetTests";
 
@@ -19,6 +19,8 @@ namespace AMS.Tests.Data
                 "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, BLK_FRM_STR, BLK_TO_STR, PAV_WIDTH) VALUES " +
                 "(801, 1, 0, 120.5, 'Start', 'Bridge', 7.5), (801, 2, 120.5, 300, 'Bridge', 'End', 6), (802, 1, 0, 80, 'A', 'B', 5)");
         }
+
+        public void Dispose() => ProcedureDatabaseFixture.PointProgramBack();
     }
 
     /// <summary>

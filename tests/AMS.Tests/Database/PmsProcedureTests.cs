@@ -19,7 +19,7 @@ namespace AMS.Tests.Database
     /// makes it (the two templates, then the COMMON step), with PMSDataConnector pointed at it the
     /// way the program's start points it at the PMS database.
     /// </summary>
-    public class ProcedureDatabaseFixture
+    public class ProcedureDatabaseFixture : IDisposable
     {
         public const string Database = "PMS_ProcedureTests";
         public const int UserId = 73;
@@ -29,6 +29,14 @@ namespace AMS.Tests.Database
         {
             CreatePmsDatabase(Database, true);
             PointProgramAt(Database, "master", UserId);
+        }
+
+        public void Dispose() => PointProgramBack();
+
+        /// <summary>The program pointed back at the databases of the tests' program configuration.</summary>
+        internal static void PointProgramBack()
+        {
+            PointProgramAt(ProgramConfiguration.PmsDatabase, ProgramConfiguration.AmsDatabase, 0);
         }
 
         /// <summary>A PMS database made from the scripts package: the templates, and the COMMON step when asked.</summary>

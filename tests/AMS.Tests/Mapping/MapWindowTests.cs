@@ -23,7 +23,7 @@ namespace AMS.Tests.Mapping
     /// persistent classes) and a PMS database from the scripts, with the map library's segment
     /// layer and a surface theme, and two road segments with their shapes.
     /// </summary>
-    public class MapDatabaseFixture
+    public class MapDatabaseFixture : IDisposable
     {
         public const string PmsDatabase = "PMS_MapTests";
         public const string AmsDatabase = "AMS_MapTests";
@@ -89,6 +89,14 @@ namespace AMS.Tests.Mapping
             cmd.Parameters.AddWithValue("@s", surface);
             cmd.Parameters.Add("@g", SqlDbType.VarBinary).Value = Line(MappingTool.DefaultSRID, x1, y1, x2, y2);
             return Convert.ToInt32(cmd.ExecuteScalar());
+        }
+
+        /// <summary>The program pointed back at the tests' own configuration; XPO signed out.</summary>
+        public void Dispose()
+        {
+            ProcedureDatabaseFixture.PointProgramBack();
+            XpoDefault.DataLayer = null;
+            XpoDefault.ConnectionString = null;
         }
 
         /// <summary>A two-point line in SQL Server's binary geometry format, as a geometry column holds it.</summary>
