@@ -13,6 +13,7 @@ rm -rf tests/results/home; mkdir -p tests/results/home
 # Build the font cache of that home first, and run the tests one at a time: libgdiplus creates
 # fonts for forms that open at the same time unreliably.
 command -v fc-cache >/dev/null 2>&1 && HOME=$PWD/tests/results/home fc-cache >/dev/null 2>&1
+rm -f tests/results/results.xml
 HOME=$PWD/tests/results/home xvfb-run -a mono "$runner" tests/AMS.Tests/bin/AMS.Tests.dll -noshadow -parallel none -xml tests/results/results.xml "$@"
 rc=$?
 python3 - <<'PY'
