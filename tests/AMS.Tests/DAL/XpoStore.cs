@@ -13,13 +13,13 @@ namespace AMS.Tests.DAL
     /// </summary>
     static class XpoStore
     {
-        static string Server()
+        internal static string Server()
         {
             string port = Environment.GetEnvironmentVariable("TDS_PORT");
             return string.IsNullOrEmpty(port) ? "127.0.0.1" : "127.0.0.1," + port;
         }
 
-        static string SaPassword()
+        internal static string SaPassword()
         {
             for (var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
             {

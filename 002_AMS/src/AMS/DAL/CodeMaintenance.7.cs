@@ -349,7 +349,9 @@ namespace AMS.DAL
                 KnownTables.ReportParameter,
                 KnownTables.ADACv400
             };
-            foreach (KnownTables table in Enum.GetValues(typeof(KnownTables)))
+            // Distinct: an alias (PermissionTableID, Default) names a value once more, and a second
+            // new counter row for the same key would fail the commit.
+            foreach (KnownTables table in Enum.GetValues(typeof(KnownTables)).Cast<KnownTables>().Distinct())
             {
                 if (!ExcludedTables.Contains(table))
                 {

@@ -150,7 +150,8 @@ namespace DevExpress.XtraTab
             var wanted = TabPages.Where(p => p.PageVisible).ToList();
             var current = base.TabPages.Cast<TabPage>().ToList();
             if (wanted.SequenceEqual(current.OfType<XtraTabPage>()) && current.Count == wanted.Count) return;
-            var selected = SelectedTab;
+            // Mono's TabControl keeps a stale selected index once its pages are gone
+            var selected = SelectedIndex >= 0 && SelectedIndex < base.TabPages.Count ? SelectedTab : null;
             syncing = true;
             try
             {
