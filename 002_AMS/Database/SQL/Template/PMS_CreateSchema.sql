@@ -933,12 +933,10 @@ CREATE TABLE [dbo].[ModellingBatch] (
 CREATE TABLE [dbo].[ModellingErrorList] (
     [ModellingBatch_ID] INT NULL,
     [Segment_ID] INT NULL,
-    [PAVEMENTMODELLINGERROR_ID] INT NULL,
-    [PAVEMENTMODELLINGSOURCE_ID] INT NULL,
     [EffectiveYear] INT NULL,
-    [Remarks] VARCHAR(4000) NULL,
+    [Source_ID] INT NULL,
     [Error_ID] INT NULL,
-    [Source_ID] INT NULL
+    [Remarks] VARCHAR(4000) NULL
 );
 
 CREATE TABLE [dbo].[ModellingPredictions] (
@@ -1006,11 +1004,15 @@ CREATE TABLE [dbo].[ModellingRequest] (
 );
 
 CREATE TABLE [dbo].[ModellingSelectedTreatment] (
-    [MODELLINGBATCH_ID] INT NULL,
-    [SEGMENT_ID] INT NULL,
-    [YEAR] INT NULL,
-    [TREATMENT] VARCHAR(50) NULL,
-    [COST] FLOAT NULL
+    [ModellingBatch_ID] INT NULL,
+    [Segment_ID] INT NULL,
+    [ModellingYear] INT NULL,
+    [TreatmentCode] VARCHAR(50) NULL,
+    [TreatmentOption] INT NULL,
+    [Cost] FLOAT NULL,
+    [Benefit] FLOAT NULL,
+    [NetPresentValue] FLOAT NULL,
+    [BenefitCostRatio] FLOAT NULL
 );
 
 CREATE TABLE [dbo].[ModellingSetting] (
@@ -1267,16 +1269,16 @@ CREATE TABLE [dbo].[PREDICTIONS] (
     [HIERARCHY_CODE] VARCHAR(50) NULL,
     [LOWER_SUR_THICK] FLOAT NULL,
     [LOWER_SUR_TYPE] INT NULL,
-    [PHNI] FLOAT NULL,
-    [PHRI] FLOAT NULL,
+    [PHNI] NUMERIC(8,4) NULL,
+    [PHRI] NUMERIC(8,4) NULL,
     [PREVENT_AGE] FLOAT NULL,
     [PREV_ALL_CRACK] FLOAT NULL,
     [PREV_WIDE_CRACK] FLOAT NULL,
     [R_MTN] FLOAT NULL,
     [SCI] FLOAT NULL,
     [SDRUT] FLOAT NULL,
-    [SHCI] FLOAT NULL,
-    [SHTI] FLOAT NULL,
+    [SHCI] NUMERIC(8,4) NULL,
+    [SHTI] NUMERIC(8,4) NULL,
     [STR_NO] INT NULL,
     [SUR_AGE] FLOAT NULL,
     [SUR_CODE] VARCHAR(50) NULL,
@@ -1846,7 +1848,8 @@ CREATE TABLE [dbo].[VALUATION2] (
     [WDV_PREV] FLOAT NULL,
     [SANNDEP] FLOAT NULL,
     [SUMREP] FLOAT NULL,
-    [SWDV] FLOAT NULL
+    [SWDV] FLOAT NULL,
+    [LayerType_ID] INT NULL
 );
 
 CREATE TABLE [dbo].[VALUATION2_INV] (
@@ -1931,7 +1934,7 @@ CREATE TABLE [dbo].[VALUATION_RATES] (
     [FIN_YEAR] INT NULL,
     [LIFE] NUMERIC(6,3) NULL,
     [RESIDUAL] NUMERIC(5,2) NULL,
-    [TYPE] INT NULL,
+    [TYPE] NUMERIC(4,0) NULL,
     [UNITS] VARCHAR(255) NULL,
     [UNIT_RATE] NUMERIC(8,3) NULL,
     [UnitOfMeasurementID] FLOAT NULL

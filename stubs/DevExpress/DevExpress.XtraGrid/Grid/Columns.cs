@@ -82,7 +82,7 @@ namespace DevExpress.XtraGrid.Columns
         public int ColumnSpan { get; set; }
         public int RowSpan { get; set; }
         public bool StartNewRow { get; set; }
-        public DefaultBoolean UseEditorColRowSpan { get; set; }
+        public bool UseEditorColRowSpan { get; set; }
         public DefaultBoolean Visible { get; set; }
     }
 
