@@ -19,7 +19,9 @@ namespace AMS.Tests.Ams
         static T Open<T>() where T : DevExpress.XtraEditors.XtraForm
         {
             AmsDatabase.Open();
-            return (T)WinFormTools.ActivateForm(null, typeof(T));
+            var form = (T)WinFormTools.ActivateForm(null, typeof(T));
+            Assert.True(form != null, string.Join("\n", AmsDatabase.Messages));
+            return form;
         }
 
         /// <summary>J11: a new curve takes the straight-line defaults, its ID from the record counter, and is saved.</summary>
@@ -40,6 +42,55 @@ namespace AMS.Tests.Ams
                 var saved = new XPQuery<DeteriorationMethod>(uow).Single(m => m.Name == "Pump wear");
                 Assert.Equal(DeteriorationTypes.StraightLine, saved.DeteriorationType);
                 Assert.True(saved.ID > 0);
+            }
+        }
+
+        /// <summary>J13: a player renamed in the grid is saved when its row is left.</summary>
+        [Fact]
+        public void MultimediaPlayerRenamedInTheGridIsSaved()
+        {
+            int id;
+            using (var form = Open<frmMultimediaPlayer>())
+            {
+                var players = AmsDatabase.Field<ucMultimediaPlayer>(form, "ctrlMultimediaPlayer");
+                var view = AmsDatabase.Field<GridView>(players, "gridViewPlayers");
+                Assert.True(view.RowCount > 0);
+                view.FocusedRowHandle = 0;
+                id = ((MultimediaPlayer)view.GetRow(0)).ID;
+                view.SetRowCellValue(0, AmsDatabase.Field<GridColumn>(players, "colName"), "Renamed player");
+                Assert.True(view.UpdateCurrentRow());
+                form.Close();
+            }
+            using (UnitOfWork uow = AmsDatabase.Read())
+                Assert.Equal("Renamed player", uow.GetObjectByKey<MultimediaPlayer>(id).Name);
+        }
+
+        /// <summary>
+        /// J10 (process states): the states of the internal group that Create_AllCode seeds cannot
+        /// be edited; the others can.
+        /// </summary>
+        [Fact]
+        public void ProcessStateOfTheInternalGroupRefusesTheEditor()
+        {
+            using (var form = Open<frmProcessState>())
+            {
+                var states = AmsDatabase.Field<ucStateCode>(form, "ctrlStateCode");
+                var view = AmsDatabase.Field<GridView>(states, "gridView_ProcessState");
+                var group = AmsDatabase.Field<GridColumn>(states, "colState_ProcessStateGroup");
+                int Row(bool internalGroup) => Enumerable.Range(0, view.RowCount)
+                    .First(h => ((ProcessStateGroups)view.GetRowCellValue(h, group) == ProcessStateGroups.Internal) == internalGroup);
+
+                Assert.True(view.RowCount > 0, "rows " + view.RowCount + " " + string.Join("\n", AmsDatabase.Messages));
+                view.FocusedColumn = AmsDatabase.Field<GridColumn>(states, "colState_Description");
+                view.FocusedRowHandle = Row(true);
+                view.ShowEditor();
+                Assert.False(view.IsEditing);
+
+                view.FocusedRowHandle = Row(false);
+                view.ShowEditor();
+                Assert.True(view.IsEditing);
+                view.CloseEditor();
+                form.Close();
             }
         }
 

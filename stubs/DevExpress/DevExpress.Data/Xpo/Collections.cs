@@ -66,7 +66,9 @@ namespace DevExpress.Xpo
         void Invalidate()
         {
             if (owner != null) return;
-            if (loaded) { loaded = false; items.Clear(); OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1)); }
+            // bound lists read again too when the collection was read before it could load (no session yet)
+            if (loaded) { loaded = false; items.Clear(); }
+            OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 
         protected void OnListChanged(ListChangedEventArgs e) { ListChanged?.Invoke(this, e); CollectionChanged?.Invoke(this, EventArgs.Empty); }

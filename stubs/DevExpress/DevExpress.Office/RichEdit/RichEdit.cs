@@ -97,5 +97,26 @@ namespace DevExpress.XtraRichEdit
                 Text = WebUtility.HtmlDecode(html).Trim('\n', ' ');
             }
         }
+
+        /// <summary>
+        /// The text as RTF (bound to stored descriptions); a value that is not RTF is taken as plain text.
+        /// </summary>
+        public string RtfText
+        {
+            // a value given is handed back as it was until the text is edited
+            get => _rtfGiven != null && Text == _rtfGivenText ? _rtfGiven : Rtf;
+            set
+            {
+                if (value != null && value.TrimStart().StartsWith(@"{\rtf")) Rtf = value;
+                else Text = value ?? "";
+                _rtfGiven = value ?? ""; _rtfGivenText = Text;
+            }
+        }
+        string _rtfGiven, _rtfGivenText;
+        public event EventHandler RtfTextChanged
+        {
+            add => TextChanged += value;
+            remove => TextChanged -= value;
+        }
     }
 }
