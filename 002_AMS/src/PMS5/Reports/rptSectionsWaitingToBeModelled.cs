@@ -68,7 +68,7 @@ namespace PMS5.Reports
         /// </summary>
         private void saveSubnetwork(OleDbConnection conn)
         {
-            string ID = AMS.DAL.SystemConfiguration.CurrentUser.ID.ToString();
+            int ID = AMS.DAL.SystemConfiguration.CurrentUser.ID;
             OleDbCommand command = new OleDbCommand("DELETE FROM SUB_NETWORK WHERE SystemUser_ID = ?", conn);
             command.Parameters.AddWithValue("@SystemUser_ID", ID);
             command.CommandTimeout = 600;
