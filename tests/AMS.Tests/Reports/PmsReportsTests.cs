@@ -27,6 +27,7 @@ namespace AMS.Tests.Reports
     {
         public const string Database = "PMS_ReportsTests";
         public const int UserID = 7;
+        public const string UserCode = "jsmith";
         const string ServicePassword = "ScanTest#1";
 
         public ReportsDatabaseFixture()
@@ -56,6 +57,7 @@ namespace AMS.Tests.Reports
             SystemConfiguration.PMS_Database = Database;
             var user = (AMS_User)FormatterServices.GetUninitializedObject(typeof(AMS_User));
             user.ID = UserID;
+            typeof(AMS_User).GetField("_Code", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(user, UserCode);
             typeof(AMS_User).GetField("_Group_Code", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(user, "sa");
             typeof(AMS_User).GetField("_Group_Password", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(user, PmsDatabaseTests.SaPassword());
             SystemConfiguration.CurrentUser = user;
@@ -175,6 +177,34 @@ namespace AMS.Tests.Reports
                 finally
                 {
                     reports.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void FavouriteReportRunsThroughTheReportLoader()
+        {
+            ReportsDatabaseFixture.Sql("DELETE FROM REPORTS_FAVOURITES; INSERT INTO REPORTS_FAVOURITES (REPORT_CATEGORY, REPNAME, DESCRIPTION, USERNAME) VALUES " +
+                "('NE', 'Missing Pavement Width', 'Widths to measure', '" + ReportsDatabaseFixture.UserCode + "'), ('NE', 'Orphan Roads', 'Someone else''s', 'other')");
+            using (var main = new XtraForm())
+            {
+                // frmMainMenu.btnFavRpt_ItemClick.
+                var favourites = (global::PMS.frmFavReports)WinFormTools.ActivateForm(main, typeof(global::PMS.frmFavReports));
+                try
+                {
+                    var view = Field<GridView>(favourites, "gvReportsFavourites");
+                    Assert.Equal(1, view.RowCount);
+                    Focus(view, "Missing Pavement Width");
+                    var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+                    Assert.Empty(AnsweringDialogs(() => Field<SimpleButton>(favourites, "btnExecFav").PerformClick()));
+
+                    string export = Assert.Single(ExportPreviews(before));
+                    Assert.True(HasLine(export, "101", "1", "Acacia Avenue", "Start", "Creek"), export);
+                    Assert.True(HasLine(export, "102", "1", "Banksia Street", "Start", "Hill"), export);
+                }
+                finally
+                {
+                    favourites.Close();
                 }
             }
         }
