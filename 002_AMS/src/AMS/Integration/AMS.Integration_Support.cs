@@ -878,9 +878,9 @@ namespace AMS.Integration
             _Server = Server;
             
             _URI = new Uri(Server.URI);
-            // The base address keeps only the scheme and host. The server's path stays in _URI and
-            // is added in front of each Get request.
-            Initialise($"{_URI.Scheme}://{_URI.Host}", Server.UserCode, Server.AccessToken);
+            // The base address keeps only the scheme, host and port. The server's path stays in _URI
+            // and is added in front of each Get request.
+            Initialise($"{_URI.Scheme}://{_URI.Authority}", Server.UserCode, Server.AccessToken);
         }
     }
 

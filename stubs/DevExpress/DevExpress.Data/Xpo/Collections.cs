@@ -66,16 +66,25 @@ namespace DevExpress.Xpo
         void Invalidate()
         {
             if (owner != null) return;
-            if (loaded) { loaded = false; items.Clear(); OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1)); }
+            // A bound view reads the collection again: after a new session or criteria it loads
+            // from that session on first access, even when nothing was loaded before.
+            loaded = false; items.Clear(); OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 
-        protected void OnListChanged(ListChangedEventArgs e) { ListChanged?.Invoke(this, e); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        protected void OnListChanged(ListChangedEventArgs e) { if (lazyLoading) return; ListChanged?.Invoke(this, e); CollectionChanged?.Invoke(this, EventArgs.Empty); }
+        // A load on first access goes to the reader that asked for the items; telling the bound
+        // views then would make them read again in the middle of that read.
+        bool lazyLoading;
 
         protected List<object> Items
         {
             get
             {
-                if (!loaded && !initializing && LoadingEnabled && session != null && classInfo != null && !DesignMode) Load();
+                if (!loaded && !initializing && LoadingEnabled && session != null && classInfo != null && !DesignMode)
+                {
+                    lazyLoading = true;
+                    try { Load(); } finally { lazyLoading = false; }
+                }
                 return items;
             }
         }

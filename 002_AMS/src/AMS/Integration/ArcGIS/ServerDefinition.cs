@@ -16,7 +16,7 @@ namespace AMS.Integration.ArcGIS
         {
             this.Name = ServerName;
             Uri ServiceURLDefn = new Uri(URI);
-            this.URL = ServiceURLDefn.Scheme + "://" + ServiceURLDefn.Host;
+            this.URL = ServiceURLDefn.Scheme + "://" + ServiceURLDefn.Authority;
             if (ServiceURLDefn.LocalPath.Length > 1 && ServiceURLDefn.LocalPath.StartsWith("/"))
             {
                 this.URI = ServiceURLDefn.LocalPath.Substring(1);

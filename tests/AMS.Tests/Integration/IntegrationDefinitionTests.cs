@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using AMS.DAL;
+using AMS.Integration;
+using AMS.Mapping;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace AMS.Tests.Integration
+{
+    [CollectionDefinition("Integration")]
+    public class IntegrationCollection : ICollectionFixture<IntegrationFixture> { }
+
+    /// <summary>Integration definitions (J38): the REST server window and the service definitions it holds.</summary>
+    [Collection("Integration")]
+    public class IntegrationDefinitionTests
+    {
+        readonly IntegrationFixture _fixture;
+        public IntegrationDefinitionTests(IntegrationFixture fixture) { _fixture = fixture; }
+
+        internal static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        internal static void Focus(GridView view, Func<object, bool> row)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (row(view.GetRow(i))) { view.FocusedRowHandle = i; view.ClearSelection(); view.SelectRow(i); return; }
+            throw new InvalidOperationException("row not shown");
+        }
+
+        internal static Guid StoreServer(IntegrationFixture fixture, string name, RESTServerType type, string uri, bool validated = false)
+        {
+            using (var uow = fixture.Read())
+            {
+                var server = new RESTServer(uow) { Name = name, ServerType = type, URI = uri };
+                if (validated) server.SetValidated();
+                uow.CommitChanges();
+                return server.ID;
+            }
+        }
+
+        [Fact]
+        public void ServerWindowValidatesTheFocusedServerAgainstItsAddressAndSavesIt()
+        {
+            using (var remote = new LocalRestServer(new Dictionary<string, string> { { "/arcgis/rest/services", "{\"currentVersion\": 10.91}" } }))
+            {
+                Guid id = StoreServer(_fixture, "Council GIS", RESTServerType.ArcGIS, remote.Url + "/arcgis/rest/services");
+
+                // frmMainMenu.btnRESTServer_ItemClick
+                var form = (frmServerDefinition)WinFormTools.ActivateForm(null, typeof(frmServerDefinition), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard, null, null, -1, null, true);
+                try
+                {
+                    var view = Field<GridView>(form, "gridRESTServer_View");
+                    Focus(view, r => ((RESTServer)r).ID == id);
+                    Assert.True(form.Validate());
+                }
+                finally { form.Close(); }
+
+                Assert.Contains("/arcgis/rest/services", remote.Requests);
+                using (var uow = _fixture.Read())
+                {
+                    var saved = uow.GetObjectByKey<RESTServer>(id);
+                    Assert.NotNull(saved.ValidatedOn);
+                    Assert.Equal("Tester", saved.ValidatedBy);
+                }
+            }
+        }
+
+        [Fact]
+        public void ServiceDefinitionKeepsItsFieldsAndQueriesWhenSavedAndReadBack()
+        {
+            Guid serviceId;
+            using (var uow = _fixture.Read())
+            {
+                var server = new RESTServer(uow) { Name = "Segments source", ServerType = RESTServerType.ArcGIS, URI = "http://127.0.0.1/arcgis/rest/services" };
+                var service = new RESTService(uow) { Name = "Road segments", RESTServer_ID = server, CallOrder = 1 };
+                var metadata = new Metadata();
+                metadata.Fields.Add(new MetadataField { Name = "Asset_Id", InternalName = "Asset_Id", DataType = DataType.String, Length = 50 });
+                metadata.Fields.Add(new MetadataField { Name = "Start_Chainage", InternalName = "Start_Chainage", DataType = DataType.Float });
+                metadata.Queries.Add(new IntegrationQuery { GUID = Guid.NewGuid().ToString(), QueryType = IntegrationQueryType.Process, Name = "Copy", Statement = "SELECT 1" });
+                service.SetMetadata(metadata);
+                service.ValidatedOn = DateTime.Now;
+                uow.CommitChanges();
+                serviceId = service.ID;
+            }
+
+            using (var uow = _fixture.Read())
+            {
+                var service = uow.GetObjectByKey<RESTService>(serviceId);
+                var metadata = service.GetMetadata();
+                Assert.Equal(new[] { "Asset_Id", "Start_Chainage" }, metadata.Fields.Select(f => f.InternalName).ToArray());
+                Assert.Equal(50, metadata.Fields[0].Length);
+                Assert.Equal(DataType.Float, metadata.Fields[1].DataType);
+                Assert.Equal("SELECT 1", metadata.Queries.Single(q => q.QueryType == IntegrationQueryType.Process).Statement);
+                Assert.Equal("Segments source", service.RESTServer_ID.Name);
+                // Changing the metadata clears the service's validation.
+                service.SetMetadata(metadata);
+                Assert.Null(service.ValidatedOn);
+            }
+        }
+    }
+}
