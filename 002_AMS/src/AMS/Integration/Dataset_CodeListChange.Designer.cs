@@ -541,7 +541,7 @@ namespace AMS.Integration.Dataset_CodeListChangeTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::System.Data.SqlClient.SqlConnection();
-            this._connection.ConnectionString = global::AMS.DAL.DataConnector.SQLConnectionString_AMS;
+            this._connection.ConnectionString = global::AMS.DAL.DataConnector.SQLConnectionString_PMS;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AMS.DAL;
+using AMS.Integration;
+using AMS.Mapping;
+using Xunit;
+
+namespace AMS.Tests.Integration
+{
+    /// <summary>
+    /// Integration operations (J37): the segment split analysis with its input procedure
+    /// Integration_SegmentSplitInputProcess.
+    /// </summary>
+    [Collection("Integration")]
+    public class IntegrationOperationTests
+    {
+        // The road segment service's staging table the split analysis reads as its source.
+        const string Source = "_4a00b460_61f4_43de_b2c9_0a095efc7731";
+        readonly IntegrationFixture _fixture;
+
+        public IntegrationOperationTests(IntegrationFixture fixture)
+        {
+            _fixture = fixture;
+            fixture.Pms("IF OBJECT_ID('" + Source + "', 'U') IS NULL CREATE TABLE " + Source +
+                        " (Asset_Id VARCHAR(50), Segment_or_Group_Name NUMERIC(11,5), Segment_Number NUMERIC(8,4), Start_Chainage FLOAT, End_Chainage FLOAT, Asset_Street_Address VARCHAR(100))");
+        }
+
+        [Fact]
+        public void SplitAnalysisProcessesTheImportedSplitRowsAgainstPmsAndSource()
+        {
+            _fixture.Pms("DELETE FROM Integration_SegmentSplitInput; DELETE FROM " + Source + ";" +
+                         "INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (301, 'Split Street');" +
+                         "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, ASSET_ID1) VALUES (301, 1, 0, 400, 'A-301-1'), (301, 2, 400, 600, 'A-301-2');" +
+                         "INSERT INTO " + Source + " VALUES ('S-1', 301, 1, 0, 150, 'Split Street'), ('S-2', 301, 2, 150, 400, 'Split Street'), ('A-301-2', 301, 3, 400, 600, 'Split Street');" +
+                         "INSERT INTO Integration_SegmentSplitInput (FromAssetID, ToAssetID) VALUES ('A-301-1', 'S-1'), ('A-301-1', 'S-2'), ('A-301-2', 'A-301-2')");
+
+            // frmMainMenu.btnSplitSegment_ItemClick
+            var form = (frmSegmentSplitAnalysis)WinFormTools.ActivateForm(null, typeof(frmSegmentSplitAnalysis), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard, null, null, -1, null, true);
+            try
+            {
+                Application.DoEvents();
+                // What the import does once the sheet's rows are saved.
+                typeof(frmSegmentSplitAnalysis).GetMethod("ProcessSegmentSplitInputRecords", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+
+                DataTable table = IntegrationDefinitionTests.Field<DataSet>(form, "dataset_SegmentSplitInput").Tables["Integration_SegmentSplitInput"];
+                var rows = table.Rows.Cast<DataRow>().OrderBy(r => Convert.ToInt32(r["ID"])).ToList();
+                Assert.Equal(3, rows.Count);
+                // Two new segments cut from A-301-1, on the source's road and segments.
+                Assert.Equal(new object[] { 1, "New segment", 2, true, 301m, 1m }, Row(rows[0], "ProcessCode", "Remarks", "NumberOfSegments", "UniformOperation", "FromStreetNumber", "FromSegmentNumber"));
+                Assert.Equal(new object[] { 1, 301m, 2m, 150d, 400d }, Row(rows[1], "ProcessCode", "ToStreetNumber", "ToSegmentNumber", "ToStartChainage", "ToEndChainage"));
+                // A PMS segment that keeps its asset id and takes the source's measures.
+                Assert.Equal(new object[] { 2, "Existing segment", 1, 3m }, Row(rows[2], "ProcessCode", "Remarks", "NumberOfSegments", "ToSegmentNumber"));
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void SplitInputProcedureRefusesRowsNotFoundAndMarksMixedSplits()
+        {
+            _fixture.Pms("DELETE FROM Integration_SegmentSplitInput; DELETE FROM " + Source + ";" +
+                         "INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (302, 'Other Street');" +
+                         "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, ASSET_ID1) VALUES (302, 1, 0, 300, 'A-302-1');" +
+                         "INSERT INTO " + Source + " VALUES ('T-1', 302, 1, 0, 100, 'Other Street'), ('A-302-1', 302, 2, 100, 300, 'Other Street');" +
+                         "INSERT INTO Integration_SegmentSplitInput (FromAssetID, ToAssetID) VALUES ('A-302-1', 'T-1'), ('A-302-1', 'A-302-1'), ('A-302-1', 'T-9'), ('X-1', 'T-1'), (NULL, 'T-1')");
+
+            _fixture.Pms("EXEC Integration_SegmentSplitInputProcess");
+
+            var t = new DataTable();
+            using (var c = AMS.Tests.Database.PmsDatabaseTests.Open(IntegrationFixture.PmsDatabase))
+                new System.Data.SqlClient.SqlDataAdapter("SELECT ProcessCode, Remarks, NumberOfSegments, UniformOperation, IsFromInTarget, IsToInSource FROM Integration_SegmentSplitInput ORDER BY ID", c).Fill(t);
+            var rows = t.Rows.Cast<DataRow>().Select(r => r.ItemArray).ToList();
+            Assert.Equal(new object[] { 1, "New segment", 3, false, true, true }, rows[0]);
+            Assert.Equal(new object[] { 2, "Existing segment", 3, false, true, true }, rows[1]);
+            Assert.Equal(new object[] { 0, "To asset id not in source", 3, false, true, false }, rows[2]);
+            Assert.Equal(new object[] { 0, "From asset id not in PMS", 1, true, false, true }, rows[3]);
+            Assert.Equal(0, rows[4][0]);
+            Assert.Equal("Asset id missing", rows[4][1]);
+        }
+
+        static object[] Row(DataRow row, params string[] columns) =>
+            columns.Select(c => row[c] is DBNull ? null : row[c]).ToArray();
+    }
+}
