@@ -120,6 +120,7 @@ namespace DevExpress.XtraEditors
     public enum SplitCollapsePanel { None, Panel1, Panel2 }
 
     public class SplitGroupPanel : Panel, System.ComponentModel.ISupportInitialize
+    public class SplitGroupPanel : Panel, ISupportInitialize
     {
         internal SplitContainerControl Owner;
         internal bool second;
@@ -131,6 +132,9 @@ namespace DevExpress.XtraEditors
         // Designer code brackets a side's setup with BeginInit/EndInit: layout waits until EndInit.
         public void BeginInit() => SuspendLayout();
         public void EndInit() => ResumeLayout(true);
+        // Designer code brackets each side's settings with BeginInit/EndInit, as for other panels.
+        void ISupportInitialize.BeginInit() => SuspendLayout();
+        void ISupportInitialize.EndInit() => ResumeLayout();
     }
 
     public class SplitGroupPanelCollapsingEventArgs : CancelEventArgs
