@@ -432,6 +432,8 @@ sealed class Session
                 var kind = KindOf(r.GetDataTypeName(i), out var prec, out var scale);
                 int mod = kind == Kind.Decimal && prec == 0 ? TypeModifier(r, i) : -1;
                 if (mod >= 4) { prec = (byte)Math.Min(38, ((mod - 4) >> 16) & 0xFFFF); scale = (byte)Math.Min(prec, (mod - 4) & 0xFFFF); }
+                // money is kept as numeric(19,4) and goes back as money, so SqlMoney values (bulk copy) fit it
+                if (kind == Kind.Decimal && prec == 19 && scale == 4) kind = Kind.Money;
                 cols.Add(new Column(r.GetName(i), kind) { Precision = prec, Scale = scale });
             }
             while (r.Read())

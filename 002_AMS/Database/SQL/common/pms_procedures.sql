@@ -917,11 +917,16 @@ BEGIN
       FROM LUP_SUR_TYPES;
     -- 7 bases
     SELECT BASE_CODE, CAST(BASE_TYPE AS NUMERIC(18,0)), CAST(MODULUS AS NUMERIC(18,4)) FROM LUP_BASE_TYPES;
-    -- 8 texture depth parameters and 9 skid coefficients by surface type and material: none kept
-    SELECT CAST(NULL AS VARCHAR(10)) AS SURFACE_TYPE, CAST(NULL AS VARCHAR(10)) AS MATERIAL, CAST(NULL AS NUMERIC(18,4)) AS MULTIPLIER,
-           CAST(NULL AS NUMERIC(18,4)) AS INTERCEPT FROM SITE_DATA WHERE 1 = 0;
-    SELECT CAST(NULL AS VARCHAR(10)) AS SURFACE_TYPE, CAST(NULL AS VARCHAR(10)) AS MATERIAL, CAST(NULL AS NUMERIC(18,4)) AS COEFFICIENT
-      FROM SITE_DATA WHERE 1 = 0;
+    -- 8 texture depth by surface type and material (the surfaces' Type and Material): the
+    -- regression coefficient and the initial texture depth (mm) of a new surface, and 9 the change
+    -- of skid resistance at 50 km/h per commercial vehicle added, which no table keeps
+    SELECT CAST('ST' AS VARCHAR(10)) AS SURFACE_TYPE, CAST('SBSD' AS VARCHAR(10)) AS MATERIAL, CAST(0.25 AS NUMERIC(18,4)) AS MULTIPLIER,
+           CAST(2.5 AS NUMERIC(18,4)) AS INTERCEPT UNION ALL
+    SELECT 'ST', 'SL', CAST(0.25 AS NUMERIC(18,4)), CAST(0.8 AS NUMERIC(18,4)) UNION ALL
+    SELECT 'AM', 'AC', CAST(0.25 AS NUMERIC(18,4)), CAST(0.7 AS NUMERIC(18,4));
+    SELECT CAST('ST' AS VARCHAR(10)) AS SURFACE_TYPE, CAST('SBSD' AS VARCHAR(10)) AS MATERIAL, CAST(-0.0000663 AS NUMERIC(18,7)) AS COEFFICIENT UNION ALL
+    SELECT 'ST', 'SL', CAST(-0.0000663 AS NUMERIC(18,7)) UNION ALL
+    SELECT 'AM', 'AC', CAST(-0.0000663 AS NUMERIC(18,7));
     -- 10 recurring maintenance
     SELECT TOP 1 CAST(cost_asph AS NUMERIC(19,2)), CAST(cost_ss AS NUMERIC(19,2)), CAST(cost_conc AS NUMERIC(19,2)),
            CAST(cost_rout AS NUMERIC(19,2)), CAST(percent_patch AS NUMERIC(19,2)), CAST(percent_pot AS NUMERIC(19,2))

@@ -47,16 +47,19 @@ namespace AMS.Pavement.Modelling
             {
                 ScanInputData(_LinkCardFrom, _LinkCardTo, _LinkCardType, 7, 1, IOUT, ref IFATAL, ref IWARN);
                 string Card = Scan_InputBuffer.PadRight(Scan_MaxNumberOfCharacters);
-                string Keyword = Card.Substring(0, 28).Trim();
+                // The LINK card carries its id and description before column 29.
+                string Keyword = Card.StartsWith("LINK ") ? "LINK" : Card.Substring(0, 28).Trim();
                 if (Keyword.StartsWith("END SERIES")) break;
 
                 string Error = null;
                 if (Keyword == "LINK")
                 {
-                    string Code = Card.Substring(8, 4);
+                    // The id is written right-aligned; alternatives name a short id filled with '*'
+                    // ("AC" becomes "AC**"), so it is kept in that form.
+                    string Code = Card.Substring(8, 4).Trim().PadRight(4, '*');
                     if (InLink) Error = "PREVIOUS LINK HAS NO END LINK CARD.";
                     else if (Links_NumberOfRecords >= MaximumLinks) Error = "TOO MANY LINKS: MAXIMUM = 20.";
-                    else if (Code.Trim().Length == 0 || FindNamePositionInArray(1, Links_NumberOfRecords, Code, Links_Code) != 0)
+                    else if (Code == "****" || FindNamePositionInArray(1, Links_NumberOfRecords, Code, Links_Code) != 0)
                         Error = "DUPLICATE OR BLANK LINK ID CODE.";
                     else
                     {
