@@ -54,12 +54,10 @@ namespace AMS.Pavement.Modelling
                 string Error = null;
                 if (Keyword == "LINK")
                 {
-                    // The id is written right-aligned; alternatives name a short id filled with '*'
-                    // ("AC" becomes "AC**"), so it is kept in that form.
-                    string Code = Card.Substring(8, 4).Trim().PadRight(4, '*');
+                    string Code = Card.Substring(8, 4);
                     if (InLink) Error = "PREVIOUS LINK HAS NO END LINK CARD.";
                     else if (Links_NumberOfRecords >= MaximumLinks) Error = "TOO MANY LINKS: MAXIMUM = 20.";
-                    else if (Code == "****" || FindNamePositionInArray(1, Links_NumberOfRecords, Code, Links_Code) != 0)
+                    else if (Code.Trim().Length == 0 || FindNamePositionInArray(1, Links_NumberOfRecords, Code, Links_Code) != 0)
                         Error = "DUPLICATE OR BLANK LINK ID CODE.";
                     else
                     {

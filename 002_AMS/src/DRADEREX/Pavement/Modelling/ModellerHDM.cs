@@ -1755,8 +1755,8 @@ namespace AMS.Pavement.Modelling
                     sw.Write(s0.PadRight(12));
                     s0 = TreatmentSurfaceCode;
                     if (s0 == null) s0 = " ";
-                    // Short surface codes are filled with '*': "AB" becomes "AB**".
-                    sw.Write(s0.PadRight(4, '*'));
+                    // Right-aligned in 4 columns, as the LINK, LINK-ALT and report cards name the link.
+                    sw.Write(s0.PadLeft(4));
                     s0 = TreatmentCode;
                     if (s0 == null) s0 = " ";
                     sw.Write(s0.PadLeft(3));
