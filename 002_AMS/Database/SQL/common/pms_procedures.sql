@@ -711,15 +711,21 @@ DROP PROCEDURE IF EXISTS [dbo].[POPULATE_ROAD_SORTER];
 CREATE PROCEDURE [dbo].[POPULATE_ROAD_SORTER] @YEAR INT, @SCENARIO INT, @USER_ID INT
 AS
 BEGIN
-    -- PMS dashboard road summary: one row per segment of the user's sub-network.
+    -- PMS dashboard road summary: one row per segment of the network, kept under the user's ID
+    -- (the dashboard joins SUB_NETWORK itself when its sub-network box is ticked), with the
+    -- predicted condition of the scenario for the year.
     SET NOCOUNT ON;
     DELETE FROM ROAD_SORTER WHERE SYSTEMUSER_ID = @USER_ID;
     INSERT INTO ROAD_SORTER (SYSTEMUSER_ID, STR_IDX, BLK_IDX, ROAD_NAME, SECTION_LENGTH, WIDTH, ROAD_CATEGORY, BLOCK_TYPE, ASSET_ID1)
     SELECT @USER_ID, B.STR_IDX, B.BLK_IDX, R.STR_NAME, B.BLK_TO_NO - B.BLK_FRM_NO, B.PAV_WIDTH, B.ROAD_CAT, B.TYPE, B.ASSET_ID1
-      FROM SUB_NETWORK S
-      JOIN BLOCK B ON B.STR_IDX = S.STR_IDX AND B.BLK_IDX = S.BLK_IDX
-      LEFT JOIN ROAD R ON R.STR_IDX = B.STR_IDX
-     WHERE S.SYSTEMUSER_ID = @USER_ID;
+      FROM BLOCK B
+      LEFT JOIN ROAD R ON R.STR_IDX = B.STR_IDX;
+    UPDATE ROAD_SORTER SET PCI = P.PCI, ROUGHNESS = P.rough, ALL_CRACK = P.acrack, WIDE_CRACK = P.wcrack, POTHOLES = P.poth, RUT = P.rut, SDRUT = P.SDRUT,
+                           PHNI = P.PHNI, PHRI = P.PHRI, SHCI = P.SHCI, SHTI = P.SHTI, AADT = P.adt, STRUCT_NO = P.STR_NO, TREATMENT = P.T_CODE,
+                           COST = P.CAP_COST, DEDUCT_AGE = P.DEDUCT_AGE, HIERARCHY = P.HIERARCHY_CODE
+      FROM PREDICTIONS P
+     WHERE ROAD_SORTER.SYSTEMUSER_ID = @USER_ID AND P.str_idx = ROAD_SORTER.STR_IDX AND P.blk_idx = ROAD_SORTER.BLK_IDX
+       AND P.scenario = @SCENARIO AND P.HDM_YR = @YEAR;
     UPDATE ROAD_SORTER SET SURFACE = (SELECT MAX(T.SUR_CODE) FROM TREAT_HIST H, TREATMENTS T
                                        WHERE H.STR_IDX = ROAD_SORTER.STR_IDX AND H.BLK_IDX = ROAD_SORTER.BLK_IDX AND H.T_CODE = T.T_CODE
                                          AND H.T_DATE = (SELECT MAX(H2.T_DATE) FROM TREAT_HIST H2 WHERE H2.STR_IDX = H.STR_IDX AND H2.BLK_IDX = H.BLK_IDX)),
@@ -732,20 +738,25 @@ DROP PROCEDURE IF EXISTS [dbo].[POPULATE_INVENTORY_SORTER];
 CREATE PROCEDURE [dbo].[POPULATE_INVENTORY_SORTER] @YEAR INT, @USER_ID INT
 AS
 BEGIN
-    -- PMS dashboard inventory summary: the inventory in service of the user's sub-network.
+    -- PMS dashboard inventory summary: the inventory of the network still in service in the year,
+    -- kept under the user's ID (the dashboard joins SUB_NETWORK itself when asked), with the
+    -- remaining life predicted for the year.
     SET NOCOUNT ON;
     DELETE FROM INVENTORY_SORTER WHERE SYSTEMUSER_ID = @USER_ID;
     INSERT INTO INVENTORY_SORTER (SYSTEMUSER_ID, STR_IDX, BLK_IDX, ITEM_IDX, ROAD_NAME, ROAD_CATEGORY, INV_ITEM_DESC, INV_TYPE_DESC, INSTALL_DATE, DISPOSAL_DATE,
                                   BLK_SIDE, BLK_CHN_ST, BLK_CHN_END, LENGTH, CORP_ASSET_ID)
     SELECT @USER_ID, I.STR_IDX, I.BLK_IDX, I.ITEM_IDX, R.STR_NAME, B.ROAD_CAT, IT.INV_ITEM_DESC, TY.INV_TYPE_DESC, I.INSTALL_DATE, I.DISPOSAL_DATE,
            I.BLK_SIDE, I.BLK_CHN_ST, I.BLK_CHN_END, I.BLK_CHN_END - I.BLK_CHN_ST, I.CORP_ASSET_ID
-      FROM SUB_NETWORK S
-      JOIN INVENTORY_V5 I ON I.STR_IDX = S.STR_IDX AND I.BLK_IDX = S.BLK_IDX
+      FROM INVENTORY_V5 I
       LEFT JOIN BLOCK B ON B.STR_IDX = I.STR_IDX AND B.BLK_IDX = I.BLK_IDX
       LEFT JOIN ROAD R ON R.STR_IDX = I.STR_IDX
       LEFT JOIN INV_ITEM IT ON IT.INV_ITEM_CODE = I.INV_ITEM_CODE
       LEFT JOIN INV_TYPE TY ON TY.INV_ITEM_CODE = I.INV_ITEM_CODE AND TY.INV_TYPE_CODE = I.INV_TYPE_CODE
-     WHERE S.SYSTEMUSER_ID = @USER_ID AND (I.DISPOSAL_DATE IS NULL OR YEAR(I.DISPOSAL_DATE) > @YEAR);
+     WHERE I.DISPOSAL_DATE IS NULL OR YEAR(I.DISPOSAL_DATE) > @YEAR;
+    UPDATE INVENTORY_SORTER SET REMAIN_LIFE = P.REMAIN_LIFE
+      FROM INVENTORY_PREDICTIONS P
+     WHERE INVENTORY_SORTER.SYSTEMUSER_ID = @USER_ID AND P.STR_IDX = INVENTORY_SORTER.STR_IDX AND P.BLK_IDX = INVENTORY_SORTER.BLK_IDX
+       AND P.ITEM_IDX = INVENTORY_SORTER.ITEM_IDX AND P.FIN_YEAR = @YEAR;
 END
 GO
 
@@ -817,6 +828,45 @@ BEGIN
      WHERE B.STR_IDX = C.StreetNumber AND B.BLK_IDX = C.SegmentNumber AND C.CanProcess = 1 AND C.Processed = 0;
     UPDATE Integration_AssetIDChange SET Processed = 1, CanProcess = 0, Remarks = 'Submitted'
      WHERE CanProcess = 1 AND Processed = 0;
+END
+GO
+
+-- ------------------------------------------------------------------ integration: segment split input (frmSegmentSplitAnalysis)
+DROP PROCEDURE IF EXISTS [dbo].[Integration_SegmentSplitInputProcess];
+CREATE PROCEDURE [dbo].[Integration_SegmentSplitInputProcess]
+AS
+BEGIN
+    -- Analyses the imported split rows (a PMS segment FromAssetID split into the source segments
+    -- ToAssetID). The target is the PMS (BLOCK), the source the road segment service's staging
+    -- table the window reads. Each row gets where its two asset ids are found, the PMS road and
+    -- segment of the from id, the source road, segment and chainages of the to id, and a process
+    -- code: 1 a new segment (to id not yet in the PMS), 2 an existing PMS segment re-measured
+    -- (to id already in the PMS), 0 not processed (the remark says why). NumberOfSegments counts
+    -- the rows of the same from id, UniformOperation says whether they share one process code.
+    SET NOCOUNT ON;
+    UPDATE I SET IsFromInTarget = CASE WHEN B.ASSET_ID1 IS NULL THEN 0 ELSE 1 END,
+                 FromStreetNumber = B.STR_IDX, FromSegmentNumber = B.BLK_IDX
+      FROM Integration_SegmentSplitInput I LEFT JOIN BLOCK B ON B.ASSET_ID1 = I.FromAssetID;
+    UPDATE Integration_SegmentSplitInput
+       SET IsToInTarget = CASE WHEN EXISTS (SELECT 1 FROM BLOCK B WHERE B.ASSET_ID1 = Integration_SegmentSplitInput.ToAssetID) THEN 1 ELSE 0 END,
+           IsFromInSource = CASE WHEN EXISTS (SELECT 1 FROM _4a00b460_61f4_43de_b2c9_0a095efc7731 A WHERE A.Asset_Id = Integration_SegmentSplitInput.FromAssetID) THEN 1 ELSE 0 END;
+    UPDATE I SET IsToInSource = CASE WHEN A.Asset_Id IS NULL THEN 0 ELSE 1 END,
+                 ToStreetNumber = A.Segment_or_Group_Name, ToSegmentNumber = A.Segment_Number,
+                 ToStartChainage = A.Start_Chainage, ToEndChainage = A.End_Chainage
+      FROM Integration_SegmentSplitInput I LEFT JOIN _4a00b460_61f4_43de_b2c9_0a095efc7731 A ON A.Asset_Id = I.ToAssetID;
+    UPDATE Integration_SegmentSplitInput
+       SET ProcessCode = CASE WHEN FromAssetID IS NULL OR ToAssetID IS NULL THEN 0
+                              WHEN IsFromInTarget = 0 OR IsToInSource = 0 THEN 0
+                              WHEN IsToInTarget = 0 THEN 1
+                              ELSE 2 END,
+           Remarks = CASE WHEN FromAssetID IS NULL OR ToAssetID IS NULL THEN 'Asset id missing'
+                          WHEN IsFromInTarget = 0 THEN 'From asset id not in PMS'
+                          WHEN IsToInSource = 0 THEN 'To asset id not in source'
+                          WHEN IsToInTarget = 0 THEN 'New segment'
+                          ELSE 'Existing segment' END;
+    UPDATE Integration_SegmentSplitInput
+       SET NumberOfSegments = (SELECT COUNT(*) FROM Integration_SegmentSplitInput S WHERE S.FromAssetID = Integration_SegmentSplitInput.FromAssetID),
+           UniformOperation = CASE WHEN (SELECT COUNT(DISTINCT S.ProcessCode) FROM Integration_SegmentSplitInput S WHERE S.FromAssetID = Integration_SegmentSplitInput.FromAssetID) = 1 THEN 1 ELSE 0 END;
 END
 GO
 
