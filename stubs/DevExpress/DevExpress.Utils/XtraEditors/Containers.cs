@@ -135,6 +135,8 @@ namespace DevExpress.XtraEditors
         // Designer code brackets each side's settings with BeginInit/EndInit, as for other panels.
         void ISupportInitialize.BeginInit() => SuspendLayout();
         void ISupportInitialize.EndInit() => ResumeLayout();
+        /// <summary>The designer brackets its settings of the panel with these; layout is suspended meanwhile.</summary>
+        public void EndInit() => ResumeLayout(false);
     }
 
     public class SplitGroupPanelCollapsingEventArgs : CancelEventArgs
