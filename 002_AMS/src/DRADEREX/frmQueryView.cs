@@ -155,7 +155,7 @@ namespace AMS
             // This must equal the query name passed to Fill, or the grid binds to nothing.
             grid_Results.DataMember = query.Name;
             grid_Results.RefreshDataSource();
-            grid_Results.AdjustColumns(adjustDateColumn:false, adjustMoneyColumn:false, AdjustNumberColumn:true);
+            grid_Results.AdjustColumns(false, false, true);
 
             EnableButtons();
         }
@@ -205,7 +205,7 @@ namespace AMS
             // while the query runs.
             if (_ExecuteImmediately)
             {
-                this.ShowProgressPanel();
+                WinFormTools.ShowProgressPanel(this);
                 RunQuery();
                 WinFormTools.CloseProgressPanel();
             }

@@ -43,6 +43,7 @@ namespace AMS.DAL
 		IdentityCounter = 3,
 		TableDefinition = 4,
 		TableFieldDefinition = 5,
+		TableField = TableFieldDefinition,
 		AssetDefinition = 6,
 		AssetDefect = 7,
 		CodeTable = 9,
@@ -957,6 +958,7 @@ namespace AMS.DAL
 		Undefined = 0,
 		AMS_Core = 1,
 		PMS_Main = 2,
+		AMS_AND_PMS_Core = 3,
 	}
 
 	/// <summary>

@@ -28,6 +28,8 @@ namespace DevExpress.DashboardCommon
         public string ComponentName { get; set; }
         public DataProcessingMode DataProcessingMode { get; set; } = DataProcessingMode.Client;
         public DataProcessingMode GetDataProcessingMode() => DataProcessingMode;
+        /// <summary>The mode a query of this source runs in: the source's own, as every query here is filled by the source.</summary>
+        public DataProcessingMode GetDataProcessingMode(string queryName) => DataProcessingMode;
 
         /// <summary>Runs the queries again so the result (and its schema) follows the current SQL.</summary>
         public void RebuildResultSchema() => Fill();

@@ -513,9 +513,14 @@ namespace DevExpress.DataAccess.Sql
             return e.ConnectionParameters ?? throw new InvalidOperationException("SqlDataSource '" + Name + "' has no connection parameters.");
         }
 
-        public void Fill() { Fill(null); }
+        public void Fill() { Fill((IEnumerable<IParameter>)null, null); }
 
-        public void Fill(IEnumerable<IParameter> sourceParameters)
+        public void Fill(IEnumerable<IParameter> sourceParameters) { Fill(sourceParameters, null); }
+
+        /// <summary>Runs only the queries named.</summary>
+        public void Fill(params string[] queriesToFill) { Fill((IEnumerable<IParameter>)null, queriesToFill); }
+
+        public void Fill(IEnumerable<IParameter> sourceParameters, string[] queriesToFill)
         {
             var cs = SqlDataConnection.ToConnectionString(ResolveParameters());
             using (var conn = new SqlConnection(cs))
@@ -523,6 +528,7 @@ namespace DevExpress.DataAccess.Sql
                 conn.Open();
                 foreach (var q in Queries)
                 {
+                    if (queriesToFill != null && System.Array.IndexOf(queriesToFill, q.Name) < 0) continue;
                     using (var cmd = q.MakeCommand(conn, sourceParameters))
                     {
                         if (ConnectionOptions.DbCommandTimeout.HasValue) cmd.CommandTimeout = ConnectionOptions.DbCommandTimeout.Value;

@@ -107,9 +107,11 @@ namespace DevExpress.Xpo.Metadata
         public XPClassInfo CreateClass(string className, params Attribute[] attributes) { return CreateClass(GetClassInfo(typeof(XPCustomObject)), className, attributes); }
 
         public void CollectClassInfos(params Type[] types) { foreach (var t in types) QueryClassInfo(t); }
-        public void CollectClassInfos(params Assembly[] assemblies)
+        public XPClassInfo[] CollectClassInfos(params Assembly[] assemblies)
         {
-            foreach (var a in assemblies) foreach (var t in SafeTypes(a)) if (IsPersistentType(t) && !t.IsGenericTypeDefinition) QueryClassInfo(t);
+            var found = new List<XPClassInfo>();
+            foreach (var a in assemblies) foreach (var t in SafeTypes(a)) if (IsPersistentType(t) && !t.IsGenericTypeDefinition) found.Add(QueryClassInfo(t));
+            return found.ToArray();
         }
 
         static IEnumerable<Type> SafeTypes(Assembly a)

@@ -97,5 +97,16 @@ namespace DevExpress.XtraRichEdit
                 Text = WebUtility.HtmlDecode(html).Trim('\n', ' ');
             }
         }
+
+        /// <summary>The control's bindings, with the AddRange its designer code calls.</summary>
+        public new RichEditBindingsCollection DataBindings => new RichEditBindingsCollection(base.DataBindings);
+    }
+
+    public class RichEditBindingsCollection
+    {
+        private readonly ControlBindingsCollection _Bindings;
+        internal RichEditBindingsCollection(ControlBindingsCollection bindings) { _Bindings = bindings; }
+        public void AddRange(Binding[] bindings) { foreach (var b in bindings) _Bindings.Add(b); }
+        public void Add(Binding binding) => _Bindings.Add(binding);
     }
 }

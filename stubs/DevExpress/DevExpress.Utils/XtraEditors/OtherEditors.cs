@@ -267,7 +267,6 @@ namespace DevExpress.XtraEditors
         public CustomLabelEventArgs(TrackBarLabelInfo info) { LabelInfo = info; }
         public TrackBarLabelInfo LabelInfo { get; }
     }
-    public delegate void CustomLabelEventHandler(object sender, CustomLabelEventArgs e);
 
     /// <summary>A range: two track bars, for its minimum and maximum.</summary>
     public class RangeTrackBarControl : TrackBarControl
@@ -281,7 +280,7 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRangeTrackBar();
         public new RepositoryItemRangeTrackBar Properties => (RepositoryItemRangeTrackBar)base.Properties;
-        public event CustomLabelEventHandler CustomLabel;
+        public event EventHandler<CustomLabelEventArgs> CustomLabel;
         public new TrackBarRange Value { get => EditValue is TrackBarRange r ? r : TrackBarRange.Empty; set => EditValue = value; }
         protected override void SetValueFromTrack() => Value = new TrackBarRange(Math.Min(track.Value, upper.Value), Math.Max(track.Value, upper.Value));
         protected override int TrackPosition => Value.Minimum;

@@ -379,6 +379,8 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit() { DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "t"; }
         public TimeEditStyle TimeEditStyle { get; set; }
         protected override BaseEdit CreateEditorInstance() => new TimeEdit();
+        public KeyShortcut CloseUpKey { get; set; } = new KeyShortcut(Keys.F4);
+        public PopupBorderStyles PopupBorderStyle { get; set; }
         public override object ParseText(string text) => DateTime.TryParse(text, out var d) ? (object)d : null;
     }
     public enum TimeEditStyle { SpinButtons, TouchUI }

@@ -45,6 +45,7 @@ namespace DevExpress.XtraBars.Docking
         private bool _ShowCloseButton = true;
         internal DockPanelOptions(DockPanel owner) { _Owner = owner; }
         public bool ShowCloseButton { get => _ShowCloseButton; set { _ShowCloseButton = value; _Owner?.UpdateCaption(); } }
+        public bool ShowMaximizeButton { get; set; } = true;
     }
 
     public class DockingOptions
@@ -177,6 +178,9 @@ namespace DevExpress.XtraBars.Docking
             }
             if (_ActiveChild != null && _ActiveChild.Parent == this) _ActiveChild.BringToFront();
         }
+
+        /// <summary>Whether the panel, once floating, stacks its child panels vertically.</summary>
+        public bool FloatVertical { get; set; }
     }
 
     public class DockPanelCollection : Collection<DockPanel>

@@ -57,7 +57,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
+        public DefaultBoolean AllowGroup { get; set; }
         public DefaultBoolean AllowMerge { get; set; }
         public bool AllowMove { get; set; } = true;
         public bool AllowShowHide { get; set; } = true;

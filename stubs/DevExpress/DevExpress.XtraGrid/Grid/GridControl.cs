@@ -75,7 +75,10 @@ namespace DevExpress.XtraGrid
         void Rebind()
         {
             if (initCount > 0 || mainView == null) return;
-            mainView.Bind(dataSource, dataMember);
+            if (DetailBinding.IsDetail(dataSource, dataMember))
+                mainView.Bind((detail ?? (detail = new DetailBinding(Rebind))).Resolve(BindingContext, dataSource, dataMember), "");
+            else
+                mainView.Bind(dataSource, dataMember);
             navigator.UpdateText();
         }
         /// <summary>Reads the bound list again (rows added or removed outside the grid).</summary>
@@ -95,6 +98,8 @@ namespace DevExpress.XtraGrid
         public void BeginUpdate() { updateCount++; mainView?.BeginUpdate(); }
         public void EndUpdate() { if (updateCount > 0) updateCount--; mainView?.EndUpdate(); }
         public void ForceInitialize() { Rebind(); }
+        DetailBinding detail;
+        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); if (DetailBinding.IsDetail(dataSource, dataMember)) Rebind(); }
 
         public BaseView GetViewAt(Point pt) => mainView;
         public event EventHandler Load;

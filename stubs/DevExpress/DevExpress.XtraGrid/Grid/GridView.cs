@@ -41,8 +41,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowGroupedColumns { get; set; }
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
+        public DefaultBoolean ShowHorizontalLines { get; set; }
+        public DefaultBoolean ShowVerticalLines { get; set; }
         public bool ShowPreview { get; set; }
         public DefaultBoolean ShowHorzLines { get; set; }
         public DefaultBoolean ShowVertLines { get; set; }

@@ -31,7 +31,7 @@ namespace DevExpress.XtraPivotGrid
     public class PivotGridFieldOptions
     {
         public bool AllowEdit { get; set; } = true;
-        public bool AllowHide { get; set; } = true;
+        public DefaultBoolean AllowHide { get; set; }
         public bool ReadOnly { get; set; }
         public bool ShowGrandTotal { get; set; } = true;
         public bool ShowTotals { get; set; } = true;

@@ -57,8 +57,8 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
         public TreeListOptionsColumnFilter OptionsFilter { get; } = new TreeListOptionsColumnFilter();
         public Data.UnboundColumnType UnboundType { get; set; }
-        public ColumnSortOrder SortOrder { get => sortOrder; set { sortOrder = value; TreeList?.SortNodes(); } }
-        ColumnSortOrder sortOrder;
+        public SortOrder SortOrder { get => sortOrder; set { sortOrder = value; TreeList?.SortNodes(); } }
+        SortOrder sortOrder;
         public bool Visible { get => visible; set { visible = value; if (value && visibleIndex < 0) visibleIndex = int.MaxValue; if (!value) visibleIndex = -1; TreeList?.RefreshTexts(); } }
         public int VisibleIndex { get => visible ? visibleIndex : -1; set { visibleIndex = value; visible = value >= 0; TreeList?.RefreshTexts(); } }
         public int AbsoluteIndex => TreeList?.Columns.IndexOf(this) ?? -1;
@@ -102,6 +102,7 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode RootNode { get { var n = this; while (n.ParentNode != null) n = n.ParentNode; return n; } }
         public bool Expanded { get => View.IsExpanded; set { if (value) View.Expand(); else View.Collapse(); } }
         public void Expand() => View.Expand();
+        public void Expand(bool recursive) { if (recursive) View.ExpandAll(); else View.Expand(); }
         public void Collapse() => View.Collapse();
         public void ExpandAll() => View.ExpandAll();
         public bool Visible { get; set; } = true;
@@ -522,12 +523,12 @@ namespace DevExpress.XtraTreeList
 
         internal void SortNodes()
         {
-            var col = Columns.FirstOrDefault(c => c.SortOrder != ColumnSortOrder.None);
+            var col = Columns.FirstOrDefault(c => c.SortOrder != SortOrder.None);
             if (col == null || sortLock > 0) return;
             void Sort(TreeListNodes ns, TreeNodeCollection views)
             {
                 var ordered = ns.items.OrderBy(n => n.GetValue(col), Comparer<object>.Create(XtraGrid.Views.Base.ColumnView.CompareValues)).ToList();
-                if (col.SortOrder == ColumnSortOrder.Descending) ordered.Reverse();
+                if (col.SortOrder == SortOrder.Descending) ordered.Reverse();
                 ns.items.Clear(); ns.items.AddRange(ordered);
                 views.Clear(); foreach (var n in ordered) { views.Add(n.View); Sort(n.Nodes, n.View.Nodes); }
             }

@@ -104,6 +104,9 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public VGridOptionsRow OptionsRow { get; } = new VGridOptionsRow();
         public BaseRow ParentRow { get; internal set; }
         public override string ToString() => Properties.Caption;
+        public bool Enabled { get => enabled; set { enabled = value; Grid?.LayoutRows(); } }
+        bool enabled = true;
+        public int MaxCaptionLineCount { get; set; }
     }
 
     public class EditorRow : BaseRow
@@ -152,7 +155,7 @@ namespace DevExpress.XtraVerticalGrid
     public class VGridOptionsBehavior { public bool Editable { get; set; } = true; public bool ResizeRowHeaders { get; set; } = true; }
     public class VGridOptionsLayoutColumns { public bool RemoveOldColumns { get; set; } = true; public bool AddNewColumns { get; set; } = true; }
     public class VGridOptionsLayout { public VGridOptionsLayoutColumns Columns { get; } = new VGridOptionsLayoutColumns(); }
-    public class VGridOptionsView { public bool FixRowHeaderPanelWidth { get; set; } public bool AllowReadOnlyRowAppearance { get; set; } }
+    public class VGridOptionsView { public bool FixRowHeaderPanelWidth { get; set; } public bool AllowReadOnlyRowAppearance { get; set; } public bool AutoScaleBands { get; set; } }
     public class VGridAppearanceCollection
     {
         public AppearanceObject ReadOnlyRecordValue { get; } = new AppearanceObject();
@@ -240,12 +243,19 @@ namespace DevExpress.XtraVerticalGrid
             set
             {
                 dataSource = value;
-                list = value == null ? null : ListBindingHelper.GetList(value) as IList ?? (value as IListSource)?.GetList();
-                unbound.Clear();
-                if (list != null && Rows.Count == 0 && lockCount == 0) PopulateRows();
-                focusedRecord = list == null || list.Count == 0 ? -1 : 0;
-                LayoutRows();
+                BindList();
             }
+        }
+
+        void BindList()
+        {
+            object value = XtraGrid.DetailBinding.IsDetail(dataSource, DataMember) ? (detail ?? (detail = new XtraGrid.DetailBinding(BindList))).Resolve(BindingContext, dataSource, DataMember) : dataSource;
+            list = value == null ? null : ListBindingHelper.GetList(value) as IList ?? (value as IListSource)?.GetList();
+            unbound.Clear();
+            if (list != null && Rows.Count == 0 && lockCount == 0) PopulateRows();
+            focusedRecord = list == null || list.Count == 0 ? -1 : 0;
+            LayoutRows();
+            FollowPosition();
         }
 
         internal object Record(int index) => list != null && index >= 0 && index < list.Count ? list[index] : null;
@@ -321,7 +331,7 @@ namespace DevExpress.XtraVerticalGrid
             object v = GetCellValue(r, record);
             return r.Properties.RowEdit != null ? r.Properties.RowEdit.GetDisplayText(r.Properties.Format, v) : r.Properties.Format.GetDisplayText(v);
         }
-        bool CanEdit(BaseRow r) => OptionsBehavior.Editable && r is EditorRow && r.Properties.AllowEdit && !r.Properties.ReadOnly;
+        bool CanEdit(BaseRow r) => OptionsBehavior.Editable && r is EditorRow && r.Enabled && r.Properties.AllowEdit && !r.Properties.ReadOnly;
 
         /// <summary>Validates the focused record and commits it; false when ValidateRecord refused it.</summary>
         public bool UpdateFocusedRecord()
@@ -364,6 +374,31 @@ namespace DevExpress.XtraVerticalGrid
         public void EndInit() { if (--lockCount <= 0) { lockCount = 0; if (list != null && Rows.Count == 0) PopulateRows(); LayoutRows(); } }
         public void BeginUpdate() { lockCount++; }
         public void EndUpdate() => EndInit();
+
+        /// <summary>A list property of the DataSource's current object to show instead (master-detail).</summary>
+        public string DataMember { get => dataMember; set { dataMember = value; BindList(); } }
+        string dataMember;
+        XtraGrid.DetailBinding detail;
+        CurrencyManager position;
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public object GetRecordObject(int recordIndex) => Record(recordIndex);
+
+        /// <summary>Shows the record at the position of the binding context's currency manager of the data source, as it moves.</summary>
+        void FollowPosition()
+        {
+            CurrencyManager cm = null;
+            if (dataSource != null && !XtraGrid.DetailBinding.IsDetail(dataSource, DataMember))
+                try { cm = BindingContext?[dataSource] as CurrencyManager; } catch (ArgumentException) { }
+            if (!ReferenceEquals(cm, position))
+            {
+                if (position != null) position.PositionChanged -= OnPositionChanged;
+                position = cm;
+                if (position != null) position.PositionChanged += OnPositionChanged;
+            }
+            if (position != null) OnPositionChanged(position, EventArgs.Empty);
+        }
+        void OnPositionChanged(object sender, EventArgs e) { if (position != null && position.Position >= 0 && position.Position != focusedRecord) FocusedRecord = position.Position; }
+        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); BindList(); }
     }
 
 

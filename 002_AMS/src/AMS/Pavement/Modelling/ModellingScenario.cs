@@ -21,6 +21,8 @@ namespace AMS.Pavement.Modelling
         internal string SubnetworkProcedure { get; set; }
         internal string RulebaseProcedure { get; set; }
         internal float MinimumPCI { get; set; }
+        /// <summary>The scenario's description where the caller knows it; SCENARIO_SETUP rows carry none.</summary>
+        internal string Name { get; set; }
 
         internal ModellingScenario(DataRow InputRow)
         {

@@ -1,0 +1,47 @@
+// Stand-in for DevExpress XtraGrid (not obtainable here): master-detail binding through DataMember.
+// A grid bound to a list of objects with a DataMember naming a list property of those objects
+// shows that list of the parent's current object (the currency manager of the form's binding
+// context, which a grid bound to the parent list moves), and follows it as it moves.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraGrid
+{
+    internal sealed class DetailBinding
+    {
+        readonly Action _Changed;
+        CurrencyManager _Parent;
+
+        internal DetailBinding(Action changed) { _Changed = changed; }
+
+        /// <summary>True when dataMember names a property of the items of a plain list source.</summary>
+        internal static bool IsDetail(object dataSource, string dataMember)
+        {
+            if (dataSource == null || string.IsNullOrEmpty(dataMember) || dataMember.Contains(".")) return false;
+            if (dataSource is IListSource ls && ls.ContainsListCollection) return false;
+            return ListBindingHelper.GetList(dataSource) is IEnumerable;
+        }
+
+        /// <summary>The detail list of the parent's current object; watches the parent's currency manager of the given context.</summary>
+        internal object Resolve(BindingContext context, object dataSource, string dataMember)
+        {
+            CurrencyManager cm = null;
+            try { cm = context?[dataSource] as CurrencyManager; } catch (ArgumentException) { }
+            if (!ReferenceEquals(cm, _Parent))
+            {
+                if (_Parent != null) _Parent.CurrentChanged -= OnParentChanged;
+                _Parent = cm;
+                if (_Parent != null) _Parent.CurrentChanged += OnParentChanged;
+            }
+            object current = null;
+            if (cm != null) { if (cm.Count > 0 && cm.Position >= 0) current = cm.List[cm.Position]; }
+            else if (ListBindingHelper.GetList(dataSource) is IList list && list.Count > 0) current = list[0];
+            if (current == null) return null;
+            return TypeDescriptor.GetProperties(current).Find(dataMember, true)?.GetValue(current);
+        }
+
+        void OnParentChanged(object sender, EventArgs e) => _Changed();
+    }
+}
