@@ -343,6 +343,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal object GetFieldValue(object item, string fieldName)
         {
             if (item == null || string.IsNullOrEmpty(fieldName)) return null;
+            if (XpoKeyField.Is(fieldName)) return XpoKeyField.Get(item, fieldName);
             var p = props.Find(fieldName, true);
             if (p != null) return p.GetValue(item);
             if (item is DataRowView drv) return drv.Row.Table.Columns.Contains(fieldName) ? drv[fieldName] : null;
@@ -367,8 +368,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, listIndex, item, value, false));
                 return;
             }
+            if (XpoKeyField.Is(fieldName))
+            {
+                inOwnChange++;
+                try { XpoKeyField.Set(item, fieldName, value); } finally { inOwnChange--; }
+                return;
+            }
             var p = props.Find(fieldName, true) ?? TypeDescriptor.GetProperties(item).Find(fieldName, true);
-            if (p == null) throw new ArgumentException("No field " + fieldName);
+            // a column whose field the rows do not have shows nothing and keeps nothing
+            if (p == null) return;
             object v = ConvertTo(value, p.PropertyType);
             inOwnChange++;
             try { p.SetValue(item, v); } finally { inOwnChange--; }
