@@ -119,7 +119,7 @@ namespace DevExpress.XtraEditors
     public enum SplitFixedPanel { None, Panel1, Panel2 }
     public enum SplitCollapsePanel { None, Panel1, Panel2 }
 
-    public class SplitGroupPanel : Panel
+    public class SplitGroupPanel : Panel, ISupportInitialize
     {
         internal SplitContainerControl Owner;
         internal bool second;
@@ -128,6 +128,8 @@ namespace DevExpress.XtraEditors
         public bool ShowCaption { get; set; }
         /// <summary>The least size of this side of the split.</summary>
         public int MinSize { get => Owner == null ? 0 : second ? Owner.Panel2MinSize : Owner.Panel1MinSize; set { if (Owner == null) return; try { if (second) Owner.Panel2MinSize = value; else Owner.Panel1MinSize = value; } catch (Exception) { } } }
+        public void BeginInit() => SuspendLayout();
+        public void EndInit() => ResumeLayout();
     }
 
     public class SplitGroupPanelCollapsingEventArgs : CancelEventArgs

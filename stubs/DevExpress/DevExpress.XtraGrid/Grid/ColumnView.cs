@@ -183,7 +183,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (Columns.Count == 0 && list != null && AutoPopulateColumns) PopulateColumns();
             binding = true;
             try { RefreshData(); } finally { binding = false; }
-            if (rows.Count > 0) SetFocusedRow(0, true); else SetFocusedRow(InvalidRowHandle, true);
+            // an empty list leaves no row focused: only a focus that was on a row moves
+            if (rows.Count > 0) SetFocusedRow(0, true); else SetFocusedRow(InvalidRowHandle, false);
         }
 
         protected virtual bool AutoPopulateColumns => true;
