@@ -144,7 +144,7 @@ namespace AMS.Tests.Ams
                     definitions.SetFocusedRowCellValue("Name", "Network lengths");
                     // leaving the new row saves the group; on it again, queries can be added
                     Assert.True(definitions.UpdateCurrentRow());
-                    definitions.FocusedRowHandle = 0;
+                    definitions.FocusedRowHandle = Enumerable.Range(0, definitions.RowCount).Single(h => (string)definitions.GetRowCellValue(h, "Name") == "Network lengths");
 
                     dialogs.Answer("Query Builder", builder =>
                     {
