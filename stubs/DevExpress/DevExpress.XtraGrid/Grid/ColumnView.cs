@@ -499,7 +499,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (i < 0) return;
             try
             {
-                var cm = g.BindingContext?[boundSource, boundMember ?? ""] as CurrencyManager;
+                var cm = (DetailBinding.ContextOf(g) ?? g.BindingContext)?[boundSource, boundMember ?? ""] as CurrencyManager;
                 if (cm != null && cm.Count > i && cm.Position != i) cm.Position = i;
             }
             catch (ArgumentException) { }

@@ -11,6 +11,10 @@ namespace DevExpress.XtraGrid
 {
     internal sealed class DetailBinding
     {
+        /// <summary>The binding context of the control's form, none before it is on one (asking a control
+        /// off a form for its own would give it a context of its own for good).</summary>
+        internal static BindingContext ContextOf(Control control) => control.FindForm()?.BindingContext;
+
         readonly Action _Changed;
         CurrencyManager _Parent;
 

@@ -76,7 +76,7 @@ namespace DevExpress.XtraGrid
         {
             if (initCount > 0 || mainView == null) return;
             if (DetailBinding.IsDetail(dataSource, dataMember))
-                mainView.Bind((detail ?? (detail = new DetailBinding(Rebind))).Resolve(BindingContext, dataSource, dataMember), "");
+                mainView.Bind((detail ?? (detail = new DetailBinding(Rebind))).Resolve(DetailBinding.ContextOf(this), dataSource, dataMember), "");
             else
                 mainView.Bind(dataSource, dataMember);
             navigator.UpdateText();
@@ -100,6 +100,7 @@ namespace DevExpress.XtraGrid
         public void ForceInitialize() { Rebind(); }
         DetailBinding detail;
         protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); if (DetailBinding.IsDetail(dataSource, dataMember)) Rebind(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (DetailBinding.IsDetail(dataSource, dataMember)) Rebind(); }
 
         public BaseView GetViewAt(Point pt) => mainView;
         public event EventHandler Load;

@@ -249,7 +249,7 @@ namespace DevExpress.XtraVerticalGrid
 
         void BindList()
         {
-            object value = XtraGrid.DetailBinding.IsDetail(dataSource, DataMember) ? (detail ?? (detail = new XtraGrid.DetailBinding(BindList))).Resolve(BindingContext, dataSource, DataMember) : dataSource;
+            object value = boundList = XtraGrid.DetailBinding.IsDetail(dataSource, DataMember) ? (detail ?? (detail = new XtraGrid.DetailBinding(BindList))).Resolve(XtraGrid.DetailBinding.ContextOf(this), dataSource, DataMember) : dataSource;
             list = value == null ? null : ListBindingHelper.GetList(value) as IList ?? (value as IListSource)?.GetList();
             unbound.Clear();
             if (list != null && Rows.Count == 0 && lockCount == 0) PopulateRows();
@@ -383,12 +383,14 @@ namespace DevExpress.XtraVerticalGrid
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public object GetRecordObject(int recordIndex) => Record(recordIndex);
 
-        /// <summary>Shows the record at the position of the binding context's currency manager of the data source, as it moves.</summary>
+        object boundList;
+
+        /// <summary>Shows the record at the position of the binding context's currency manager of the list shown (a grid on the same list moves it), as it moves.</summary>
         void FollowPosition()
         {
             CurrencyManager cm = null;
-            if (dataSource != null && !XtraGrid.DetailBinding.IsDetail(dataSource, DataMember))
-                try { cm = BindingContext?[dataSource] as CurrencyManager; } catch (ArgumentException) { }
+            if (boundList != null)
+                try { cm = XtraGrid.DetailBinding.ContextOf(this)?[boundList] as CurrencyManager; } catch (ArgumentException) { }
             if (!ReferenceEquals(cm, position))
             {
                 if (position != null) position.PositionChanged -= OnPositionChanged;
@@ -399,6 +401,7 @@ namespace DevExpress.XtraVerticalGrid
         }
         void OnPositionChanged(object sender, EventArgs e) { if (position != null && position.Position >= 0 && position.Position != focusedRecord) FocusedRecord = position.Position; }
         protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); BindList(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); BindList(); }
     }
 
 

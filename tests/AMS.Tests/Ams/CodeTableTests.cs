@@ -1,0 +1,78 @@
+using System.Linq;
+using System.Windows.Forms;
+using AMS.DAL;
+using AMS.Mapping;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraVerticalGrid;
+using DevExpress.XtraVerticalGrid.Rows;
+using Xunit;
+
+namespace AMS.Tests.Ams
+{
+    /// <summary>
+    /// Code tables (J14): Definitions > System > Code Tables opens the table definition screen
+    /// filtered to code tables, as the main window's handler opens it.
+    /// </summary>
+    [Collection("Registry")]
+    public class CodeTableTests : IClassFixture<AmsStore>
+    {
+        readonly AmsStore _store;
+        public CodeTableTests(AmsStore store) { _store = store; }
+
+        static readonly System.DateTime Y1900 = new System.DateTime(1900, 1, 1), Y2100 = new System.DateTime(2100, 1, 1);
+        static T Field<T>(object owner, string name) => QueryGridTests.Field<T>(owner, name);
+
+        /// <summary>
+        /// The code tables are listed with the fields of the one in focus; a field's display name
+        /// changed in its property grid is saved when the record is left, and read back.
+        /// </summary>
+        [Fact]
+        public void CodeTableFieldsAreListedAndAnEditedFieldIsSavedAndReadBack()
+        {
+            using (var uow = PersistenceTools.GetUnitOfWork(false))
+            {
+                new TableDefinition(uow) { ID = 300, TableName = "ParkingZone", ShortName = "PZ", isBaseTable = true, DataEntryFormat = DataEntryFormat.Composite, DateCreated = System.DateTime.Today };
+                var table = new TableDefinition(uow) { ID = 301, TableName = "RoadClass", ShortName = "RC", isCodeTable = true, isBaseTable = true, DataEntryFormat = DataEntryFormat.Composite, DateCreated = System.DateTime.Today };
+                table.TableFields.Add(new TableFieldDefinition(uow) { ID = 3011, FieldName = "Code", DisplayName = "Code", VariableType = (byte)VariableTypes.String, Length = 4, DisplayOrder = 1, IsKey = true, DefaultDateTimeValue = Y1900, MinimumDateTimeValue = Y1900, MaximumDateTimeValue = Y2100 });
+                table.TableFields.Add(new TableFieldDefinition(uow) { ID = 3012, FieldName = "Name", DisplayName = "Name", VariableType = (byte)VariableTypes.String, Length = 40, DisplayOrder = 2, DefaultDateTimeValue = Y1900, MinimumDateTimeValue = Y1900, MaximumDateTimeValue = Y2100 });
+                uow.CommitChanges();
+            }
+
+            var main = AmsStore.MainWindow();
+            using (var dialogs = new DialogWatch())
+            {
+                var form = (frmTableDefinition)WinFormTools.ActivateForm(main, typeof(frmTableDefinition), EntityGroups.Undefined, TableDefinitionFilters.CodeTable, ReportDevelopers.Undefined, MapActivationModes.Standard);
+                try
+                {
+                    AmsStore.Pump();
+                    Assert.Equal("Code Table Maintenance", form.Text);
+                    var control = Field<ucTableDefinition>(form, "ctrlTableDefinition");
+                    var tables = Field<GridView>(control, "gridView_TableDefinition");
+                    Assert.Equal(new[] { "RoadClass" }, Enumerable.Range(0, tables.RowCount).Select(h => (string)tables.GetRowCellValue(h, "TableName")).ToArray());
+
+                    var fields = Field<GridView>(control, "viewTableField");
+                    Assert.Equal(2, fields.RowCount);
+                    int name = Enumerable.Range(0, fields.RowCount).Single(h => (string)fields.GetRowCellValue(h, "FieldName") == "Name");
+                    fields.FocusedRowHandle = name;
+                    AmsStore.Pump();
+
+                    var properties = Field<VGridControl>(control, "propertyGridField");
+                    var displayName = Field<EditorRow>(control, "propField_DisplayName");
+                    Assert.Equal("Name", properties.GetCellValue(displayName, properties.FocusedRecord));
+                    properties.SetCellValue(displayName, properties.FocusedRecord, "Class name");
+                    Assert.True(properties.UpdateFocusedRecord());
+                    Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+                }
+                finally
+                {
+                    form?.Close();
+                    main.Close();
+                }
+            }
+
+            Assert.Equal("Class name", AmsStore.Scalar(_store.AmsDatabase, "SELECT DisplayName FROM TableFieldDefinition WHERE ID = 3012"));
+            using (var uow = PersistenceTools.GetUnitOfWork(false))
+                Assert.Equal(new[] { "Code", "Class name" }, uow.GetObjectByKey<TableDefinition>(301).TableFields.OrderBy(f => f.DisplayOrder).Select(f => f.DisplayName).ToArray());
+        }
+    }
+}
