@@ -272,6 +272,13 @@ sealed class Translator : TSqlFragmentVisitor
     string Function(FunctionCall fc)
     {
         var name = fc.FunctionName.Value.ToUpperInvariant();
+        // geometry.STIsValid(): SQL Server's serialised geometry carries its validity in the flags
+        // byte after the SRID and version (0x04)
+        if (fc.CallTarget is MultiPartIdentifierCallTarget geo && name == "STISVALID" && fc.Parameters.Count == 0)
+        {
+            var column = string.Join(".", geo.MultiPartIdentifier.Identifiers.Select(i => Ident(i.Value)));
+            return $"(CASE WHEN {column} IS NULL THEN NULL WHEN (get_byte({column}, 5) & 4) <> 0 THEN 1 ELSE 0 END)";
+        }
         if (fc.CallTarget != null) return null;
         switch (name)
         {
