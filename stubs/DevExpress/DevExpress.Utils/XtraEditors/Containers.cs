@@ -137,6 +137,7 @@ namespace DevExpress.XtraEditors
         void ISupportInitialize.EndInit() => ResumeLayout();
         /// <summary>The designer brackets its settings of the panel with these; layout is suspended meanwhile.</summary>
         public void EndInit() => ResumeLayout(false);
+        public void EndInit() => ResumeLayout();
     }
 
     public class SplitGroupPanelCollapsingEventArgs : CancelEventArgs
