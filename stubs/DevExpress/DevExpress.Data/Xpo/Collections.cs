@@ -69,9 +69,6 @@ namespace DevExpress.Xpo
             // bound lists read again too when the collection was read before it could load (no session yet)
             if (loaded) { loaded = false; items.Clear(); }
             OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
-            // A bound view reads the collection again: after a new session or criteria it loads
-            // from that session on first access, even when nothing was loaded before.
-            loaded = false; items.Clear(); OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 
         protected void OnListChanged(ListChangedEventArgs e) { if (lazyLoading) return; ListChanged?.Invoke(this, e); CollectionChanged?.Invoke(this, EventArgs.Empty); }

@@ -185,8 +185,6 @@ namespace DevExpress.XtraGrid.Views.Base
             try { RefreshData(); } finally { binding = false; }
             // an empty list leaves no row focused: no change to report when none was focused before
             if (rows.Count > 0) SetFocusedRow(0, true); else SetFocusedRow(InvalidRowHandle, focused != InvalidRowHandle);
-            // an empty list leaves no row focused: only a focus that was on a row moves
-            if (rows.Count > 0) SetFocusedRow(0, true); else SetFocusedRow(InvalidRowHandle, false);
         }
 
         protected virtual bool AutoPopulateColumns => true;
