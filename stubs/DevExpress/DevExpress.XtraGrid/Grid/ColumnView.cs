@@ -183,7 +183,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (Columns.Count == 0 && list != null && AutoPopulateColumns) PopulateColumns();
             binding = true;
             try { RefreshData(); } finally { binding = false; }
-            if (rows.Count > 0) SetFocusedRow(0, true); else SetFocusedRow(InvalidRowHandle, true);
+            // an empty list leaves no row focused: no change to report when none was focused before
+            if (rows.Count > 0) SetFocusedRow(0, true); else SetFocusedRow(InvalidRowHandle, focused != InvalidRowHandle);
         }
 
         protected virtual bool AutoPopulateColumns => true;
@@ -343,6 +344,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal object GetFieldValue(object item, string fieldName)
         {
             if (item == null || string.IsNullOrEmpty(fieldName)) return null;
+            if (XpoKeyField.Is(fieldName)) return XpoKeyField.Get(item, fieldName);
             var p = props.Find(fieldName, true);
             if (p != null) return p.GetValue(item);
             if (item is DataRowView drv) return drv.Row.Table.Columns.Contains(fieldName) ? drv[fieldName] : null;
@@ -367,8 +369,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, listIndex, item, value, false));
                 return;
             }
+            if (XpoKeyField.Is(fieldName))
+            {
+                inOwnChange++;
+                try { XpoKeyField.Set(item, fieldName, value); } finally { inOwnChange--; }
+                return;
+            }
             var p = props.Find(fieldName, true) ?? TypeDescriptor.GetProperties(item).Find(fieldName, true);
-            if (p == null) throw new ArgumentException("No field " + fieldName);
+            // a column whose field the rows do not have shows nothing and keeps nothing
+            if (p == null) return;
             object v = ConvertTo(value, p.PropertyType);
             inOwnChange++;
             try { p.SetValue(item, v); } finally { inOwnChange--; }
@@ -490,7 +499,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (i < 0) return;
             try
             {
-                var cm = g.BindingContext?[boundSource, boundMember ?? ""] as CurrencyManager;
+                var cm = (DetailBinding.ContextOf(g) ?? g.BindingContext)?[boundSource, boundMember ?? ""] as CurrencyManager;
                 if (cm != null && cm.Count > i && cm.Position != i) cm.Position = i;
             }
             catch (ArgumentException) { }
