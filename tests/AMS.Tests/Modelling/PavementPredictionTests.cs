@@ -6,7 +6,6 @@ using System.IO;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using AMS.DAL;
-using AMS.Installer;
 using AMS.Pavement.Modelling;
 using AMS.Tests.Database;
 using ICSharpCode.SharpZipLib.Zip;
@@ -23,8 +22,6 @@ namespace AMS.Tests.Modelling
     {
         public const string Database = "PMS_ModellingTests";
         public const int UserId = 78;
-        /// <summary>The program reaches its databases through its service account login.</summary>
-        public const string ServicePassword = "Modelling#2026svc";
 
         public PavementPredictionFixture()
         {
@@ -35,8 +32,6 @@ namespace AMS.Tests.Modelling
                         using (var reader = new StreamReader(zip.GetInputStream(entry)))
                             scripts[entry.Name] = reader.ReadToEnd();
 
-            try { PmsDatabaseTests.Sql("master", "CREATE LOGIN [JalteRo_Service] WITH PASSWORD = '" + ServicePassword + "'"); }
-            catch (SqlException) { PmsDatabaseTests.Sql("master", "ALTER LOGIN [JalteRo_Service] WITH PASSWORD = '" + ServicePassword + "'"); }
             PmsDatabaseTests.Sql("master", "IF DB_ID('" + Database + "') IS NOT NULL DROP DATABASE [" + Database + "]; CREATE DATABASE [" + Database + "]");
             using (var c = PmsDatabaseTests.Open(Database))
             {
@@ -82,7 +77,6 @@ namespace AMS.Tests.Modelling
     /// Initialise(start year, force, use predictions) for the user's sub-network; the predictions
     /// land in PREDICTIONS through the Modelling* procedures.
     /// </summary>
-    [Collection("Registry")]
     public class PavementPredictionTests : IClassFixture<PavementPredictionFixture>
     {
         const string Db = PavementPredictionFixture.Database;
@@ -90,29 +84,18 @@ namespace AMS.Tests.Modelling
         public PavementPredictionTests(PavementPredictionFixture fixture) { }
 
         /// <summary>
-        /// The active database of the registry names this database (as the installer's database
-        /// list does) before SystemConfiguration first reads it; the PMS connection is set again in
-        /// case another test read the settings before.
+        /// Points the program at this database (the modelling's SqlClient connection and
+        /// PMSDataConnector's OleDb connection), signed in as the user whose sub-network it is.
         /// </summary>
         static void UseDatabase()
         {
-            if (RegistrySettings.DatabaseList.Find(d => d.PMS_Database == Db) == null)
-            {
-                DatabaseDefinition db = RegistrySettings.NewDatabase();
-                db.ServerName = PmsDatabaseTests.Server;
-                db.CorrectedServerName = PmsDatabaseTests.Server;
-                db.AMS_Database = Db;
-                db.PMS_Database = Db;
-                db.ServiceAccountPassword = PavementPredictionFixture.ServicePassword;
-                RegistrySettings.SaveAll();
-                RegistrySettings.SaveActiveDatabase(db.Name);
-            }
             typeof(DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.Static | BindingFlags.NonPublic)
                 .SetValue(null, "Data Source=" + PmsDatabaseTests.Server + ";Initial Catalog=" + Db + ";User ID=sa;Password=" + PmsDatabaseTests.SaPassword() + ";TrustServerCertificate=True");
-            // The user's group login, which the program reads from the user's group at sign-in.
-            var user = new AMS_User("tester", "") { ID = PavementPredictionFixture.UserId };
-            typeof(AMS_User).GetField("_Group_Code", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, "JalteRo_Service");
-            typeof(AMS_User).GetField("_Group_Password", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, PavementPredictionFixture.ServicePassword);
+            PMSDataConnector.ConnectionString = "Provider=MSOLEDBSQL19;Server=" + PmsDatabaseTests.Server + ";Database=" + Db + ";User ID=sa;Password=" +
+                PmsDatabaseTests.SaPassword() + ";Persist Security Info=True;TrustServerCertificate=True;Use Encryption for Data=False;Connection Timeout=60";
+            PMSDataConnector.OpenPrimaryConnection(true);
+            AMS_User user = ProgramConfiguration.SignedInUser("sa", PmsDatabaseTests.SaPassword());
+            user.ID = PavementPredictionFixture.UserId;
             SystemConfiguration.CurrentUser = user;
             SystemConfiguration.ModellingBatchSize = 10;
             SystemConfiguration.HDM_SaveModellingFiles = false;
