@@ -21,7 +21,10 @@ namespace AMS.Tests.Database
         public const string Database = "PMS_DatabaseTests";
         public readonly Dictionary<string, string> Scripts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
-        public PmsDatabaseFixture()
+        public PmsDatabaseFixture() : this(Database) { }
+
+        /// <summary>The same database under another name, for a test class that keeps connections open to it.</summary>
+        internal PmsDatabaseFixture(string Database)
         {
             using (var zip = new ZipFile(new MemoryStream(AMS.Configuration.Configuration_Resources._Database_Scripts)))
                 foreach (ZipEntry entry in zip)
