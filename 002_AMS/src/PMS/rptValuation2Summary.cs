@@ -49,7 +49,7 @@ namespace PMS
                 fillReport(oleDbConnection1, 1, 1, archived);
             }
             else
-                fillReport(oleDbConnection1, 0, 0, DateTime.MinValue);
+                fillReport(oleDbConnection1, 0, 0, DBNull.Value);
         }
 
         private void fillReport(OleDbConnection conn, params object[] values)
