@@ -432,6 +432,8 @@ sealed class Session
                 var kind = KindOf(r.GetDataTypeName(i), out var prec, out var scale);
                 int mod = kind == Kind.Decimal && prec == 0 ? TypeModifier(r, i) : -1;
                 if (mod >= 4) { prec = (byte)Math.Min(38, ((mod - 4) >> 16) & 0xFFFF); scale = (byte)Math.Min(prec, (mod - 4) & 0xFFFF); }
+                // money columns are kept as numeric(19,4) (Translator) and go back to the client as money
+                if (kind == Kind.Decimal && prec == 19 && scale == 4) kind = Kind.Money;
                 cols.Add(new Column(r.GetName(i), kind) { Precision = prec, Scale = scale });
             }
             while (r.Read())
@@ -999,7 +1001,8 @@ sealed class Session
                     CASE WHEN t.typcategory = 'S' THEN '\x0904d00034'::bytea END AS tds_collation_100,
                     CASE WHEN t.typcategory = 'S' THEN 'SQL_Latin1_General_CP1_CI_AS' END AS collation_name
                     FROM pg_attribute a JOIN pg_type t ON t.oid = a.atttypid
-                    WHERE a.attrelid::int = tds.object_id($1) AND a.attnum > 0 AND NOT a.attisdropped ORDER BY a.attnum", ps2, out var cols);
+                    WHERE a.attrelid = (SELECT coalesce(to_regclass('pg_temp.' || quote_ident(tds.basename($1)))::oid, tds.object_id($1)::oid))
+                      AND a.attnum > 0 AND NOT a.attisdropped ORDER BY a.attnum", ps2, out var cols);
                 Send(cols, crows, null);
                 return new CallResult { Outputs = outs };
             }

@@ -131,7 +131,7 @@ DROP PROCEDURE IF EXISTS [dbo].[CreateValuationReport2];
 
 -- FinancialValuationBase.CreateReports, after the valuation is written: the year's report
 -- (ValuationReport2, sourced from 0 = FinancialValuation) made anew, with one detail row per report
--- item that the rows are posted to (their *Item_ID columns), holding the sum of that figure:
+-- item that the rows are posted to (their *Item_ID columns; 0 is none), holding the sum of that figure:
 -- annual depreciation, accumulated depreciation, additions, revaluation, the second revaluation
 -- and disposals.
 CREATE PROCEDURE [dbo].[CreateValuationReport2] @FinancialYear INT
@@ -152,7 +152,7 @@ BEGIN
             UNION ALL SELECT RevaluationItem_ID, Revaluation2 FROM FinancialValuation WHERE FinancialYear = @FinancialYear
             UNION ALL SELECT Revaluation2Item_ID, Revaluation2_Part2 FROM FinancialValuation WHERE FinancialYear = @FinancialYear
             UNION ALL SELECT DisposalValueItem_ID, DisposalValue2 FROM FinancialValuation WHERE FinancialYear = @FinancialYear) Posted
-     WHERE Item_ID IS NOT NULL AND Amount IS NOT NULL
+     WHERE Item_ID IS NOT NULL AND Item_ID <> 0 AND Amount IS NOT NULL
      GROUP BY Item_ID;
 END
 GO
@@ -190,7 +190,7 @@ BEGIN
             UNION ALL SELECT RevaluationItem_ID, Revaluation2 FROM FinancialValuationStaging WHERE FinancialYear = @FinancialYear
             UNION ALL SELECT Revaluation2Item_ID, Revaluation2_Part2 FROM FinancialValuationStaging WHERE FinancialYear = @FinancialYear
             UNION ALL SELECT DisposalValueItem_ID, DisposalValue2 FROM FinancialValuationStaging WHERE FinancialYear = @FinancialYear) Posted
-     WHERE Item_ID IS NOT NULL AND Amount IS NOT NULL
+     WHERE Item_ID IS NOT NULL AND Item_ID <> 0 AND Amount IS NOT NULL
      GROUP BY Item_ID;
 END
 GO
