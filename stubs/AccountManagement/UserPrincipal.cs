@@ -1,5 +1,3 @@
-// Stand-in for System.DirectoryServices.AccountManagement (not part of Mono): the principal of the
-// user running the program, without a directory behind it. Its display name is the account name.
 // Stand-in for System.DirectoryServices.AccountManagement (the .NET Framework assembly Mono does not
 // ship): the current user's principal as this machine's account database knows it. The display name
 // is the full-name (GECOS) field of the user's entry in /etc/passwd, null when it is empty.
@@ -10,7 +8,6 @@ namespace System.DirectoryServices.AccountManagement
 {
     public abstract class Principal
     {
-        public string DisplayName { get; protected set; }
         protected Principal(string samAccountName, string displayName) { SamAccountName = samAccountName; DisplayName = displayName; }
         public string SamAccountName { get; }
         public string DisplayName { get; }
@@ -18,9 +15,6 @@ namespace System.DirectoryServices.AccountManagement
 
     public class UserPrincipal : Principal
     {
-        UserPrincipal(string name) { DisplayName = name; }
-
-        public static UserPrincipal Current => new UserPrincipal(Environment.UserName);
         UserPrincipal(string samAccountName, string displayName) : base(samAccountName, displayName) { }
         public static UserPrincipal Current
         {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AMS.DAL;
-using AMS.Installer;
 using AMS.Tests.DAL;
 using DevExpress.Xpo;
 
@@ -20,10 +19,7 @@ namespace AMS.Tests.Ams
     {
         static readonly string Database = "AmsEntity_" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static string _ConnectionString;
-        static bool _Registered;
-        // the installer tests' service password, so that either may set the login first
-        const string ServicePassword = "ScanTest#1";
-
+        static bool _DatabaseMade;
         static void Sql(string sql)
         {
             using (var c = new SqlConnection("Data Source=" + XpoStore.Server() + ";Initial Catalog=master;User ID=sa;Password=" + XpoStore.SaPassword() + ";Connection Timeout=30"))
@@ -37,21 +33,11 @@ namespace AMS.Tests.Ams
         public static void Open()
         {
             WatchDialogs();
-            if (!_Registered)
+            if (!_DatabaseMade)
             {
-                // what the installer leaves: the service login and an empty AMS database
-                try { Sql("CREATE LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
-                catch (SqlException e) when (e.Number == 15025) { Sql("ALTER LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
+                // an empty database of its own beside the one the installer left (ProgramConfiguration)
                 Sql("CREATE DATABASE " + Database);
-                // the installer's database definition, which SystemConfiguration reads at start
-                DatabaseDefinition db = RegistrySettings.NewDatabase();
-                db.ServerName = db.CorrectedServerName = XpoStore.Server();
-                db.AMS_Database = Database;
-                db.PMS_Database = Database + "_PMS";
-                db.ServiceAccountPassword = ServicePassword;
-                RegistrySettings.SaveAll();
-                RegistrySettings.SaveActiveDatabase(db.Name);
-                _Registered = true;
+                _DatabaseMade = true;
             }
             SystemConfiguration.AMS_Server = XpoStore.Server();
             SystemConfiguration.AMS_Database = Database;

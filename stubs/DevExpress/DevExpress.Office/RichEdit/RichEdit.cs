@@ -114,8 +114,10 @@ namespace DevExpress.XtraRichEdit
         }
         string _rtfGiven, _rtfGivenText;
         public event EventHandler RtfTextChanged
+        {
             add => TextChanged += value;
             remove => TextChanged -= value;
+        }
         /// <summary>The control's bindings, with the AddRange its designer code calls.</summary>
         public new RichEditBindingsCollection DataBindings => new RichEditBindingsCollection(base.DataBindings);
     }

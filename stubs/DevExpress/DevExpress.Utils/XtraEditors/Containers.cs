@@ -120,7 +120,6 @@ namespace DevExpress.XtraEditors
     public enum SplitCollapsePanel { None, Panel1, Panel2 }
 
     public class SplitGroupPanel : Panel, System.ComponentModel.ISupportInitialize
-    public class SplitGroupPanel : Panel, ISupportInitialize
     {
         internal SplitContainerControl Owner;
         internal bool second;
@@ -132,12 +131,6 @@ namespace DevExpress.XtraEditors
         // Designer code brackets a side's setup with BeginInit/EndInit: layout waits until EndInit.
         public void BeginInit() => SuspendLayout();
         public void EndInit() => ResumeLayout(true);
-        // Designer code brackets each side's settings with BeginInit/EndInit, as for other panels.
-        void ISupportInitialize.BeginInit() => SuspendLayout();
-        void ISupportInitialize.EndInit() => ResumeLayout();
-        /// <summary>The designer brackets its settings of the panel with these; layout is suspended meanwhile.</summary>
-        public void EndInit() => ResumeLayout(false);
-        public void EndInit() => ResumeLayout();
     }
 
     public class SplitGroupPanelCollapsingEventArgs : CancelEventArgs
