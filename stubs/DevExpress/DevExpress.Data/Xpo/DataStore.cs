@@ -299,6 +299,8 @@ namespace DevExpress.Xpo.DB
             // NUL is no text a server keeps: the empty char is stored as NULL and read back as '\0'
             if (v is char c) return c == '\0' ? (object)DBNull.Value : c.ToString();
             if (v is TimeSpan ts) return ts.TotalSeconds;
+            // as XPO does, the empty date (DateTime.MinValue, before any SQL Server date) is stored as NULL
+            if (v is DateTime dt && dt == DateTime.MinValue) return DBNull.Value;
             if (v is IKeyedObject k) return ToDb(k.KeyValue);
             if (v is uint ui) return (long)ui;
             if (v is ushort us) return (int)us;
