@@ -37,6 +37,8 @@ namespace AMS.Tests.Ams
         public AmsStore()
         {
             string pw = SaPassword();
+            // Pooled connections may still point at databases another class dropped and made again.
+            SqlConnection.ClearAllPools();
             Sql("master", "CREATE DATABASE [" + AmsDatabase + "]");
             Sql("master", "CREATE DATABASE [" + PmsDatabase + "]");
             Sql(PmsDatabase, "CREATE TABLE ROAD (STR_IDX INT NOT NULL PRIMARY KEY, STR_NAME VARCHAR(40) NULL, STR_LEN FLOAT NULL)");
@@ -118,6 +120,7 @@ namespace AMS.Tests.Ams
         public void Dispose()
         {
             foreach (Form f in new List<Form>(OpenForms())) f.Dispose();
+            SqlConnection.ClearAllPools();
         }
 
         static IEnumerable<Form> OpenForms() { foreach (Form f in Application.OpenForms) yield return f; }

@@ -142,8 +142,10 @@ namespace DevExpress.DashboardWin
         }
     }
 
-    public class DashboardViewer : DashboardSurface
+    public class DashboardViewer : DashboardSurface, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DashboardViewer() { }
         public DashboardViewer(IContainer container) { container?.Add(this); }
 
