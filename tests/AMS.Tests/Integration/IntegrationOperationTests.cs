@@ -81,6 +81,35 @@ namespace AMS.Tests.Integration
             Assert.Equal("Asset id missing", rows[4][1]);
         }
 
+        [Fact]
+        public void SyncBatchLogKeepsEachRequestWithItsErrorMessages()
+        {
+            var log = new AMS.REST.ErrorLog();
+            // Nothing is written before the log is set up.
+            Assert.Equal(-1, log.AddRequest("PMS", "Cysalix"));
+            log.Initiliase();
+            int request = log.AddRequest("PMS", "Cysalix");
+            log.AddMessage("A-301-1", 20, 9, "Segment not found in PMS");
+            log.AddMessage("A-301-2", 20, 4, "Width out of range");
+            log.CommitChanges();
+            int other = log.AddRequest("PMS", "Cysalix");
+            log.AddMessage("A-9", 30, 1, "Later batch");
+            log.CommitChanges();
+            Assert.True(other > request);
+
+            // frmSynch's batch log window: the request's line shows the messages logged against it.
+            using (var form = new AMS.REST.frmSyncBatch())
+            {
+                form.Show();
+                Application.DoEvents();
+                var view = IntegrationDefinitionTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewBatch");
+                IntegrationDefinitionTests.Focus(view, r => Convert.ToInt32(((DataRowView)r)["ID"]) == request);
+                var messages = IntegrationDefinitionTests.Field<DataSet>(form, "dataSetLogDetail").Tables["WebSyncErrorLog"].Rows.Cast<DataRow>()
+                    .Select(r => (string)r["AssetID"] + ": " + (string)r["ErrorMessage"]).OrderBy(m => m).ToArray();
+                Assert.Equal(new[] { "A-301-1: Segment not found in PMS", "A-301-2: Width out of range" }, messages);
+            }
+        }
+
         static object[] Row(DataRow row, params string[] columns) =>
             columns.Select(c => row[c] is DBNull ? null : row[c]).ToArray();
     }

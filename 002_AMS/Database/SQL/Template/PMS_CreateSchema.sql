@@ -2149,11 +2149,21 @@ CREATE TABLE [dbo].[WebSyncErrorLog] (
     [Request_ID] INT NULL
 );
 
+CREATE TABLE [dbo].[WebSyncOperationType] (
+    [ID] INT NOT NULL,
+    [Name] VARCHAR(100) NULL
+);
+
+CREATE TABLE [dbo].[WebSyncRecordType] (
+    [ID] INT NOT NULL,
+    [Name] VARCHAR(100) NULL
+);
+
 CREATE TABLE [dbo].[WebSyncRequest] (
-    [CreatedOn] FLOAT NULL,
+    [CreatedOn] DATETIME NULL,
     [ID] INT IDENTITY(1,1) NOT NULL,
-    [SourceSystem] FLOAT NULL,
-    [TargetSystem] FLOAT NULL
+    [SourceSystem] VARCHAR(50) NULL,
+    [TargetSystem] VARCHAR(50) NULL
 );
 
 CREATE TABLE [dbo].[YEARS] (

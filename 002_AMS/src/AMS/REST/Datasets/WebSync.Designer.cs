@@ -363,7 +363,7 @@ namespace AMS.REST.Datasets.WebSyncTableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.InsertCommand = new global::System.Data.SqlClient.SqlCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [WebSyncRequest] ([CreatedOn], [SourceSystem], [TargetSystem]) VALUES (@CreatedOn, @SourceSystem, @TargetSystem)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [WebSyncRequest] ([CreatedOn], [SourceSystem], [TargetSystem]) VALUES (@CreatedOn, @SourceSystem, @TargetSystem);\r\nSELECT [CreatedOn], [ID], [SourceSystem], [TargetSystem] FROM [WebSyncRequest] WHERE ([ID] = SCOPE_IDENTITY())";
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@CreatedOn", SourceColumn = "CreatedOn", SourceVersion = global::System.Data.DataRowVersion.Current });
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@SourceSystem", SourceColumn = "SourceSystem", SourceVersion = global::System.Data.DataRowVersion.Current });
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SqlClient.SqlParameter() { ParameterName = "@TargetSystem", SourceColumn = "TargetSystem", SourceVersion = global::System.Data.DataRowVersion.Current });
