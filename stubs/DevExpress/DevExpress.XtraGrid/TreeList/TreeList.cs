@@ -102,6 +102,7 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode RootNode { get { var n = this; while (n.ParentNode != null) n = n.ParentNode; return n; } }
         public bool Expanded { get => View.IsExpanded; set { if (value) View.Expand(); else View.Collapse(); } }
         public void Expand() => View.Expand();
+        public void Expand(bool recursive) { if (recursive) View.ExpandAll(); else View.Expand(); }
         public void Collapse() => View.Collapse();
         public void ExpandAll() => View.ExpandAll();
         public bool Visible { get; set; } = true;

@@ -47,7 +47,8 @@ namespace AMS.Pavement.Modelling
             {
                 ScanInputData(_LinkCardFrom, _LinkCardTo, _LinkCardType, 7, 1, IOUT, ref IFATAL, ref IWARN);
                 string Card = Scan_InputBuffer.PadRight(Scan_MaxNumberOfCharacters);
-                string Keyword = Card.Substring(0, 28).Trim();
+                // The LINK card carries its id and description before column 29.
+                string Keyword = Card.StartsWith("LINK ") ? "LINK" : Card.Substring(0, 28).Trim();
                 if (Keyword.StartsWith("END SERIES")) break;
 
                 string Error = null;
