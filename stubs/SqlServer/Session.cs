@@ -1001,7 +1001,8 @@ sealed class Session
                     CASE WHEN t.typcategory = 'S' THEN '\x0904d00034'::bytea END AS tds_collation_100,
                     CASE WHEN t.typcategory = 'S' THEN 'SQL_Latin1_General_CP1_CI_AS' END AS collation_name
                     FROM pg_attribute a JOIN pg_type t ON t.oid = a.atttypid
-                    WHERE a.attrelid::int = tds.object_id($1) AND a.attnum > 0 AND NOT a.attisdropped ORDER BY a.attnum", ps2, out var cols);
+                    WHERE a.attrelid = (SELECT coalesce(to_regclass('pg_temp.' || quote_ident(tds.basename($1)))::oid, tds.object_id($1)::oid))
+                      AND a.attnum > 0 AND NOT a.attisdropped ORDER BY a.attnum", ps2, out var cols);
                 Send(cols, crows, null);
                 return new CallResult { Outputs = outs };
             }
