@@ -12,7 +12,8 @@ namespace PMS
 
         /// <summary>
         /// First step of the load sequence: the connection to the PMS database, the surface types
-        /// lookup adapter (filled into LUP_SUR_TYPES) and the section's deterioration factors
+        /// lookup adapter (filled into LUP_SUR_TYPES, the code first: the grid filters read it from
+        /// column 0) and the section's deterioration factors
         /// adapter (DET_FACTORS of a road and section, keyed on road, section and surface code)
         /// that LoadLookupData, DefineAllDataTablesAndDataViews and the save use.
         /// </summary>
@@ -20,7 +21,7 @@ namespace PMS
         {
             this.oleDbConnection1 = new OleDbConnection(PMSDataConnector.ConnectionString);
 
-            this.oleDbSelectCommand2 = new OleDbCommand("SELECT * FROM LUP_SUR_TYPES", this.oleDbConnection1);
+            this.oleDbSelectCommand2 = new OleDbCommand("SELECT SUR_CODE, DESCRIP, SUR_TYPE FROM LUP_SUR_TYPES", this.oleDbConnection1);
             this.oleDbDataAdapter2.SelectCommand = this.oleDbSelectCommand2;
             this.oleDbDataAdapter2.TableMappings.Add("Table", "LUP_SUR_TYPES");
 

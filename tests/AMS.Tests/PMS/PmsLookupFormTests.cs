@@ -105,6 +105,31 @@ namespace AMS.Tests.PMS
             Assert.Equal(1.25, Convert.ToDouble(_db.Scalar("SELECT DET_FACTOR1 FROM LUP_SUR_TYPES WHERE SUR_CODE = 'A2'")));
             Assert.Equal(1.0, Convert.ToDouble(_db.Scalar("SELECT DET_FACTOR1 FROM LUP_SUR_TYPES WHERE SUR_CODE = 'A1'")));
         }
+
+        [Fact]
+        public void SectionDeteriorationFactorsQueriedEditedAndSavedOnExit()
+        {
+            _db.Sql("DELETE FROM ROAD; DELETE FROM BLOCK; DELETE FROM DET_FACTORS; DELETE FROM LUP_SUR_TYPES");
+            _db.Sql("INSERT INTO LUP_SUR_TYPES (SUR_CODE, SUR_TYPE, DESCRIP) VALUES ('SEAL', 1, 'Seal'), ('AC', 2, 'Asphalt')");
+            _db.Sql("INSERT INTO ROAD (STR_IDX, STR_NAME, STR_TYPE_IDX) VALUES (10, 'Main', 1)");
+            _db.Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_STR, BLK_TO_STR) VALUES (10, 1, 'Bridge', 'School')");
+            _db.Sql("INSERT INTO DET_FACTORS (STR_IDX, BLK_IDX, SUR_CODE, DET_FACTOR1) VALUES (10, 1, 'AC', 1.2), (10, 1, 'SEAL', 0.9)");
+            using (var form = new global::PMS.frmBlockDetFactors_2())
+            {
+                Open(form);
+                Field<DevExpress.XtraEditors.TextEdit>(form, "tbRoadNumber").Text = "10";
+                Click(form, "btnQueryMain_Click");
+                var asphalt = Field<GridView>(form, "gvAsphalt");
+                Assert.Equal(1, asphalt.RowCount);
+                Assert.Equal(1.2, Convert.ToDouble(asphalt.GetRowCellValue(0, "DET_FACTOR1")));
+                asphalt.FocusedRowHandle = 0;
+                asphalt.SetRowCellValue(0, "DET_FACTOR1", 1.4);
+                Assert.True(asphalt.UpdateCurrentRow());
+                Click(form, "btnExit_Click");
+            }
+            Assert.Equal(1.4, Convert.ToDouble(_db.Scalar("SELECT DET_FACTOR1 FROM DET_FACTORS WHERE SUR_CODE = 'AC'")));
+            Assert.Equal(0.9, Convert.ToDouble(_db.Scalar("SELECT DET_FACTOR1 FROM DET_FACTORS WHERE SUR_CODE = 'SEAL'")));
+        }
     }
 
     [CollectionDefinition("PMS forms")]
