@@ -119,6 +119,9 @@ namespace AMS.Tests.Database
 
         internal static void Sql(string database, string statement)
         {
+            // A database dropped and made again drops the connections to it: the pooled ones must
+            // not be handed out again.
+            if (statement.IndexOf("DROP DATABASE", StringComparison.OrdinalIgnoreCase) >= 0) SqlConnection.ClearAllPools();
             using (var c = Open(database)) new SqlCommand(statement, c).ExecuteNonQuery();
         }
 
