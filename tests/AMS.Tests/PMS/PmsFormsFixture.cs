@@ -53,6 +53,9 @@ namespace AMS.Tests.PMS
             SystemConfiguration.CurrentUser = ProgramConfiguration.SignedInUser("sa", PmsDatabaseTests.SaPassword());
             SystemConfiguration.PMS_Server = PmsDatabaseTests.Server;
             SystemConfiguration.PMS_Database = Database;
+            // The SQL connection string of the PMS database (LINQ data contexts) is made once and
+            // kept; it is made again for this database, as a new start would.
+            typeof(DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
             PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
             PMSDataConnector.OpenPrimaryConnection(true);
         }
