@@ -432,7 +432,7 @@ sealed class Session
                 var kind = KindOf(r.GetDataTypeName(i), out var prec, out var scale);
                 int mod = kind == Kind.Decimal && prec == 0 ? TypeModifier(r, i) : -1;
                 if (mod >= 4) { prec = (byte)Math.Min(38, ((mod - 4) >> 16) & 0xFFFF); scale = (byte)Math.Min(prec, (mod - 4) & 0xFFFF); }
-                // money columns are kept as numeric(19,4) (Translator) and go back to the client as money
+                // money is kept as numeric(19,4) and goes back as money, so SqlMoney values (bulk copy) fit it
                 if (kind == Kind.Decimal && prec == 19 && scale == 4) kind = Kind.Money;
                 cols.Add(new Column(r.GetName(i), kind) { Precision = prec, Scale = scale });
             }
@@ -887,6 +887,9 @@ sealed class Session
         if (name.Equals(db, StringComparison.OrdinalIgnoreCase)) throw new SqlError(3702, $"Cannot drop database \"{name}\" because it is currently in use.");
         using (var c = Server.Admin())
             new NpgsqlCommand($"DROP DATABASE {Translator.Ident(Server.PgName(name))} WITH (FORCE)", c).ExecuteNonQuery();
+        // FORCE ended the pooled connections other sessions held to it: a database made again
+        // under the name must not be handed one of them.
+        using (var pooled = new NpgsqlConnection(Server.ConnString(Server.PgName(name)))) NpgsqlConnection.ClearPool(pooled);
         Server.Forget(name);
     }
 

@@ -933,12 +933,10 @@ CREATE TABLE [dbo].[ModellingBatch] (
 CREATE TABLE [dbo].[ModellingErrorList] (
     [ModellingBatch_ID] INT NULL,
     [Segment_ID] INT NULL,
-    [PAVEMENTMODELLINGERROR_ID] INT NULL,
-    [PAVEMENTMODELLINGSOURCE_ID] INT NULL,
     [EffectiveYear] INT NULL,
-    [Remarks] VARCHAR(4000) NULL,
+    [Source_ID] INT NULL,
     [Error_ID] INT NULL,
-    [Source_ID] INT NULL
+    [Remarks] VARCHAR(4000) NULL
 );
 
 CREATE TABLE [dbo].[ModellingPredictions] (
@@ -1006,11 +1004,15 @@ CREATE TABLE [dbo].[ModellingRequest] (
 );
 
 CREATE TABLE [dbo].[ModellingSelectedTreatment] (
-    [MODELLINGBATCH_ID] INT NULL,
-    [SEGMENT_ID] INT NULL,
-    [YEAR] INT NULL,
-    [TREATMENT] VARCHAR(50) NULL,
-    [COST] FLOAT NULL
+    [ModellingBatch_ID] INT NULL,
+    [Segment_ID] INT NULL,
+    [ModellingYear] INT NULL,
+    [TreatmentCode] VARCHAR(50) NULL,
+    [TreatmentOption] INT NULL,
+    [Cost] FLOAT NULL,
+    [Benefit] FLOAT NULL,
+    [NetPresentValue] FLOAT NULL,
+    [BenefitCostRatio] FLOAT NULL
 );
 
 CREATE TABLE [dbo].[ModellingSetting] (
@@ -1246,7 +1248,7 @@ CREATE TABLE [dbo].[PREDICTIONS] (
     [acrack] FLOAT NULL,
     [adt] FLOAT NULL,
     [blk_idx] NUMERIC(8,4) NULL,
-    [HDM_YR] INT NULL,
+    [HDM_YR] NUMERIC(4,0) NULL,
     [pav_width] FLOAT NULL,
     [PCI] FLOAT NULL,
     [poth] FLOAT NULL,
@@ -1305,6 +1307,11 @@ CREATE TABLE [dbo].[QRA_DEFAULT_DATA] (
     [R3_DEFAULT] VARCHAR(255) NULL,
     [R4_DEFAULT] VARCHAR(255) NULL,
     [R6_DEFAULT] FLOAT NULL
+);
+
+CREATE TABLE [dbo].[LUP_REPORT_CATEGORIES] (
+    [REPORT_CATEGORY] VARCHAR(10) NOT NULL,
+    [DESCRIP] VARCHAR(255) NULL
 );
 
 CREATE TABLE [dbo].[REPORTS_DEVX] (
