@@ -258,6 +258,23 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
+        public void SubnetworkInitialiseStagesOnlyTheUsersSegments()
+        {
+            InsertNetwork();
+            _db.Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, PAV_WIDTH) VALUES (302, 1, 0, 50, 6);" +
+                    "INSERT INTO TREAT_HIST (STR_IDX, BLK_IDX, T_CODE, T_DATE) VALUES (302, 1, 'RECON', '2015-09-01');" +
+                    "DELETE FROM SUB_NETWORK; DELETE FROM FinancialValuationStaging;" +
+                    "INSERT INTO SUB_NETWORK (str_idx, blk_idx, SystemUser_ID) VALUES (302, 1, 7), (301, 1, 8)");
+
+            // FinancialValuationBase.InitialiseValuationTable, data source 2, for user 7.
+            _db.Sql("EXECUTE AssetFinancialValuationInitialiseSubnetwork @FinancialYear=2024, @CurrentUser_ID=7");
+            var rows = _db.Rows("SELECT Street_IDX, LayerType_ID, DataSource_ID, Length FROM FinancialValuationStaging WHERE FinancialYear = 2024 ORDER BY LayerType_ID");
+            Assert.Equal(new object[] { 302m, 11, (short)1, 50m }, rows.Rows[0].ItemArray);
+            Assert.Equal(new object[] { 302m, 21, (short)1, 50m }, rows.Rows[1].ItemArray);
+            Assert.Equal(2, rows.Rows.Count);
+        }
+
+        [Fact]
         public void VerificationReportsARowWhoseReplacementCostIsNotItsUnitsAtTheRate()
         {
             _db.Sql("DELETE FROM FinancialValuation;" +
