@@ -887,6 +887,9 @@ sealed class Session
         if (name.Equals(db, StringComparison.OrdinalIgnoreCase)) throw new SqlError(3702, $"Cannot drop database \"{name}\" because it is currently in use.");
         using (var c = Server.Admin())
             new NpgsqlCommand($"DROP DATABASE {Translator.Ident(Server.PgName(name))} WITH (FORCE)", c).ExecuteNonQuery();
+        // FORCE ended the pooled connections other sessions held to it: a database made again
+        // under the name must not be handed one of them.
+        using (var pooled = new NpgsqlConnection(Server.ConnString(Server.PgName(name)))) NpgsqlConnection.ClearPool(pooled);
         Server.Forget(name);
     }
 

@@ -22,13 +22,13 @@ namespace PMS
             {
                 using (OleDbConnection cn = PMSDataConnector.getNewConnection())
                 {
-                    DataTable surfaces = new DataTable();
+                    DataTable surfaces = new DataTable("LUP_SUR_TYPES");
                     new OleDbDataAdapter("SELECT SUR_CODE AS CODE, DESCRIP, SUR_TYPE FROM LUP_SUR_TYPES ORDER BY SUR_CODE", cn).Fill(surfaces);
-                    DataTable bases = new DataTable();
+                    DataTable bases = new DataTable("LUP_BASE_TYPES");
                     new OleDbDataAdapter("SELECT BASE_CODE AS CODE, DESCRIP FROM LUP_BASE_TYPES ORDER BY BASE_CODE", cn).Fill(bases);
-                    DataTable earthworks = new DataTable();
+                    DataTable earthworks = new DataTable("LUP_EARTHWORKS_TYPES");
                     new OleDbDataAdapter("SELECT EARTHWORK_CODE AS CODE, DESCRIP FROM LUP_EARTHWORKS_TYPES ORDER BY EARTHWORK_CODE", cn).Fill(earthworks);
-                    DataTable land = new DataTable();
+                    DataTable land = new DataTable("LUP_LAND_TYPES");
                     new OleDbDataAdapter("SELECT LAND_CODE AS CODE, DESCRIP FROM LUP_LAND_TYPES ORDER BY LAND_CODE", cn).Fill(land);
 
                     BindLookup(dvSpraySeal, surfaces, "SUR_TYPE = 1", lue_SpraySealCode, lue_SpraySealDesc, colCODE, colDESCRIP);
