@@ -505,11 +505,14 @@ namespace DevExpress.XtraEditors
         protected override void ReleasePopupControl(Control content) { if (content != null) content.Parent?.Controls.Remove(content); }
     }
 
-    public class PopupContainerControl : Panel
+    public class PopupContainerControl : Panel, System.ComponentModel.ISupportInitialize
     {
         public PopupContainerControl() { Visible = false; }
         public PopupContainerEdit OwnerEdit { get; internal set; }
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        // designer code brackets its settings with these: layout waits until EndInit
+        public void BeginInit() => SuspendLayout();
+        public void EndInit() => ResumeLayout(false);
     }
 
     public class ColorEdit : PopupBaseEdit
