@@ -16,6 +16,7 @@ namespace System.DirectoryServices.AccountManagement
     public class UserPrincipal : Principal
     {
         UserPrincipal(string samAccountName, string displayName) : base(samAccountName, displayName) { }
+
         public static UserPrincipal Current
         {
             get

@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Net;
 using System.Reflection;
-using System.Runtime.Serialization;
-using System.Text.RegularExpressions;
 using System.Threading;
 using AMS.DAL;
 using AMS.Tests.Database;
@@ -16,16 +14,17 @@ using ICSharpCode.SharpZipLib.Zip;
 namespace AMS.Tests.Integration
 {
     /// <summary>
-    /// The program's state after login for the integration windows: the AMS database (XPO schema
-    /// made from the persistent classes, as XpoDefault's data layer) and a PMS database made from
-    /// the embedded scripts, both on the SQL Server stand-in, and SystemConfiguration pointing at
-    /// them for a user of the sa group.
+    /// The program's state after login for the integration windows: an AMS database of their own
+    /// (XPO schema made from the persistent classes, as XpoDefault's data layer) and a PMS database
+    /// made from the embedded scripts, both on the SQL Server stand-in.
     /// </summary>
-    public class IntegrationFixture
+    public class IntegrationFixture : IDisposable
     {
+        readonly IDataLayer _dataLayer = XpoDefault.DataLayer;
+        readonly string _pmsServer = SystemConfiguration.PMS_Server, _pmsDatabase = SystemConfiguration.PMS_Database, _userName = SystemConfiguration._CurrentUserName;
+        readonly AMS_User _user = SystemConfiguration.CurrentUser;
         public const string PmsDatabase = "PMS_IntegrationTests";
         public readonly string AmsConnectionString;
-        const string ServicePassword = "Integration#Service1";
 
         public IntegrationFixture()
         {
@@ -41,34 +40,14 @@ namespace AMS.Tests.Integration
                     foreach (var statement in PmsDatabaseFixture.Statements(scripts[file]))
                         new SqlCommand(statement, c).ExecuteNonQuery();
 
-            // The installer's work: the AMS database, the service account login and the database
-            // definition that SystemConfiguration reads at start.
-            string amsDatabase = "AMS_Integration_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            PmsDatabaseTests.Sql("master", "CREATE DATABASE [" + amsDatabase + "]");
-            try { PmsDatabaseTests.Sql("master", "CREATE LOGIN [JalteRo_Service] WITH PASSWORD = '" + ServicePassword + "'"); }
-            catch (SqlException) { PmsDatabaseTests.Sql("master", "ALTER LOGIN [JalteRo_Service] WITH PASSWORD = '" + ServicePassword + "'"); }
-            foreach (var name in new[] { "_UserLicence", "_DatabaseList" })
-                typeof(AMS.Installer.RegistrySettings).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
-            var definition = AMS.Installer.RegistrySettings.NewDatabase();
-            definition.ServerName = definition.CorrectedServerName = PmsDatabaseTests.Server;
-            definition.AMS_Database = amsDatabase;
-            definition.PMS_Database = PmsDatabase;
-            definition.ServiceAccountPassword = ServicePassword;
-            AMS.Installer.RegistrySettings.SaveAll();
-            AMS.Installer.RegistrySettings.SaveActiveDatabase(definition.Name);
-
-            AmsConnectionString = MSSqlConnectionProvider.GetConnectionString(PmsDatabaseTests.Server, "sa", PmsDatabaseTests.SaPassword(), amsDatabase) + ";TrustServerCertificate=True;Connection Timeout=60";
+            // The program's configuration (ProgramConfiguration) pointed at these two databases
+            // and a user of the sa group, as after a login to them.
+            AmsConnectionString = AMS.Tests.DAL.XpoStore.NewDatabase("AMS_Integration");
             XpoDefault.DataLayer = XpoDefault.GetDataLayer(AmsConnectionString, AutoCreateOption.DatabaseAndSchema);
-
             SystemConfiguration.PMS_Server = PmsDatabaseTests.Server;
             SystemConfiguration.PMS_Database = PmsDatabase;
-            SystemConfiguration.AMS_Server = PmsDatabaseTests.Server;
-            SystemConfiguration.ApplicationVersion = new VersionInfo("24.11.01.00");
             SystemConfiguration._CurrentUserName = "Tester";
-            var user = (AMS_User)FormatterServices.GetUninitializedObject(typeof(AMS_User));
-            typeof(AMS_User).GetField("_Group_Code", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, "sa");
-            typeof(AMS_User).GetField("_Group_Password", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(user, PmsDatabaseTests.SaPassword());
-            SystemConfiguration.CurrentUser = user;
+            SystemConfiguration.CurrentUser = ProgramConfiguration.SignedInUser("sa", PmsDatabaseTests.SaPassword());
             typeof(DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
         }
 
@@ -77,9 +56,15 @@ namespace AMS.Tests.Integration
 
         public void Pms(string statement) => PmsDatabaseTests.Sql(PmsDatabase, statement);
 
-        public object PmsScalar(string query)
+        /// <summary>The configuration as it was before.</summary>
+        public void Dispose()
         {
-            using (var c = PmsDatabaseTests.Open(PmsDatabase)) return new SqlCommand(query, c).ExecuteScalar();
+            XpoDefault.DataLayer = _dataLayer;
+            SystemConfiguration.PMS_Server = _pmsServer;
+            SystemConfiguration.PMS_Database = _pmsDatabase;
+            SystemConfiguration._CurrentUserName = _userName;
+            SystemConfiguration.CurrentUser = _user;
+            typeof(DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
         }
     }
 
