@@ -292,6 +292,8 @@ namespace DevExpress.Xpo.DB
             if (p.SqlDbType == SqlDbType.VarBinary || (p.SqlDbType == SqlDbType.NVarChar && value is string s && s.Length > 4000)) p.Size = -1;
         }
 
+        static readonly DateTime SqlMinDate = new DateTime(1753, 1, 1);
+
         static object ToDb(object v)
         {
             if (v == null) return DBNull.Value;
@@ -299,6 +301,8 @@ namespace DevExpress.Xpo.DB
             // NUL is no text a server keeps: the empty char is stored as NULL and read back as '\0'
             if (v is char c) return c == '\0' ? (object)DBNull.Value : c.ToString();
             if (v is TimeSpan ts) return ts.TotalSeconds;
+            // a date before SQL Server's datetime range (an unset DateTime) is stored as its first day
+            if (v is DateTime dt && dt < SqlMinDate) return SqlMinDate;
             if (v is IKeyedObject k) return ToDb(k.KeyValue);
             if (v is uint ui) return (long)ui;
             if (v is ushort us) return (int)us;
