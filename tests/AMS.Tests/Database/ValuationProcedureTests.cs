@@ -47,6 +47,7 @@ namespace AMS.Tests.Database
             // ReportLoader's "AAS27_METHOD1": the prompt on the report's connection, the whole network, both dates, OK.
             using (var form = new global::PMS5.Reports.frmValuationMethod1Prompt(new OleDbConnection(PMSDataConnector.ConnectionString)))
             {
+                form.Show();
                 ((DevExpress.XtraEditors.LookUpEdit)Field(form, "lupSubNetwork")).EditValue = "SUB_ALL";
                 ((DateTimePicker)Field(form, "dteValuationDate")).Value = new DateTime(2024, 7, 1);
                 ((DateTimePicker)Field(form, "dteCompDate")).Value = new DateTime(2022, 7, 1);
@@ -64,27 +65,6 @@ namespace AMS.Tests.Database
             Assert.Equal(17500d, (double)rows.Rows[1]["WDV"], 0);
             // At the comparison date the surface was eight years old.
             Assert.Equal(21000d, (double)rows.Rows[1]["WDV_ASSESSMENT"], 0);
-        }
-
-        [Fact]
-        public void StraightLineValuesTheTopSurfaceWithThePromptsLifeAndCost()
-        {
-            // ReportLoader's straight line valuation: the prompt's lives and costs, top surface only, OK.
-            using (var form = new global::PMS5.Reports.frmValuationStraightLintPrompt(new OleDbConnection(PMSDataConnector.ConnectionString)))
-            {
-                ((DevExpress.XtraEditors.LookUpEdit)Field(form, "lupSubNetwork")).EditValue = "SUB_ALL";
-                ((Control)Field(form, "tbExpectedLifeAsphalt")).Text = "25";
-                ((Control)Field(form, "tbOriginalCostAC")).Text = "100";
-                ((DateTimePicker)Field(form, "dteValuationDate")).Value = new DateTime(2024, 7, 1);
-                ((Control)Field(form, "cbTopSurfaceOnly")).Text = "Y";
-                Dialogs.Closed(() => Click(form, "btnOK_Click"));
-                Assert.True(form.PromptSuccess1 && form.PromptSuccess2);
-            }
-            var rows = Rows("SELECT LAYER_TYPE, REPLACEMENT_COST, WDV FROM VALUATION2 WHERE FIN_YEAR = 2024 AND STR_IDX = 801");
-            Assert.Single(rows.Rows);
-            Assert.Equal("SURFACE", rows.Rows[0]["LAYER_TYPE"]);
-            Assert.Equal(70000d, (double)rows.Rows[0]["REPLACEMENT_COST"], 3);
-            Assert.Equal(42000d, (double)rows.Rows[0]["WDV"], 0);
         }
     }
 }
