@@ -64,5 +64,65 @@ namespace AMS.Tests.PMS
             Assert.Equal(DBNull.Value, Scalar("SELECT JOURNAL_FILE FROM SITE_DATA WHERE SITE_KEY = 1"));
             Assert.Equal("/tmp/pms'reports", SystemConfiguration.CustomReportDirectory);
         }
+
+        static void Focus(DevExpress.XtraGrid.Views.Grid.GridView view, string column, string value)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (view.GetDataRow(i)[column].ToString() == value) { view.FocusedRowHandle = i; return; }
+            throw new InvalidOperationException(column + " " + value + " not listed");
+        }
+
+        [Fact]
+        public void SegmentSplitThroughNetworkToolsIsListedInTheJournal()
+        {
+            PmsDatabaseTests.Sql(Db, "DELETE FROM JOURNAL; INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (721, 'Tools Road');" +
+                                     "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, BLK_FRM_STR, BLK_TO_STR) VALUES (721, 1, 0, 200, 'West', 'East');" +
+                                     "INSERT INTO TREAT_HIST (STR_IDX, BLK_IDX, T_CODE, T_DATE) VALUES (721, 1, 'PTC', '2015-03-01')");
+
+            // J33: Administration > PMS Tools > Tools (frmAlterRoadSegments_2), "split a segment", Execute.
+            var form = AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmAlterRoadSegments_2));
+            try
+            {
+                Focus(Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvMacroType"), "MACRO_TYPE", "X");
+                Focus(Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvAlterRoadSegments"), "MACRO_NAME", "SPLIT_BLOCK");
+                bool split = false;
+                Dialogs.Closed(() => Click(form, "btnExec_Click"), dialog =>
+                {
+                    if (dialog is global::PMS.frmAlterSegmentsPrompt_2)
+                        dialog.BeginInvoke((MethodInvoker)(() => dialog.DialogResult = DialogResult.Yes));
+                    else if (dialog is global::PMS.frmSplitBlockNoPrompt_2)
+                    {
+                        Field<LookUpEdit>(dialog, "lueStreetIDX").EditValue = "721";
+                        Field<LookUpEdit>(dialog, "lueBlock").EditValue = "1";
+                        Field<TextEdit>(dialog, "tbParam1").Text = "80";
+                        dialog.GetType().GetMethod("tbParam1_Validating", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(dialog, new object[] { null, new System.ComponentModel.CancelEventArgs() });
+                        Field<TextEdit>(dialog, "tbParam2").Text = "Bridge";
+                        Field<LookUpEdit>(dialog, "lupNewRoad").EditValue = "721";
+                        Field<TextEdit>(dialog, "tbNewSection").Text = "2";
+                        Field<ComboBox>(dialog, "cbFirstOrSecondSection").Text = "2";
+                        split = true;
+                        dialog.BeginInvoke((MethodInvoker)(() => dialog.DialogResult = DialogResult.OK));
+                    }
+                    else return false;
+                    return true;
+                });
+                Assert.True(split);
+            }
+            finally { form.Close(); form.Dispose(); }
+            Assert.Equal(80d, Scalar("SELECT BLK_TO_NO FROM BLOCK WHERE STR_IDX = 721 AND BLK_IDX = 1"));
+            Assert.Equal("Bridge", Scalar("SELECT BLK_FRM_STR FROM BLOCK WHERE STR_IDX = 721 AND BLK_IDX = 2"));
+
+            // J33: Tools > Journal (frmJournal_2) lists what the procedure wrote.
+            var journal = AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmJournal_2));
+            try
+            {
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(journal, "gvJournal");
+                Assert.Equal(1, view.RowCount);
+                Assert.StartsWith("Segment 721", view.GetDataRow(0)["DESCRIP"].ToString());
+                Assert.Contains("split at 80", view.GetDataRow(0)["DESCRIP"].ToString());
+            }
+            finally { journal.Close(); journal.Dispose(); }
+        }
     }
 }
