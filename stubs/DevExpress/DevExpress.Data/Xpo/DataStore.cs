@@ -304,7 +304,7 @@ namespace DevExpress.Xpo.DB
             // as XPO does, the empty date (DateTime.MinValue, before any SQL Server date) is stored as NULL
             if (v is DateTime dt && dt == DateTime.MinValue) return DBNull.Value;
             // any other date before SQL Server's datetime range (an unset DateTime) is stored as its first day
-            if (v is DateTime dt && dt < SqlMinDate) return SqlMinDate;
+            if (v is DateTime early && early < SqlMinDate) return SqlMinDate;
             if (v is IKeyedObject k) return ToDb(k.KeyValue);
             if (v is uint ui) return (long)ui;
             if (v is ushort us) return (int)us;
