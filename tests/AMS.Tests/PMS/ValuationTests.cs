@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using AMS.Tests.Database;
@@ -16,7 +17,7 @@ namespace AMS.Tests.PMS
     /// templates, then the COMMON step of MigrationSteps.txt, which holds the valuation
     /// procedures), and the program's PMS connections pointed at it.
     /// </summary>
-    public class ValuationDatabaseFixture
+    public class ValuationDatabaseFixture : IDisposable
     {
         public const string Database = "PMS_ValuationTests";
 
@@ -86,6 +87,13 @@ namespace AMS.Tests.PMS
             typeof(AMS.DAL.DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
             AMS.DAL.PMSDataConnector.ConnectionString = AMS.DAL.DataConnector.GetOLEDBConnectionString(AMS.DAL.SystemPersistenceStores.PMS_Main);
             AMS.DAL.PMSDataConnector.OpenPrimaryConnection(true);
+        }
+
+        /// <summary>Later tests make their own connection strings: the ones kept for this database are dropped.</summary>
+        public void Dispose()
+        {
+            typeof(AMS.DAL.DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
+            DevExpress.Xpo.XpoDefault.ConnectionString = null;
         }
 
         public void Sql(string statement) => PmsDatabaseTests.Sql(Database, statement);
@@ -170,6 +178,57 @@ namespace AMS.Tests.PMS
             Assert.Empty(Verify("2024"));
         }
 
+        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+
+        [Fact]
+        public void FinancialYearValuationFormListsTheYearsAndTheSurfaceCodes()
+        {
+            InsertNetwork();
+            using (var dialogs = new DialogWatcher())
+            {
+                _db.Use();
+                // PMS > Financial > Pavement: frmMainMenu opens the form through ActivateForm.
+                var form = (global::PMS.frmFinancialYearValuation)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmFinancialYearValuation));
+                try
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    var years = Field<DataSet>(form, "dsFinSetPavement1").Tables["FINANCIAL_SETTINGS_PAV"];
+                    Assert.Equal(new object[] { 2024m }, years.Rows.Cast<DataRow>().Select(r => (object)Convert.ToDecimal(r["FIN_YEAR"])).ToArray());
+                    // The spray seal tab's code column lists the surface type 1 codes, its
+                    // description column their descriptions.
+                    var codes = Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(form, "lue_SpraySealDesc");
+                    Assert.Equal("Seal", codes.GetDisplayValueByKeyValue("SEAL"));
+                    Assert.Null(codes.GetDisplayValueByKeyValue("AC"));
+                    Assert.True(dialogs.Messages.Count == 0, string.Join("\n", dialogs.Messages));
+                }
+                finally { form.Close(); }
+            }
+        }
+
+        [Fact]
+        public void InventoryValuationRatesFormListsTheYearsAndTheInventoryItems()
+        {
+            _db.Sql("DELETE FROM FINANCIAL_SETTINGS_INV; DELETE FROM INV_ITEM WHERE INV_ITEM_CODE = 'SIGN';" +
+                    "INSERT INTO FINANCIAL_SETTINGS_INV (FIN_YEAR, START_DATE, END_DATE) VALUES (2023, '2022-07-01', '2023-06-30'), (2024, '2023-07-01', '2024-06-30');" +
+                    "INSERT INTO INV_ITEM (INV_ITEM_CODE, INV_ITEM_DESC) VALUES ('SIGN', 'Signs')");
+            using (var dialogs = new DialogWatcher())
+            {
+                _db.Use();
+                // J30, PMS > Financial > Inventory.
+                var form = (global::PMS.frmFinancialYearValuationRatesInv_2)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmFinancialYearValuationRatesInv_2));
+                try
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    var years = Field<DataSet>(form, "dsFinSetInvent1").Tables[0];
+                    Assert.Equal(new[] { 2023m, 2024m }, years.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["FIN_YEAR"])).ToArray());
+                    var items = Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(form, "lue_ItemDesc");
+                    Assert.Equal("Signs", items.GetDisplayValueByKeyValue("SIGN"));
+                    Assert.True(dialogs.Messages.Count == 0, string.Join("\n", dialogs.Messages));
+                }
+                finally { form.Close(); }
+            }
+        }
+
         List<string> Verify(string scenario)
         {
             var messages = new List<string>();
@@ -196,6 +255,23 @@ namespace AMS.Tests.PMS
             _db.Sql("EXECUTE AssetFinancialValuationInitialise @FinancialYear=2024");
             Assert.Equal(2, Convert.ToInt32(_db.Rows("SELECT COUNT(*) FROM FinancialValuation WHERE FinancialYear = 2024").Rows[0][0]));
             Assert.ThrowsAny<SqlException>(() => _db.Sql("EXECUTE AssetFinancialValuationInitialise @FinancialYear=2030"));
+        }
+
+        [Fact]
+        public void SubnetworkInitialiseStagesOnlyTheUsersSegments()
+        {
+            InsertNetwork();
+            _db.Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, PAV_WIDTH) VALUES (302, 1, 0, 50, 6);" +
+                    "INSERT INTO TREAT_HIST (STR_IDX, BLK_IDX, T_CODE, T_DATE) VALUES (302, 1, 'RECON', '2015-09-01');" +
+                    "DELETE FROM SUB_NETWORK; DELETE FROM FinancialValuationStaging;" +
+                    "INSERT INTO SUB_NETWORK (str_idx, blk_idx, SystemUser_ID) VALUES (302, 1, 7), (301, 1, 8)");
+
+            // FinancialValuationBase.InitialiseValuationTable, data source 2, for user 7.
+            _db.Sql("EXECUTE AssetFinancialValuationInitialiseSubnetwork @FinancialYear=2024, @CurrentUser_ID=7");
+            var rows = _db.Rows("SELECT Street_IDX, LayerType_ID, DataSource_ID, Length FROM FinancialValuationStaging WHERE FinancialYear = 2024 ORDER BY LayerType_ID");
+            Assert.Equal(new object[] { 302m, 11, (short)1, 50m }, rows.Rows[0].ItemArray);
+            Assert.Equal(new object[] { 302m, 21, (short)1, 50m }, rows.Rows[1].ItemArray);
+            Assert.Equal(2, rows.Rows.Count);
         }
 
         [Fact]
