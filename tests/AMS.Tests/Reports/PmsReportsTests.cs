@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using AMS;
 using AMS.DAL;
-using AMS.Installer;
 using AMS.Mapping;
 using AMS.Tests.Database;
 using DevExpress.XtraEditors;
@@ -23,12 +22,11 @@ namespace AMS.Tests.Reports
     /// A PMS database of its own (the two template scripts) with a few roads and segments, the
     /// program's PMS connection settings pointed at it and a current user.
     /// </summary>
-    public class ReportsDatabaseFixture
+    public class ReportsDatabaseFixture : IDisposable
     {
         public const string Database = "PMS_ReportsTests";
         public const int UserID = 7;
         public const string UserCode = "jsmith";
-        const string ServicePassword = "ScanTest#1";
 
         public ReportsDatabaseFixture()
         {
@@ -43,27 +41,32 @@ namespace AMS.Tests.Reports
             Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_STR, BLK_TO_STR, BLK_FRM_NO, BLK_TO_NO, PAV_WIDTH) VALUES " +
                 "(101, 1, 'Start', 'Creek', 0, 250, NULL), (101, 2, 'Creek', 'End', 250, 400, 6.5), (102, 1, 'Start', 'Hill', 0, 120, 0)");
 
-            // The active database definition the program starts from (its service account reads
-            // the two versions at start), then the settings login leaves: a current user whose
-            // group login (sa here) the connections use.
-            try { PmsDatabaseTests.Sql("master", "CREATE LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
-            catch (SqlException e) when (e.Number == 15025) { PmsDatabaseTests.Sql("master", "ALTER LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
-            DatabaseDefinition definition = RegistrySettings.NewDatabase();
-            definition.ServerName = definition.CorrectedServerName = PmsDatabaseTests.Server;
-            definition.AMS_Database = definition.PMS_Database = Database;
-            definition.ServiceAccountPassword = ServicePassword;
-            RegistrySettings.SaveActiveDatabase(definition.Name);
+            // The program as ProgramConfiguration leaves it, pointed at this database, with a
+            // signed-in user of its own; all put back afterwards.
+            _Saved = new object[] { SystemConfiguration.PMS_Server, SystemConfiguration.PMS_Database, SystemConfiguration.CurrentUser, PMSDataConnector.ConnectionString };
             SystemConfiguration.PMS_Server = PmsDatabaseTests.Server;
             SystemConfiguration.PMS_Database = Database;
-            var user = (AMS_User)FormatterServices.GetUninitializedObject(typeof(AMS_User));
+            var user = ProgramConfiguration.SignedInUser("sa", PmsDatabaseTests.SaPassword());
             user.ID = UserID;
             typeof(AMS_User).GetField("_Code", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(user, UserCode);
-            typeof(AMS_User).GetField("_Group_Code", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(user, "sa");
-            typeof(AMS_User).GetField("_Group_Password", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(user, PmsDatabaseTests.SaPassword());
             SystemConfiguration.CurrentUser = user;
-            // Other classes of the run may have made the connections for their own database first.
             PMSDataConnector.ConnectionString = OleDbConnectionString;
+            ResetSqlConnectionString();
+        }
+
+        readonly object[] _Saved;
+
+        /// <summary>The PMS connection string DataConnector keeps is made again on next use.</summary>
+        static void ResetSqlConnectionString() =>
             typeof(DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+
+        public void Dispose()
+        {
+            SystemConfiguration.PMS_Server = (string)_Saved[0];
+            SystemConfiguration.PMS_Database = (string)_Saved[1];
+            SystemConfiguration.CurrentUser = (AMS_User)_Saved[2];
+            PMSDataConnector.ConnectionString = (string)_Saved[3];
+            ResetSqlConnectionString();
         }
 
         public static string OleDbConnectionString => "Provider=MSOLEDBSQL19;Server=" + PmsDatabaseTests.Server + ";Database=" + Database +
@@ -76,7 +79,6 @@ namespace AMS.Tests.Reports
     /// J25, PMS > Reports: the report list opened as the main window opens it, a built-in report
     /// picked and run, and the report loader's rules.
     /// </summary>
-    [Collection("Registry")]
     public class PmsReportsTests : IClassFixture<ReportsDatabaseFixture>
     {
         /// <summary>
@@ -205,6 +207,14 @@ namespace AMS.Tests.Reports
                 finally
                 {
                     favourites.Close();
+                    // Load gives each of the window's commands a connection of its own, opened,
+                    // that the window never closes.
+                    foreach (var field in favourites.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(OleDbDataAdapter)))
+                    {
+                        var adapter = (OleDbDataAdapter)field.GetValue(favourites);
+                        foreach (var command in new[] { adapter.SelectCommand, adapter.InsertCommand, adapter.UpdateCommand, adapter.DeleteCommand })
+                            command?.Connection?.Close();
+                    }
                 }
             }
         }
