@@ -21,7 +21,10 @@ namespace AMS.Tests.Database
         public const string Database = "PMS_DatabaseTests";
         public readonly Dictionary<string, string> Scripts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
-        public PmsDatabaseFixture()
+        public PmsDatabaseFixture() : this(Database) { }
+
+        /// <summary>The same database under another name, for a test class that keeps connections open to it.</summary>
+        internal PmsDatabaseFixture(string Database)
         {
             using (var zip = new ZipFile(new MemoryStream(AMS.Configuration.Configuration_Resources._Database_Scripts)))
                 foreach (ZipEntry entry in zip)
@@ -116,6 +119,9 @@ namespace AMS.Tests.Database
 
         internal static void Sql(string database, string statement)
         {
+            // A database dropped and made again drops the connections to it: the pooled ones must
+            // not be handed out again.
+            if (statement.IndexOf("DROP DATABASE", StringComparison.OrdinalIgnoreCase) >= 0) SqlConnection.ClearAllPools();
             using (var c = Open(database)) new SqlCommand(statement, c).ExecuteNonQuery();
         }
 
