@@ -232,6 +232,20 @@ namespace PMS.dsConditionSurveyTableAdapters {
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(dsConditionSurvey.ConditionSurveyDataTable dataTable, decimal STR_IDX, decimal BLK_IDX) {
+            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand("SELECT * FROM [ConditionSurvey] WHERE [STR_IDX] = @STR_IDX AND [BLK_IDX] = @BLK_IDX", this.Connection);
+            command.Parameters.AddWithValue("@STR_IDX", STR_IDX);
+            command.Parameters.AddWithValue("@BLK_IDX", BLK_IDX);
+            this.Adapter.SelectCommand = command;
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
     }
 }
 

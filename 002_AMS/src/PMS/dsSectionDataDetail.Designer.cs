@@ -218,6 +218,8 @@ namespace PMS {
             this.Namespace = "http://tempuri.org/dsSectionDataDetail.xsd";
             this.EnforceConstraints = true;
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            // STRUCT_NUM, the structural numbers grid's member: its columns come from the adapter that fills it.
+            base.Tables.Add(new global::System.Data.DataTable("STRUCT_NUM"));
             this.tableDEFLECTION = new DEFLECTIONDataTable();
             base.Tables.Add(this.tableDEFLECTION);
             this.tableIMAGES = new IMAGESDataTable();

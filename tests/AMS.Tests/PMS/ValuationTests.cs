@@ -77,14 +77,16 @@ namespace AMS.Tests.PMS
             AMS.Installer.RegistrySettings.SaveAll();
             AMS.Installer.RegistrySettings.SaveActiveDatabase(db.Name);
 
-            AMS.DAL.SystemConfiguration.PMS_Server = PmsDatabaseTests.Server;
+            AMS.DAL.SystemConfiguration.PMS_Server = AMS.DAL.SystemConfiguration.AMS_Server = PmsDatabaseTests.Server;
             AMS.DAL.SystemConfiguration.PMS_Database = Database;
+            AMS.DAL.SystemConfiguration.AMS_Database = AmsDatabase;
             AMS.DAL.SystemConfiguration.OleDBProviderCode = "MSOLEDBSQL19";
             var user = new AMS.DAL.AMS_User("valuer", null) { ID = 1 };
             typeof(AMS.DAL.AMS_User).GetField("_Group_Code", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(user, "sa");
             typeof(AMS.DAL.AMS_User).GetField("_Group_Password", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(user, PmsDatabaseTests.SaPassword());
             AMS.DAL.SystemConfiguration.CurrentUser = user;
-            typeof(AMS.DAL.DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
+            foreach (var cached in new[] { "_MSSQLConnectionString_PMS", "_MSSQLConnectionString" })
+                typeof(AMS.DAL.DataConnector).GetField(cached, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
             AMS.DAL.PMSDataConnector.ConnectionString = AMS.DAL.DataConnector.GetOLEDBConnectionString(AMS.DAL.SystemPersistenceStores.PMS_Main);
             AMS.DAL.PMSDataConnector.OpenPrimaryConnection(true);
         }
@@ -92,7 +94,8 @@ namespace AMS.Tests.PMS
         /// <summary>Later tests make their own connection strings: the ones kept for this database are dropped.</summary>
         public void Dispose()
         {
-            typeof(AMS.DAL.DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
+            foreach (var cached in new[] { "_MSSQLConnectionString_PMS", "_MSSQLConnectionString" })
+                typeof(AMS.DAL.DataConnector).GetField(cached, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "");
             DevExpress.Xpo.XpoDefault.ConnectionString = null;
         }
 
