@@ -38,5 +38,46 @@ namespace AMS.Tests.Ams
                 Assert.True(uow.GetObjectByKey<IdentityCounter>((int)KnownTables.CodeList).LastRecordID >= highest);
             }
         }
+
+        /// <summary>
+        /// Database Maintenance's "reset permissions" (PermissionMaintenance.Create_AllCode over the
+        /// main menu's ribbon): each tagged menu item becomes a security descriptor under its
+        /// group's, and the default user (0) gets a permission on it.
+        /// </summary>
+        [Fact]
+        public void PermissionsAreSeededForEachTaggedMenuItemUnderItsGroup()
+        {
+            AmsDatabase.Open();
+            // the menu items of the asset register side, tagged as the main menu tags them
+            var ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            DevExpress.XtraBars.Ribbon.RibbonPageGroup Group(DevExpress.XtraBars.Ribbon.RibbonPage page, string tag, params (string tag, string caption)[] items)
+            {
+                var group = new DevExpress.XtraBars.Ribbon.RibbonPageGroup(tag) { Name = tag, Tag = tag };
+                foreach (var (itemTag, caption) in items)
+                {
+                    var item = new DevExpress.XtraBars.BarButtonItem { Caption = caption, Name = "bar_" + itemTag, Tag = itemTag };
+                    ribbon.Items.Add(item);
+                    group.ItemLinks.Add(item);
+                }
+                page.Groups.Add(group);
+                return group;
+            }
+            var asset = new DevExpress.XtraBars.Ribbon.RibbonPage("Asset") { Name = "page_Asset", Tag = "page_Asset" };
+            var main = new DevExpress.XtraBars.Ribbon.RibbonPage("Main") { Name = "page_Main", Tag = "page_Main" };
+            ribbon.Pages.Add(asset);
+            ribbon.Pages.Add(main);
+            Group(asset, "group_Asset", ("form_AssetRegister", "Asset Register"));
+            Group(asset, "group_Process", ("form_AssetSubset", "Asset Subsets"));
+            Group(main, "group_Definitions", ("form_AssetDefinition", "Asset Definition"), ("form_FacilityDefinition", "Facility Definition"), ("form_Players", "Multimedia Players"));
+
+            Assert.True(PermissionMaintenance.Create_AllCode(ribbon, true), string.Join("\n", AmsDatabase.Messages));
+
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var descriptor = new XPQuery<SecurityDescriptor>(uow).Single(d => d.Code == "form_Players");
+                Assert.Equal("group_Definitions", descriptor.Parent_ID.Code);
+                Assert.Contains(new XPQuery<UserPermission>(uow).ToList(), p => p.SecurityDescriptor_ID == descriptor && p.SystemUser_ID.ID == 0);
+            }
+        }
     }
 }
