@@ -19,11 +19,28 @@ namespace AMS.Tests.Database
     /// makes it (the two templates, then the COMMON step), with PMSDataConnector pointed at it the
     /// way the program's start points it at the PMS database.
     /// </summary>
-    public class ProcedureDatabaseFixture
+    public class ProcedureDatabaseFixture : IDisposable
     {
         public const string Database = "PMS_ProcedureTests";
+        public const int UserId = 73;
+        const string ServicePassword = ProgramConfiguration.ServicePassword;
 
         public ProcedureDatabaseFixture()
+        {
+            CreatePmsDatabase(Database, true);
+            PointProgramAt(Database, "master", UserId);
+        }
+
+        public void Dispose() => PointProgramBack();
+
+        /// <summary>The program pointed back at the databases of the tests' program configuration.</summary>
+        internal static void PointProgramBack()
+        {
+            PointProgramAt(ProgramConfiguration.PmsDatabase, ProgramConfiguration.AmsDatabase, 0);
+        }
+
+        /// <summary>A PMS database made from the scripts package: the templates, and the COMMON step when asked.</summary>
+        internal static void CreatePmsDatabase(string database, bool common)
         {
             var scripts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             using (var zip = new ZipFile(new MemoryStream(AMS.Configuration.Configuration_Resources._Database_Scripts)))
@@ -31,24 +48,97 @@ namespace AMS.Tests.Database
                     if (entry.IsFile)
                         using (var reader = new StreamReader(zip.GetInputStream(entry)))
                             scripts[entry.Name] = reader.ReadToEnd();
-            PmsDatabaseTests.Sql("master", "IF DB_ID('" + Database + "') IS NOT NULL DROP DATABASE [" + Database + "]; CREATE DATABASE [" + Database + "]");
+            PmsDatabaseTests.Sql("master", "IF DB_ID('" + database + "') IS NOT NULL DROP DATABASE [" + database + "]; CREATE DATABASE [" + database + "]");
+            // Pooled connections of an earlier class's database of that name ended with it.
+            SqlConnection.ClearAllPools();
             var files = new List<string> { "SQL/Template/PMS_CreateSchema.sql", "SQL/Template/PMS_LookupData.sql" };
-            bool common = false;
+            bool inCommon = false;
             foreach (var line in scripts["SQL/Migration/MigrationSteps.txt"].Split('\n').Select(l => l.Trim()))
             {
-                if (line.Length == 0 || line.StartsWith("#")) continue;
-                if (Regex.IsMatch(line, @"^COMMON\s*$", RegexOptions.IgnoreCase)) common = true;
-                else if (Regex.IsMatch(line, @"^FROM\s*=", RegexOptions.IgnoreCase)) common = false;
-                else if (common) files.Add("SQL/" + line.Replace('\\', '/'));
+                if (!common || line.Length == 0 || line.StartsWith("#")) continue;
+                if (Regex.IsMatch(line, @"^COMMON\s*$", RegexOptions.IgnoreCase)) inCommon = true;
+                else if (Regex.IsMatch(line, @"^FROM\s*=", RegexOptions.IgnoreCase)) inCommon = false;
+                else if (inCommon) files.Add("SQL/" + line.Replace('\\', '/'));
             }
-            using (var c = PmsDatabaseTests.Open(Database))
+            using (var c = PmsDatabaseTests.Open(database))
                 foreach (var file in files)
                     foreach (var statement in PmsDatabaseFixture.Statements(scripts[file]))
                         new SqlCommand(statement, c).ExecuteNonQuery();
+        }
 
-            PMSDataConnector.ConnectionString = "Provider=MSOLEDBSQL19;Server=" + PmsDatabaseTests.Server + ";Database=" + Database + ";User ID=sa;Password=" +
-                PmsDatabaseTests.SaPassword() + ";Persist Security Info=True;TrustServerCertificate=True;Use Encryption for Data=False;Connection Timeout=60";
+        /// <summary>
+        /// The program's start: the active database definition in the registry (its service account
+        /// a real login), which SystemConfiguration reads when first used; the settings it holds and
+        /// a logged-in user whose group login reaches the databases. PMSDataConnector connects with these.
+        /// </summary>
+        internal static void PointProgramAt(string pmsDatabase, string amsDatabase, int userId)
+        {
+            try { PmsDatabaseTests.Sql("master", "CREATE LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
+            catch (SqlException e) when (e.Number == 15025) { PmsDatabaseTests.Sql("master", "ALTER LOGIN JalteRo_Service WITH PASSWORD = '" + ServicePassword + "'"); }
+            foreach (var name in new[] { "_UserLicence", "_DatabaseList" })
+                typeof(AMS.Installer.RegistrySettings).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            var definition = AMS.Installer.RegistrySettings.NewDatabase();
+            definition.ServerName = definition.CorrectedServerName = PmsDatabaseTests.Server;
+            definition.AMS_Database = amsDatabase;
+            definition.PMS_Database = pmsDatabase;
+            definition.ServiceAccountPassword = ServicePassword;
+            AMS.Installer.RegistrySettings.SaveAll();
+            AMS.Installer.RegistrySettings.SaveActiveDatabase(definition.Name);
+
+            SystemConfiguration.OleDBProviderCode = "MSOLEDBSQL19";
+            SystemConfiguration.AMS_Server = SystemConfiguration.PMS_Server = PmsDatabaseTests.Server;
+            SystemConfiguration.AMS_Database = amsDatabase;
+            SystemConfiguration.PMS_Database = pmsDatabase;
+            SystemConfiguration.UseIntegratedSecurity = false;
+            var user = ProgramConfiguration.SignedInUser("sa", PmsDatabaseTests.SaPassword());
+            user.ID = userId;
+            SystemConfiguration.CurrentUser = user;
+            // A new start: the SQL connection string to the PMS database is made again from these settings.
+            typeof(DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
+            PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
             PMSDataConnector.OpenPrimaryConnection(true);
+            FlushSettings();
+        }
+
+        /// <summary>
+        /// The settings the program keeps in the registry (the window's extent and place, the global
+        /// settings) written out now, while their folders are there: later tests start the registry afresh.
+        /// </summary>
+        internal static void FlushSettings()
+        {
+            // Mono keeps each key as a folder of its registry; a key opened before another test
+            // emptied the registry still points at its folder, so the folder is made again.
+            string registry = Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH") ??
+                              Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "registry");
+            foreach (var path in new[] { AMS.DAL.SystemSettings.APPLICATION_DEFAULT_ROOT, AMS.DAL.SystemSettings.RegistrySettingsRoot + "\\Global", AMS.DAL.SystemSettings.RegistrySettingsRoot })
+            {
+                Directory.CreateDirectory(Path.Combine(registry, "CurrentUser", path.ToLowerInvariant().Replace('\\', '/')));
+                using (var key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(path, true)) key?.Flush();
+            }
+        }
+
+    }
+
+    /// <summary>Closes the message boxes a program path raises while a test drives it.</summary>
+    static class Dialogs
+    {
+        /// <summary>Runs the action while a timer closes every new window it shows; a window that
+        /// onDialog claims (returns true for) is left to it.</summary>
+        internal static void Closed(Action action, Func<Form, bool> onDialog = null)
+        {
+            var known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var handled = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                        if (f.Visible && !known.Contains(f) && handled.Add(f) && !(onDialog != null && onDialog(f)))
+                            f.Close();
+                };
+                timer.Start();
+                action();
+            }
         }
     }
 
@@ -57,6 +147,7 @@ namespace AMS.Tests.Database
     /// Run Stored Proc (J32) with the prompts SQLMACRO gives, the pavement valuation's sub-network
     /// button (J29) and the PMS dashboard's inventory summary (J26).
     /// </summary>
+    [Collection("Registry")]
     public class PmsProcedureTests : IClassFixture<ProcedureDatabaseFixture>
     {
         const string Db = ProcedureDatabaseFixture.Database;
@@ -102,29 +193,7 @@ namespace AMS.Tests.Database
                 form.Show();
                 for (int i = 0; i < values.Length; i++)
                     ((Control)Field(form, "txtParam" + (i + 1))).Text = values[i];
-                WithDialogsClosed(() => Click(form, "cmdExit_Click"));
-            }
-        }
-
-        /// <summary>Runs the action while a timer closes every message box it raises; a prompt dialog
-        /// (frmRunStoredProc_2) is handed to onDialog instead.</summary>
-        static void WithDialogsClosed(Action action, Action<Form> onDialog = null)
-        {
-            var known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
-            var handled = new HashSet<Form>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                        if (f.Visible && !known.Contains(f) && handled.Add(f))
-                        {
-                            if (onDialog != null && f is global::PMS.frmRunStoredProc_2) onDialog(f);
-                            else f.Close();
-                        }
-                };
-                timer.Start();
-                action();
+                Dialogs.Closed(() => Click(form, "cmdExit_Click"));
             }
         }
 
@@ -146,12 +215,14 @@ namespace AMS.Tests.Database
 
                 // Execute asks for road, segment and new segment number in a dialog of its own.
                 string[] asked = null;
-                WithDialogsClosed(() => Click(form, "btnExec_Click"), dialog =>
+                Dialogs.Closed(() => Click(form, "btnExec_Click"), dialog =>
                 {
+                    if (!(dialog is global::PMS.frmRunStoredProc_2)) return false;
                     asked = Enumerable.Range(1, 3).Select(i => ((Control)Field(dialog, "lblParam" + i)).Text).ToArray();
                     string[] values = { "701", "1", "5" };
                     for (int i = 0; i < 3; i++) ((Control)Field(dialog, "txtParam" + (i + 1))).Text = values[i];
                     dialog.BeginInvoke((MethodInvoker)(() => Click(dialog, "cmdExit_Click")));
+                    return true;
                 });
                 Assert.Equal(new[] { "Road number", "Segment number", "New segment number" }, asked);
             }
@@ -202,8 +273,55 @@ namespace AMS.Tests.Database
 
             var rows = Rows("SELECT STR_IDX, BLK_IDX, NAME, SECTION FROM FINANCE_SUBNETWORK_ROADS WHERE FIN_YEAR = 2031 AND STR_IDX IN (721, 999) ORDER BY BLK_IDX");
             Assert.Equal(2, rows.Rows.Count);
-            Assert.Equal(new object[] { 721m, 2m, "Finance Road", "B - C" }, rows.Rows[1].ItemArray);
+            Assert.Equal(new object[] { 721m, 2m, "Finance Road", "B - C" }, rows.Rows[1].ItemArray.Select((v, i) => i < 2 ? Convert.ToDecimal(v) : v).ToArray());
             Assert.Equal(1, Scalar("SELECT COUNT(*) FROM FINANCE_SUBNETWORK_ROADS WHERE FIN_YEAR = 2030 AND STR_IDX = 999"));
+        }
+
+        [Fact]
+        public void DashboardRoadSummaryListsTheNetworkWithTheYearsPredictions()
+        {
+            PmsDatabaseTests.Sql(Db, "INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (741, 'Summary Road');" +
+                                     "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO) VALUES (741, 1, 0, 100), (741, 2, 100, 250);" +
+                                     "INSERT INTO PREDICTIONS (SCENARIO, STR_IDX, BLK_IDX, HDM_YR, PCI) VALUES (0, 741, 1, 2026, 72), (0, 741, 1, 2027, 70), (1, 741, 1, 2026, 90);" +
+                                     "INSERT INTO SUB_NETWORK (STR_IDX, BLK_IDX, SystemUser_ID) VALUES (741, 1, " + ProcedureDatabaseFixture.UserId + ")");
+            global::PMS.DashBoard_2.setYear(2026);
+            global::PMS.DashBoard_2.setScenario(0);
+
+            // The dashboard's road summary panel, sub-network box clear, then ticked.
+            DataRow[] Load(bool subnet)
+            {
+                var summary = new global::PMS.DashBoardRoadSummary();
+                using (var grid = new DevExpress.XtraGrid.GridControl())
+                {
+                    var view = new GridView(grid);
+                    var shown = subnet ? summary.loadRoadSummaryTableDataFromSubnet(grid, view) : summary.loadRoadSummaryTableData(grid, view);
+                    return ((DataSet)shown.DataSource).Tables[shown.DataMember].Select("STR_IDX = 741", "BLK_IDX");
+                }
+            }
+
+            var network = Load(false);
+            Assert.Equal(new[] { 1, 2 }, network.Select(r => Convert.ToInt32(r["BLK_IDX"])).ToArray());
+            Assert.Equal(72d, Convert.ToDouble(network[0]["PCI"]));
+            Assert.Equal(150d, Convert.ToDouble(network[1]["SECTION_LENGTH"]));
+            Assert.Equal(new[] { 1 }, Load(true).Select(r => Convert.ToInt32(r["BLK_IDX"])).ToArray());
+        }
+
+        [Fact]
+        public void RefreshDisposalDatesEndsEachTreatmentWhenTheNextIsLaid()
+        {
+            PmsDatabaseTests.Sql(Db, "INSERT INTO TREAT_HIST (STR_IDX, BLK_IDX, T_CODE, T_DATE) VALUES " +
+                                     "(751, 1, 'PTC', '2001-02-01'), (751, 1, 'PTC', '2009-05-01'), (751, 1, 'PTC', '2018-07-01'), (751, 2, 'PTC', '2005-01-01')");
+
+            // Run Stored Proc, database maintenance: a procedure without prompts runs straight away.
+            bool done = false;
+            Dialogs.Closed(() => done = PMSDataConnector.ExecSQLProcExtraParams("REFRESH_DISPOSAL_DATE", false, null));
+            Assert.True(done);
+
+            var dates = Rows("SELECT T_DATE, DISPOSAL_DATE FROM TREAT_HIST WHERE STR_IDX = 751 AND BLK_IDX = 1 ORDER BY T_DATE");
+            Assert.Equal(new DateTime(2009, 5, 1), dates.Rows[0]["DISPOSAL_DATE"]);
+            Assert.Equal(new DateTime(2018, 7, 1), dates.Rows[1]["DISPOSAL_DATE"]);
+            Assert.Equal(DBNull.Value, dates.Rows[2]["DISPOSAL_DATE"]);
+            Assert.Equal(DBNull.Value, Scalar("SELECT DISPOSAL_DATE FROM TREAT_HIST WHERE STR_IDX = 751 AND BLK_IDX = 2"));
         }
 
         [Fact]
@@ -215,7 +333,6 @@ namespace AMS.Tests.Database
                                      "(731, 1, 731, 'KERB', 0, 40, NULL), (731, 2, 732, 'KERB', 100, 160, NULL), (731, 2, 733, 'KERB', 160, 170, '2020-01-01');" +
                                      "INSERT INTO INVENTORY_PREDICTIONS (STR_IDX, BLK_IDX, ITEM_IDX, FIN_YEAR, REMAIN_LIFE, PERCENT_HEALTH) VALUES (731, 1, 731, 2026, 12, 60);" +
                                      "INSERT INTO SUB_NETWORK (STR_IDX, BLK_IDX, SystemUser_ID) VALUES (731, 1, 73)");
-            SystemConfiguration.CurrentUser = new AMS_User("dashboard", null) { ID = 73 };
             global::PMS.DashBoard_2.setYear(2026);
 
             // The dashboard's inventory panel, sub-network box clear, then ticked.

@@ -1248,7 +1248,7 @@ CREATE TABLE [dbo].[PREDICTIONS] (
     [acrack] FLOAT NULL,
     [adt] FLOAT NULL,
     [blk_idx] NUMERIC(8,4) NULL,
-    [HDM_YR] INT NULL,
+    [HDM_YR] NUMERIC(4,0) NULL,
     [pav_width] FLOAT NULL,
     [PCI] FLOAT NULL,
     [poth] FLOAT NULL,
@@ -1307,6 +1307,11 @@ CREATE TABLE [dbo].[QRA_DEFAULT_DATA] (
     [R3_DEFAULT] VARCHAR(255) NULL,
     [R4_DEFAULT] VARCHAR(255) NULL,
     [R6_DEFAULT] FLOAT NULL
+);
+
+CREATE TABLE [dbo].[LUP_REPORT_CATEGORIES] (
+    [REPORT_CATEGORY] VARCHAR(10) NOT NULL,
+    [DESCRIP] VARCHAR(255) NULL
 );
 
 CREATE TABLE [dbo].[REPORTS_DEVX] (
@@ -2149,11 +2154,21 @@ CREATE TABLE [dbo].[WebSyncErrorLog] (
     [Request_ID] INT NULL
 );
 
+CREATE TABLE [dbo].[WebSyncOperationType] (
+    [ID] INT NOT NULL,
+    [Name] VARCHAR(100) NULL
+);
+
+CREATE TABLE [dbo].[WebSyncRecordType] (
+    [ID] INT NOT NULL,
+    [Name] VARCHAR(100) NULL
+);
+
 CREATE TABLE [dbo].[WebSyncRequest] (
-    [CreatedOn] FLOAT NULL,
+    [CreatedOn] DATETIME NULL,
     [ID] INT IDENTITY(1,1) NOT NULL,
-    [SourceSystem] FLOAT NULL,
-    [TargetSystem] FLOAT NULL
+    [SourceSystem] VARCHAR(50) NULL,
+    [TargetSystem] VARCHAR(50) NULL
 );
 
 CREATE TABLE [dbo].[YEARS] (
