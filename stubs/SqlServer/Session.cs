@@ -572,6 +572,20 @@ sealed class Session
         savepoint = inTran;
         List<object[]> rows; List<Column> cols;
         try { rows = Query(sql, ps, out cols); }
+        catch (SqlError e) when (st is InsertStatement or UpdateStatement && e.Message.Contains("but expression is of type text"))
+        {
+            // SQL Server converts a character value to the column's type when it is assigned: the
+            // text values go again untyped, for PostgreSQL to convert them the same way
+            if (inTran) { Exec("ROLLBACK TO SAVEPOINT tds_s"); }
+            ps = ps.Select(x => x.Clone()).ToList();
+            foreach (var x in ps) if (x.NpgsqlDbType == NpgsqlDbType.Text) x.NpgsqlDbType = NpgsqlDbType.Unknown;
+            try { rows = Query(sql, ps, out cols); }
+            catch (SqlError)
+            {
+                if (inTran) { Exec("ROLLBACK TO SAVEPOINT tds_s"); }
+                throw;
+            }
+        }
         catch (SqlError)
         {
             if (inTran) { Exec("ROLLBACK TO SAVEPOINT tds_s"); }

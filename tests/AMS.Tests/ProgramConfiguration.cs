@@ -78,6 +78,7 @@ namespace AMS.Tests
             var context = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(global::AMS.DAL.ApplicationSecurityContext));
             typeof(global::AMS.DAL.ApplicationSecurityContext).GetField("_SecurityDescriptors", f)
                 .SetValue(context, new System.Collections.Generic.Dictionary<string, global::AMS.DAL.PermissionLevel>());
+            typeof(global::AMS.DAL.ApplicationSecurityContext).GetField("_PermissionForMissingDescriptor", f).SetValue(context, new global::AMS.DAL.PermissionLevel());
             typeof(global::AMS.DAL.AMS_User).GetField("_SecurityContext", f).SetValue(user, context);
             return user;
         }

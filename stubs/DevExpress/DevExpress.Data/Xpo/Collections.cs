@@ -56,7 +56,10 @@ namespace DevExpress.Xpo
         public SortingCollection Sorting { get { return sorting; } set { sorting = value ?? new SortingCollection(); Invalidate(); } }
         public int TopReturnedObjects { get; set; }
         public bool SelectDeleted { get; set; }
-        public bool LoadingEnabled { get; set; } = true;
+        // bound views read again when loading is switched on after they were bound (a collection
+        // the designer leaves disabled until the control has given it its session)
+        public bool LoadingEnabled { get { return loadingEnabled; } set { if (loadingEnabled == value) return; loadingEnabled = value; if (value && !loaded) OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1)); } }
+        bool loadingEnabled = true;
         public bool DeleteObjectOnRemove { get; set; }
         public string DisplayableProperties { get; set; }
         public bool IsLoaded { get { return loaded; } }
