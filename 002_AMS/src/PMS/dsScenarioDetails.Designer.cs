@@ -204,7 +204,7 @@ namespace PMS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.columnSCENARIO = new global::System.Data.DataColumn("SCENARIO", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnSCENARIO = new global::System.Data.DataColumn("SCENARIO", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSCENARIO);
                 this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDESCRIPTION);
@@ -220,8 +220,12 @@ namespace PMS {
                 base.Columns.Add(this.columnToYear);
                 this.columnLastYear = new global::System.Data.DataColumn("LastYear", typeof(object), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLastYear);
-                this.columnModellingMethod = new global::System.Data.DataColumn("ModellingMethod", typeof(object), null, global::System.Data.MappingType.Element);
+                this.columnModellingMethod = new global::System.Data.DataColumn("ModellingMethod", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnModellingMethod);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnSCENARIO}, true));
+                this.columnSCENARIO.AllowDBNull = false;
+                this.columnSCENARIO.Unique = true;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -249,10 +253,10 @@ namespace PMS {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public decimal SCENARIO {
+            public int SCENARIO {
                 get {
                     try {
-                        return ((decimal)(this[this.tableSCENARIO.SCENARIOColumn]));
+                        return ((int)(this[this.tableSCENARIO.SCENARIOColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'SCENARIO\' in table \'SCENARIO\' is DBNull.", e);

@@ -31,7 +31,8 @@ namespace AMS.Tests.PMS
         [Fact]
         public void SegmentPredictionsShowTheSegmentsYearsOfTheConfiguredScenario()
         {
-            // The configured modelling method (SITE_DATA, 1) is the scenario shown.
+            // The configured modelling method's number is the scenario shown.
+            AMS.DAL.SystemConfiguration.ModellingMethod = (AMS.DAL.ModellingMethods)1;
             Predictions("1, 10, 1, 2025, 3.2, 80", "1, 10, 1, 2026, 3.5, 76", "0, 10, 1, 2025, 3.0, 81", "1, 10, 2, 2025, 4.0, 60");
             var form = (global::PMS.frmSegmentPredictions)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmSegmentPredictions),
                 AMS.DAL.EntityGroups.Undefined, AMS.DAL.TableDefinitionFilters.Undefined);

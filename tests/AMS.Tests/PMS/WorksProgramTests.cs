@@ -101,5 +101,34 @@ namespace AMS.Tests.PMS
             }
             Assert.Equal("Budget", _db.Scalar("SELECT DESCRIPTION FROM SCENARIO WHERE SCENARIO = 1"));
         }
+
+        [Fact]
+        public void ScenarioCopiedToANewNumberWithItsSetup()
+        {
+            Scenarios();
+            using (var form = new global::PMS.frmWorksProgram())
+            {
+                Open(form);
+                var scenarios = Field<GridView>(form, "gvScenario");
+                Focus(scenarios, "SCENARIO", 1);
+                var seen = Answering(() => Click(form, "btnCopyScenario_Click"), f =>
+                {
+                    if (f is global::PMS.frmCopyScenario_2)
+                    {
+                        Assert.Equal(3m, Field<DevExpress.XtraEditors.SpinEdit>(f, "spinToScenario").Value);
+                        Field<DevExpress.XtraEditors.TextEdit>(f, "txtToDescription").Text = "Budget copy";
+                        // OK after this answer returns, so that its confirmation is answered in turn.
+                        f.BeginInvoke((Action)(() => Click(f, "btnOK_Click")));
+                    }
+                    else f.DialogResult = System.Windows.Forms.DialogResult.Yes;
+                });
+                Assert.Equal(2, seen.Count);
+                Assert.Contains("This action will create scenario 3.", seen[1]);
+                Assert.Equal(3, scenarios.RowCount);
+            }
+            Assert.Equal("Budget copy", _db.Scalar("SELECT DESCRIPTION FROM SCENARIO WHERE SCENARIO = 3"));
+            var years = _db.Rows("SELECT [YEAR] FROM SCENARIO_SETUP WHERE SCENARIO = 3 ORDER BY [YEAR]").Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r[0]));
+            Assert.Equal(new[] { 2026, 2027 }, years);
+        }
     }
 }

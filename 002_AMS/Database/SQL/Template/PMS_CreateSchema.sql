@@ -191,6 +191,25 @@ CREATE TABLE [dbo].[DEFLECTION] (
     [STR_IDX] NUMERIC(11,5) NULL
 );
 
+-- A section's own deterioration factors by surface code (frmBlockDetFactors_2), in place of the
+-- surface type's factors of LUP_SUR_TYPES.
+CREATE TABLE [dbo].[DET_FACTORS] (
+    [STR_IDX] NUMERIC(11,5) NOT NULL,
+    [BLK_IDX] NUMERIC(8,4) NOT NULL,
+    [SUR_CODE] VARCHAR(255) NOT NULL,
+    [DET_FACTOR1] FLOAT NULL,
+    [DET_FACTOR2] FLOAT NULL,
+    [DET_FACTOR3] FLOAT NULL,
+    [DET_FACTOR4] FLOAT NULL,
+    [DET_FACTOR5] FLOAT NULL,
+    [DET_FACTOR6] FLOAT NULL,
+    [DET_FACTOR7] FLOAT NULL,
+    [DET_FACTOR8] FLOAT NULL,
+    [DET_FACTOR9] FLOAT NULL,
+    [INIT_SFC] FLOAT NULL,
+    CONSTRAINT [PK_DET_FACTORS] PRIMARY KEY ([STR_IDX], [BLK_IDX], [SUR_CODE])
+);
+
 CREATE TABLE [dbo].[EARTHWORKS] (
     [CONSTRUCTION_DATE] DATETIME NULL,
     [CUT_CODE] VARCHAR(255) NULL,
@@ -2154,11 +2173,21 @@ CREATE TABLE [dbo].[WebSyncErrorLog] (
     [Request_ID] INT NULL
 );
 
+CREATE TABLE [dbo].[WebSyncOperationType] (
+    [ID] INT NOT NULL,
+    [Name] VARCHAR(100) NULL
+);
+
+CREATE TABLE [dbo].[WebSyncRecordType] (
+    [ID] INT NOT NULL,
+    [Name] VARCHAR(100) NULL
+);
+
 CREATE TABLE [dbo].[WebSyncRequest] (
-    [CreatedOn] FLOAT NULL,
+    [CreatedOn] DATETIME NULL,
     [ID] INT IDENTITY(1,1) NOT NULL,
-    [SourceSystem] FLOAT NULL,
-    [TargetSystem] FLOAT NULL
+    [SourceSystem] VARCHAR(50) NULL,
+    [TargetSystem] VARCHAR(50) NULL
 );
 
 CREATE TABLE [dbo].[YEARS] (
