@@ -732,6 +732,25 @@ sealed class Session
                 Exec($"CREATE FUNCTION {Translator.Ident(fname)}({string.Join(", ", args.Select(a => a.Type))}) RETURNS SETOF {row} LANGUAGE sql STABLE AS $fn$ {Body(false)} $fn$");
                 return;
             }
+            case CreateFunctionStatement cf when cf.ReturnType is ScalarFunctionReturnType srt
+                                                 && cf.StatementList?.Statements.Count == 1
+                                                 && (cf.StatementList.Statements[0] is BeginEndBlockStatement { StatementList.Statements: [ReturnStatement] } || cf.StatementList.Statements[0] is ReturnStatement):
+            {
+                // A scalar function whose body is one RETURN: a PostgreSQL SQL function selecting
+                // that expression over its arguments.
+                var fname = cf.Name.BaseIdentifier.Value;
+                var ret = (ReturnStatement)(cf.StatementList.Statements[0] is BeginEndBlockStatement be ? be.StatementList.Statements[0] : cf.StatementList.Statements[0]);
+                var args = cf.Parameters.Select((p, i) => (p.VariableName.Value, Type: Translator.PgType(p.DataType, false), Index: i + 1)).ToList();
+                var body = new Translator(toks, name =>
+                {
+                    var a = args.FirstOrDefault(x => x.Value.Equals(name, StringComparison.OrdinalIgnoreCase));
+                    if (a.Value == null) throw new SqlError(137, $"Must declare the scalar variable \"{name}\".", 15);
+                    return "$" + a.Index;
+                }).Translate(ret.Expression);
+                Exec($"DROP FUNCTION IF EXISTS {Translator.Ident(fname)} CASCADE");
+                Exec($"CREATE FUNCTION {Translator.Ident(fname)}({string.Join(", ", args.Select(a => a.Type))}) RETURNS {Translator.PgType(srt.DataType, false)} LANGUAGE sql STABLE AS $fn$ SELECT {body} $fn$");
+                return;
+            }
             case DropProcedureStatement dp:
                 foreach (var o in dp.Objects)
                 {

@@ -279,6 +279,9 @@ sealed class Translator : TSqlFragmentVisitor
             var column = string.Join(".", geo.MultiPartIdentifier.Identifiers.Select(i => Ident(i.Value)));
             return $"(CASE WHEN {column} IS NULL THEN NULL WHEN (get_byte({column}, 5) & 4) <> 0 THEN 1 ELSE 0 END)";
         }
+        // dbo.f(...): a user function, made in the database's own schema
+        if (fc.CallTarget is MultiPartIdentifierCallTarget { MultiPartIdentifier.Identifiers: [var owner] } && owner.Value.Equals("dbo", StringComparison.OrdinalIgnoreCase))
+            return $"{Ident(fc.FunctionName.Value)}({Args(fc)})";
         if (fc.CallTarget != null) return null;
         switch (name)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
@@ -123,6 +124,31 @@ namespace AMS.Tests.PMS
                 Assert.Contains("split at 80", view.GetDataRow(0)["DESCRIP"].ToString());
             }
             finally { journal.Close(); journal.Dispose(); }
+        }
+
+        [Fact]
+        public void TaldelorLookupEditedInTheGridIsSavedAndReadBack()
+        {
+            PmsDatabaseTests.Sql(Db, "DELETE FROM ModellingSetting");
+            // J36: Definitions > Taldelor > Lookups, as frmMainMenu opens it; the first load stores the defaults.
+            var form = AMS.WinFormTools.ActivateForm(null, typeof(global::Modelling.Taldelor.frmEditLookups), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard, null, null, -1, null, true);
+            try
+            {
+                var list = Field<ListBoxControl>(form, "lstLookups");
+                list.SelectedIndex = list.Items.IndexOf("xT_Unit_Rate");
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvLookup");
+                Assert.Equal("AC", view.GetRowCellValue(1, "_"));
+                Assert.Equal(20d, Convert.ToDouble(view.GetRowCellValue(1, "Resurf")));
+                view.SetRowCellValue(1, "Resurf", 27.5);
+                Dialogs.Closed(() => Click(form, "btnSave_Click"));
+            }
+            finally { form.Close(); form.Dispose(); }
+
+            Assert.Equal(1, Scalar("SELECT COUNT(*) FROM ModellingSetting"));
+            var stored = new global::Modelling.Taldelor.Lookups();
+            stored.LoadFromDatabase();
+            Assert.Equal(27.5, stored.LookupList.First(l => l.Key == "xT_Unit_Rate").Value.Values[1, 2]);
+            Assert.Equal(35d, stored.LookupList.First(l => l.Key == "xT_Unit_Rate").Value.Values[1, 3]);
         }
     }
 }

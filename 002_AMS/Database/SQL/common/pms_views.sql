@@ -87,3 +87,14 @@ SELECT CASE WHEN EXISTS (SELECT 1 FROM PREDICTIONS P WHERE P.STR_IDX = B.STR_IDX
           ISNULL(L.DESCRIP, ISNULL(B.SURFACE, 'Unknown'))
 )
 GO
+
+DROP FUNCTION IF EXISTS [dbo].[GetEffectiveYear];
+-- The year a survey date counts for (CompositeIndexCalculator's survey year): the calendar year,
+-- or with SITE_DATA's YEAR_TYPE F the financial year, which ends in June.
+CREATE FUNCTION [dbo].[GetEffectiveYear] (@Date DATETIME)
+RETURNS INT
+AS
+BEGIN
+    RETURN CASE WHEN (SELECT TOP 1 YEAR_TYPE FROM SITE_DATA) = 'F' AND MONTH(@Date) > 6 THEN YEAR(@Date) + 1 ELSE YEAR(@Date) END;
+END
+GO
