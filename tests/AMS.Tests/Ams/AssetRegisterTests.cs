@@ -17,9 +17,15 @@ namespace AMS.Tests.Ams
         public void Dispose() => AmsDatabase.StopWatching();
 
         /// <summary>A definition of the seeded "Asset" type with a facility and two assets of it.</summary>
+        static bool _PmsMade;
+
         static (int definition, int facility, int[] assets) Register(string name)
         {
             AmsDatabase.Open();
+            // A definition that gets ID 3 is the road network's, whose assets show their PMS
+            // segment: the PMS database is there as the program's scripts make it.
+            if (!_PmsMade) { new AMS.Tests.Database.PmsDatabaseFixture("PMS_AssetRegisterTests"); _PmsMade = true; }
+            SystemConfiguration.PMS_Database = "PMS_AssetRegisterTests";
             using (UnitOfWork uow = AmsDatabase.Read())
             {
                 var definition = new AssetDefinition(uow)
