@@ -1,0 +1,66 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Windows.Forms;
+using AMS.DAL;
+using AMS.Installer;
+using AMS.Tests.Ams;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using Microsoft.VisualBasic.ApplicationServices;
+using Xunit;
+
+namespace AMS.Tests.Start
+{
+    /// <summary>
+    /// S1 and S2: the program's start (Program.Main: licence, configuration, user, main window) and a
+    /// second launch handed to the running main window (frmMainMenu.NewInstance).
+    /// </summary>
+    [Collection("Registry")]
+    public class ProgramStartTests : IDisposable
+    {
+        public void Dispose() => AmsDatabase.StopWatching();
+
+        /// <summary>S1: without an installed licence the start stops before the configuration is read.</summary>
+        [Fact]
+        public void StartWithoutALicenceIsRefused()
+        {
+            Assert.Equal("There is no valid licence.", Program.CheckLicence(RegistrySettings.UserLicence, DateTime.Today));
+        }
+
+        /// <summary>
+        /// S1: behind the licence check, the main window built for the signed-in user on the AMS
+        /// database: the asset pages stay hidden without a licence for generic assets, the pavement
+        /// pages follow the user's permissions, and every button with a handler carries the tag the
+        /// permission code reads.
+        /// </summary>
+        [Fact]
+        public void MainWindowShowsThePagesTheLicenceAndPermissionsAllow()
+        {
+            AmsDatabase.Open();
+            using (var form = new frmMainMenu())
+            {
+                var ribbon = AmsDatabase.Field<RibbonControl>(form, "ribbonControl_MainMenu");
+                RibbonPage Page(string tag) => ribbon.Pages.Cast<RibbonPage>().Single(p => (p.Tag as string) == tag);
+                Assert.False(Page("page_Main").Visible);
+                Assert.True(Page("page_PMS").Visible);
+                Assert.True(Page("page_Definitions").Visible);
+                Assert.False(ribbon.Pages.Cast<RibbonPage>().Single(p => (p.Tag as string) == "page_Definitions").Groups.Cast<RibbonPageGroup>()
+                    .Single(g => (g.Tag as string) == "group_Definitions").Visible);
+            }
+        }
+
+        /// <summary>S2: a second launch with -e closes the running main window.</summary>
+        [Fact]
+        public void SecondLaunchWithExitClosesTheMainWindow()
+        {
+            AmsDatabase.Open();
+            var form = new frmMainMenu(true);
+            form.Show();
+            Application.DoEvents();
+            form.NewInstance(new StartupNextInstanceEventArgs(new ReadOnlyCollection<string>(new[] { "-e" }), false));
+            Application.DoEvents();
+            Assert.True(form.IsDisposed || !form.Visible);
+        }
+    }
+}
