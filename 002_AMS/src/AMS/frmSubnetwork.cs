@@ -335,6 +335,7 @@ where
 
         private void frmMetadata_FormClosing(object sender, FormClosingEventArgs e)
         {
+            EventPublisher.SubnetworkChanged -= EventPublisher_SubnetworkChanged;
             WinFormTools.DeactivateForm(Name);
         }
 
