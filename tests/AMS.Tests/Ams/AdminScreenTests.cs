@@ -425,5 +425,22 @@ namespace AMS.Tests.Ams
                 Assert.Equal(new System.DateTime(2024, 3, 1), order.WorkOrderDate);
             }
         }
+
+        /// <summary>J45 (change log): a change the program logs is listed by the change log screen with its table and record.</summary>
+        [Fact]
+        public void ChangeLogListsLoggedChanges()
+        {
+            AmsDatabase.Open();
+            DataChangeLogger.WriteLine(KnownTables.WorkOrder, DataOperationTypes.Modify, 4711, "Work order WO-9 closed");
+            using (var form = Open<frmChangeLog>())
+            {
+                var log = AmsDatabase.Field<ucChangeLog>(form, "ctrChangeLog");
+                var view = AmsDatabase.Field<GridView>(log, "gridView_AuditLog");
+                int row = Enumerable.Range(0, view.RowCount).Single(h => view.GetRowCellValue(h, AmsDatabase.Field<GridColumn>(log, "colAuditLog_Message")) as string == "Work order WO-9 closed");
+                Assert.Equal(4711, System.Convert.ToInt32(view.GetRowCellValue(row, AmsDatabase.Field<GridColumn>(log, "colAuditLog_Record_ID"))));
+                Assert.Equal(KnownTables.WorkOrder, (KnownTables)System.Convert.ToInt16(view.GetRowCellValue(row, AmsDatabase.Field<GridColumn>(log, "colAuditLog_KnownTable_ID"))));
+                form.Close();
+            }
+        }
     }
 }
