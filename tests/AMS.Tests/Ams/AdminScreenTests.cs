@@ -442,5 +442,29 @@ namespace AMS.Tests.Ams
                 form.Close();
             }
         }
+
+        /// <summary>J44 rule: a user who signs on through Windows is refused a password.</summary>
+        [Fact]
+        public void SingleSignOnUserIsRefusedAPassword()
+        {
+            AmsDatabase.Open();
+            int id;
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var user = new SystemUser(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.SystemUser), Code = "kjones", Description = "K Jones", EnableSingleSignOn = true, Type = (byte)SystemUserTypes.UserDefined };
+                uow.CommitChanges();
+                id = user.ID;
+            }
+            using (var dialogs = new DialogWatch())
+            using (var form = Open<frmUserPermissions>())
+            {
+                var view = AmsDatabase.Field<GridView>(form, "gridView_UserList");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => ((SystemUser)view.GetRow(h)).ID == id);
+                AmsDatabase.Call(form, "buttonEdit_Password_ButtonClick", form, null);
+                Assert.Contains(dialogs.Unexpected.Concat(AmsDatabase.Messages), m => m.Contains("Single sign-on enabled users cannot have a password"));
+                Assert.DoesNotContain(dialogs.Unexpected, m => m.StartsWith("Change Password"));
+                form.Close();
+            }
+        }
     }
 }
