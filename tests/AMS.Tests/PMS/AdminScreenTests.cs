@@ -150,5 +150,32 @@ namespace AMS.Tests.PMS
             Assert.Equal(27.5, stored.LookupList.First(l => l.Key == "xT_Unit_Rate").Value.Values[1, 2]);
             Assert.Equal(35d, stored.LookupList.First(l => l.Key == "xT_Unit_Rate").Value.Values[1, 3]);
         }
+
+        [Fact]
+        public void CompositeIndexesAreComputedForTheYearsSurveysAndWrittenBack()
+        {
+            // The user's sub-network (the screen's default) holds the three segments surveyed.
+            PmsDatabaseTests.Sql(Db, "DELETE FROM ConditionSurvey; UPDATE SITE_DATA SET YEAR_TYPE = 'F'; DELETE FROM SUB_NETWORK;" +
+                "INSERT INTO SUB_NETWORK (STR_IDX, BLK_IDX, SystemUser_ID) VALUES (731, 1, " + ProcedureDatabaseFixture.UserId + "), (731, 2, " + ProcedureDatabaseFixture.UserId + "), (731, 3, " + ProcedureDatabaseFixture.UserId + ");" +
+                "INSERT INTO ConditionSurvey (STR_IDX, BLK_IDX, SurveyDate, Hierarchy, StrCrack, Rutting, Roughness, RemainLife, NonStrCrack, Potholes, Patches, Ravelling)" +
+                " VALUES (731, 1, '2023-09-01', 1, 12, 12.5, 3, 50, 5, 5, 20, 8), (731, 2, '2023-10-01', 1, 5, 2, NULL, 50, 1, 1, 1, 1), (731, 3, '2023-03-01', 1, 12, 12.5, 3, 50, 5, 5, 20, 8)");
+
+            // J36: PMS > Calculate Indexes, as frmMainMenu opens it, for the financial year 2024.
+            var form = new global::PMS.frmCalculateIndexes();
+            form.Show();
+            Field<SpinEdit>(form, "spinEffectiveYear").Value = 2024;
+            Dialogs.Closed(() => Click(form, "btnInitialise_Click"));
+            form.Dispose();
+
+            // Worst index plus a tenth of the mean of the others (CompositeIndexCalculatorTests has the bands).
+            Assert.Equal(4.4, Scalar("SELECT PCI FROM ConditionSurvey WHERE BLK_IDX = 1"));
+            Assert.Equal(3.1, Scalar("SELECT SCI FROM ConditionSurvey WHERE BLK_IDX = 1"));
+            Assert.NotEqual(DBNull.Value, Scalar("SELECT ModelledOn FROM ConditionSurvey WHERE BLK_IDX = 1"));
+            // A survey without roughness is flagged and left without a PCI.
+            Assert.Contains("RoughnessInd", (string)Scalar("SELECT FieldsInError FROM ConditionSurvey WHERE BLK_IDX = 2"));
+            Assert.Equal(DBNull.Value, Scalar("SELECT PCI FROM ConditionSurvey WHERE BLK_IDX = 2"));
+            // March 2023 belongs to the financial year 2023 and is left alone.
+            Assert.Equal(DBNull.Value, Scalar("SELECT PCI FROM ConditionSurvey WHERE BLK_IDX = 3"));
+        }
     }
 }
