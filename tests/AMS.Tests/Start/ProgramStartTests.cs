@@ -21,10 +21,17 @@ namespace AMS.Tests.Start
     {
         public void Dispose() => AmsDatabase.StopWatching();
 
-        /// <summary>S1: without an installed licence the start stops before the configuration is read.</summary>
+        /// <summary>
+        /// S1: without an installed licence the start stops before the configuration is read, also
+        /// after the settings were saved and are read again at the next start.
+        /// </summary>
         [Fact]
         public void StartWithoutALicenceIsRefused()
         {
+            Assert.Equal("There is no valid licence.", Program.CheckLicence(RegistrySettings.UserLicence, DateTime.Today));
+
+            RegistrySettings.SaveAll();
+            typeof(RegistrySettings).GetField("_UserLicence", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
             Assert.Equal("There is no valid licence.", Program.CheckLicence(RegistrySettings.UserLicence, DateTime.Today));
         }
 

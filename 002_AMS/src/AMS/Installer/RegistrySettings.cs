@@ -96,8 +96,13 @@ namespace AMS.Installer
                 licence.ErrorMessage = "The licence has expired";
         }
 
+        /// <summary>
+        /// Only a valid licence is written: the placeholder that stands for "no licence installed"
+        /// is never stored, so it can't be read back as an installed one.
+        /// </summary>
         internal static void SaveLicence()
         {
+            if (!UserLicence.IsValid) return;
             SetValue("Licence", UserLicence.ToText);
         }
 

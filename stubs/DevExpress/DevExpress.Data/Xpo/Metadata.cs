@@ -436,7 +436,7 @@ namespace DevExpress.Xpo.Metadata
             {
                 if (HasAttribute(typeof(NonPersistentAttribute))) return false;
                 if (IsAssociationList) return false;
-                if (IsDynamic || field != null) return true;
+                if (IsDynamic || this.field != null) return true;
                 if (HasAttribute(typeof(PersistentAttribute))) return true;
                 return property.SetMethod != null && property.SetMethod.IsPublic || (property.SetMethod != null && HasAttribute(typeof(KeyAttribute)));
             }
