@@ -354,7 +354,6 @@ namespace PMS
             ((System.ComponentModel.ISupportInitialize)(this.panelNetworkCondition)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelConditionTrends)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelSurfaceTypes)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tabDashBoard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelDashBoard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcRoadSummary)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvRoadSummary)).BeginInit();
@@ -1243,11 +1242,20 @@ namespace PMS
             // 
             // oleDbSelectCommand1
             // 
+            this.oleDbSelectCommand1.CommandText = "select round(pci,0),sum(str_len)/1000\r\nfrom v_predictions \r\nwhere scenario=?\r\nAND" +
+    " hdm_yr=?\r\nAND pci is not null\r\ngroup by round(pci,0)\r\norder by round(pci,0)";
             this.oleDbSelectCommand1.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand1.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("scenario", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "scenario", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("hdm_yr", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "hdm_yr", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter1
             // 
             this.oleDbDataAdapter1.SelectCommand = this.oleDbSelectCommand1;
+            this.oleDbDataAdapter1.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Column1", "Column1"),
+                        new System.Data.Common.DataColumnMapping("Column2", "Column2")})});
             // 
             // oleDbConnection1
             // 
@@ -1263,11 +1271,21 @@ namespace PMS
             // 
             // oleDbSelectCommand2
             // 
+            this.oleDbSelectCommand2.CommandText = "select round(phni,-1),sum(str_len)/1000 \r\nfrom v_predictions \r\nwhere scenario= ? " +
+    "  \r\nAND hdm_yr= ?   \r\nAND shci is not null \r\ngroup by round(phni,-1) \r\norder by ro" +
+    "und(phni,-1)";
             this.oleDbSelectCommand2.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand2.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("scenario", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "scenario", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("hdm_yr", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "hdm_yr", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter2
             // 
             this.oleDbDataAdapter2.SelectCommand = this.oleDbSelectCommand2;
+            this.oleDbDataAdapter2.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Column1", "Column1"),
+                        new System.Data.Common.DataColumnMapping("Column2", "Column2")})});
             // 
             // dsChartPHNI1
             // 
@@ -1275,11 +1293,21 @@ namespace PMS
             // 
             // oleDbSelectCommand3
             // 
+            this.oleDbSelectCommand3.CommandText = "select round(shci,-1),sum(str_len)/1000 \r\nfrom v_predictions \r\nwhere scenario=? " +
+    "\r\nAND hdm_yr=?\r\nAND shci is not null\r\ngroup by round(shci,-1)\r\norder by round" +
+    "(shci,-1)";
             this.oleDbSelectCommand3.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand3.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("scenario", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "scenario", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("hdm_yr", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "hdm_yr", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter3
             // 
             this.oleDbDataAdapter3.SelectCommand = this.oleDbSelectCommand3;
+            this.oleDbDataAdapter3.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Column1", "Column1"),
+                        new System.Data.Common.DataColumnMapping("Column2", "Column2")})});
             // 
             // dsChartSHCI1
             // 
@@ -1287,11 +1315,20 @@ namespace PMS
             // 
             // oleDbSelectCommand4
             // 
+            this.oleDbSelectCommand4.CommandText = "select sur_age,sum(str_len)/1000\r\nfrom v_predictions\r\nwhere scenario=?\r\nAND hdm_" +
+    "yr=?\r\nAND sur_age is not null\r\ngroup by sur_age\r\norder by sur_age";
             this.oleDbSelectCommand4.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand4.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("scenario", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "scenario", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("hdm_yr", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "hdm_yr", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter4
             // 
             this.oleDbDataAdapter4.SelectCommand = this.oleDbSelectCommand4;
+            this.oleDbDataAdapter4.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "v_predictions", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("sur_age", "sur_age"),
+                        new System.Data.Common.DataColumnMapping("Column1", "Column1")})});
             // 
             // dsSurfaceAge1
             // 
@@ -1323,27 +1360,48 @@ namespace PMS
             // 
             // oleDbSelectCommand5
             // 
+            this.oleDbSelectCommand5.CommandText = "SELECT Column1, Column2 FROM [Table]";
             this.oleDbSelectCommand5.Connection = this.oleDbConnection1;
             // 
             // oleDbDataAdapter5
             // 
             this.oleDbDataAdapter5.SelectCommand = this.oleDbSelectCommand5;
+            this.oleDbDataAdapter5.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Column1", "Column1"),
+                        new System.Data.Common.DataColumnMapping("Column2", "Column2")})});
             // 
             // oleDbSelectCommand6
             // 
+            this.oleDbSelectCommand6.CommandText = "SELECT Column1, Column2 FROM [Table] WHERE (scenario = ?) AND (hdm_yr = ?)";
             this.oleDbSelectCommand6.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand6.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("scenario", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "scenario", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("hdm_yr", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "hdm_yr", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter6
             // 
             this.oleDbDataAdapter6.SelectCommand = this.oleDbSelectCommand6;
+            this.oleDbDataAdapter6.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Column1", "Column1"),
+                        new System.Data.Common.DataColumnMapping("Column2", "Column2")})});
             // 
             // oleDbSelectCommand7
             // 
+            this.oleDbSelectCommand7.CommandText = "SELECT descrip, Column1 FROM LUP_SUR_TYPES WHERE (scenario = ?) AND (hdm_yr = ?)";
             this.oleDbSelectCommand7.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand7.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("scenario", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "scenario", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("hdm_yr", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "hdm_yr", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter7
             // 
             this.oleDbDataAdapter7.SelectCommand = this.oleDbSelectCommand7;
+            this.oleDbDataAdapter7.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "LUP_SUR_TYPES", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("descrip", "descrip"),
+                        new System.Data.Common.DataColumnMapping("Column1", "Column1")})});
             // 
             // dsSurfaceTypeChart1
             // 
@@ -1412,9 +1470,14 @@ namespace PMS
             // oleDbDataAdapter8
             // 
             this.oleDbDataAdapter8.SelectCommand = this.oleDbSelectCommand8;
+            this.oleDbDataAdapter8.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("DTE", "DTE"),
+                        new System.Data.Common.DataColumnMapping("Total", "Total")})});
             // 
             // oleDbSelectCommand8
             // 
+            this.oleDbSelectCommand8.CommandText = "SELECT DTE, Total FROM [Table]";
             this.oleDbSelectCommand8.Connection = this.oleDbConnection1;
             // 
             // dsTreatMentHist1
@@ -1423,15 +1486,32 @@ namespace PMS
             // 
             // oleDbSelectCommand9
             // 
+            this.oleDbSelectCommand9.CommandText = "SELECT * FROM TEMP_TREATMENT_TRENDS ORDER BY REPORT_YEAR";
             this.oleDbSelectCommand9.Connection = this.oleDbConnection1;
             // 
             // oleDbInsertCommand1
             // 
+            this.oleDbInsertCommand1.CommandText = "INSERT INTO [TEMP_TREATMENT_TRENDS] ([Financial_Year], [Preventative], [Seal], [A" +
+    "C_Overlay], [Reconstruction]) VALUES (?, ?, ?, ?, ?)";
             this.oleDbInsertCommand1.Connection = this.oleDbConnection1;
+            this.oleDbInsertCommand1.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("Financial_Year", System.Data.OleDb.OleDbType.VarChar, 0, "Financial_Year"),
+            new System.Data.OleDb.OleDbParameter("Preventative", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(12)), ((byte)(3)), "Preventative", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Seal", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(12)), ((byte)(3)), "Seal", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("AC_Overlay", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(12)), ((byte)(3)), "AC_Overlay", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Reconstruction", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(12)), ((byte)(3)), "Reconstruction", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter9
             // 
+            this.oleDbDataAdapter9.InsertCommand = this.oleDbInsertCommand1;
             this.oleDbDataAdapter9.SelectCommand = this.oleDbSelectCommand9;
+            this.oleDbDataAdapter9.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "TEMP_TREATMENT_TRENDS", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Financial_Year", "Financial_Year"),
+                        new System.Data.Common.DataColumnMapping("Preventative", "Preventative"),
+                        new System.Data.Common.DataColumnMapping("Seal", "Seal"),
+                        new System.Data.Common.DataColumnMapping("AC_Overlay", "AC_Overlay"),
+                        new System.Data.Common.DataColumnMapping("Reconstruction", "Reconstruction")})});
             // 
             // dsTempTreatmentTrends1
             // 
@@ -1439,11 +1519,22 @@ namespace PMS
             // 
             // oleDbSelectCommand12
             // 
+            this.oleDbSelectCommand12.CommandText = "select hdm_yr, sum(PCI*str_len*pav_width)/sum(str_len*pav_width) PCI from v_pred" +
+    "ictions p\r\nwhere scenario=? and hdm_yr between ? and ?\r\ngroup by hdm_yr order by" +
+    " hdm_yr";
             this.oleDbSelectCommand12.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand12.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("scenario", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "scenario", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("hdm_yr", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "hdm_yr", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("hdm_yr1", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "hdm_yr", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter12
             // 
             this.oleDbDataAdapter12.SelectCommand = this.oleDbSelectCommand12;
+            this.oleDbDataAdapter12.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "v_predictions", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("hdm_yr", "hdm_yr"),
+                        new System.Data.Common.DataColumnMapping("PCI", "PCI")})});
             // 
             // dsCondPCIChart1
             // 
@@ -1451,11 +1542,21 @@ namespace PMS
             // 
             // oleDbSelectCommand13
             // 
+            this.oleDbSelectCommand13.CommandText = "SELECT hdm_yr, sur_type, [avg sur_age] FROM v_predictions WHERE (scenario = ?) AND (hdm_yr = ?) AND (hdm_yr = ?)";
             this.oleDbSelectCommand13.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand13.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("scenario", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(2)), ((byte)(0)), "scenario", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("hdm_yr", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "hdm_yr", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("hdm_yr1", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "hdm_yr", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter13
             // 
             this.oleDbDataAdapter13.SelectCommand = this.oleDbSelectCommand13;
+            this.oleDbDataAdapter13.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "v_predictions", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("hdm_yr", "hdm_yr"),
+                        new System.Data.Common.DataColumnMapping("sur_type", "sur_type"),
+                        new System.Data.Common.DataColumnMapping("avg sur_age", "avg sur_age")})});
             // 
             // dsCondSurAge1
             // 
@@ -1529,66 +1630,130 @@ namespace PMS
             // oleDbDataAdapter15
             // 
             this.oleDbDataAdapter15.SelectCommand = this.oleDbSelectCommand15;
+            this.oleDbDataAdapter15.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Surface Type", "Surface Type"),
+                        new System.Data.Common.DataColumnMapping("Sect", "Sect")})});
             // 
             // oleDbSelectCommand15
             // 
+            this.oleDbSelectCommand15.CommandText = "SELECT [Surface Type], Sect FROM [Table] WHERE ([] = ?) AND ([] = ?)";
             this.oleDbSelectCommand15.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand15.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("Param1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Parameter1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbSelectCommand16
             // 
+            this.oleDbSelectCommand16.CommandText = "SELECT [Surface Type], Sect FROM [Table] WHERE ([] = ?) AND ([] = ?)";
             this.oleDbSelectCommand16.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand16.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("Param1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Parameter1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter16
             // 
             this.oleDbDataAdapter16.SelectCommand = this.oleDbSelectCommand16;
+            this.oleDbDataAdapter16.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Surface Type", "Surface Type"),
+                        new System.Data.Common.DataColumnMapping("Sect", "Sect")})});
             // 
             // oleDbSelectCommand17
             // 
+            this.oleDbSelectCommand17.CommandText = "SELECT [Surface Type], Sect FROM [Table] WHERE ([] = ?) AND ([] = ?)";
             this.oleDbSelectCommand17.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand17.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("Param1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Parameter1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter17
             // 
             this.oleDbDataAdapter17.SelectCommand = this.oleDbSelectCommand17;
+            this.oleDbDataAdapter17.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Surface Type", "Surface Type"),
+                        new System.Data.Common.DataColumnMapping("Sect", "Sect")})});
             // 
             // oleDbSelectCommand18
             // 
+            this.oleDbSelectCommand18.CommandText = "SELECT [Surface Type], Sect FROM [Table] WHERE ([] = ?) AND ([] = ?)";
             this.oleDbSelectCommand18.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand18.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("Param1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Parameter1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter18
             // 
             this.oleDbDataAdapter18.SelectCommand = this.oleDbSelectCommand18;
+            this.oleDbDataAdapter18.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Surface Type", "Surface Type"),
+                        new System.Data.Common.DataColumnMapping("Sect", "Sect")})});
             // 
             // oleDbSelectCommand19
             // 
+            this.oleDbSelectCommand19.CommandText = "SELECT [Surface Type], Sect FROM [Table] WHERE ([] = ?) AND ([] = ?)";
             this.oleDbSelectCommand19.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand19.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("Param1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Parameter1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter19
             // 
             this.oleDbDataAdapter19.SelectCommand = this.oleDbSelectCommand19;
+            this.oleDbDataAdapter19.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Surface Type", "Surface Type"),
+                        new System.Data.Common.DataColumnMapping("Sect", "Sect")})});
             // 
             // oleDbSelectCommand20
             // 
+            this.oleDbSelectCommand20.CommandText = "SELECT [Surface Type], Sect FROM [Table] WHERE ([] = ?) AND ([] = ?)";
             this.oleDbSelectCommand20.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand20.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("Param1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Parameter1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter20
             // 
             this.oleDbDataAdapter20.SelectCommand = this.oleDbSelectCommand20;
+            this.oleDbDataAdapter20.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Surface Type", "Surface Type"),
+                        new System.Data.Common.DataColumnMapping("Sect", "Sect")})});
             // 
             // oleDbSelectCommand21
             // 
+            this.oleDbSelectCommand21.CommandText = "SELECT [Surface Type], Sect FROM [Table] WHERE ([] = ?) AND ([] = ?)";
             this.oleDbSelectCommand21.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand21.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("Param1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Parameter1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter21
             // 
             this.oleDbDataAdapter21.SelectCommand = this.oleDbSelectCommand21;
+            this.oleDbDataAdapter21.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Surface Type", "Surface Type"),
+                        new System.Data.Common.DataColumnMapping("Sect", "Sect")})});
             // 
             // oleDbSelectCommand22
             // 
+            this.oleDbSelectCommand22.CommandText = "SELECT [Surface Type], Sect FROM [Table] WHERE ([] = ?) AND ([] = ?)";
             this.oleDbSelectCommand22.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand22.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("Param1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Parameter1", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter22
             // 
             this.oleDbDataAdapter22.SelectCommand = this.oleDbSelectCommand22;
+            this.oleDbDataAdapter22.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Surface Type", "Surface Type"),
+                        new System.Data.Common.DataColumnMapping("Sect", "Sect")})});
             // 
             // chSurfaceTypeCompare
             // 
@@ -1597,19 +1762,34 @@ namespace PMS
             // 
             // oleDbSelectCommand23
             // 
+            this.oleDbSelectCommand23.CommandText = "SELECT [Surface Type], Modelled, [Not Modelled] FROM [Table] WHERE (HDM_YR = ?)";
             this.oleDbSelectCommand23.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand23.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("HDM_YR", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "HDM_YR", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter23
             // 
             this.oleDbDataAdapter23.SelectCommand = this.oleDbSelectCommand23;
+            this.oleDbDataAdapter23.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Surface Type", "Surface Type"),
+                        new System.Data.Common.DataColumnMapping("Modelled", "Modelled"),
+                        new System.Data.Common.DataColumnMapping("Not Modelled", "Not Modelled")})});
             // 
             // oleDbSelectCommand24
             // 
+            this.oleDbSelectCommand24.CommandText = "SELECT [Surface Type], [Not Modelled] FROM [Table] WHERE (HDM_YR = ?)";
             this.oleDbSelectCommand24.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand24.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("HDM_YR", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "HDM_YR", System.Data.DataRowVersion.Current, null)});
             // 
             // oleDbDataAdapter24
             // 
             this.oleDbDataAdapter24.SelectCommand = this.oleDbSelectCommand24;
+            this.oleDbDataAdapter24.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("Surface Type", "Surface Type"),
+                        new System.Data.Common.DataColumnMapping("Not Modelled", "Not Modelled")})});
             // 
             // cbChartAppearance
             // 
@@ -1651,102 +1831,212 @@ namespace PMS
             // 
             // oleDbSelectCommand27
             // 
+            this.oleDbSelectCommand27.CommandText = "SELECT * FROM REPORTS_FAVOURITES WHERE REPORT_CATEGORY = \'NE\' AND USERNAME=?";
             this.oleDbSelectCommand27.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand27.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("USERNAME", System.Data.OleDb.OleDbType.VarChar, 100, "USERNAME")});
             // 
             // oleDbInsertCommand2
             // 
+            this.oleDbInsertCommand2.CommandText = "INSERT INTO REPORTS_FAVOURITES (REPORT_CATEGORY, REPNAME, USERNAME, DESCRIPTION) V" +
+    "ALUES (?, ?, ?, ?)";
             this.oleDbInsertCommand2.Connection = this.oleDbConnection1;
+            this.oleDbInsertCommand2.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("REPORT_CATEGORY", System.Data.OleDb.OleDbType.VarChar, 2, "REPORT_CATEGORY"),
+            new System.Data.OleDb.OleDbParameter("REPNAME", System.Data.OleDb.OleDbType.VarChar, 50, "REPNAME"),
+            new System.Data.OleDb.OleDbParameter("USERNAME", System.Data.OleDb.OleDbType.VarChar, 100, "USERNAME"),
+            new System.Data.OleDb.OleDbParameter("DESCRIPTION", System.Data.OleDb.OleDbType.VarChar, 150, "DESCRIPTION")});
             // 
             // oleDbUpdateCommand1
             // 
+            this.oleDbUpdateCommand1.CommandText = "UPDATE REPORTS_FAVOURITES SET REPORT_CATEGORY = ?, REPNAME = ?, USERNAME = ?, DESCRIPTION = ? WHERE ((REPORT_CATEGORY = ?) AND (REPNAME = ?) AND (USERNAME = ?) AND ((? = 1 AND DESCRIPTION IS NULL) OR (DESCRIPTION = ?)))";
             this.oleDbUpdateCommand1.Connection = this.oleDbConnection1;
             // 
             // oleDbDeleteCommand1
             // 
+            this.oleDbDeleteCommand1.CommandText = "DELETE FROM REPORTS_FAVOURITES WHERE ((REPORT_CATEGORY = ?) AND (REPNAME = ?) AND" +
+    " (USERNAME = ?) AND ((? = 1 AND DESCRIPTION IS NULL) OR (DESCRIPTION = ?)))";
             this.oleDbDeleteCommand1.Connection = this.oleDbConnection1;
             // 
             // oleDbDataAdapter27
             // 
+            this.oleDbDataAdapter27.DeleteCommand = this.oleDbDeleteCommand1;
+            this.oleDbDataAdapter27.InsertCommand = this.oleDbInsertCommand2;
             this.oleDbDataAdapter27.SelectCommand = this.oleDbSelectCommand27;
+            this.oleDbDataAdapter27.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "REPORTS_FAVOURITES", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("REPORT_CATEGORY", "REPORT_CATEGORY"),
+                        new System.Data.Common.DataColumnMapping("REPNAME", "REPNAME"),
+                        new System.Data.Common.DataColumnMapping("USERNAME", "USERNAME"),
+                        new System.Data.Common.DataColumnMapping("DESCRIPTION", "DESCRIPTION")})});
+            this.oleDbDataAdapter27.UpdateCommand = this.oleDbUpdateCommand1;
             // 
             // oleDbDataAdapter28
             // 
-            this.oleDbDataAdapter28.SelectCommand = this.oleDbSelectCommand28;
+            this.oleDbDataAdapter28.DeleteCommand = this.oleDbCommand1;
+            this.oleDbDataAdapter28.InsertCommand = this.oleDbCommand2;
+            this.oleDbDataAdapter28.SelectCommand = this.oleDbCommand3;
+            this.oleDbDataAdapter28.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "REPORTS_FAVOURITES", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("REPORT_CATEGORY", "REPORT_CATEGORY"),
+                        new System.Data.Common.DataColumnMapping("REPNAME", "REPNAME"),
+                        new System.Data.Common.DataColumnMapping("USERNAME", "USERNAME"),
+                        new System.Data.Common.DataColumnMapping("DESCRIPTION", "DESCRIPTION")})});
+            this.oleDbDataAdapter28.UpdateCommand = this.oleDbCommand4;
             // 
             // oleDbCommand1
             // 
+            this.oleDbCommand1.CommandText = "DELETE FROM REPORTS_FAVOURITES WHERE ((REPORT_CATEGORY = ?) AND (REPNAME = ?) AND" +
+    " (USERNAME = ?) AND ((? = 1 AND DESCRIPTION IS NULL) OR (DESCRIPTION = ?)))";
             this.oleDbCommand1.Connection = this.oleDbConnection1;
             // 
             // oleDbCommand2
             // 
+            this.oleDbCommand2.CommandText = "INSERT INTO REPORTS_FAVOURITES (REPORT_CATEGORY, REPNAME, USERNAME, DESCRIPTION) V" +
+    "ALUES (?, ?, ?, ?)";
             this.oleDbCommand2.Connection = this.oleDbConnection1;
+            this.oleDbCommand2.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("REPORT_CATEGORY", System.Data.OleDb.OleDbType.VarChar, 2, "REPORT_CATEGORY"),
+            new System.Data.OleDb.OleDbParameter("REPNAME", System.Data.OleDb.OleDbType.VarChar, 50, "REPNAME"),
+            new System.Data.OleDb.OleDbParameter("USERNAME", System.Data.OleDb.OleDbType.VarChar, 100, "USERNAME"),
+            new System.Data.OleDb.OleDbParameter("DESCRIPTION", System.Data.OleDb.OleDbType.VarChar, 150, "DESCRIPTION")});
             // 
             // oleDbCommand3
             // 
+            this.oleDbCommand3.CommandText = "SELECT * FROM REPORTS_FAVOURITES WHERE REPORT_CATEGORY = \'FI\' AND USERNAME=?";
             this.oleDbCommand3.Connection = this.oleDbConnection1;
+            this.oleDbCommand3.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("USERNAME", System.Data.OleDb.OleDbType.VarChar, 100, "USERNAME")});
             // 
             // oleDbCommand4
             // 
+            this.oleDbCommand4.CommandText = "UPDATE REPORTS_FAVOURITES SET REPORT_CATEGORY = ?, REPNAME = ?, USERNAME = ?, DESCRIPTION = ? WHERE ((REPORT_CATEGORY = ?) AND (REPNAME = ?) AND (USERNAME = ?) AND ((? = 1 AND DESCRIPTION IS NULL) OR (DESCRIPTION = ?)))";
             this.oleDbCommand4.Connection = this.oleDbConnection1;
             // 
             // oleDbDataAdapter29
             // 
-            this.oleDbDataAdapter29.SelectCommand = this.oleDbSelectCommand29;
+            this.oleDbDataAdapter29.DeleteCommand = this.oleDbCommand5;
+            this.oleDbDataAdapter29.InsertCommand = this.oleDbCommand6;
+            this.oleDbDataAdapter29.SelectCommand = this.oleDbCommand7;
+            this.oleDbDataAdapter29.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "REPORTS_FAVOURITES", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("REPORT_CATEGORY", "REPORT_CATEGORY"),
+                        new System.Data.Common.DataColumnMapping("REPNAME", "REPNAME"),
+                        new System.Data.Common.DataColumnMapping("USERNAME", "USERNAME"),
+                        new System.Data.Common.DataColumnMapping("DESCRIPTION", "DESCRIPTION")})});
+            this.oleDbDataAdapter29.UpdateCommand = this.oleDbCommand8;
             // 
             // oleDbCommand5
             // 
+            this.oleDbCommand5.CommandText = "DELETE FROM REPORTS_FAVOURITES WHERE ((REPORT_CATEGORY = ?) AND (REPNAME = ?) AND" +
+    " (USERNAME = ?) AND ((? = 1 AND DESCRIPTION IS NULL) OR (DESCRIPTION = ?)))";
             this.oleDbCommand5.Connection = this.oleDbConnection1;
             // 
             // oleDbCommand6
             // 
+            this.oleDbCommand6.CommandText = "INSERT INTO REPORTS_FAVOURITES (REPORT_CATEGORY, REPNAME, USERNAME, DESCRIPTION) V" +
+    "ALUES (?, ?, ?, ?)";
             this.oleDbCommand6.Connection = this.oleDbConnection1;
+            this.oleDbCommand6.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("REPORT_CATEGORY", System.Data.OleDb.OleDbType.VarChar, 2, "REPORT_CATEGORY"),
+            new System.Data.OleDb.OleDbParameter("REPNAME", System.Data.OleDb.OleDbType.VarChar, 50, "REPNAME"),
+            new System.Data.OleDb.OleDbParameter("USERNAME", System.Data.OleDb.OleDbType.VarChar, 100, "USERNAME"),
+            new System.Data.OleDb.OleDbParameter("DESCRIPTION", System.Data.OleDb.OleDbType.VarChar, 150, "DESCRIPTION")});
             // 
             // oleDbCommand7
             // 
+            this.oleDbCommand7.CommandText = "SELECT * FROM REPORTS_FAVOURITES WHERE REPORT_CATEGORY = \'MO\' AND USERNAME=?";
             this.oleDbCommand7.Connection = this.oleDbConnection1;
+            this.oleDbCommand7.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("USERNAME", System.Data.OleDb.OleDbType.VarChar, 100, "USERNAME")});
             // 
             // oleDbCommand8
             // 
+            this.oleDbCommand8.CommandText = "UPDATE REPORTS_FAVOURITES SET REPORT_CATEGORY = ?, REPNAME = ?, USERNAME = ?, DESCRIPTION = ? WHERE ((REPORT_CATEGORY = ?) AND (REPNAME = ?) AND (USERNAME = ?) AND ((? = 1 AND DESCRIPTION IS NULL) OR (DESCRIPTION = ?)))";
             this.oleDbCommand8.Connection = this.oleDbConnection1;
             // 
             // oleDbDataAdapter30
             // 
-            this.oleDbDataAdapter30.SelectCommand = this.oleDbCommand1;
+            this.oleDbDataAdapter30.DeleteCommand = this.oleDbCommand9;
+            this.oleDbDataAdapter30.InsertCommand = this.oleDbCommand10;
+            this.oleDbDataAdapter30.SelectCommand = this.oleDbCommand11;
+            this.oleDbDataAdapter30.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "REPORTS_FAVOURITES", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("REPORT_CATEGORY", "REPORT_CATEGORY"),
+                        new System.Data.Common.DataColumnMapping("REPNAME", "REPNAME"),
+                        new System.Data.Common.DataColumnMapping("USERNAME", "USERNAME"),
+                        new System.Data.Common.DataColumnMapping("DESCRIPTION", "DESCRIPTION")})});
+            this.oleDbDataAdapter30.UpdateCommand = this.oleDbCommand12;
             // 
             // oleDbCommand9
             // 
+            this.oleDbCommand9.CommandText = "DELETE FROM REPORTS_FAVOURITES WHERE ((REPORT_CATEGORY = ?) AND (REPNAME = ?) AND" +
+    " (USERNAME = ?) AND ((? = 1 AND DESCRIPTION IS NULL) OR (DESCRIPTION = ?)))";
             this.oleDbCommand9.Connection = this.oleDbConnection1;
             // 
             // oleDbCommand10
             // 
+            this.oleDbCommand10.CommandText = "INSERT INTO REPORTS_FAVOURITES (REPORT_CATEGORY, REPNAME, USERNAME, DESCRIPTION) V" +
+    "ALUES (?, ?, ?, ?)";
             this.oleDbCommand10.Connection = this.oleDbConnection1;
+            this.oleDbCommand10.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("REPORT_CATEGORY", System.Data.OleDb.OleDbType.VarChar, 2, "REPORT_CATEGORY"),
+            new System.Data.OleDb.OleDbParameter("REPNAME", System.Data.OleDb.OleDbType.VarChar, 50, "REPNAME"),
+            new System.Data.OleDb.OleDbParameter("USERNAME", System.Data.OleDb.OleDbType.VarChar, 100, "USERNAME"),
+            new System.Data.OleDb.OleDbParameter("DESCRIPTION", System.Data.OleDb.OleDbType.VarChar, 150, "DESCRIPTION")});
             // 
             // oleDbCommand11
             // 
+            this.oleDbCommand11.CommandText = "SELECT * FROM REPORTS_FAVOURITES WHERE REPORT_CATEGORY = \'MS\' AND USERNAME=?";
             this.oleDbCommand11.Connection = this.oleDbConnection1;
+            this.oleDbCommand11.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("USERNAME", System.Data.OleDb.OleDbType.VarChar, 100, "USERNAME")});
             // 
             // oleDbCommand12
             // 
+            this.oleDbCommand12.CommandText = "UPDATE REPORTS_FAVOURITES SET REPORT_CATEGORY = ?, REPNAME = ?, USERNAME = ?, DESCRIPTION = ? WHERE ((REPORT_CATEGORY = ?) AND (REPNAME = ?) AND (USERNAME = ?) AND ((? = 1 AND DESCRIPTION IS NULL) OR (DESCRIPTION = ?)))";
             this.oleDbCommand12.Connection = this.oleDbConnection1;
             // 
             // oleDbDataAdapter31
             // 
-            this.oleDbDataAdapter31.SelectCommand = this.oleDbCommand2;
+            this.oleDbDataAdapter31.DeleteCommand = this.oleDbCommand13;
+            this.oleDbDataAdapter31.InsertCommand = this.oleDbCommand14;
+            this.oleDbDataAdapter31.SelectCommand = this.oleDbCommand15;
+            this.oleDbDataAdapter31.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "REPORTS_FAVOURITES", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("REPORT_CATEGORY", "REPORT_CATEGORY"),
+                        new System.Data.Common.DataColumnMapping("REPNAME", "REPNAME"),
+                        new System.Data.Common.DataColumnMapping("USERNAME", "USERNAME"),
+                        new System.Data.Common.DataColumnMapping("DESCRIPTION", "DESCRIPTION")})});
+            this.oleDbDataAdapter31.UpdateCommand = this.oleDbCommand16;
             // 
             // oleDbCommand13
             // 
+            this.oleDbCommand13.CommandText = "DELETE FROM REPORTS_FAVOURITES WHERE ((REPORT_CATEGORY = ?) AND (REPNAME = ?) AND" +
+    " (USERNAME = ?) AND ((? = 1 AND DESCRIPTION IS NULL) OR (DESCRIPTION = ?)))";
             this.oleDbCommand13.Connection = this.oleDbConnection1;
             // 
             // oleDbCommand14
             // 
+            this.oleDbCommand14.CommandText = "INSERT INTO REPORTS_FAVOURITES (REPORT_CATEGORY, REPNAME, USERNAME, DESCRIPTION) V" +
+    "ALUES (?, ?, ?, ?)";
             this.oleDbCommand14.Connection = this.oleDbConnection1;
+            this.oleDbCommand14.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("REPORT_CATEGORY", System.Data.OleDb.OleDbType.VarChar, 2, "REPORT_CATEGORY"),
+            new System.Data.OleDb.OleDbParameter("REPNAME", System.Data.OleDb.OleDbType.VarChar, 50, "REPNAME"),
+            new System.Data.OleDb.OleDbParameter("USERNAME", System.Data.OleDb.OleDbType.VarChar, 100, "USERNAME"),
+            new System.Data.OleDb.OleDbParameter("DESCRIPTION", System.Data.OleDb.OleDbType.VarChar, 150, "DESCRIPTION")});
             // 
             // oleDbCommand15
             // 
+            this.oleDbCommand15.CommandText = "SELECT * FROM REPORTS_FAVOURITES WHERE REPORT_CATEGORY = \'DV\' AND USERNAME=?";
             this.oleDbCommand15.Connection = this.oleDbConnection1;
+            this.oleDbCommand15.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("USERNAME", System.Data.OleDb.OleDbType.VarChar, 100, "USERNAME")});
             // 
             // oleDbCommand16
             // 
+            this.oleDbCommand16.CommandText = "UPDATE REPORTS_FAVOURITES SET REPORT_CATEGORY = ?, REPNAME = ?, USERNAME = ?, DESCRIPTION = ? WHERE ((REPORT_CATEGORY = ?) AND (REPNAME = ?) AND (USERNAME = ?) AND ((? = 1 AND DESCRIPTION IS NULL) OR (DESCRIPTION = ?)))";
             this.oleDbCommand16.Connection = this.oleDbConnection1;
             // 
             // dsReportsFavouritesUserNetworkStatistics1
@@ -1868,26 +2158,45 @@ namespace PMS
             // 
             // oleDbSelectCommand28
             // 
+            this.oleDbSelectCommand28.CommandText = "SELECT * FROM JOURNAL";
             this.oleDbSelectCommand28.Connection = this.oleDbConnection1;
             // 
             // oleDbInsertCommand3
             // 
+            this.oleDbInsertCommand3.CommandText = "INSERT INTO JOURNAL (J_DATE, DESCRIP) VALUES (?, ?)";
             this.oleDbInsertCommand3.Connection = this.oleDbConnection1;
+            this.oleDbInsertCommand3.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("J_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, "J_DATE"),
+            new System.Data.OleDb.OleDbParameter("DESCRIP", System.Data.OleDb.OleDbType.VarChar, 0, "DESCRIP")});
             // 
             // oleDbDataAdapter32
             // 
-            this.oleDbDataAdapter32.SelectCommand = this.oleDbCommand3;
-            this.oleDbDataAdapter32.InsertCommand = this.oleDbInsertCommand1;
-            this.oleDbDataAdapter32.UpdateCommand = this.oleDbUpdateCommand1;
-            this.oleDbDataAdapter32.DeleteCommand = this.oleDbDeleteCommand1;
+            this.oleDbDataAdapter32.DeleteCommand = this.oleDbCommand17;
+            this.oleDbDataAdapter32.InsertCommand = this.oleDbInsertCommand3;
+            this.oleDbDataAdapter32.SelectCommand = this.oleDbSelectCommand28;
+            this.oleDbDataAdapter32.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "JOURNAL", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("J_DATE", "J_DATE"),
+                        new System.Data.Common.DataColumnMapping("DESCRIP", "DESCRIP")})});
+            this.oleDbDataAdapter32.UpdateCommand = this.oleDbCommand18;
             // 
             // oleDbCommand17
             // 
+            this.oleDbCommand17.CommandText = "DELETE FROM JOURNAL WHERE J_DATE=? AND DESCRIP=?";
             this.oleDbCommand17.Connection = this.oleDbConnection1;
+            this.oleDbCommand17.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("J_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "J_DATE", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("DESCRIP", System.Data.OleDb.OleDbType.VarChar, 500, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DESCRIP", System.Data.DataRowVersion.Original, null)});
             // 
             // oleDbCommand18
             // 
+            this.oleDbCommand18.CommandText = "UPDATE JOURNAL SET J_DATE=?, DESCRIP=? WHERE J_DATE=? AND DESCRIP=?";
             this.oleDbCommand18.Connection = this.oleDbConnection1;
+            this.oleDbCommand18.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("J_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "J_DATE"),
+            new System.Data.OleDb.OleDbParameter("DESCRIP", System.Data.OleDb.OleDbType.VarChar, 500, "DESCRIP"),
+            new System.Data.OleDb.OleDbParameter("Original_J_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "J_DATE", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_DESCRIP", System.Data.OleDb.OleDbType.VarChar, 500, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DESCRIP", System.Data.DataRowVersion.Original, null)});
             // 
             // colPathDefectSuburb
             // 
@@ -1947,7 +2256,9 @@ namespace PMS
             // 
             // oleDbSelectCommand25
             // 
-            this.oleDbSelectCommand25.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand25.CommandText = "SELECT     ModelledOrNot, Surface, LengthOfRd, NoOfSections\r\nFROM         v_MODELLED_" +
+    "OR_NOT\r\nWHERE     (ModelledOrNot = \'Modelled\')";
+            this.oleDbSelectCommand25.Connection = this.oleDbConnection3;
             // 
             // oleDbConnection3
             // 
@@ -1955,6 +2266,12 @@ namespace PMS
             // oleDbDataAdapter25
             // 
             this.oleDbDataAdapter25.SelectCommand = this.oleDbSelectCommand25;
+            this.oleDbDataAdapter25.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("ModelledOrNot", "ModelledOrNot"),
+                        new System.Data.Common.DataColumnMapping("Surface", "Surface"),
+                        new System.Data.Common.DataColumnMapping("LengthOfRd", "LengthOfRd"),
+                        new System.Data.Common.DataColumnMapping("NoOfSections", "NoOfSections")})});
             // 
             // dsSectionsModelledNotModelled1
             // 
@@ -1962,11 +2279,19 @@ namespace PMS
             // 
             // oleDbDataAdapter26
             // 
-            this.oleDbDataAdapter26.SelectCommand = this.oleDbCommand4;
+            this.oleDbDataAdapter26.SelectCommand = this.oleDbCommand19;
+            this.oleDbDataAdapter26.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "Table", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("ModelledOrNot", "ModelledOrNot"),
+                        new System.Data.Common.DataColumnMapping("Surface", "Surface"),
+                        new System.Data.Common.DataColumnMapping("LengthOfRd", "LengthOfRd"),
+                        new System.Data.Common.DataColumnMapping("NoOfSections", "NoOfSections")})});
             // 
             // oleDbCommand19
             // 
-            this.oleDbCommand19.Connection = this.oleDbConnection1;
+            this.oleDbCommand19.CommandText = "SELECT     ModelledOrNot, Surface, LengthOfRd, NoOfSections\r\nFROM         v_MODELLED" +
+    "_OR_NOT\r\nWHERE     (ModelledOrNot = \'Not Modelled\')";
+            this.oleDbCommand19.Connection = this.oleDbConnection3;
             // 
             // dsSectionsModelledNotModelled2
             // 
@@ -1978,11 +2303,48 @@ namespace PMS
             // 
             // oleDbSelectCommand29
             // 
-            this.oleDbSelectCommand29.Connection = this.oleDbConnection1;
+            this.oleDbSelectCommand29.CommandText = "SELECT MODEL, ROAD_NAME, ROAD_NO, SECTION_NO, YEAR1, YEAR2, YEAR3, YEAR4, YEAR5, YEAR6, YEAR7, YEAR8, YEAR9, YEAR10, YEAR11, YEAR12, YEAR13, YEAR14, YEAR15, YEAR16, YEAR17, YEAR18, YEAR19, YEAR20, YEAR21, YEAR22, YEAR23, YEAR24, YEAR25, YEAR26, YEAR27, YEAR28, YEAR29, YEAR30 FROM PREDICTIONS";
+            this.oleDbSelectCommand29.Connection = this.oleDbConnection3;
             // 
             // oleDbDataAdapter34
             // 
-            this.oleDbDataAdapter34.SelectCommand = this.oleDbCommand5;
+            this.oleDbDataAdapter34.SelectCommand = this.oleDbSelectCommand29;
+            this.oleDbDataAdapter34.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "PREDICTIONS", new System.Data.Common.DataColumnMapping[] {
+                        new System.Data.Common.DataColumnMapping("MODEL", "MODEL"),
+                        new System.Data.Common.DataColumnMapping("ROAD_NAME", "ROAD_NAME"),
+                        new System.Data.Common.DataColumnMapping("ROAD_NO", "ROAD_NO"),
+                        new System.Data.Common.DataColumnMapping("SECTION_NO", "SECTION_NO"),
+                        new System.Data.Common.DataColumnMapping("YEAR1", "YEAR1"),
+                        new System.Data.Common.DataColumnMapping("YEAR2", "YEAR2"),
+                        new System.Data.Common.DataColumnMapping("YEAR3", "YEAR3"),
+                        new System.Data.Common.DataColumnMapping("YEAR4", "YEAR4"),
+                        new System.Data.Common.DataColumnMapping("YEAR5", "YEAR5"),
+                        new System.Data.Common.DataColumnMapping("YEAR6", "YEAR6"),
+                        new System.Data.Common.DataColumnMapping("YEAR7", "YEAR7"),
+                        new System.Data.Common.DataColumnMapping("YEAR8", "YEAR8"),
+                        new System.Data.Common.DataColumnMapping("YEAR9", "YEAR9"),
+                        new System.Data.Common.DataColumnMapping("YEAR10", "YEAR10"),
+                        new System.Data.Common.DataColumnMapping("YEAR11", "YEAR11"),
+                        new System.Data.Common.DataColumnMapping("YEAR12", "YEAR12"),
+                        new System.Data.Common.DataColumnMapping("YEAR13", "YEAR13"),
+                        new System.Data.Common.DataColumnMapping("YEAR14", "YEAR14"),
+                        new System.Data.Common.DataColumnMapping("YEAR15", "YEAR15"),
+                        new System.Data.Common.DataColumnMapping("YEAR16", "YEAR16"),
+                        new System.Data.Common.DataColumnMapping("YEAR17", "YEAR17"),
+                        new System.Data.Common.DataColumnMapping("YEAR18", "YEAR18"),
+                        new System.Data.Common.DataColumnMapping("YEAR19", "YEAR19"),
+                        new System.Data.Common.DataColumnMapping("YEAR20", "YEAR20"),
+                        new System.Data.Common.DataColumnMapping("YEAR21", "YEAR21"),
+                        new System.Data.Common.DataColumnMapping("YEAR22", "YEAR22"),
+                        new System.Data.Common.DataColumnMapping("YEAR23", "YEAR23"),
+                        new System.Data.Common.DataColumnMapping("YEAR24", "YEAR24"),
+                        new System.Data.Common.DataColumnMapping("YEAR25", "YEAR25"),
+                        new System.Data.Common.DataColumnMapping("YEAR26", "YEAR26"),
+                        new System.Data.Common.DataColumnMapping("YEAR27", "YEAR27"),
+                        new System.Data.Common.DataColumnMapping("YEAR28", "YEAR28"),
+                        new System.Data.Common.DataColumnMapping("YEAR29", "YEAR29"),
+                        new System.Data.Common.DataColumnMapping("YEAR30", "YEAR30")})});
             // 
             // dsDashboardPredictions1
             // 
@@ -2154,7 +2516,6 @@ namespace PMS
             ((System.ComponentModel.ISupportInitialize)(this.panelNetworkCondition)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelConditionTrends)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelSurfaceTypes)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tabDashBoard)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelDashBoard)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcRoadSummary)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvRoadSummary)).EndInit();

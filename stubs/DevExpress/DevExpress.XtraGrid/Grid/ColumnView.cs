@@ -174,7 +174,11 @@ namespace DevExpress.XtraGrid.Views.Base
             list = null; pendingNew = null; selected.Clear(); unboundValues.Clear();
             if (dataSource != null)
             {
-                object l = ListBindingHelper.GetList(dataSource, dataMember ?? "");
+                // a data member the source does not hold (yet) binds no rows rather than failing,
+                // as a grid given a fresh DataSet under its old DataMember shows an empty view
+                object l;
+                try { l = ListBindingHelper.GetList(dataSource, dataMember ?? ""); }
+                catch (ArgumentException) when (dataSource is DataSet) { l = null; }
                 list = l as IList ?? (l is IListSource ls ? ls.GetList() : l is IEnumerable e ? e.Cast<object>().ToList() : null);
                 props = list != null ? ListBindingHelper.GetListItemProperties(list) : new PropertyDescriptorCollection(null);
             }

@@ -1,0 +1,69 @@
+using System;
+using System.Linq;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static AMS.Tests.PMS.FormDriver;
+
+namespace AMS.Tests.PMS
+{
+    /// <summary>
+    /// The dashboard (J26, PMS > Modules > DashBoard), opened as frmMainMenu's btnDashBd handler
+    /// opens it, on a network and its predictions put in the PMS database.
+    /// </summary>
+    [Collection("PMS forms")]
+    public class DashboardTests
+    {
+        readonly PmsFormsFixture _db;
+
+        public DashboardTests(PmsFormsFixture db) { _db = db; }
+
+        [Fact]
+        public void DashboardOpensOnTheRoadSummaryOfTheConfiguredScenarioForThisYear()
+        {
+            int year = DateTime.Now.Year;
+            AMS.DAL.SystemConfiguration.ModellingMethod = (AMS.DAL.ModellingMethods)1;
+            _db.Sql("DELETE FROM SCENARIO; DELETE FROM PREDICTIONS; DELETE FROM BLOCK WHERE STR_IDX = 760; DELETE FROM ROAD WHERE STR_IDX = 760");
+            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (0, 'Base scenario', 1)");
+            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (1, 'Budget', 1)");
+            _db.Sql("INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (760, 'Dash Road')");
+            _db.Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO) VALUES (760, 1, 0, 400)");
+            _db.Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO) VALUES (760, 2, 400, 1000)");
+            // The configured method's scenario (1) is the one summarised; the base scenario differs.
+            foreach (var r in new[] { "1, 760, 1, " + year + ", 3.1, 76", "1, 760, 2, " + year + ", 4.4, 58", "0, 760, 1, " + year + ", 2.9, 81", "0, 760, 2, " + year + ", 4.0, 62" })
+                _db.Sql("INSERT INTO PREDICTIONS (scenario, str_idx, blk_idx, HDM_YR, rough, PCI) VALUES (" + r + ")");
+
+            global::PMS.frmMain_Dashboard form = null;
+            using (var dialogs = new DialogWatcher())
+            {
+                try
+                {
+                    form = (global::PMS.frmMain_Dashboard)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmMain_Dashboard));
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.False(dialogs.Messages.Any(), string.Join("\n", dialogs.Messages));
+
+                    Assert.Equal("Year Displayed: " + year, Field<DevExpress.XtraEditors.LabelControl>(form, "textYearDisplayed").Text);
+                    Assert.Equal("Scenario Displayed: 1", Field<DevExpress.XtraEditors.LabelControl>(form, "textScenarioDisplayed").Text);
+                    var view = Field<GridView>(form, "gvRoadSummary");
+                    Assert.Equal(2, view.RowCount);
+                    var rows = Enumerable.Range(0, 2).Select(i => new
+                    {
+                        Section = Convert.ToInt32(view.GetRowCellValue(i, "BLK_IDX")),
+                        Name = (string)view.GetRowCellValue(i, "ROAD_NAME"),
+                        Length = Convert.ToDecimal(view.GetRowCellValue(i, "SECTION_LENGTH")),
+                        Pci = Convert.ToDecimal(view.GetRowCellValue(i, "PCI")),
+                    }).OrderBy(x => x.Section).ToList();
+                    Assert.Equal("Dash Road", rows[0].Name);
+                    Assert.Equal(400m, rows[0].Length);
+                    Assert.Equal(76m, rows[0].Pci);
+                    Assert.Equal(600m, rows[1].Length);
+                    Assert.Equal(58m, rows[1].Pci);
+                }
+                finally
+                {
+                    if (form != null) { form.Close(); form.Dispose(); }
+                    _db.Sql("DELETE FROM PREDICTIONS; DELETE FROM BLOCK WHERE STR_IDX = 760; DELETE FROM ROAD WHERE STR_IDX = 760");
+                }
+            }
+        }
+    }
+}
