@@ -1,4 +1,5 @@
 using DevExpress.Utils;
+
 namespace PMS
 {
     internal partial class frmMain_Dashboard : DevExpress.XtraEditors.XtraForm
@@ -663,58 +664,86 @@ namespace PMS
             // 
             // RoadNo
             // 
+            this.RoadNo.FieldName = "STR_IDX";
+            this.RoadNo.Visible = true;
             this.RoadNo.Name = "RoadNo";
             // 
             // Section
             // 
+            this.Section.FieldName = "BLK_IDX";
+            this.Section.Visible = true;
             this.Section.Name = "Section";
             // 
             // Chainage
             // 
+            this.Chainage.FieldName = "BETWEEN_CHAINAGE";
+            this.Chainage.Visible = true;
             this.Chainage.Name = "Chainage";
             // 
             // Between
             // 
+            this.Between.FieldName = "BETWEEN_DESCRIPTION";
+            this.Between.Visible = true;
             this.Between.Name = "Between";
             // 
             // Length
             // 
+            this.Length.FieldName = "SECTION_LENGTH";
+            this.Length.Visible = true;
             this.Length.Name = "Length";
             // 
             // Age
             // 
+            this.Age.FieldName = "AGE";
+            this.Age.Visible = true;
             this.Age.Name = "Age";
             // 
             // Hierarchy
             // 
+            this.Hierarchy.FieldName = "HIERARCHY";
+            this.Hierarchy.Visible = true;
             this.Hierarchy.Name = "Hierarchy";
             // 
             // AADT
             // 
+            this.AADT.FieldName = "AADT";
+            this.AADT.Visible = true;
             this.AADT.Name = "AADT";
             // 
             // StructNo
             // 
+            this.StructNo.FieldName = "STRUCT_NO";
+            this.StructNo.Visible = true;
             this.StructNo.Name = "StructNo";
             // 
             // RavelStrip
             // 
+            this.RavelStrip.FieldName = "RAVEL_STRIP";
+            this.RavelStrip.Visible = true;
             this.RavelStrip.Name = "RavelStrip";
             // 
             // AllCrack
             // 
+            this.AllCrack.FieldName = "ALL_CRACK";
+            this.AllCrack.Visible = true;
             this.AllCrack.Name = "AllCrack";
             // 
             // Potholes
             // 
+            this.Potholes.FieldName = "POTHOLES";
+            this.Potholes.Visible = true;
             this.Potholes.Name = "Potholes";
             // 
             // PCI
             // 
+            this.PCI.FieldName = "PCI";
+            this.PCI.Visible = true;
             this.PCI.Name = "PCI";
             // 
             // NAME
             // 
+            this.NAME.FieldName = "ROAD_NAME";
+            this.NAME.Visible = true;
             this.NAME.Name = "NAME";
             // 
             // gcTreatments
@@ -823,26 +852,38 @@ namespace PMS
             // 
             // Roughness
             // 
+            this.Roughness.FieldName = "ROUGHNESS";
+            this.Roughness.Visible = true;
             this.Roughness.Name = "Roughness";
             // 
             // WideCrack
             // 
+            this.WideCrack.FieldName = "WIDE_CRACK";
+            this.WideCrack.Visible = true;
             this.WideCrack.Name = "WideCrack";
             // 
             // PHNI
             // 
+            this.PHNI.FieldName = "PHNI";
+            this.PHNI.Visible = true;
             this.PHNI.Name = "PHNI";
             // 
             // PHRI
             // 
+            this.PHRI.FieldName = "PHRI";
+            this.PHRI.Visible = true;
             this.PHRI.Name = "PHRI";
             // 
             // SHCI
             // 
+            this.SHCI.FieldName = "SHCI";
+            this.SHCI.Visible = true;
             this.SHCI.Name = "SHCI";
             // 
             // SHTI
             // 
+            this.SHTI.FieldName = "SHTI";
+            this.SHTI.Visible = true;
             this.SHTI.Name = "SHTI";
             // 
             // lueDashBoardYear
@@ -905,6 +946,8 @@ namespace PMS
             // 
             // colTCode
             // 
+            this.colTCode.FieldName = "TREATMENT";
+            this.colTCode.Visible = true;
             this.colTCode.Name = "colTCode";
             // 
             // openFileDialog1
@@ -963,6 +1006,8 @@ namespace PMS
             // 
             // colSuburb
             // 
+            this.colSuburb.FieldName = "SUBURB";
+            this.colSuburb.Visible = true;
             this.colSuburb.Name = "colSuburb";
             // 
             // toolBarButton1
@@ -1023,6 +1068,8 @@ namespace PMS
             // 
             // colCost
             // 
+            this.colCost.FieldName = "COST";
+            this.colCost.Visible = true;
             this.colCost.Name = "colCost";
             // 
             // panelPathSummary
@@ -1803,10 +1850,14 @@ namespace PMS
             // 
             // colDEDUCT_AGE
             // 
+            this.colDEDUCT_AGE.FieldName = "DEDUCT_AGE";
+            this.colDEDUCT_AGE.Visible = true;
             this.colDEDUCT_AGE.Name = "colDEDUCT_AGE";
             // 
             // colPAVEMENT_AGE
             // 
+            this.colPAVEMENT_AGE.FieldName = "PAVEMENT_AGE";
+            this.colPAVEMENT_AGE.Visible = true;
             this.colPAVEMENT_AGE.Name = "colPAVEMENT_AGE";
             // 
             // colSURFACE_TYPE
@@ -1819,10 +1870,14 @@ namespace PMS
             // 
             // colRUT
             // 
+            this.colRUT.FieldName = "RUT";
+            this.colRUT.Visible = true;
             this.colRUT.Name = "colRUT";
             // 
             // colSDRUT
             // 
+            this.colSDRUT.FieldName = "SDRUT";
+            this.colSDRUT.Visible = true;
             this.colSDRUT.Name = "colSDRUT";
             // 
             // dsReportsFavourites1
@@ -2204,6 +2259,8 @@ namespace PMS
             // 
             // colROAD_CAT_DESCRIP
             // 
+            this.colROAD_CAT_DESCRIP.FieldName = "ROAD_CATEGORY";
+            this.colROAD_CAT_DESCRIP.Visible = true;
             this.colROAD_CAT_DESCRIP.Name = "colROAD_CAT_DESCRIP";
             // 
             // colTREAT_ROAD
@@ -2299,6 +2356,8 @@ namespace PMS
             // 
             // colROADSURFACE
             // 
+            this.colROADSURFACE.FieldName = "SURFACE";
+            this.colROADSURFACE.Visible = true;
             this.colROADSURFACE.Name = "colROADSURFACE";
             // 
             // oleDbSelectCommand29
@@ -2356,14 +2415,20 @@ namespace PMS
             // 
             // colBASE_CODE
             // 
+            this.colBASE_CODE.FieldName = "LAYER_BASE_CODE";
+            this.colBASE_CODE.Visible = true;
             this.colBASE_CODE.Name = "colBASE_CODE";
             // 
             // colASSET_ID
             // 
+            this.colASSET_ID.FieldName = "ASSET_ID1";
+            this.colASSET_ID.Visible = true;
             this.colASSET_ID.Name = "colASSET_ID";
             // 
             // colLAYER_SURFACE_CODE
             // 
+            this.colLAYER_SURFACE_CODE.FieldName = "LAYER_SURFACE_CODE";
+            this.colLAYER_SURFACE_CODE.Visible = true;
             this.colLAYER_SURFACE_CODE.Name = "colLAYER_SURFACE_CODE";
             // 
             // colCORP_ASSET_ID
@@ -2404,18 +2469,26 @@ namespace PMS
             // 
             // colNAMS_PCI
             // 
+            this.colNAMS_PCI.FieldName = "NAMS_PCI";
+            this.colNAMS_PCI.Visible = true;
             this.colNAMS_PCI.Name = "colNAMS_PCI";
             // 
             // colNAMS_Pav
             // 
+            this.colNAMS_Pav.FieldName = "NAMS_Pav";
+            this.colNAMS_Pav.Visible = true;
             this.colNAMS_Pav.Name = "colNAMS_Pav";
             // 
             // colNAMS_Surface
             // 
+            this.colNAMS_Surface.FieldName = "NAMS_Surface";
+            this.colNAMS_Surface.Visible = true;
             this.colNAMS_Surface.Name = "colNAMS_Surface";
             // 
             // colNAMS_Combined
             // 
+            this.colNAMS_Combined.FieldName = "NAMS_Combined";
+            this.colNAMS_Combined.Visible = true;
             this.colNAMS_Combined.Name = "colNAMS_Combined";
             // 
             // scenarioBindingSource
