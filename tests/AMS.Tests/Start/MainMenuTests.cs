@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AMS.DAL;
+using AMS.Tests.Ams;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using Xunit;
+
+namespace AMS.Tests.Start
+{
+    /// <summary>
+    /// The main window joins the jobs: each ribbon button with a handler, clicked, opens its screen
+    /// (or its dialog) without an error, on the AMS database and a PMS database made by the
+    /// program's own code.
+    /// </summary>
+    [Collection("Registry")]
+    public class MainMenuTests : IDisposable
+    {
+        public void Dispose() => AmsDatabase.StopWatching();
+
+        static bool HasHandler(BarItem item)
+        {
+            for (Type t = item.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField("ItemClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (f != null) return f.GetValue(item) != null;
+            }
+            return false;
+        }
+
+        [Fact]
+        public void EveryMenuButtonOpensItsScreen()
+        {
+            AmsDatabase.Open();
+            new AMS.Tests.Database.PmsDatabaseFixture("PMS_MainMenuTests");
+            SystemConfiguration.PMS_Database = "PMS_MainMenuTests";
+            PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
+            PMSDataConnector.OpenPrimaryConnection(true);
+
+            var failures = new List<string>();
+            var screens = new HashSet<string>();
+            var menu = new frmMainMenu();
+            using (var watch = new DialogWatch())
+            {
+                menu.Show();
+                Application.DoEvents();
+                var names = AmsDatabase.Field<RibbonControl>(menu, "ribbonControl_MainMenu").Items.Cast<BarItem>()
+                    .Where(i => i is BarButtonItem && HasHandler(i)).Select(i => i.Name).ToList();
+                foreach (string name in names)
+                {
+                    if (menu.IsDisposed) { menu = new frmMainMenu(); menu.Show(); Application.DoEvents(); }
+                    BarItem item = AmsDatabase.Field<RibbonControl>(menu, "ribbonControl_MainMenu").Items.Cast<BarItem>().First(i => i.Name == name);
+                    var before = Application.OpenForms.Cast<Form>().ToList();
+                    watch.Unexpected.Clear();
+                    try { item.PerformClick(); Application.DoEvents(); }
+                    catch (Exception e) { failures.Add(name + ": " + e.GetBaseException().Message); }
+                    failures.AddRange(watch.Unexpected.Where(m => m.Split(':')[0].Contains("Error")).Select(m => name + ": " + m));
+                    var opened = Application.OpenForms.Cast<Form>().Except(before).ToList();
+                    screens.UnionWith(opened.Select(f => f.GetType().Name));
+                    foreach (Form f in opened.Where(f => f != menu))
+                        try { f.Close(); f.Dispose(); } catch (Exception) { }
+                    Application.DoEvents();
+                }
+                if (!menu.IsDisposed) { menu.Close(); menu.Dispose(); }
+            }
+            Assert.True(failures.Count == 0, string.Join("\n", failures));
+            // The jobs' screens (JOBS.md), each reached from its ribbon button.
+            var jobs = new[] { "frmEntity_v2", "frmAssetSubset_V2", "frmMapMain", "frmWorkOrder", "frmRunReport", "frmQueryBrowser",
+                "frmContactAddress", "frmCoreCodeList", "frmDeteriorationCurveMaintenance", "frmLayerEdit", "frmMultimediaPlayer",
+                "frmTableDefinition", "frmSystemDefaults", "frmQueryDefinition", "frmDashboardDefinition", "frmReportDefinition",
+                "frmRoadsAndSegments", "frmSectionDataV22", "frmInitialisePredictions", "frmViewPredictions_2", "frmWorksProgram",
+                "frmFinalWorksProgram_2", "frmDataAccuracyProcess_2", "frmPMSReports_V22", "frmFavReports", "frmMain_Dashboard",
+                "frmMain_Predictions", "frmPavementPredictionsPivot", "frmDashboardBrowser", "frmFinancialYearValuation",
+                "frmDashBoardFinancialValuation_2", "frmPavementFinancialAnalysis", "frmFinancialYearValuationRatesInv_2",
+                "frmDashBoardFinancialValuationInv_2", "frmRoadType_2", "frmTraffic_2", "frmDataMethod_2", "frmRunSQLMacro_3",
+                "frmAlterRoadSegments_2", "frmJournal_2", "frmApplnSettings", "frmLocal_2", "frmModellingTester", "frmOptimiserTest",
+                "frmEditLookups", "frmCalculateIndexes", "frmSynchronisation", "frmSegmentSplitAnalysis", "frmRESTLayer",
+                "frmDatabaseMaintenance",
+                "frmEntityTypeDefinition", "frmSystemModule", "frmSystemCounter", "frmLoadDocuments", "frmImportExportTool",
+                "frmGroupPermissions", "frmUserPermissions", "frmChangePassword", "frmExportUsers", "frmImportUsers",
+                "frmErrorLog", "frmChangeLog", "frmAbout_2", "frmZoneSelect", "frmRiskRangeDefinition" };
+            Assert.Empty(jobs.Except(screens));
+        }
+    }
+}
