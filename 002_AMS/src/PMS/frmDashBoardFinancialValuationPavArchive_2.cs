@@ -78,7 +78,7 @@ namespace PMS
         private DevExpress.XtraGrid.Columns.GridColumn colCON_ADJUST;
         private DevExpress.XtraGrid.Columns.GridColumn colNET_CHANGE;
         private DevExpress.XtraGrid.Columns.GridColumn colCOMMENT3;
-        private dsDashBoardValPavArchive dsDashBoardValPavArchive1;
+        private dsDashBoardValuation2Pav dsDashBoardValPavArchive1;
         private DevExpress.XtraGrid.Columns.GridColumn colUNIT_RATE_PREV;
         private DevExpress.XtraGrid.Columns.GridColumn colRESIDUAL_PERCENT;
         private DevExpress.XtraGrid.Columns.GridColumn colRESIDUAL_VALUE;
@@ -537,7 +537,7 @@ namespace PMS
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDashBoardFinancialValuationPavArchive_2));
             this.gcFinDash = new DevExpress.XtraGrid.GridControl();
-            this.dsDashBoardValPavArchive1 = new PMS.dsDashBoardValPavArchive();
+            this.dsDashBoardValPavArchive1 = new PMS.dsDashBoardValuation2Pav();
             this.gvFinDash = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colROAD_NAME = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colSECTION = new DevExpress.XtraGrid.Columns.GridColumn();

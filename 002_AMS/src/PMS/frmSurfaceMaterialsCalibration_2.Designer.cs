@@ -12,7 +12,7 @@ partial class frmSurfaceMaterialsCalibration_2
    this.tpSurfaceTreatments = new DevExpress.XtraTab.XtraTabPage();
    this.label1 = new DevExpress.XtraEditors.LabelControl();
    this.dgrdSurfaceTreatments = new DevExpress.XtraGrid.GridControl();
-   this.dsSpySeal1 = new dsSpySeal();
+   this.dsSpySeal1 = new dsAsph();
    this.gridView8 = new DevExpress.XtraGrid.Views.Grid.GridView();
    this.colSUR_CODE = new DevExpress.XtraGrid.Columns.GridColumn();
    this.colDESCRIP = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -45,7 +45,7 @@ partial class frmSurfaceMaterialsCalibration_2
    this.label2 = new DevExpress.XtraEditors.LabelControl();
    this.tpSlurry = new DevExpress.XtraTab.XtraTabPage();
    this.dgrdSlurry = new DevExpress.XtraGrid.GridControl();
-   this.dsSlry1 = new dsSlry();
+   this.dsSlry1 = new dsAsph();
    this.gridView7 = new DevExpress.XtraGrid.Views.Grid.GridView();
    this.colSUR_CODE3 = new DevExpress.XtraGrid.Columns.GridColumn();
    this.colDESCRIP3 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -62,7 +62,7 @@ partial class frmSurfaceMaterialsCalibration_2
    this.label3 = new DevExpress.XtraEditors.LabelControl();
    this.tpColdMix = new DevExpress.XtraTab.XtraTabPage();
    this.dgrdColdMix = new DevExpress.XtraGrid.GridControl();
-   this.dsColdMx1 = new dsColdMx();
+   this.dsColdMx1 = new dsAsph();
    this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
    this.colSUR_CODE1 = new DevExpress.XtraGrid.Columns.GridColumn();
    this.colDESCRIP1 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -79,7 +79,7 @@ partial class frmSurfaceMaterialsCalibration_2
    this.label4 = new DevExpress.XtraEditors.LabelControl();
    this.tpConcrete = new DevExpress.XtraTab.XtraTabPage();
    this.dgrdConcrete = new DevExpress.XtraGrid.GridControl();
-   this.dsConcte1 = new dsConcte();
+   this.dsConcte1 = new dsAsph();
    this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
    this.colSUR_CODE2 = new DevExpress.XtraGrid.Columns.GridColumn();
    this.colDESCRIP2 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -108,7 +108,7 @@ partial class frmSurfaceMaterialsCalibration_2
    this.tcSurfaceTreatments = new DevExpress.XtraTab.XtraTabControl();
    this.tpOther = new DevExpress.XtraTab.XtraTabPage();
    this.dgrdOther = new DevExpress.XtraGrid.GridControl();
-   this.dsOtr1 = new dsOtr();
+   this.dsOtr1 = new dsAsph();
    this.gridView5 = new DevExpress.XtraGrid.Views.Grid.GridView();
    this.colSUR_CODE7 = new DevExpress.XtraGrid.Columns.GridColumn();
    this.colDESCRIP7 = new DevExpress.XtraGrid.Columns.GridColumn();

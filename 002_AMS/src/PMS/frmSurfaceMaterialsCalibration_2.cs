@@ -305,17 +305,17 @@ namespace PMS {
 
         private System.Data.OleDb.OleDbConnection oleDbConnection1;
 
-        private dsSpySeal dsSpySeal1;
+        private dsAsph dsSpySeal1;
 
         private dsAsph dsAsph1;
 
-        private dsSlry dsSlry1;
+        private dsAsph dsSlry1;
 
-        private dsColdMx dsColdMx1;
+        private dsAsph dsColdMx1;
 
-        private dsConcte dsConcte1;
+        private dsAsph dsConcte1;
 
-        private dsOtr dsOtr1;
+        private dsAsph dsOtr1;
 
         private DevExpress.XtraGrid.Columns.GridColumn colINIT_SFC1;
 

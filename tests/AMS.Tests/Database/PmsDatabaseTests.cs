@@ -121,8 +121,8 @@ namespace AMS.Tests.Database
         {
             // A database dropped and made again drops the connections to it: the pooled ones must
             // not be handed out again.
-            if (statement.IndexOf("DROP DATABASE", StringComparison.OrdinalIgnoreCase) >= 0) SqlConnection.ClearAllPools();
             using (var c = Open(database)) new SqlCommand(statement, c).ExecuteNonQuery();
+            if (statement.IndexOf("DROP DATABASE", StringComparison.OrdinalIgnoreCase) >= 0) SqlConnection.ClearAllPools();
         }
 
         static object Scalar(string query)

@@ -49,8 +49,6 @@ namespace AMS.Tests.Database
                         using (var reader = new StreamReader(zip.GetInputStream(entry)))
                             scripts[entry.Name] = reader.ReadToEnd();
             PmsDatabaseTests.Sql("master", "IF DB_ID('" + database + "') IS NOT NULL DROP DATABASE [" + database + "]; CREATE DATABASE [" + database + "]");
-            // Pooled connections of an earlier class's database of that name ended with it.
-            SqlConnection.ClearAllPools();
             var files = new List<string> { "SQL/Template/PMS_CreateSchema.sql", "SQL/Template/PMS_LookupData.sql" };
             bool inCommon = false;
             foreach (var line in scripts["SQL/Migration/MigrationSteps.txt"].Split('\n').Select(l => l.Trim()))
