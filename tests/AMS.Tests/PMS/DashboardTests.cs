@@ -33,13 +33,13 @@ namespace AMS.Tests.PMS
                 _db.Sql("INSERT INTO PREDICTIONS (scenario, str_idx, blk_idx, HDM_YR, rough, PCI) VALUES (" + r + ")");
 
             global::PMS.frmMain_Dashboard form = null;
-            using (var dialogs = new DialogWatcher())
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
             {
                 try
                 {
                     form = (global::PMS.frmMain_Dashboard)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmMain_Dashboard));
                     System.Windows.Forms.Application.DoEvents();
-                    Assert.False(dialogs.Messages.Any(), string.Join("\n", dialogs.Messages));
+                    Assert.False(dialogs.Unexpected.Any(), string.Join("\n", dialogs.Unexpected));
 
                     Assert.Equal("Year Displayed: " + year, Field<DevExpress.XtraEditors.LabelControl>(form, "textYearDisplayed").Text);
                     Assert.Equal("Scenario Displayed: 1", Field<DevExpress.XtraEditors.LabelControl>(form, "textScenarioDisplayed").Text);

@@ -142,7 +142,7 @@ namespace AMS.Tests.PMS
         public void RavpValuesEachLayerByItsGoverningHealthAndRate()
         {
             InsertNetwork();
-            using (var dialogs = new DialogWatcher())
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
             {
                 _db.Use();
                 // The bulk upload leaves a copy of its rows in C:\temp (FinancialValuationBase),
@@ -151,7 +151,7 @@ namespace AMS.Tests.PMS
                 Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "C:", "temp"));
                 // frmFinancialYearValuation.CreateFinancialValuation: year, live data, method 1.
                 new AMS.Valuation.FinancialValuationRAVP(2024, 0, 1, false, true);
-                Assert.True(dialogs.Messages.Count == 0, string.Join("\n", dialogs.Messages));
+                Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
             }
 
             var rows = _db.Rows("SELECT LayerType_ID, FinancialLayerType_ID, Unit, ReplacementCost2, ResidualValue2, GoverningDistress, PercentHealth, " +
@@ -187,7 +187,7 @@ namespace AMS.Tests.PMS
         public void FinancialYearValuationFormListsTheYearsAndTheSurfaceCodes()
         {
             InsertNetwork();
-            using (var dialogs = new DialogWatcher())
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
             {
                 _db.Use();
                 // PMS > Financial > Pavement: frmMainMenu opens the form through ActivateForm.
@@ -202,7 +202,7 @@ namespace AMS.Tests.PMS
                     var codes = Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(form, "lue_SpraySealDesc");
                     Assert.Equal("Seal", codes.GetDisplayValueByKeyValue("SEAL"));
                     Assert.Null(codes.GetDisplayValueByKeyValue("AC"));
-                    Assert.True(dialogs.Messages.Count == 0, string.Join("\n", dialogs.Messages));
+                    Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
                 }
                 finally { form.Close(); }
             }
@@ -214,7 +214,7 @@ namespace AMS.Tests.PMS
             _db.Sql("DELETE FROM FINANCIAL_SETTINGS_INV; DELETE FROM INV_ITEM WHERE INV_ITEM_CODE = 'SIGN';" +
                     "INSERT INTO FINANCIAL_SETTINGS_INV (FIN_YEAR, START_DATE, END_DATE) VALUES (2023, '2022-07-01', '2023-06-30'), (2024, '2023-07-01', '2024-06-30');" +
                     "INSERT INTO INV_ITEM (INV_ITEM_CODE, INV_ITEM_DESC) VALUES ('SIGN', 'Signs')");
-            using (var dialogs = new DialogWatcher())
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
             {
                 _db.Use();
                 // J30, PMS > Financial > Inventory.
@@ -226,7 +226,7 @@ namespace AMS.Tests.PMS
                     Assert.Equal(new[] { 2023m, 2024m }, years.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["FIN_YEAR"])).ToArray());
                     var items = Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(form, "lue_ItemDesc");
                     Assert.Equal("Signs", items.GetDisplayValueByKeyValue("SIGN"));
-                    Assert.True(dialogs.Messages.Count == 0, string.Join("\n", dialogs.Messages));
+                    Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
                 }
                 finally { form.Close(); }
             }
