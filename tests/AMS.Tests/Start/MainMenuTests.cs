@@ -40,6 +40,8 @@ namespace AMS.Tests.Start
             PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
             PMSDataConnector.OpenPrimaryConnection(true);
 
+            // The program starts with no screen open: forms earlier tests opened are forgotten.
+            WinFormTools.ActiveFormsList.Clear();
             var failures = new List<string>();
             var screens = new HashSet<string>();
             var menu = new frmMainMenu();
