@@ -13,7 +13,7 @@ using DevExpress.Xpo.Metadata;
 
 namespace DevExpress.Xpo
 {
-    public abstract class XPBaseCollection : Component, IBindingList, ITypedList, ISupportInitialize
+    public abstract partial class XPBaseCollection : Component, IBindingList, ITypedList, ISupportInitialize
     {
         bool initializing;
         void ISupportInitialize.BeginInit() { initializing = true; }

@@ -77,6 +77,9 @@ namespace DevExpress.XtraGrid
             if (initCount > 0 || mainView == null) return;
             if (DetailBinding.IsDetail(dataSource, dataMember))
                 mainView.Bind((detail ?? (detail = new DetailBinding(Rebind))).Resolve(DetailBinding.ContextOf(this), dataSource, dataMember), "");
+            else if (dataMember != null && dataMember.Contains(".") && (dataSource as ICurrencyManagerProvider)?.GetRelatedCurrencyManager(dataMember) is CurrencyManager related)
+                // a path of lists ("Items.Parts"): the list the source's currency managers follow
+                mainView.Bind(related.List, "");
             else
                 mainView.Bind(dataSource, dataMember);
             navigator.UpdateText();
