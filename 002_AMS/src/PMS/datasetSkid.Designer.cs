@@ -63,6 +63,10 @@ namespace PMS {
         [global::System.Serializable()]
         public partial class SKIDDataTable : global::System.Data.TypedTableBase<SKIDRow> {
             
+            private global::System.Data.DataColumn columnstr_idx;
+            
+            private global::System.Data.DataColumn columnblk_idx;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SKIDDataTable() {
                 this.TableName = "SKID";
@@ -110,10 +114,16 @@ namespace PMS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnstr_idx = base.Columns["str_idx"];
+                this.columnblk_idx = base.Columns["blk_idx"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnstr_idx = new global::System.Data.DataColumn("str_idx", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstr_idx);
+                this.columnblk_idx = new global::System.Data.DataColumn("blk_idx", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnblk_idx);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

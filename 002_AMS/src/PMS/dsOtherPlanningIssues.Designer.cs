@@ -80,6 +80,18 @@ namespace PMS {
         [global::System.Serializable()]
         public partial class OTHER_PLANNING_ISSUESDataTable : global::System.Data.TypedTableBase<OTHER_PLANNING_ISSUESRow> {
             
+            private global::System.Data.DataColumn columnstr_idx;
+            
+            private global::System.Data.DataColumn columnblk_idx;
+            
+            private global::System.Data.DataColumn columndate_entered;
+            
+            private global::System.Data.DataColumn columndescript;
+            
+            private global::System.Data.DataColumn columndate_retired;
+            
+            private global::System.Data.DataColumn columnworks_prog;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OTHER_PLANNING_ISSUESDataTable() {
                 this.TableName = "OTHER_PLANNING_ISSUES";
@@ -127,10 +139,28 @@ namespace PMS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnstr_idx = base.Columns["str_idx"];
+                this.columnblk_idx = base.Columns["blk_idx"];
+                this.columndate_entered = base.Columns["date_entered"];
+                this.columndescript = base.Columns["descript"];
+                this.columndate_retired = base.Columns["date_retired"];
+                this.columnworks_prog = base.Columns["works_prog"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnstr_idx = new global::System.Data.DataColumn("str_idx", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstr_idx);
+                this.columnblk_idx = new global::System.Data.DataColumn("blk_idx", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnblk_idx);
+                this.columndate_entered = new global::System.Data.DataColumn("date_entered", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndate_entered);
+                this.columndescript = new global::System.Data.DataColumn("descript", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndescript);
+                this.columndate_retired = new global::System.Data.DataColumn("date_retired", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndate_retired);
+                this.columnworks_prog = new global::System.Data.DataColumn("works_prog", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnworks_prog);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -63,6 +63,10 @@ namespace PMS {
         [global::System.Serializable()]
         public partial class TEXTUREDataTable : global::System.Data.TypedTableBase<TEXTURERow> {
             
+            private global::System.Data.DataColumn columnSTR_IDX;
+            
+            private global::System.Data.DataColumn columnBLK_IDX;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TEXTUREDataTable() {
                 this.TableName = "TEXTURE";
@@ -110,10 +114,16 @@ namespace PMS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnSTR_IDX = base.Columns["STR_IDX"];
+                this.columnBLK_IDX = base.Columns["BLK_IDX"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnSTR_IDX = new global::System.Data.DataColumn("STR_IDX", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTR_IDX);
+                this.columnBLK_IDX = new global::System.Data.DataColumn("BLK_IDX", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBLK_IDX);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -231,8 +231,8 @@ namespace PMS
                 // The IdType of the first item decides the form used for every item. 1 gives an
                 // unquoted ID list, 2 gives OR'ed road/block pairs and 3 gives a quoted ASSET_ID1
                 // list.
-                if (idType == 1) //block.ID
-                    sb.Append(" ID IN (");
+                if (idType == 1) //block.ID (ROAD has an ID too)
+                    sb.Append(" block.ID IN (");
                 else if (idType == 2)
                     sb.Append(" (");
                 else if (idType == 3) //block.ASSET_ID1

@@ -351,6 +351,8 @@ namespace PMS
             this.daSkid.DeleteCommand = this.cmdSkid_Delete;
             this.daSkid.InsertCommand = this.cmdSkid_Insert;
             this.daSkid.SelectCommand = this.cmdSkid_Select;
+            this.daSkid.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "SKID")});
             this.daSkid.UpdateCommand = this.cmdSkid_Update;
             this.cmdSkid_Delete.CommandText = "DELETE FROM SKID\r\nWHERE     (str_idx = ?) AND (blk_idx = ?) AND (survey_date = ?" +
 ")";
