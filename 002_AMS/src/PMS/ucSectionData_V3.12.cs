@@ -281,7 +281,7 @@ namespace PMS
             this.gcInventoryActive.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.gcInventoryActive.DataMember = "Table";
+            this.gcInventoryActive.DataMember = "INVENTORY_V5";
             this.gcInventoryActive.DataSource = this.dsInventoryV51;
             // 
             // gcInventoryActive.EmbeddedNavigator

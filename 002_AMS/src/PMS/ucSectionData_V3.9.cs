@@ -245,7 +245,7 @@ namespace PMS
             tpStructLandRes.Text = "Road Reserve";
 
             gcRoadReserve.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            gcRoadReserve.DataMember = "Table";
+            gcRoadReserve.DataMember = "ROAD_RESERVE";
             gcRoadReserve.DataSource = this.dsRoadReserve1;
             gcRoadReserve.Location = new System.Drawing.Point(6, 312);
             gcRoadReserve.MainView = gvRoadReserve;
