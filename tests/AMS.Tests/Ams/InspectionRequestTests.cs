@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using System.Linq;
+using AMS.DAL;
+using AMS.Tests.DAL;
+using DevExpress.Xpo;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace AMS.Tests.Ams
+{
+    /// <summary>
+    /// Process > Inspection Request opened as the main menu opens it (WinFormTools.ActivateForm),
+    /// requests raised and moved on through its grid, and read back from the AMS database.
+    /// </summary>
+    [Collection("Registry")]
+    public class InspectionRequestTests : System.IDisposable
+    {
+        readonly AMS_User _SignedIn;
+
+        /// <summary>
+        /// The signed-in user holds the rights the screen asks for: its form (read, write) and its
+        /// process (initiate, change, close).
+        /// </summary>
+        public InspectionRequestTests()
+        {
+            AmsDatabase.Open();
+            _SignedIn = SystemConfiguration.CurrentUser;
+            AMS_User inspector = ProgramConfiguration.SignedInUser("sa", XpoStore.SaPassword());
+            var descriptors = AmsDatabase.Field<Dictionary<string, PermissionLevel>>(AmsDatabase.Field<ApplicationSecurityContext>(inspector, "_SecurityContext"), "_SecurityDescriptors");
+            foreach (string code in new[] { "form_inspectionrequest", "process_inspectionrequest" })
+                descriptors[code] = new PermissionLevel { RequiredReadLevel = 1, UserReadLevel = 1, RequiredWriteLevel = 1, UserWriteLevel = 1,
+                    RequiredCreateLevel = 1, UserCreateLevel = 1, RequiredDeleteLevel = 1, UserDeleteLevel = 1 };
+            SystemConfiguration.CurrentUser = inspector;
+        }
+
+        public void Dispose()
+        {
+            SystemConfiguration.CurrentUser = _SignedIn;
+            AmsDatabase.StopWatching();
+        }
+
+        static frmInspectionRequest Open()
+        {
+            var form = (frmInspectionRequest)WinFormTools.ActivateForm(null, typeof(frmInspectionRequest));
+            Assert.True(form != null, string.Join("\n", AmsDatabase.Messages));
+            return form;
+        }
+
+        /// <summary>Raises a request in the screen's grid under the given name and saves it by leaving the row.</summary>
+        static void Raise(ucInspectionRequest requests, string name)
+        {
+            var view = AmsDatabase.Field<GridView>(requests, "gridView_InspectionRequest");
+            view.AddNewRow();
+            view.SetRowCellValue(GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(requests, "colInspectionReq_Name"), name);
+            Assert.True(view.UpdateCurrentRow(), string.Join("\n", AmsDatabase.Messages));
+        }
+
+        /// <summary>
+        /// J04: a request raised in the grid is saved in the Raised state, numbered from the
+        /// record counter, and its creation is written to the data change log.
+        /// </summary>
+        [Fact]
+        public void InspectionRequestRaisedInTheGridIsSavedAndLogged()
+        {
+            using (var form = Open())
+            {
+                Raise(AmsDatabase.Field<ucInspectionRequest>(form, "ctrlInspectionRequest"), "Bridge deck survey");
+                form.Close();
+            }
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var saved = new XPQuery<InspectionRequest>(uow).Single(r => r.Name == "Bridge deck survey");
+                Assert.Equal(uow.GetObjectByKey<IdentityCounter>((int)KnownTables.InspectionRequest).LastRecordID, saved.ID);
+                Assert.Equal(string.Format("IR{0:000000}", saved.ID), saved.InspectionRequestNumber);
+                Assert.Equal(ProcessStates.Raised, ProcessTools.GetState(saved.ProcessState_ID));
+                Assert.Contains(new XPQuery<DataChangeLog>(uow).ToList(), l => l.KnownTable_ID == KnownTables.InspectionRequest
+                    && l.Record_ID == saved.ID && l.OperationType_ID == DataOperationTypes.Create && l.Message == "Raised [-]");
+            }
+        }
+    }
+}
