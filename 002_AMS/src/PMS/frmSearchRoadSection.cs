@@ -876,9 +876,9 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
             {
                 string sqlstr = "";
                 int assetCount = selectedItems.Count;
-                // For IDs 4, 9 and 15 the result is " ID IN (4,9,15) ". Each AssetID is placed
-                // unquoted, so each must be the numeric block ID.
-                sqlstr = " ID IN (";
+                // For IDs 4, 9 and 15 the result is " block.ID IN (4,9,15) " (ROAD has an ID too).
+                // Each AssetID is placed unquoted, so each must be the numeric block ID.
+                sqlstr = " block.ID IN (";
                 string commaStr = "";
                 foreach (var selectedItem in selectedItems)
                 {
