@@ -70,7 +70,7 @@ namespace AMS.Tests.Start
             }
             Assert.True(failures.Count == 0, string.Join("\n", failures));
             // The jobs' screens (JOBS.md), each reached from its ribbon button.
-            var jobs = new[] { "frmEntity_v2", "frmAssetSubset_V2", "frmMapMain", "frmWorkOrder", "frmRunReport", "frmQueryBrowser",
+            var jobs = new[] { "frmEntity_v2", "frmAssetSubset_V2", "frmInspectionRequest", "frmEntityDefinition_v2", "frmMapMain", "frmWorkOrder", "frmRunReport", "frmQueryBrowser",
                 "frmContactAddress", "frmCoreCodeList", "frmDeteriorationCurveMaintenance", "frmLayerEdit", "frmMultimediaPlayer",
                 "frmTableDefinition", "frmSystemDefaults", "frmQueryDefinition", "frmDashboardDefinition", "frmReportDefinition",
                 "frmRoadsAndSegments", "frmSectionDataV22", "frmInitialisePredictions", "frmViewPredictions_2", "frmWorksProgram",
