@@ -79,5 +79,52 @@ namespace AMS.Tests.Ams
                     && l.Record_ID == saved.ID && l.OperationType_ID == DataOperationTypes.Create && l.Message == "Raised [-]");
             }
         }
+
+        /// <summary>
+        /// J04 rule: the state editor offers a raised request only the states its process allows
+        /// next (approval, not yet work); each move is logged, and starting work stamps the start date.
+        /// </summary>
+        [Fact]
+        public void RaisedRequestMovesOnOnlyThroughTheStatesItsProcessAllows()
+        {
+            System.DateTime before = System.DateTime.Now.AddSeconds(-1);
+            using (var form = Open())
+            {
+                var requests = AmsDatabase.Field<ucInspectionRequest>(form, "ctrlInspectionRequest");
+                var view = AmsDatabase.Field<GridView>(requests, "gridView_InspectionRequest");
+                var state = AmsDatabase.Field<GridColumn>(requests, "colInspectionReq_ProcessState_ID");
+                Raise(requests, "Culvert inspection");
+                // the user lists the requests of every state and picks the new one's state cell
+                AmsDatabase.Field<DevExpress.XtraEditors.GridLookUpEdit>(requests, "lookUpEdit_StatusFilter").EditValue = (int)ProcessStates.AllStates;
+                view.FocusedColumn = state;
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => ((InspectionRequest)view.GetRow(h)).Name == "Culvert inspection");
+                List<ProcessStates> Offered()
+                {
+                    view.ShowEditor();
+                    Assert.True(view.ActiveEditor != null, "no state editor");
+                    return ((IEnumerable<ProcessState>)((DevExpress.XtraEditors.GridLookUpEdit)view.ActiveEditor).Properties.DataSource)
+                        .Select(ProcessTools.GetState).ToList();
+                }
+                // raised: approval is offered, work is not; approved: work is offered, completion is not
+                foreach (var (to, notYet) in new[] { (ProcessStates.Approved, ProcessStates.Active), (ProcessStates.Active, ProcessStates.Complete) })
+                {
+                    var offered = Offered();
+                    Assert.Contains(to, offered);
+                    Assert.DoesNotContain(notYet, offered);
+                    view.ActiveEditor.EditValue = (int)to;
+                    Assert.True(view.UpdateCurrentRow(), string.Join("\n", AmsDatabase.Messages));
+                }
+                form.Close();
+            }
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var saved = new XPQuery<InspectionRequest>(uow).Single(r => r.Name == "Culvert inspection");
+                Assert.Equal(ProcessStates.Active, ProcessTools.GetState(saved.ProcessState_ID));
+                Assert.True(saved.StartDate >= before);
+                var moves = new XPQuery<DataChangeLog>(uow).Where(l => l.KnownTable_ID == KnownTables.InspectionRequest && l.Record_ID == saved.ID
+                    && l.OperationType_ID == DataOperationTypes.StateChange).OrderBy(l => l.ID).Select(l => l.Message).ToList();
+                Assert.Equal(new[] { "Raised to Approved [-]", "Approved to Active [-]" }, moves);
+            }
+        }
     }
 }

@@ -12,6 +12,9 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 
+// the grid's in-place editors raise their column's editor events
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("DevExpress.XtraGrid")]
+
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan, DateOnly, TimeOnly }

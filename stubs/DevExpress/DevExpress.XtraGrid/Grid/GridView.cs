@@ -118,8 +118,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             d.CellValuePushed += (s, e) => OnCellPushed(e.RowIndex, e.ColumnIndex, e.Value);
             d.CellFormatting += (s, e) => OnCellFormatting(e);
             d.CurrentCellChanged += (s, e) => OnDgvCurrentCellChanged();
-            d.CellBeginEdit += (s, e) => { var c = new CancelEventArgs(); ShowingEditor?.Invoke(this, c); if (c.Cancel || !CanEdit(ColumnAt(e.ColumnIndex))) e.Cancel = true; else { EditingCell = true; ShownEditor?.Invoke(this, EventArgs.Empty); } };
-            d.CellEndEdit += (s, e) => { EditingCell = false; HiddenEditor?.Invoke(this, EventArgs.Empty); };
+            d.CellBeginEdit += (s, e) => { var c = new CancelEventArgs(); ShowingEditor?.Invoke(this, c); if (c.Cancel || !CanEdit(ColumnAt(e.ColumnIndex))) e.Cancel = true; else { EditingCell = true; OpenInplaceEditor(ColumnAt(e.ColumnIndex), HandleAt(e.RowIndex)); ShownEditor?.Invoke(this, EventArgs.Empty); } };
+            d.CellEndEdit += (s, e) => { EditingCell = false; CloseInplaceEditor(); HiddenEditor?.Invoke(this, EventArgs.Empty); };
             d.CellValidating += (s, e) => OnCellValidating(e);
             d.CellMouseClick += (s, e) => OnCellMouseClick(e);
             d.ColumnHeaderMouseClick += (s, e) =>
@@ -466,6 +466,32 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumn AutoFillColumn { get; set; }
         /// <summary>Width of the row indicator column, in pixels (the grid shows the indicator as its row header).</summary>
         public int IndicatorWidth { get; set; } = -1;
+
+        /// <summary>
+        /// The editor of a column with its own editor while a cell is edited (ActiveEditor): it has
+        /// its own copy of the column's settings (a handler may narrow its list for this cell only),
+        /// raises the column's EditValueChanged, and its value, when changed, goes to the cell on closing.
+        /// </summary>
+        GridColumn inplaceColumn; int inplaceRow;
+        void OpenInplaceEditor(GridColumn column, int rowHandle)
+        {
+            if (column?.ColumnEdit == null) return;
+            var item = (RepositoryItem)Activator.CreateInstance(column.ColumnEdit.GetType());
+            item.Assign(column.ColumnEdit);
+            var editor = item.CreateEditor();
+            editor.EditValue = GetRowCellValue(rowHandle, column);
+            editor.IsModified = false;
+            item.EditValueChanged += (s, e) => column.ColumnEdit.RaiseEditValueChanged(s, e);
+            inplaceColumn = column; inplaceRow = rowHandle; ActiveEditor = editor;
+        }
+        void CloseInplaceEditor()
+        {
+            var editor = ActiveEditor;
+            if (editor == null) return;
+            ActiveEditor = null;
+            if (editor.IsModified) SetRowCellValue(inplaceRow, inplaceColumn, editor.EditValue);
+            editor.Dispose();
+        }
     }
 
 }
