@@ -5,15 +5,43 @@ namespace PMS
 {
     /// <summary>
     /// Builds the data accuracy information of one scenario (frmDataAccuracyProcess_2): each
-    /// predicted segment-year of the scenario gets a DATA_ACCURACY row whose ROUGH_COLOUR_CODE is
-    /// the accuracy flag (1 very high .. 5 very low, the LUP_PREDICTIONS_COLOURS codes) of the
-    /// latest roughness survey of that segment up to that year. The scenario's earlier rows are
-    /// replaced.
+    /// predicted segment-year of the scenario gets a DATA_ACCURACY row. Each attribute's
+    /// &lt;ATTR&gt;_COLOUR_CODE is ten times the accuracy flag (1 Calibration Quality .. 6 Needs
+    /// Review, as in ACCURACY_DESCRIPTIONS) of the latest record up to that year of the survey
+    /// table that carries the attribute's flag, which gives the codes 10 .. 60 of
+    /// frmAccuracyFilter_3 and LUP_PREDICTIONS_COLOURS; &lt;ATTR&gt;_TEXT is the description
+    /// frmAccuracyFilter_3 gives that code. The scenario's earlier rows are replaced.
     /// </summary>
     internal class InsertUpdateAccuracyAll
     {
+        // Attribute, survey table, its accuracy flag column, its date column (none: the
+        // segment's one inventory row).
+        static readonly string[][] Sources =
+        {
+            new[] { "ROUGH", "ROUGHNESS", "ACCURACY_FLAG", "RGH_DATE" },
+            new[] { "CRACK", "PERCENT_DEFECTS", "ACCURACY_FLAG", "SURVEY_DATE" },
+            new[] { "RAVEL_STRIP", "PERCENT_DEFECTS", "ACCURACY_FLAG", "SURVEY_DATE" },
+            new[] { "POTH", "PERCENT_DEFECTS", "ACCURACY_FLAG", "SURVEY_DATE" },
+            new[] { "PCI", "PERCENT_DEFECTS", "ACCURACY_FLAG", "SURVEY_DATE" },
+            new[] { "RUT", "RUTTING", "ACCURACY_FLAG", "RUT_DATE" },
+            new[] { "STR_NO", "STRUCT_NUM", "ACCURACY_FLAG", "STR_DATE" },
+            new[] { "TRAFFIC", "TRAFFIC", "ACCURACY_FLAG", "AADT_DATE" },
+            new[] { "PAV_AGE", "STRUCTURES", "ACCURACY_FLAG_PAV_AGE", null },
+            new[] { "SUR_AGE", "TREAT_HIST", "ACCURACY_FLAG_SUR_AGE", "T_DATE" },
+        };
+
+        static readonly string[] Descriptions = { "Calibration Quality", "Accurate", "Reasonably Accurate", "Good Estimate", "Poor Estimate", "Needs Review" };
+
         public InsertUpdateAccuracyAll(int Scenario)
         {
+            string columns = "", codes = "";
+            foreach (string[] s in Sources)
+            {
+                columns += ", " + s[0] + "_COLOUR_CODE";
+                string latest = s[3] == null ? "" : " AND S." + s[3] + " = (SELECT MAX(S2." + s[3] + ") FROM " + s[1] +
+                    " S2 WHERE S2.STR_IDX = P.STR_IDX AND S2.BLK_IDX = P.BLK_IDX AND YEAR(S2." + s[3] + ") <= P.HDM_YR)";
+                codes += ", (SELECT CAST(MAX(S." + s[2] + ") AS INT) * 10 FROM " + s[1] + " S WHERE S.STR_IDX = P.STR_IDX AND S.BLK_IDX = P.BLK_IDX" + latest + ")";
+            }
             using (OleDbConnection conn = PMSDataConnector.NewConnection)
             {
                 conn.Open();
@@ -25,14 +53,26 @@ namespace PMS
                         delete.ExecuteNonQuery();
                     }
                     using (OleDbCommand insert = new OleDbCommand(
-                        "INSERT INTO DATA_ACCURACY (STR_IDX, BLK_IDX, SCENARIO, SURVEY_YEAR, ROUGH_COLOUR_CODE) " +
-                        "SELECT P.STR_IDX, P.BLK_IDX, P.SCENARIO, P.HDM_YR, R.ACCURACY_FLAG FROM PREDICTIONS P " +
-                        "LEFT JOIN ROUGHNESS R ON R.STR_IDX = P.STR_IDX AND R.BLK_IDX = P.BLK_IDX AND R.RGH_DATE = " +
-                        "(SELECT MAX(R2.RGH_DATE) FROM ROUGHNESS R2 WHERE R2.STR_IDX = P.STR_IDX AND R2.BLK_IDX = P.BLK_IDX AND YEAR(R2.RGH_DATE) <= P.HDM_YR) " +
+                        "INSERT INTO DATA_ACCURACY (STR_IDX, BLK_IDX, SCENARIO, SURVEY_YEAR" + columns + ") " +
+                        "SELECT P.STR_IDX, P.BLK_IDX, P.SCENARIO, P.HDM_YR" + codes + " FROM PREDICTIONS P " +
                         "WHERE P.SCENARIO = ? AND P.HDM_YR IS NOT NULL", conn, tran))
                     {
                         insert.Parameters.AddWithValue("SCENARIO", Scenario);
                         insert.ExecuteNonQuery();
+                    }
+                    foreach (string[] s in Sources)
+                    {
+                        string cases = "";
+                        for (int i = 0; i < Descriptions.Length; i++)
+                            cases += " WHEN " + (i + 1) * 10 + " THEN ?";
+                        using (OleDbCommand text = new OleDbCommand(
+                            "UPDATE DATA_ACCURACY SET " + s[0] + "_TEXT = CASE " + s[0] + "_COLOUR_CODE" + cases + " END WHERE SCENARIO = ?", conn, tran))
+                        {
+                            foreach (string d in Descriptions)
+                                text.Parameters.AddWithValue("DESCRIPTION", d);
+                            text.Parameters.AddWithValue("SCENARIO", Scenario);
+                            text.ExecuteNonQuery();
+                        }
                     }
                     tran.Commit();
                 }

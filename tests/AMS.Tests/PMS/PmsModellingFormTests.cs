@@ -24,7 +24,7 @@ namespace AMS.Tests.PMS
         /// <summary>Road 10 section 1 in suburb Central, treatment RS, predictions of scenario 0.</summary>
         void Network(params string[] predictions)
         {
-            _db.Sql("DELETE FROM SCENARIO; DELETE FROM PREDICTIONS; DELETE FROM ROAD; DELETE FROM BLOCK; DELETE FROM LUP_SUBURB_TYPE; DELETE FROM TREATMENTS; DELETE FROM ROUGHNESS; DELETE FROM DATA_ACCURACY");
+            _db.Sql("DELETE FROM SCENARIO; DELETE FROM PREDICTIONS; DELETE FROM ROAD; DELETE FROM BLOCK; DELETE FROM LUP_SUBURB_TYPE; DELETE FROM TREATMENTS; DELETE FROM ROUGHNESS; DELETE FROM RUTTING; DELETE FROM DATA_ACCURACY");
             _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION) VALUES (0, 'Base scenario')");
             _db.Sql("INSERT INTO LUP_SUBURB_TYPE (SUB_TYPE_IDX, SUB_TYPE) VALUES (1, 'Central')");
             _db.Sql("INSERT INTO ROAD (STR_IDX, STR_NAME, STR_TYPE_IDX) VALUES (10, 'Main', 1)");
@@ -84,14 +84,16 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
-        public void DataAccuracyIsBuiltForEveryScenarioFromTheRoughnessSurveys()
+        public void DataAccuracyIsBuiltForEveryScenarioFromTheSurveys()
         {
             Network("0, 10, 1, 2025, 'RS', 7.5, 120, 45", "0, 10, 1, 2026, 'RS', 7.5, 120, 45", "1, 10, 1, 2025, 'RS', 7.5, 120, 45");
             _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION) VALUES (1, 'Budget')");
             _db.Sql("INSERT INTO ROUGHNESS (STR_IDX, BLK_IDX, RGH_DATE, RGH_MEAN, ACCURACY_FLAG) VALUES (10, 1, '2024-06-01', 3.1, '2')");
             _db.Sql("INSERT INTO ROUGHNESS (STR_IDX, BLK_IDX, RGH_DATE, RGH_MEAN, ACCURACY_FLAG) VALUES (10, 1, '2026-03-01', 3.4, '4')");
+            // Rutting has its own survey, first made in 2026.
+            _db.Sql("INSERT INTO RUTTING (STR_IDX, BLK_IDX, RUT_DATE, RUT_MEAN, ACCURACY_FLAG) VALUES (10, 1, '2026-01-15', 6.0, '3')");
             // An earlier run's rows of the scenario are replaced.
-            _db.Sql("INSERT INTO DATA_ACCURACY (STR_IDX, BLK_IDX, SCENARIO, SURVEY_YEAR, ROUGH_COLOUR_CODE) VALUES (10, 1, 0, 2020, '5')");
+            _db.Sql("INSERT INTO DATA_ACCURACY (STR_IDX, BLK_IDX, SCENARIO, SURVEY_YEAR, ROUGH_COLOUR_CODE) VALUES (10, 1, 0, 2020, 50)");
             using (var form = new global::PMS.frmDataAccuracyProcess_2())
             {
                 Open(form);
@@ -100,9 +102,10 @@ namespace AMS.Tests.PMS
                 Click(form, "btnValidate_Click");
                 Assert.Equal("Completed!", label.Text);
             }
-            var rows = _db.Rows("SELECT SCENARIO, SURVEY_YEAR, ROUGH_COLOUR_CODE FROM DATA_ACCURACY ORDER BY SCENARIO, SURVEY_YEAR").Rows.Cast<DataRow>()
-                .Select(r => r[0] + "/" + r[1] + "/" + r[2]).ToArray();
-            Assert.Equal(new[] { "0/2025/2", "0/2026/4", "1/2025/2" }, rows);
+            // A flag's colour code is ten times the flag, and its text the code's description.
+            var rows = _db.Rows("SELECT SCENARIO, SURVEY_YEAR, ROUGH_COLOUR_CODE, ROUGH_TEXT, RUT_COLOUR_CODE FROM DATA_ACCURACY ORDER BY SCENARIO, SURVEY_YEAR").Rows.Cast<DataRow>()
+                .Select(r => r[0] + "/" + r[1] + "/" + r[2] + "/" + r[3] + "/" + r[4]).ToArray();
+            Assert.Equal(new[] { "0/2025/20/Accurate/", "0/2026/40/Good Estimate/30", "1/2025/20/Accurate/" }, rows);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -66,6 +67,34 @@ namespace AMS.Tests.PMS
                 Assert.Equal(2025, Convert.ToInt32(Field<LookUpEdit>(form, "lupPredictionsDashMinYear").EditValue));
                 Assert.Equal(2027, Convert.ToInt32(Field<LookUpEdit>(form, "lupPredictionsDashMaxYear").EditValue));
             }
+        }
+
+        [Fact]
+        public void AccuracyFilterPutsTheSectionsOfTheTickedAccuracyIntoTheUsersSubNetwork()
+        {
+            Predictions("0, 10, 1, 2025, 3.2, 80", "0, 10, 1, 2026, 3.5, 76");
+            int user = AMS.DAL.SystemConfiguration.CurrentUser.ID;
+            _db.Sql("DELETE FROM DATA_ACCURACY; DELETE FROM SUB_NETWORK");
+            // Sections 1 and 3 are rutting-accurate at least "Reasonably Accurate" (30) in 2025;
+            // section 2 is not, and section 4 only in 2026.
+            foreach (var r in new[] { "1, 2025, 20", "2, 2025, 50", "3, 2025, 30", "4, 2026, 20" })
+                _db.Sql("INSERT INTO DATA_ACCURACY (STR_IDX, SCENARIO, BLK_IDX, SURVEY_YEAR, RUT_COLOUR_CODE) VALUES (10, 0, " + r + ")");
+            _db.Sql("INSERT INTO SUB_NETWORK (str_idx, blk_idx, SystemUser_ID) VALUES (10, 9, " + user + "), (11, 1, " + (user + 1) + ")");
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            {
+                var form = new global::PMS.frmAccuracyFilter_3();
+                Open(form);
+                // The year is typed: under Mono the list does not show the years of its "table.column" member.
+                Field<System.Windows.Forms.ComboBox>(form, "cboxSurveyYear").Text = "2025";
+                Field<CheckEdit>(form, "cbRutting").Checked = true;
+                Field<System.Windows.Forms.ComboBox>(form, "cboxRuttingGreatLessT").SelectedItem = ">=";
+                Field<System.Windows.Forms.ComboBox>(form, "cboxRuttingAccuracy").SelectedValue = "30";
+                Click(form, "btSaveExit_Click");
+                Assert.Contains(dialogs.Unexpected, m => m.Contains("2 SECTIONS ADDED TO SUB_NETWORK!"));
+            }
+            var rows = _db.Rows("SELECT str_idx, blk_idx, SystemUser_ID FROM SUB_NETWORK ORDER BY str_idx, blk_idx").Rows.Cast<System.Data.DataRow>()
+                .Select(r => r[0] + "/" + r[1] + "/" + (Convert.ToInt32(r[2]) == user ? "user" : "other")).ToArray();
+            Assert.Equal(new[] { "10/1/user", "10/3/user", "11/1/other" }, rows);
         }
     }
 }

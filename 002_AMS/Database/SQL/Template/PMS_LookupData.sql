@@ -35,9 +35,10 @@ INSERT INTO SQLMACRO (MACRO_TYPE, MACRO_NAME, MACRO_DESC, USERAWARE, P1DESCR, P1
     ('X', 'SPLIT_BLOCK', 'SPLIT A SEGMENT', 'N', 'Road number', 'Numeric', 'Segment number', 'Numeric', 'Chainage of the cut', 'Numeric', 'Description at the cut', 'String',
      'New road number', 'Numeric', 'New segment number', 'Numeric', 'New segment before (1) or after (2) the cut', 'Number', 'Move the inventory (1) or not (0)', 'Number');
 
--- the data accuracy ratings and their colours (frmAccuracyFilter_3, DATA_ACCURACY)
-INSERT INTO ACCURACYDESCRIPTION (RATING, DESCRIPTION) VALUES (1, 'Very high'), (2, 'High'), (3, 'Medium'), (4, 'Low'), (5, 'Very low');
-INSERT INTO LUP_PREDICTIONS_COLOURS (COLOUR_CODE, RED, GREEN, BLUE) VALUES ('1', 0, 128, 0), ('2', 144, 238, 144), ('3', 255, 255, 0), ('4', 255, 165, 0), ('5', 255, 0, 0);
+-- the data accuracy ratings (the section data screens' ACCURACY_DESCRIPTIONS) and their colour codes, rating x 10
+-- (frmAccuracyFilter_3, DATA_ACCURACY), coloured as the section data screens colour a rating
+INSERT INTO ACCURACYDESCRIPTION (RATING, DESCRIPTION) VALUES (1, 'Calibration Quality'), (2, 'Accurate'), (3, 'Reasonably Accurate'), (4, 'Good Estimate'), (5, 'Poor Estimate'), (6, 'Needs Review');
+INSERT INTO LUP_PREDICTIONS_COLOURS (COLOUR_CODE, RED, GREEN, BLUE) VALUES (10, 0, 200, 0), (20, 122, 255, 153), (30, 102, 255, 255), (40, 255, 255, 102), (50, 255, 194, 71), (60, 255, 129, 132);
 
 -- surface types 1 and 2 are named by the dashboards (CASE sur_type WHEN 1 THEN 'Seal' WHEN 2 THEN 'Asphalt')
 INSERT INTO LUP_SUR_TYPE (SUR_TYPE, DESCRIPTION, SurfaceGroup_ID) VALUES (1, 'Seal', 1), (2, 'Asphalt', 2);
