@@ -1,4 +1,5 @@
 using System.Data.OleDb;
+using System.Linq;
 using AMS.DAL;
 
 namespace PMS
@@ -9,13 +10,14 @@ namespace PMS
     /// &lt;ATTR&gt;_COLOUR_CODE is ten times the accuracy flag (1 Calibration Quality .. 6 Needs
     /// Review, as in ACCURACY_DESCRIPTIONS) of the latest record up to that year of the survey
     /// table that carries the attribute's flag, which gives the codes 10 .. 60 of
-    /// frmAccuracyFilter_3 and LUP_PREDICTIONS_COLOURS; &lt;ATTR&gt;_TEXT is the description
-    /// frmAccuracyFilter_3 gives that code. The scenario's earlier rows are replaced.
+    /// frmAccuracyFilter_3 and LUP_PREDICTIONS_COLOURS; &lt;ATTR&gt;_TEXT (of the attributes the
+    /// predictions screens list) is the description frmAccuracyFilter_3 gives that code. The
+    /// scenario's earlier rows are replaced.
     /// </summary>
     internal class InsertUpdateAccuracyAll
     {
         // Attribute, survey table, its accuracy flag column, its date column (none: the
-        // segment's one inventory row).
+        // segment's one inventory row), and a fifth entry where the attribute has no text.
         static readonly string[][] Sources =
         {
             new[] { "ROUGH", "ROUGHNESS", "ACCURACY_FLAG", "RGH_DATE" },
@@ -28,6 +30,10 @@ namespace PMS
             new[] { "TRAFFIC", "TRAFFIC", "ACCURACY_FLAG", "AADT_DATE" },
             new[] { "PAV_AGE", "STRUCTURES", "ACCURACY_FLAG_PAV_AGE", null },
             new[] { "SUR_AGE", "TREAT_HIST", "ACCURACY_FLAG_SUR_AGE", "T_DATE" },
+            // Only coloured (the segment predictions screens), without a text.
+            new[] { "TEXTURE", "TEXTURE", "ACCURACY_FLAG", "SURVEY_DATE", "" },
+            new[] { "SKID", "SKID", "ACCURACY_FLAG", "SURVEY_DATE", "" },
+            new[] { "STRUCTURE", "STRUCTURES", "ACCURACY_FLAG", null, "" },
         };
 
         static readonly string[] Descriptions = { "Calibration Quality", "Accurate", "Reasonably Accurate", "Good Estimate", "Poor Estimate", "Needs Review" };
@@ -60,7 +66,7 @@ namespace PMS
                         insert.Parameters.AddWithValue("SCENARIO", Scenario);
                         insert.ExecuteNonQuery();
                     }
-                    foreach (string[] s in Sources)
+                    foreach (string[] s in Sources.Where(a => a.Length == 4))
                     {
                         string cases = "";
                         for (int i = 0; i < Descriptions.Length; i++)

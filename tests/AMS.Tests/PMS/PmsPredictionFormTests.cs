@@ -66,6 +66,15 @@ namespace AMS.Tests.PMS
                 Assert.False(Field<GridColumn>(form, "colYEAR4").Visible);
                 Assert.Equal(2025, Convert.ToInt32(Field<LookUpEdit>(form, "lupPredictionsDashMinYear").EditValue));
                 Assert.Equal(2027, Convert.ToInt32(Field<LookUpEdit>(form, "lupPredictionsDashMaxYear").EditValue));
+                // The HDM row of an attribute shows each year's data accuracy text.
+                _db.Sql("DELETE FROM DATA_ACCURACY; DELETE FROM ROAD WHERE STR_IDX = 10; DELETE FROM LUP_STREET_TYPE WHERE STR_TYPE_IDX = 7");
+                _db.Sql("INSERT INTO LUP_STREET_TYPE (STR_TYPE_IDX, STR_TYPE) VALUES (7, 'Street'); INSERT INTO ROAD (STR_IDX, STR_NAME, STR_TYPE_IDX) VALUES (10, 'Main', 7)");
+                _db.Sql("INSERT INTO DATA_ACCURACY (STR_IDX, BLK_IDX, SCENARIO, SURVEY_YEAR, ROUGH_COLOUR_CODE, ROUGH_TEXT) VALUES (10, 1, 0, 2026, 20, 'Accurate')");
+                Field<LookUpEdit>(form, "lueAttribute").EditValue = "ROUGH";
+                Field<GridLookUpEdit>(form, "lstScenario").EditValue = 0;
+                Click(form, "btnPredictionsRefresh_Click");
+                var view = Field<GridView>(form, "gvDashboardPredictions");
+                Assert.Equal("HDM/Main Street/Accurate", view.GetRowCellValue(0, "MODEL") + "/" + view.GetRowCellValue(0, "ROAD_NAME") + "/" + view.GetRowCellValue(0, "YEAR2"));
             }
         }
 
