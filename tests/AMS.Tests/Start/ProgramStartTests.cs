@@ -62,6 +62,8 @@ namespace AMS.Tests.Start
         public void SecondLaunchWithExitClosesTheMainWindow()
         {
             AmsDatabase.Open();
+            // The program starts with no screen open: forms earlier tests opened are forgotten.
+            WinFormTools.ActiveFormsList.Clear();
             var form = new frmMainMenu(true);
             form.Show();
             Application.DoEvents();
