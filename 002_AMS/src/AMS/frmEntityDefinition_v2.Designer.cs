@@ -23,6 +23,7 @@ namespace AMS
             // ctrlEntityDefinition_v2
             // 
             this.ctrlEntityDefinition_v2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ctrlEntityDefinition_v2.IsTreeListVisible = true;
             this.ctrlEntityDefinition_v2.Location = new System.Drawing.Point(0, 0);
             this.ctrlEntityDefinition_v2.Name = "ctrlEntityDefinition_v2";
             this.ctrlEntityDefinition_v2.Size = new System.Drawing.Size(1084, 661);

@@ -1628,7 +1628,7 @@ namespace AMS
                     this._AssetDefinition = (AssetDefinition)this.collAssetDefinition[AddedNode.Id];
                     // The ID comes from PersistenceTools rather than the database, so the record
                     // carries its key before it is first committed.
-                    this._AssetDefinition.ID = PersistenceTools.GetNextRecordID(KnownTables.Asset);
+                    this._AssetDefinition.ID = PersistenceTools.GetNextRecordID(KnownTables.AssetDefinition);
                     if (NewParentNode == null)
                     {
                         // A root drop has no parent; ParentID is cleared so the record matches the

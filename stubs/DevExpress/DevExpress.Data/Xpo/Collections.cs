@@ -111,6 +111,7 @@ namespace DevExpress.Xpo
                 foreach (var o in session.objectsToSave.Concat(session.NewObjects))
                     if (!items.Contains(o) && classInfo.ClassType.IsInstanceOfType(o) && o.ClassInfo.IsAssignableTo(classInfo) && ReferenceEquals(AssociationReference.GetValue(o), owner)) items.Add(o);
             }
+            Watch(items);
             OnListChanged(new ListChangedEventArgs(ListChangedType.Reset, -1));
         }
 
@@ -130,7 +131,7 @@ namespace DevExpress.Xpo
         internal void NoteReference(object o, bool add)
         {
             if (!loaded) return;
-            if (add) { if (!items.Contains(o)) { items.Add(o); OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, items.Count - 1)); } }
+            if (add) { if (!items.Contains(o)) { items.Add(o); Watch(new[] { o }); OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, items.Count - 1)); } }
             else ForgetItem(o);
         }
 
@@ -150,7 +151,7 @@ namespace DevExpress.Xpo
             var l = Items;
             if (l.Contains(newObject)) return l.IndexOf(newObject);
             if (AssociationReference != null && owner != null && newObject is PersistentBase pb) AssociationReference.SetValue(pb, owner);
-            if (!l.Contains(newObject)) l.Add(newObject);
+            if (!l.Contains(newObject)) { l.Add(newObject); Watch(new[] { newObject }); }
             OnListChanged(new ListChangedEventArgs(ListChangedType.ItemAdded, l.IndexOf(newObject)));
             return l.IndexOf(newObject);
         }

@@ -38,7 +38,7 @@ namespace DevExpress.Xpo
                     element == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : MemberDescriptors.For(dictionary.GetClassInfo(element), null));
                 parent.CurrentChanged += (sender, e) => list.Reset();
             }
-            manager = (CurrencyManager)new BindingContext()[list];
+            manager = list.Manager = (CurrencyManager)new BindingContext()[list];
             managers.Add(path, manager);
             return manager;
         }
@@ -67,7 +67,17 @@ namespace DevExpress.Xpo
                 if (watched != null) watched.ListChanged += Changed;
             }
 
-            void Changed(object sender, ListChangedEventArgs e) => ListChanged?.Invoke(this, e);
+            void Changed(object sender, ListChangedEventArgs e)
+            {
+                ListChanged?.Invoke(this, e);
+                // editors bound to the current object show its changes (Mono's manager reads again only on a reset)
+                if (e.ListChangedType != ListChangedType.ItemChanged || Manager == null || e.NewIndex != Manager.Position || reading) return;
+                reading = true;
+                try { foreach (Binding b in Manager.Bindings) b.ReadValue(); } finally { reading = false; }
+            }
+
+            internal CurrencyManager Manager;
+            bool reading;
 
             public void Reset()
             {

@@ -8,7 +8,7 @@ using DevExpress.Xpo.Metadata;
 
 namespace DevExpress.Xpo
 {
-    [NonPersistent]
+    [NonPersistent, TypeDescriptionProvider(typeof(ReferenceKeyProvider))]
     public abstract class PersistentBase : INotifyPropertyChanged, IKeyedObject, ICriteriaMemberAccess, IJoinSourceProvider
     {
         [ThreadStatic] internal static XPClassInfo PendingClassInfo;

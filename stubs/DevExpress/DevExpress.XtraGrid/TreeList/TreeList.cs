@@ -358,6 +358,7 @@ namespace DevExpress.XtraTreeList
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode) => AppendNode(nodeData, parentNode, null);
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)
         {
+            if (nodeData == null && ListOf(dataSource) is IBindingList bound && bound.AllowNew) return AppendRecord(bound, parentNode, tag);
             var n = new TreeListNode(this, nextId++, parentNode) { Tag = tag };
             if (nodeData is object[] arr) n.values.AddRange(arr);
             else if (nodeData is DataRow row) foreach (var c in Columns) n.values.Add(row.Table.Columns.Contains(c.FieldName) ? row[c.FieldName] : null);
@@ -429,6 +430,7 @@ namespace DevExpress.XtraTreeList
             var old = focused;
             focused = n;
             Selection.Set(n);
+            MoveCurrent(n);
             FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, n));
         }
         internal void OnSelectionChanged() => SelectionChanged?.Invoke(this, EventArgs.Empty);
@@ -563,6 +565,32 @@ namespace DevExpress.XtraTreeList
         {
             if (e.Button == MouseButtons.Right) { var n = tv.GetNodeAt(e.Location)?.Tag as TreeListNode; if (n != null) FocusedNode = n; }
             base.OnMouseDown(e);
+        }
+
+        /// <summary>A bound tree appends a node by adding a record to its source, under the parent's key.</summary>
+        TreeListNode AppendRecord(IBindingList list, TreeListNode parentNode, object tag)
+        {
+            object item = list.AddNew();
+            if (parentNode?.DataItem != null) SetFieldValue(item, ParentFieldName, FieldValue(parentNode.DataItem, KeyFieldName));
+            var n = new TreeListNode(this, list.IndexOf(item), parentNode) { DataItem = item, Tag = tag };
+            nextId = Math.Max(nextId, n.Id + 1);
+            foreach (var c in Columns) n.values.Add(string.IsNullOrEmpty(c.FieldName) ? null : FieldValue(item, c.FieldName));
+            (parentNode?.Nodes ?? Nodes).items.Add(n);
+            (parentNode?.View.Nodes ?? tv.Nodes).Add(n.View);
+            UpdateText(n);
+            return n;
+        }
+
+        /// <summary>Controls bound to the tree's source follow the focused node's record.</summary>
+        void MoveCurrent(TreeListNode n)
+        {
+            if (n?.DataItem == null || !(ListOf(dataSource) is IList list)) return;
+            try
+            {
+                int i = list.IndexOf(n.DataItem);
+                if (FindForm()?.BindingContext[dataSource] is CurrencyManager cm && i >= 0 && i < cm.Count && cm.Position != i) cm.Position = i;
+            }
+            catch (ArgumentException) { }
         }
     }
 }
