@@ -74,5 +74,59 @@ namespace AMS.Tests.Ams
                 Assert.Equal(uow.GetObjectByKey<IdentityCounter>((int)KnownTables.AssetDefinition).LastRecordID, id);
             }
         }
+
+        /// <summary>
+        /// A definition whose name is cleared keeps the tree's focus (its name is required) and is
+        /// not saved; named again, the move goes ahead and its new name is saved.
+        /// </summary>
+        [Fact]
+        public void DefinitionWithoutNameKeepsTheFocusUntilNamed()
+        {
+            AmsDatabase.Open();
+            int first, second;
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                AssetDefinition New(string name) => new AssetDefinition(uow)
+                {
+                    ID = PersistenceTools.GetNextRecordID(KnownTables.AssetDefinition),
+                    Name = name,
+                    UnitOfAccount = 'N',
+                    AssetDefinitionType_ID = uow.GetObjectByKey<EntityType>(6)
+                };
+                first = New("Pump house A").ID;
+                second = New("Pump house B").ID;
+                uow.CommitChanges();
+            }
+            using (var form = Open(EntityGroups.Facility))
+            {
+                var control = AmsDatabase.Field<ucEntityDefinition_v2>(form, "ctrlEntityDefinition_v2");
+                var tree = AmsDatabase.Field<TreeList>(control, "treeAssetDefinition");
+                var name = AmsDatabase.Field<TextEdit>(control, "txtName");
+                var longName = AmsDatabase.Field<TextEdit>(control, "txtLongName");
+                var nodeA = tree.FindNodeByFieldValue("ID", first);
+                var nodeB = tree.FindNodeByFieldValue("ID", second);
+                tree.FocusedNode = nodeA;
+                Assert.Equal("Pump house A", name.Text);
+
+                form.ActiveControl = name;
+                name.Text = "";
+                form.ActiveControl = longName;
+                tree.FocusedNode = nodeB;
+                Assert.Same(nodeA, tree.FocusedNode);
+                Assert.Equal("Name cannot be empty", name.ErrorText);
+                using (UnitOfWork uow = AmsDatabase.Read())
+                    Assert.Equal("Pump house A", uow.GetObjectByKey<AssetDefinition>(first).Name);
+
+                form.ActiveControl = name;
+                name.Text = "Pump house North";
+                form.ActiveControl = longName;
+                tree.FocusedNode = nodeB;
+                Assert.Same(nodeB, tree.FocusedNode);
+                Assert.Equal("Pump house B", name.Text);
+                using (UnitOfWork uow = AmsDatabase.Read())
+                    Assert.Equal("Pump house North", uow.GetObjectByKey<AssetDefinition>(first).Name);
+                form.Close();
+            }
+        }
     }
 }

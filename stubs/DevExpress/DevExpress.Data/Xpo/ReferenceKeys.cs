@@ -1,7 +1,8 @@
-// Stand-in for DevExpress XPO (not obtainable here): "Reference!Key" members. A persistent object
-// describes, beside its own properties, the key of each object it references as "Member!Key" (read:
-// the referenced object's key; written: the object of that key in the object's session), the name
-// bindings, lookups and tree lists give (Mono's bindings look a bound member up on the object).
+// Stand-in for DevExpress XPO (not obtainable here): how a persistent object describes itself to
+// bindings (Mono's bindings look a bound member up on the object). Beside its own properties it has
+// the key of each object it references as "Member!Key" (read: the referenced object's key; written:
+// the object of that key in the object's session), the name bindings, lookups and tree lists give;
+// a property of a reference or nullable type takes DBNull (an editor with no value) as null.
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -26,7 +27,23 @@ namespace DevExpress.Xpo
             public override PropertyDescriptorCollection GetProperties() => With(base.GetProperties());
             public override PropertyDescriptorCollection GetProperties(Attribute[] attributes) => With(base.GetProperties(attributes));
             PropertyDescriptorCollection With(PropertyDescriptorCollection own) =>
-                new PropertyDescriptorCollection(own.Cast<PropertyDescriptor>().Concat(classInfo.ObjectProperties.Where(m => m.ReferenceType.KeyProperty != null).Select(m => (PropertyDescriptor)new KeyOf(m))).ToArray());
+                new PropertyDescriptorCollection(own.Cast<PropertyDescriptor>().Select(p => p.PropertyType.IsValueType && Nullable.GetUnderlyingType(p.PropertyType) == null ? p : new NullTaking(p)).Concat(classInfo.ObjectProperties.Where(m => m.ReferenceType.KeyProperty != null).Select(m => (PropertyDescriptor)new KeyOf(m))).ToArray());
+        }
+
+        sealed class NullTaking : PropertyDescriptor
+        {
+            readonly PropertyDescriptor own;
+            public NullTaking(PropertyDescriptor own) : base(own) { this.own = own; }
+            public override Type ComponentType => own.ComponentType;
+            public override bool IsReadOnly => own.IsReadOnly;
+            public override Type PropertyType => own.PropertyType;
+            public override bool CanResetValue(object component) => own.CanResetValue(component);
+            public override void ResetValue(object component) => own.ResetValue(component);
+            public override bool ShouldSerializeValue(object component) => own.ShouldSerializeValue(component);
+            public override object GetValue(object component) => own.GetValue(component);
+            public override void SetValue(object component, object value) => own.SetValue(component, value is DBNull ? null : value);
+            public override void AddValueChanged(object component, EventHandler handler) => own.AddValueChanged(component, handler);
+            public override void RemoveValueChanged(object component, EventHandler handler) => own.RemoveValueChanged(component, handler);
         }
 
         sealed class KeyOf : PropertyDescriptor

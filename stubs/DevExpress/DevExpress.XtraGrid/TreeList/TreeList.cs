@@ -352,7 +352,7 @@ namespace DevExpress.XtraTreeList
         public event EventHandler SelectionChanged;
         public event CancelEventHandler ShowingEditor;
 
-        public object DataSource { get => dataSource; set { dataSource = value; if (lockLoad == 0) LoadFromDataSource(); } }
+        public object DataSource { get => dataSource; set { Watch(dataSource, value); dataSource = value; if (lockLoad == 0) LoadFromDataSource(); } }
 
         // ---- nodes ---------------------------------------------------------------------------------
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode) => AppendNode(nodeData, parentNode, null);
@@ -377,7 +377,7 @@ namespace DevExpress.XtraTreeList
             if (focused != null && (focused == node || IsDescendant(focused, node))) focused = null;
             node.View.Remove();
             if (node.DataItem is DataRowView drv) drv.Delete();
-            else if (node.DataItem != null && ListOf(dataSource) is IList l && !l.IsReadOnly && !l.IsFixedSize) l.Remove(node.DataItem);
+            else if (node.DataItem != null && ListOf(dataSource) is IList l && !l.IsReadOnly && !l.IsFixedSize) { ownChange++; try { l.Remove(node.DataItem); } finally { ownChange--; } }
             Selection.Remove(node);
             if (focused == null) SetFocused(tv.SelectedNode?.Tag as TreeListNode);
         }
@@ -570,7 +570,9 @@ namespace DevExpress.XtraTreeList
         /// <summary>A bound tree appends a node by adding a record to its source, under the parent's key.</summary>
         TreeListNode AppendRecord(IBindingList list, TreeListNode parentNode, object tag)
         {
-            object item = list.AddNew();
+            ownChange++;
+            object item;
+            try { item = list.AddNew(); } finally { ownChange--; }
             if (parentNode?.DataItem != null) SetFieldValue(item, ParentFieldName, FieldValue(parentNode.DataItem, KeyFieldName));
             var n = new TreeListNode(this, list.IndexOf(item), parentNode) { DataItem = item, Tag = tag };
             nextId = Math.Max(nextId, n.Id + 1);
@@ -579,6 +581,25 @@ namespace DevExpress.XtraTreeList
             (parentNode?.View.Nodes ?? tv.Nodes).Add(n.View);
             UpdateText(n);
             return n;
+        }
+
+        /// <summary>The tree follows its source: read again when the source's records change, a node's text when its record does.</summary>
+        void Watch(object oldSource, object newSource)
+        {
+            if (ListOf(oldSource) is IBindingList o) o.ListChanged -= SourceChanged;
+            if (ListOf(newSource) is IBindingList n) n.ListChanged += SourceChanged;
+        }
+        int ownChange;
+        void SourceChanged(object sender, ListChangedEventArgs e)
+        {
+            if (ownChange > 0 || lockLoad > 0) return;
+            if (e.ListChangedType == ListChangedType.ItemChanged)
+            {
+                var item = e.NewIndex >= 0 && e.NewIndex < ((IList)sender).Count ? ((IList)sender)[e.NewIndex] : null;
+                var n = item == null ? null : AllNodes().FirstOrDefault(x => ReferenceEquals(x.DataItem, item));
+                if (n != null) { for (int i = 0; i < Columns.Count && i < n.values.Count; i++) n.values[i] = string.IsNullOrEmpty(Columns[i].FieldName) ? null : FieldValue(item, Columns[i].FieldName); UpdateText(n); }
+            }
+            else if (e.ListChangedType != ListChangedType.ItemMoved) { ownChange++; try { LoadFromDataSource(); } finally { ownChange--; } }
         }
 
         /// <summary>Controls bound to the tree's source follow the focused node's record.</summary>
