@@ -33,7 +33,8 @@ namespace AMS.Tests.Ams
         /// <summary>
         /// The type chosen in the list is dropped on the tree's empty space (a root node, once
         /// confirmed): the new definition takes the type and, renamed in the editor, is saved when
-        /// the form closes.
+        /// the form closes. (Facility Definition: a new database's entity types of the asset kind
+        /// are seeded in the System group, those of the Facility group are facility types.)
         /// </summary>
         [Fact]
         public void FacilityTypeDroppedOnTheTreeIsSavedAsANewDefinition()
