@@ -1,6 +1,8 @@
 // Stand-in for DevExpress XtraTreeList (not obtainable here): a tree list over a Windows Forms
 // TreeView. Nodes keep one value per column; they come from AppendNode (unbound) or from the
-// DataSource through KeyFieldName/ParentFieldName/RootValue. A node shows its visible columns' text.
+// DataSource through KeyFieldName/ParentFieldName/RootValue, whose changes the tree follows (bound,
+// AppendNode adds a record; editors bound to the source follow the focused node's record). A node
+// shows its visible columns' text.
 // Focus, drawing, validation and drag events are raised as the TreeView reports them.
 using System;
 using System.Collections;
@@ -352,12 +354,13 @@ namespace DevExpress.XtraTreeList
         public event EventHandler SelectionChanged;
         public event CancelEventHandler ShowingEditor;
 
-        public object DataSource { get => dataSource; set { dataSource = value; if (lockLoad == 0) LoadFromDataSource(); } }
+        public object DataSource { get => dataSource; set { Watch(dataSource, value); dataSource = value; if (lockLoad == 0) LoadFromDataSource(); } }
 
         // ---- nodes ---------------------------------------------------------------------------------
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode) => AppendNode(nodeData, parentNode, null);
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)
         {
+            if (nodeData == null && ListOf(dataSource) is IBindingList bound && bound.AllowNew) return AppendRecord(bound, parentNode, tag);
             var n = new TreeListNode(this, nextId++, parentNode) { Tag = tag };
             if (nodeData is object[] arr) n.values.AddRange(arr);
             else if (nodeData is DataRow row) foreach (var c in Columns) n.values.Add(row.Table.Columns.Contains(c.FieldName) ? row[c.FieldName] : null);
@@ -376,7 +379,7 @@ namespace DevExpress.XtraTreeList
             if (focused != null && (focused == node || IsDescendant(focused, node))) focused = null;
             node.View.Remove();
             if (node.DataItem is DataRowView drv) drv.Delete();
-            else if (node.DataItem != null && ListOf(dataSource) is IList l && !l.IsReadOnly && !l.IsFixedSize) l.Remove(node.DataItem);
+            else if (node.DataItem != null && ListOf(dataSource) is IList l && !l.IsReadOnly && !l.IsFixedSize) { ownChange++; try { l.Remove(node.DataItem); } finally { ownChange--; } }
             Selection.Remove(node);
             if (focused == null) SetFocused(tv.SelectedNode?.Tag as TreeListNode);
         }
@@ -429,6 +432,7 @@ namespace DevExpress.XtraTreeList
             var old = focused;
             focused = n;
             Selection.Set(n);
+            MoveCurrent(n);
             FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, n));
         }
         internal void OnSelectionChanged() => SelectionChanged?.Invoke(this, EventArgs.Empty);
@@ -563,6 +567,53 @@ namespace DevExpress.XtraTreeList
         {
             if (e.Button == MouseButtons.Right) { var n = tv.GetNodeAt(e.Location)?.Tag as TreeListNode; if (n != null) FocusedNode = n; }
             base.OnMouseDown(e);
+        }
+
+        /// <summary>A bound tree appends a node by adding a record to its source, under the parent's key.</summary>
+        TreeListNode AppendRecord(IBindingList list, TreeListNode parentNode, object tag)
+        {
+            ownChange++;
+            object item;
+            try { item = list.AddNew(); } finally { ownChange--; }
+            if (parentNode?.DataItem != null) SetFieldValue(item, ParentFieldName, FieldValue(parentNode.DataItem, KeyFieldName));
+            var n = new TreeListNode(this, list.IndexOf(item), parentNode) { DataItem = item, Tag = tag };
+            nextId = Math.Max(nextId, n.Id + 1);
+            foreach (var c in Columns) n.values.Add(string.IsNullOrEmpty(c.FieldName) ? null : FieldValue(item, c.FieldName));
+            (parentNode?.Nodes ?? Nodes).items.Add(n);
+            (parentNode?.View.Nodes ?? tv.Nodes).Add(n.View);
+            UpdateText(n);
+            return n;
+        }
+
+        /// <summary>The tree follows its source: read again when the source's records change, a node's text when its record does.</summary>
+        void Watch(object oldSource, object newSource)
+        {
+            if (ListOf(oldSource) is IBindingList o) o.ListChanged -= SourceChanged;
+            if (ListOf(newSource) is IBindingList n) n.ListChanged += SourceChanged;
+        }
+        int ownChange;
+        void SourceChanged(object sender, ListChangedEventArgs e)
+        {
+            if (ownChange > 0 || lockLoad > 0) return;
+            if (e.ListChangedType == ListChangedType.ItemChanged)
+            {
+                var item = e.NewIndex >= 0 && e.NewIndex < ((IList)sender).Count ? ((IList)sender)[e.NewIndex] : null;
+                var n = item == null ? null : AllNodes().FirstOrDefault(x => ReferenceEquals(x.DataItem, item));
+                if (n != null) { for (int i = 0; i < Columns.Count && i < n.values.Count; i++) n.values[i] = string.IsNullOrEmpty(Columns[i].FieldName) ? null : FieldValue(item, Columns[i].FieldName); UpdateText(n); }
+            }
+            else if (e.ListChangedType != ListChangedType.ItemMoved) { ownChange++; try { LoadFromDataSource(); } finally { ownChange--; } }
+        }
+
+        /// <summary>Controls bound to the tree's source follow the focused node's record.</summary>
+        void MoveCurrent(TreeListNode n)
+        {
+            if (n?.DataItem == null || !(ListOf(dataSource) is IList list)) return;
+            try
+            {
+                int i = list.IndexOf(n.DataItem);
+                if (FindForm()?.BindingContext[dataSource] is CurrencyManager cm && i >= 0 && i < cm.Count && cm.Position != i) cm.Position = i;
+            }
+            catch (ArgumentException) { }
         }
     }
 }
