@@ -131,6 +131,9 @@ namespace PMS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                // The section data screen sets its key defaults on the first two columns.
+                base.Columns.Add(new global::System.Data.DataColumn("STR_IDX", typeof(object), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("BLK_IDX", typeof(object), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

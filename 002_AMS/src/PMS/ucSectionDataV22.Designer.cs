@@ -885,6 +885,7 @@ namespace PMS
             New(ref this.splitInventory_Top);
             New(ref this.groupControl_ConditionSurvey);
             New(ref this.splitInventory_Bottom);
+            New(ref this.ctrlChangeHistory);
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
@@ -894,6 +895,8 @@ namespace PMS
             this.InitializeComponentPart8();
             this.InitializeComponentPart9();
             this.InitializeComponentPart10();
+            this.InitializeComponentPart11();
+            this.InitializeOwnComponents();
             this.Name = "ucSectionDataV22";
         }
 
@@ -913,8 +916,10 @@ namespace PMS
             ((System.ComponentModel.ISupportInitialize)(this.dsInventoryCondition1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsImagesInventory1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsRoughness)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsOtherPlanningIssues)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsTexture)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsSkid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsCrashStatistics)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deInventoryINSTALL_DATEHistorical.Properties.CalendarTimeProperties)).BeginInit();
@@ -1207,10 +1212,14 @@ namespace PMS
             this.dsImagesInventory1.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             this.dsRoughness.DataSetName = "dsRough";
             this.dsRoughness.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.dsOtherPlanningIssues.DataSetName = "dsOtherPlanningIssues";
+            this.dsOtherPlanningIssues.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             this.dsTexture.DataSetName = "dsTexture";
             this.dsTexture.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             this.dsSkid.DataSetName = "dsSkid";
             this.dsSkid.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.dsCrashStatistics.DataSetName = "dsCrashStatistics";
+            this.dsCrashStatistics.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             this.repositoryItemCheckEdit3.Caption = "Check";
             this.repositoryItemCheckEdit3.Name = "repositoryItemCheckEdit3";
             this.repositoryItemCheckEdit3.ValueChecked = "Y";
@@ -1402,16 +1411,16 @@ namespace PMS
             this.lblStructureBASE_CODE_L.Text = "Base Type Code";
             this.lblStructureBASE_THICK_L.Location = new System.Drawing.Point(16, 296);
             this.lblStructureBASE_THICK_L.Name = "lblStructureBASE_THICK_L";
+        }
+
+        private void InitializeComponentPart3()
+        {
             this.lblStructureBASE_THICK_L.Size = new System.Drawing.Size(144, 23);
             this.lblStructureBASE_THICK_L.TabIndex = 459;
             this.lblStructureBASE_THICK_L.Text = "Base Thickness";
             this.StructureOWC_CODE_L.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dsSectionDataDetail, "STRUCTURES.OWC_CODE_L", true));
             this.StructureOWC_CODE_L.Location = new System.Drawing.Point(168, 224);
             this.StructureOWC_CODE_L.Name = "StructureOWC_CODE_L";
-        }
-
-        private void InitializeComponentPart3()
-        {
             this.StructureOWC_CODE_L.Size = new System.Drawing.Size(100, 20);
             this.StructureOWC_CODE_L.TabIndex = 13;
             this.StructureOWC_THICK_L.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dsSectionDataDetail, "STRUCTURES.OWC_THICK_L", true));
@@ -1916,16 +1925,16 @@ namespace PMS
             this.colSTATUSHistory.FieldName = "STATUS";
             this.colSTATUSHistory.Name = "colSTATUSHistory";
             this.colSTATUSHistory.Visible = true;
+        }
+
+        private void InitializeComponentPart4()
+        {
             this.colSTATUSHistory.VisibleIndex = 7;
             this.colSTATUSHistory.Width = 70;
             this.colINV_ADD_CODEHistorical.Caption = "Add. Code";
             this.colINV_ADD_CODEHistorical.FieldName = "INV_ADD_CODE";
             this.colINV_ADD_CODEHistorical.Name = "colINV_ADD_CODEHistorical";
             this.colINV_FLAG_CODEHistorical.Caption = "Flag Code";
-        }
-
-        private void InitializeComponentPart4()
-        {
             this.colINV_FLAG_CODEHistorical.FieldName = "INV_FLAG_CODE";
             this.colINV_FLAG_CODEHistorical.Name = "colINV_FLAG_CODEHistorical";
             this.InventoryBLK_OFFSET_ENDHistorical.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dsSectionDataDetail, "INVENTORY.BLK_OFFSET_END", true));
@@ -2135,7 +2144,6 @@ namespace PMS
             this.colRUT_DATE.Visible = true;
             this.colRUT_DATE.VisibleIndex = 0;
             this.imageList3.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList3.Images.SetKeyName(0, "");
             this.oleDbConnection1.ConnectionString = "Provider=SQLNCLI11;Data Source=localhost;Integrated Security=SSPI;Initial Catalog" +
     "=DemoCity_PMS";
             this.daFWD.DeleteCommand = this.cmdFWD_Delete;
@@ -2209,6 +2217,44 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("YEAR_CONS", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "YEAR_CONS")});
+            this.daOtherPlanningIssues.DeleteCommand = this.cmdPlanningIssues_Delete;
+            this.daOtherPlanningIssues.InsertCommand = this.cmdPlanningIssues_Insert;
+            this.daOtherPlanningIssues.SelectCommand = this.cmdPlanningIssues_Select;
+            this.daOtherPlanningIssues.UpdateCommand = this.cmdPlanningIssues_Update;
+            this.cmdPlanningIssues_Delete.CommandText = "DELETE FROM OTHER_PLANNING_ISSUES\r\nWHERE     (str_idx = ?) AND (blk_idx = ?) A" +
+    "ND (date_entered = ?)";
+            this.cmdPlanningIssues_Delete.Connection = this.oleDbConnection3;
+            this.cmdPlanningIssues_Delete.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("str_idx", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "str_idx", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("blk_idx", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "blk_idx", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("date_entered", System.Data.OleDb.OleDbType.DBTimeStamp, 8, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "date_entered", System.Data.DataRowVersion.Original, null)});
+            this.cmdPlanningIssues_Insert.CommandText = "INSERT INTO OTHER_PLANNING_ISSUES\r\n                      (str_idx, blk_idx, d" +
+    "ate_entered, descript, date_retired, works_prog)\r\nVALUES     (?,?,?,?,?,?)";
+            this.cmdPlanningIssues_Insert.Connection = this.oleDbConnection3;
+            this.cmdPlanningIssues_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("str_idx", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "str_idx", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("blk_idx", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "blk_idx", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("date_entered", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "date_entered"),
+            new System.Data.OleDb.OleDbParameter("descript", System.Data.OleDb.OleDbType.VarChar, 100, "descript"),
+            new System.Data.OleDb.OleDbParameter("date_retired", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "date_retired"),
+            new System.Data.OleDb.OleDbParameter("works_prog", System.Data.OleDb.OleDbType.VarChar, 1, "works_prog")});
+            this.cmdPlanningIssues_Select.CommandText = "SELECT * FROM OTHER_PLANNING_ISSUES WHERE STR_IDX=? AND BLK_IDX=?";
+            this.cmdPlanningIssues_Select.Connection = this.oleDbConnection3;
+            this.cmdPlanningIssues_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("str_idx", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "str_idx", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("blk_idx", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "blk_idx", System.Data.DataRowVersion.Current, null)});
+            this.cmdPlanningIssues_Update.CommandText = "UPDATE OTHER_PLANNING_ISSUES SET str_idx = ?, blk_idx = ?, date_entered = ?, descript = ?, date_retired = ?, works_prog = ? WHERE (str_idx = ?) AND (blk_idx = ?) AND (date_entered = ?)";
+            this.cmdPlanningIssues_Update.Connection = this.oleDbConnection3;
+            this.cmdPlanningIssues_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("str_idx", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "str_idx", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("blk_idx", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "blk_idx", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("date_entered", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "date_entered"),
+            new System.Data.OleDb.OleDbParameter("descript", System.Data.OleDb.OleDbType.VarChar, 100, "descript"),
+            new System.Data.OleDb.OleDbParameter("date_retired", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "date_retired"),
+            new System.Data.OleDb.OleDbParameter("works_prog", System.Data.OleDb.OleDbType.VarChar, 1, "works_prog"),
+            new System.Data.OleDb.OleDbParameter("Original_str_idx", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "str_idx", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_blk_idx", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "blk_idx", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_date_entered", System.Data.OleDb.OleDbType.DBTimeStamp, 8, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "date_entered", System.Data.DataRowVersion.Original, null)});
             this.daDeflection.DeleteCommand = this.cmdDeflection_Delete;
             this.daDeflection.InsertCommand = this.cmdDeflection_Insert;
             this.daDeflection.SelectCommand = this.cmdDeflection_Select;
@@ -2239,6 +2285,7 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_DFL_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "DFL_DATE", System.Data.DataRowVersion.Original, null)});
+            this.cmdDeflection_Insert.CommandText = @"INSERT INTO [DEFLECTION] ([STR_IDX], [BLK_IDX], [DFL_DATE], [METHOD], [DEFLECT], [BEM_MEAN_L], [BEM_MEAN_C], [BEM_MEAN_R], [BEM_MDEV_L], [BEM_MDEV_C], [BEM_MDEV_R], [BEM_CURV_L], [BEM_CURV_C], [BEM_CURV_R], [BEM_CDEV_L], [BEM_CDEV_C], [BEM_CDEV_R]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this.cmdDeflection_Insert.Connection = this.oleDbConnection3;
             this.cmdDeflection_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2258,10 +2305,12 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("BEM_CDEV_L", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(2)), "BEM_CDEV_L", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BEM_CDEV_C", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(2)), "BEM_CDEV_C", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BEM_CDEV_R", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(2)), "BEM_CDEV_R", System.Data.DataRowVersion.Current, null)});
+            this.cmdDeflection_Select.CommandText = @"SELECT STR_IDX, BLK_IDX, DFL_DATE, METHOD, DEFLECT, BEM_MEAN_L, BEM_MEAN_C, BEM_MEAN_R, BEM_MDEV_L, BEM_MDEV_C, BEM_MDEV_R, BEM_CURV_L, BEM_CURV_C, BEM_CURV_R, BEM_CDEV_L, BEM_CDEV_C, BEM_CDEV_R FROM DEFLECTION WHERE (STR_IDX = ?) AND (BLK_IDX = ?)";
             this.cmdDeflection_Select.Connection = this.oleDbConnection3;
             this.cmdDeflection_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdDeflection_Update.CommandText = @"UPDATE [DEFLECTION] SET [STR_IDX] = ?, [BLK_IDX] = ?, [DFL_DATE] = ?, [METHOD] = ?, [DEFLECT] = ?, [BEM_MEAN_L] = ?, [BEM_MEAN_C] = ?, [BEM_MEAN_R] = ?, [BEM_MDEV_L] = ?, [BEM_MDEV_C] = ?, [BEM_MDEV_R] = ?, [BEM_CURV_L] = ?, [BEM_CURV_C] = ?, [BEM_CURV_R] = ?, [BEM_CDEV_L] = ?, [BEM_CDEV_C] = ?, [BEM_CDEV_R] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([DFL_DATE] = ?))";
             this.cmdDeflection_Update.Connection = this.oleDbConnection3;
             this.cmdDeflection_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2297,6 +2346,7 @@ namespace PMS
                         new System.Data.Common.DataColumnMapping("EffectiveTo", "EffectiveTo"),
                         new System.Data.Common.DataColumnMapping("COMMENT1", "COMMENT1")})});
             this.daMiscellaneous.UpdateCommand = this.cmdMiscellaneous_Update;
+            this.cmdMiscellaneous_Delete.CommandText = @"DELETE FROM [MISCELLANEOUS] WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([CATEGORY] = ?) AND ([TYPE] = ?) AND ([EffectiveFrom] = ?) AND ((? = 1 AND [EffectiveTo] IS NULL) OR ([EffectiveTo] = ?)) AND ((? = 1 AND [COMMENT1] IS NULL) OR ([COMMENT1] = ?)))";
             this.cmdMiscellaneous_Delete.Connection = this.oleDbConnection1;
             this.cmdMiscellaneous_Delete.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
@@ -2326,6 +2376,7 @@ namespace PMS
             this.cmdMiscellaneous_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdMiscellaneous_Update.CommandText = @"UPDATE [MISCELLANEOUS] SET [STR_IDX] = ?, [BLK_IDX] = ?, [CATEGORY] = ?, [TYPE] = ?, [EffectiveFrom] = ?, [EffectiveTo] = ?, [COMMENT1] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([CATEGORY] = ?) AND ([TYPE] = ?) AND ([EffectiveFrom] = ?) AND ((? = 1 AND [EffectiveTo] IS NULL) OR ([EffectiveTo] = ?)) AND ((? = 1 AND [COMMENT1] IS NULL) OR ([COMMENT1] = ?)))";
             this.cmdMiscellaneous_Update.Connection = this.oleDbConnection1;
             this.cmdMiscellaneous_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2410,6 +2461,7 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_STR_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "STR_DATE", System.Data.DataRowVersion.Original, null)});
+            this.cmdStructNum_Insert.CommandText = @"INSERT INTO [STRUCT_NUM] ([STR_IDX], [BLK_IDX], [STR_DATE], [METHOD], [STR_NO], [STR_NO_MEAN_L], [STR_NO_MEAN_C], [STR_NO_MEAN_R], [STR_NO_MDEV_L], [STR_NO_MDEV_C], [STR_NO_MDEV_R], [ACCURACY_FLAG], [NotModel], [ModelledOn]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this.cmdStructNum_Insert.Connection = this.oleDbConnection1;
             this.cmdStructNum_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2426,10 +2478,12 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("ACCURACY_FLAG", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(1)), ((byte)(0)), "ACCURACY_FLAG", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("NotModel", System.Data.OleDb.OleDbType.Char, 0, "NotModel"),
             new System.Data.OleDb.OleDbParameter("ModelledOn", System.Data.OleDb.OleDbType.DBDate, 0, "ModelledOn")});
+            this.cmdStructNum_Select.CommandText = @"SELECT STR_IDX, BLK_IDX, STR_DATE, METHOD, STR_NO, STR_NO_MEAN_L, STR_NO_MEAN_C, STR_NO_MEAN_R, STR_NO_MDEV_L, STR_NO_MDEV_C, STR_NO_MDEV_R, ACCURACY_FLAG, NotModel, ModelledOn FROM STRUCT_NUM WHERE (STR_IDX = ?) AND (BLK_IDX = ?)";
             this.cmdStructNum_Select.Connection = this.oleDbConnection1;
             this.cmdStructNum_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdStructNum_Update.CommandText = @"UPDATE [STRUCT_NUM] SET [STR_IDX] = ?, [BLK_IDX] = ?, [STR_DATE] = ?, [METHOD] = ?, [STR_NO] = ?, [STR_NO_MEAN_L] = ?, [STR_NO_MEAN_C] = ?, [STR_NO_MEAN_R] = ?, [STR_NO_MDEV_L] = ?, [STR_NO_MDEV_C] = ?, [STR_NO_MDEV_R] = ?, [ACCURACY_FLAG] = ?, [NotModel] = ?, [ModelledOn] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([STR_DATE] = ?))";
             this.cmdStructNum_Update.Connection = this.oleDbConnection1;
             this.cmdStructNum_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2512,6 +2566,7 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_YEAR_CONS", System.Data.OleDb.OleDbType.DBTimeStamp, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "YEAR_CONS", System.Data.DataRowVersion.Original, null)});
+            this.cmdStructures_Insert.CommandText = @"INSERT INTO [STRUCTURES] ([STR_IDX], [BLK_IDX], [YEAR_CONS], [OWC_CODE_C], [OWC_THICK_C], [BASE_CODE_C], [BASE_THICK_C], [SBSE_CODE_C], [SBSE_THICK_C], [ADT_CBR], [SGRD_CODE], [SGRD_CBR], [SGRD_DATE], [OWC_CODE_L], [OWC_THICK_L], [BASE_CODE_L], [BASE_THICK_L], [SBSE_CODE_L], [SBSE_THICK_L], [OWC_CODE_R], [OWC_THICK_R], [BASE_CODE_R], [BASE_THICK_R], [METHOD], [SBSE_CODE_R], [SBSE_THICK_R], [SGRD_DEPTH1], [SGRD_DDBA1], [SGRD_DEPTH2], [SGRD_DDBA2], [SGRD_DEPTH3], [SGRD_DDBA3], [NOTES1], [NOTES2], [SHOULDER_L_WIDTH], [SEALED_WIDTH], [SHOULDER_R_WIDTH], [PAV_DISPOSAL_DATE], [SUR_DISPOSAL_DATE], [SURF_ACTUAL_COST], [SHLDR_L_DISPOSAL_DATE], [SHLDR_R_DISPOSAL_DATE], [DOCUMENT_LINK], [ACCURACY_FLAG], [ACCURACY_FLAG_PAV_AGE], [ACCURACY_FLAG_SUR_AGE], [PAV_ACTUAL_COST], [LOCATION_FACTOR_PAV], [LOCATION_FACTOR_SUR], [CAP_LAYER_THICK]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this.cmdStructures_Insert.Connection = this.oleDbConnection3;
             this.cmdStructures_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2569,6 +2624,7 @@ namespace PMS
             this.cmdStructures_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdStructures_Update.CommandText = "UPDATE [STRUCTURES] SET [STR_IDX] = ?, [BLK_IDX] = ?, [YEAR_CONS] = ?, [OWC_CODE_C] = ?, [OWC_THICK_C] = ?, [BASE_CODE_C] = ?, [BASE_THICK_C] = ?, [SBSE_CODE_C] = ?, [SBSE_THICK_C] = ?, [ADT_CBR] = ?, [SGRD_CODE] = ?, [SGRD_CBR] = ?, [SGRD_DATE] = ?, [OWC_CODE_L] = ?, [OWC_THICK_L] = ?, [BASE_CODE_L] = ?, [BASE_THICK_L] = ?, [SBSE_CODE_L] = ?, [SBSE_THICK_L] = ?, [OWC_CODE_R] = ?, [OWC_THICK_R] = ?, [BASE_CODE_R] = ?, [BASE_THICK_R] = ?, [METHOD] = ?, [SBSE_CODE_R] = ?, [SBSE_THICK_R] = ?, [SGRD_DEPTH1] = ?, [SGRD_DDBA1] = ?, [SGRD_DEPTH2] = ?, [SGRD_DDBA2] = ?, [SGRD_DEPTH3] = ?, [SGRD_DDBA3] = ?, [NOTES1] = ?, [NOTES2] = ?, [SHOULDER_L_WIDTH] = ?, [SEALED_WIDTH] = ?, [SHOULDER_R_WIDTH] = ?, [PAV_DISPOSAL_DATE] = ?, [SUR_DISPOSAL_DATE] = ?, [SURF_ACTUAL_COST] = ?, [SHLDR_L_DISPOSAL_DATE] = ?, [SHLDR_R_DISPOSAL_DATE] = ?, [DOCUMENT_LINK] = ?, [ACCURACY_FLAG] = ?, [ACCURACY_FLAG_PAV_AGE] = ?, [ACCURACY_FLAG_SUR_AGE] = ?, [PAV_ACTUAL_COST] = ?, [LOCATION_FACTOR_PAV] = ?, [LOCATION_FACTOR_SUR] = ?, [CAP_LAYER_THICK] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([YEAR_CONS] = ?))";
             this.cmdStructures_Update.Connection = this.oleDbConnection3;
             this.cmdStructures_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2654,6 +2710,7 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_T_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "T_DATE", System.Data.DataRowVersion.Original, null)});
+            this.cmdTreatmentHistory_Insert.CommandText = @"INSERT INTO [TREAT_HIST] ([STR_IDX], [BLK_IDX], [LCR], [T_DATE], [T_CODE], [THICK], [PREV_ALL_CRACK], [PREV_WIDE_CRACK], [MODEL], [OK], [REFERENCE], [DOCUMENT_LINK], [COMMENTS], [ACTUAL_COST], [ACCURACY_FLAG_SUR_AGE], [LOCATION_FACTOR], [DISPOSAL_DATE]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this.cmdTreatmentHistory_Insert.Connection = this.oleDbConnection3;
             this.cmdTreatmentHistory_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2673,10 +2730,12 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("ACCURACY_FLAG_SUR_AGE", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(1)), ((byte)(0)), "ACCURACY_FLAG_SUR_AGE", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("LOCATION_FACTOR", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(5)), "LOCATION_FACTOR", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("DISPOSAL_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, "DISPOSAL_DATE")});
+            this.cmdTreatmentHistory_Select.CommandText = @"SELECT STR_IDX, BLK_IDX, LCR, T_DATE, T_CODE, THICK, PREV_ALL_CRACK, PREV_WIDE_CRACK, MODEL, OK, REFERENCE, DOCUMENT_LINK, COMMENTS, ACTUAL_COST, ACCURACY_FLAG_SUR_AGE, LOCATION_FACTOR, DISPOSAL_DATE FROM TREAT_HIST WHERE (STR_IDX = ?) AND (BLK_IDX = ?)";
             this.cmdTreatmentHistory_Select.Connection = this.oleDbConnection3;
             this.cmdTreatmentHistory_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdTreatmentHistory_Update.CommandText = @"UPDATE [TREAT_HIST] SET [STR_IDX] = ?, [BLK_IDX] = ?, [LCR] = ?, [T_DATE] = ?, [T_CODE] = ?, [THICK] = ?, [PREV_ALL_CRACK] = ?, [PREV_WIDE_CRACK] = ?, [MODEL] = ?, [OK] = ?, [REFERENCE] = ?, [DOCUMENT_LINK] = ?, [COMMENTS] = ?, [ACTUAL_COST] = ?, [ACCURACY_FLAG_SUR_AGE] = ?, [LOCATION_FACTOR] = ?, [DISPOSAL_DATE] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([T_DATE] = ?))";
             this.cmdTreatmentHistory_Update.Connection = this.oleDbConnection3;
             this.cmdTreatmentHistory_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2725,6 +2784,7 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("Original_RUT_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "RUT_DATE", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null)});
+            this.cmdRutting_Insert.CommandText = @"INSERT INTO [RUTTING] ([RUT_DATE], [METHOD], [RUT_MEAN], [RUT_DEV], [RUT_MEAN_L], [RUT_MEAN_C], [RUT_MEAN_R], [RUT_DEV_L], [RUT_DEV_C], [RUT_DEV_R], [STR_IDX], [BLK_IDX], [ACCURACY_FLAG]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this.cmdRutting_Insert.Connection = this.oleDbConnection3;
             this.cmdRutting_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("RUT_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, "RUT_DATE"),
@@ -2740,10 +2800,12 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("ACCURACY_FLAG", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(1)), ((byte)(0)), "ACCURACY_FLAG", System.Data.DataRowVersion.Current, null)});
+            this.cmdRutting_Select.CommandText = @"SELECT RUT_DATE, METHOD, RUT_MEAN, RUT_DEV, RUT_MEAN_L, RUT_MEAN_C, RUT_MEAN_R, RUT_DEV_L, RUT_DEV_C, RUT_DEV_R, STR_IDX, BLK_IDX, ACCURACY_FLAG FROM RUTTING WHERE (STR_IDX = ?) AND (BLK_IDX = ?)";
             this.cmdRutting_Select.Connection = this.oleDbConnection3;
             this.cmdRutting_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdRutting_Update.CommandText = @"UPDATE [RUTTING] SET [RUT_DATE] = ?, [METHOD] = ?, [RUT_MEAN] = ?, [RUT_DEV] = ?, [RUT_MEAN_L] = ?, [RUT_MEAN_C] = ?, [RUT_MEAN_R] = ?, [RUT_DEV_L] = ?, [RUT_DEV_C] = ?, [RUT_DEV_R] = ?, [STR_IDX] = ?, [BLK_IDX] = ?, [ACCURACY_FLAG] = ? WHERE (([RUT_DATE] = ?) AND ([STR_IDX] = ?) AND ([BLK_IDX] = ?))";
             this.cmdRutting_Update.Connection = this.oleDbConnection3;
             this.cmdRutting_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("RUT_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, "RUT_DATE"),
@@ -2801,10 +2863,12 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("ACCURACY_FLAG", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(1)), ((byte)(0)), "ACCURACY_FLAG", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("MODELED", System.Data.OleDb.OleDbType.VarChar, 0, "MODELED"),
             new System.Data.OleDb.OleDbParameter("NOTMODEL", System.Data.OleDb.OleDbType.WChar, 0, "NOTMODEL")});
+            this.cmdPercentDefects_Select.CommandText = @"SELECT * FROM PERCENT_DEFECTS WHERE (BLK_IDX = ?) AND (STR_IDX = ?)";
             this.cmdPercentDefects_Select.Connection = this.oleDbConnection3;
             this.cmdPercentDefects_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdPercentDefects_Update.CommandText = @"UPDATE [PERCENT_DEFECTS] SET [STR_IDX] = ?, [BLK_IDX] = ?, [DEFLECT_ID] = ?, [SURVEY_DATE] = ?, [SEV1_AREA] = ?, [SEV2_AREA] = ?, [SEV3_AREA] = ?, [ACCURACY_FLAG] = ?, [MODELED] = ?, [NOTMODEL] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([DEFLECT_ID] = ?) AND ([SURVEY_DATE] = ?))";
             this.cmdPercentDefects_Update.Connection = this.oleDbConnection3;
             this.cmdPercentDefects_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2835,6 +2899,7 @@ namespace PMS
                         new System.Data.Common.DataColumnMapping("NotModel", "NotModel"),
                         new System.Data.Common.DataColumnMapping("ModelledOn", "ModelledOn")})});
             this.daTexture.UpdateCommand = this.cmdTexture_Update;
+            this.cmdTexture_Delete.CommandText = @"DELETE FROM [TEXTURE] WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([SURVEY_DATE] = ?) AND ((? = 1 AND [TEXTURE_DEPTH] IS NULL) OR ([TEXTURE_DEPTH] = ?)) AND ((? = 1 AND [METHOD] IS NULL) OR ([METHOD] = ?)) AND ((? = 1 AND [ACCURACY_FLAG] IS NULL) OR ([ACCURACY_FLAG] = ?)) AND ([NotModel] = ?) AND ((? = 1 AND [ModelledOn] IS NULL) OR ([ModelledOn] = ?)))";
             this.cmdTexture_Delete.Connection = this.oleDbConnection1;
             this.cmdTexture_Delete.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
@@ -2868,6 +2933,7 @@ namespace PMS
             this.cmdTexture_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdTexture_Update.CommandText = @"UPDATE [TEXTURE] SET [STR_IDX] = ?, [BLK_IDX] = ?, [SURVEY_DATE] = ?, [TEXTURE_DEPTH] = ?, [METHOD] = ?, [ACCURACY_FLAG] = ?, [NotModel] = ?, [ModelledOn] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([SURVEY_DATE] = ?) AND ((? = 1 AND [TEXTURE_DEPTH] IS NULL) OR ([TEXTURE_DEPTH] = ?)) AND ((? = 1 AND [METHOD] IS NULL) OR ([METHOD] = ?)) AND ((? = 1 AND [ACCURACY_FLAG] IS NULL) OR ([ACCURACY_FLAG] = ?)) AND ([NotModel] = ?) AND ((? = 1 AND [ModelledOn] IS NULL) OR ([ModelledOn] = ?)))";
             this.cmdTexture_Update.Connection = this.oleDbConnection1;
             this.cmdTexture_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2955,6 +3021,7 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_RGH_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "RGH_DATE", System.Data.DataRowVersion.Original, null)});
+            this.cmdRoughness_Insert.CommandText = @"INSERT INTO [ROUGHNESS] ([STR_IDX], [BLK_IDX], [RGH_DATE], [METHOD], [RGH_MEAN], [RGH_CCL_L], [RGH_CCL_C], [RGH_CCL_R], [COMMENT], [ACCURACY_FLAG], [NotModel], [ModelledOn]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this.cmdRoughness_Insert.Connection = this.oleDbConnection1;
             this.cmdRoughness_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2969,10 +3036,12 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("ACCURACY_FLAG", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(1)), ((byte)(0)), "ACCURACY_FLAG", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("NotModel", System.Data.OleDb.OleDbType.Char, 0, "NotModel"),
             new System.Data.OleDb.OleDbParameter("ModelledOn", System.Data.OleDb.OleDbType.DBDate, 0, "ModelledOn")});
+            this.cmdRoughness_Select.CommandText = @"SELECT STR_IDX, BLK_IDX, RGH_DATE, METHOD, RGH_MEAN, RGH_CCL_L, RGH_CCL_C, RGH_CCL_R, COMMENT, ACCURACY_FLAG, NotModel, ModelledOn FROM ROUGHNESS WHERE (STR_IDX = ?) AND (BLK_IDX = ?)";
             this.cmdRoughness_Select.Connection = this.oleDbConnection1;
             this.cmdRoughness_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdRoughness_Update.CommandText = @"UPDATE [ROUGHNESS] SET [STR_IDX] = ?, [BLK_IDX] = ?, [RGH_DATE] = ?, [METHOD] = ?, [RGH_MEAN] = ?, [RGH_CCL_L] = ?, [RGH_CCL_C] = ?, [RGH_CCL_R] = ?, [COMMENT] = ?, [ACCURACY_FLAG] = ?, [NotModel] = ?, [ModelledOn] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([RGH_DATE] = ?))";
             this.cmdRoughness_Update.Connection = this.oleDbConnection1;
             this.cmdRoughness_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -2990,6 +3059,53 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_RGH_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "RGH_DATE", System.Data.DataRowVersion.Original, null)});
+            this.daImagesInventory.DeleteCommand = this.cmdImagesInventory_Delete;
+            this.daImagesInventory.InsertCommand = this.cmdImagesInventory_Insert;
+            this.daImagesInventory.SelectCommand = this.cmdImagesInventory_Select;
+            this.daImagesInventory.UpdateCommand = this.cmdImagesInventory_Update;
+            this.cmdImagesInventory_Delete.CommandText = @"DELETE FROM IMAGES_INVENTORY
+WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (ITEM_IDX = ?) AND (SURVEY_DATE = ?)";
+            this.cmdImagesInventory_Delete.Connection = this.oleDbConnection3;
+            this.cmdImagesInventory_Delete.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("ITEM_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(6)), ((byte)(0)), "ITEM_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("SURVEY_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SURVEY_DATE", System.Data.DataRowVersion.Original, null)});
+            this.cmdImagesInventory_Insert.CommandText = @"INSERT INTO IMAGES_INVENTORY
+                      (STR_IDX, BLK_IDX, ITEM_IDX, SURVEY_DATE, IMGDIR, IMGNAME)
+VALUES     (?,?,?,?,?,?)";
+            this.cmdImagesInventory_Insert.Connection = this.oleDbConnection3;
+            this.cmdImagesInventory_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("ITEM_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(6)), ((byte)(0)), "ITEM_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("SURVEY_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "SURVEY_DATE"),
+            new System.Data.OleDb.OleDbParameter("IMGDIR", System.Data.OleDb.OleDbType.VarChar, 200, "IMGDIR"),
+            new System.Data.OleDb.OleDbParameter("IMGNAME", System.Data.OleDb.OleDbType.VarChar, 50, "IMGNAME")});
+            this.cmdImagesInventory_Select.CommandText = @"SELECT     STR_IDX, BLK_IDX, ITEM_IDX, SURVEY_DATE, IMGDIR, IMGNAME
+FROM         IMAGES_INVENTORY
+WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (ITEM_IDX = ?) AND (SURVEY_DATE = ?)";
+            this.cmdImagesInventory_Select.Connection = this.oleDbConnection3;
+            this.cmdImagesInventory_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("ITEM_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(6)), ((byte)(0)), "ITEM_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("SURVEY_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "SURVEY_DATE")});
+            this.cmdImagesInventory_Update.CommandText = "UPDATE IMAGES_INVENTORY SET STR_IDX = ?, BLK_IDX = ?, ITEM_IDX = ?, SURVEY_DATE = ?, IMGDIR = ?, IMGNAME = ? WHERE (STR_IDX = ?) AND (BLK_IDX = ?) AND (ITEM_IDX = ?) AND (SURVEY_DATE = ?) AND (IMGDIR = ?) AND (IMGNAME = ?)";
+            this.cmdImagesInventory_Update.Connection = this.oleDbConnection3;
+            this.cmdImagesInventory_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("ITEM_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(6)), ((byte)(0)), "ITEM_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("SURVEY_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "SURVEY_DATE"),
+            new System.Data.OleDb.OleDbParameter("IMGDIR", System.Data.OleDb.OleDbType.VarChar, 200, "IMGDIR"),
+            new System.Data.OleDb.OleDbParameter("IMGNAME", System.Data.OleDb.OleDbType.VarChar, 50, "IMGNAME"),
+            new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_ITEM_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(6)), ((byte)(0)), "ITEM_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_SURVEY_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SURVEY_DATE", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_IMGDIR", System.Data.OleDb.OleDbType.VarChar, 200, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "IMGDIR", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_IMGNAME", System.Data.OleDb.OleDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "IMGNAME", System.Data.DataRowVersion.Original, null)});
             this.daInventoryCondition.DeleteCommand = this.oleDbCommand35;
             this.daInventoryCondition.InsertCommand = this.oleDbCommand36;
             this.daInventoryCondition.SelectCommand = this.oleDbCommand23;
@@ -3031,6 +3147,52 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_ITEM_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(6)), ((byte)(0)), "ITEM_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_SURVEY_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SURVEY_DATE", System.Data.DataRowVersion.Original, null)});
+            this.daEarthWorks.DeleteCommand = this.cmdEarthworks_Delete;
+            this.daEarthWorks.InsertCommand = this.cmdEarthworks_Insert;
+            this.daEarthWorks.SelectCommand = this.cmdEarthworks_Select;
+            this.daEarthWorks.UpdateCommand = this.cmdEarthworks_Update;
+            this.cmdEarthworks_Delete.CommandText = "DELETE FROM EARTHWORKS WHERE STR_IDX=? AND BLK_IDX=? AND CONSTRUCTION_DATE=?";
+            this.cmdEarthworks_Delete.Connection = this.oleDbConnection3;
+            this.cmdEarthworks_Delete.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("CONSTRUCTION_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CONSTRUCTION_DATE", System.Data.DataRowVersion.Original, null)});
+            this.cmdEarthworks_Insert.CommandText = "INSERT INTO EARTHWORKS (STR_IDX, BLK_IDX, CONSTRUCTION_DATE, CUT_VOL, CUT_CODE, FILL_VOL, FILL_CODE, METHOD_CODE, DISPOSAL_DATE, LOCATION_FACTOR) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            this.cmdEarthworks_Insert.Connection = this.oleDbConnection3;
+            this.cmdEarthworks_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("CONSTRUCTION_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, "CONSTRUCTION_DATE"),
+            new System.Data.OleDb.OleDbParameter("CUT_VOL", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(1)), "CUT_VOL", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("CUT_CODE", System.Data.OleDb.OleDbType.VarChar, 4, "CUT_CODE"),
+            new System.Data.OleDb.OleDbParameter("FILL_VOL", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(1)), "FILL_VOL", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("FILL_CODE", System.Data.OleDb.OleDbType.VarChar, 4, "FILL_CODE"),
+            new System.Data.OleDb.OleDbParameter("METHOD_CODE", System.Data.OleDb.OleDbType.VarChar, 10, "METHOD_CODE"),
+            new System.Data.OleDb.OleDbParameter("DISPOSAL_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, "DISPOSAL_DATE"),
+            new System.Data.OleDb.OleDbParameter("LOCATION_FACTOR", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(3)), "LOCATION_FACTOR", System.Data.DataRowVersion.Current, null)});
+            this.cmdEarthworks_Select.CommandText = "SELECT * FROM EARTHWORKS WHERE STR_IDX=? AND BLK_IDX=?";
+            this.cmdEarthworks_Select.Connection = this.oleDbConnection3;
+        }
+
+        private void InitializeComponentPart5()
+        {
+            this.cmdEarthworks_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdEarthworks_Update.CommandText = "UPDATE EARTHWORKS SET CONSTRUCTION_DATE=?, CUT_VOL=?, CUT_CODE=?, FILL_VOL=?, FILL_CODE=?, METHOD_CODE=?, DISPOSAL_DATE=?, LOCATION_FACTOR=? WHERE STR_IDX=? AND BLK_IDX=? AND CONSTRUCTION_DATE=?";
+            this.cmdEarthworks_Update.Connection = this.oleDbConnection3;
+            this.cmdEarthworks_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("CONSTRUCTION_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, "CONSTRUCTION_DATE"),
+            new System.Data.OleDb.OleDbParameter("CUT_VOL", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(1)), "CUT_VOL", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("CUT_CODE", System.Data.OleDb.OleDbType.VarChar, 0, "CUT_CODE"),
+            new System.Data.OleDb.OleDbParameter("FILL_VOL", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(1)), "FILL_VOL", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("FILL_CODE", System.Data.OleDb.OleDbType.VarChar, 0, "FILL_CODE"),
+            new System.Data.OleDb.OleDbParameter("METHOD_CODE", System.Data.OleDb.OleDbType.VarChar, 0, "METHOD_CODE"),
+            new System.Data.OleDb.OleDbParameter("DISPOSAL_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, "DISPOSAL_DATE"),
+            new System.Data.OleDb.OleDbParameter("LOCATION_FACTOR", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(3)), "LOCATION_FACTOR", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_CONSTRUCTION_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CONSTRUCTION_DATE", System.Data.DataRowVersion.Original, null)});
             this.daInventory.DeleteCommand = this.cmdInventory_Delete;
             this.daInventory.InsertCommand = this.cmdInventory_Insert;
             this.daInventory.SelectCommand = this.cmdInventory_Select;
@@ -3068,6 +3230,7 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_ITEM_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(6)), ((byte)(0)), "ITEM_IDX", System.Data.DataRowVersion.Original, null)});
+            this.cmdInventory_Insert.CommandText = @"INSERT INTO [INVENTORY_V5] ([STR_IDX], [BLK_IDX], [ITEM_IDX], [INSTALL_DATE], [INV_ITEM_CODE], [INV_TYPE_CODE], [BLK_SIDE], [BLK_CHN_ST], [BLK_CHN_END], [DIMENSION], [INV_FLAG_CODE], [INV_ADD_CODE], [INTEGER_VALUE], [REAL_VALUE], [BLK_OFFSET], [BLK_OFFSET_END], [BLK_HOUSE_ST], [BLK_HOUSE_END], [COMMENTS], [REF_DATE], [IS_MODIFIED], [DISPOSAL_DATE], [CORP_ASSET_ID], [GISFeature_ID]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this.cmdInventory_Insert.Connection = this.oleDbConnection3;
             this.cmdInventory_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -3094,10 +3257,12 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("DISPOSAL_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, "DISPOSAL_DATE"),
             new System.Data.OleDb.OleDbParameter("CORP_ASSET_ID", System.Data.OleDb.OleDbType.VarChar, 0, "CORP_ASSET_ID"),
             new System.Data.OleDb.OleDbParameter("GISFeature_ID", System.Data.OleDb.OleDbType.Integer, 0, "GISFeature_ID")});
+            this.cmdInventory_Select.CommandText = @"SELECT STR_IDX, BLK_IDX, ITEM_IDX, INSTALL_DATE, INV_ITEM_CODE, INV_TYPE_CODE, BLK_SIDE, BLK_CHN_ST, BLK_CHN_END, DIMENSION, INV_FLAG_CODE, INV_ADD_CODE, INTEGER_VALUE, REAL_VALUE, BLK_OFFSET, BLK_OFFSET_END, BLK_HOUSE_ST, BLK_HOUSE_END, COMMENTS, REF_DATE, IS_MODIFIED, DISPOSAL_DATE, CORP_ASSET_ID, GISFeature_ID FROM INVENTORY_V5 WHERE (STR_IDX = ?) AND (BLK_IDX = ?)";
             this.cmdInventory_Select.Connection = this.oleDbConnection3;
             this.cmdInventory_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdInventory_Update.CommandText = @"UPDATE [INVENTORY_V5] SET [STR_IDX] = ?, [BLK_IDX] = ?, [ITEM_IDX] = ?, [INSTALL_DATE] = ?, [INV_ITEM_CODE] = ?, [INV_TYPE_CODE] = ?, [BLK_SIDE] = ?, [BLK_CHN_ST] = ?, [BLK_CHN_END] = ?, [DIMENSION] = ?, [INV_FLAG_CODE] = ?, [INV_ADD_CODE] = ?, [INTEGER_VALUE] = ?, [REAL_VALUE] = ?, [BLK_OFFSET] = ?, [BLK_OFFSET_END] = ?, [BLK_HOUSE_ST] = ?, [BLK_HOUSE_END] = ?, [COMMENTS] = ?, [REF_DATE] = ?, [IS_MODIFIED] = ?, [DISPOSAL_DATE] = ?, [CORP_ASSET_ID] = ?, [GISFeature_ID] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([ITEM_IDX] = ?))";
             this.cmdInventory_Update.Connection = this.oleDbConnection3;
             this.cmdInventory_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -3151,6 +3316,7 @@ namespace PMS
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_RESERVE_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "RESERVE_DATE", System.Data.DataRowVersion.Original, null)});
+            this.cmdRoadReserve_Insert.CommandText = @"INSERT INTO [ROAD_RESERVE] ([STR_IDX], [BLK_IDX], [RESERVE_DATE], [RESERVE_WIDTH], [LAND_AREA], [LAND_CODE], [METHOD_CODE], [DISPOSAL_DATE], [ASSET_ID], [Location]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this.cmdRoadReserve_Insert.Connection = this.oleDbConnection3;
             this.cmdRoadReserve_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -3168,6 +3334,7 @@ namespace PMS
             this.cmdRoadReserve_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdRoadReserve_Update.CommandText = @"UPDATE [ROAD_RESERVE] SET [STR_IDX] = ?, [BLK_IDX] = ?, [RESERVE_DATE] = ?, [RESERVE_WIDTH] = ?, [LAND_AREA] = ?, [LAND_CODE] = ?, [METHOD_CODE] = ?, [DISPOSAL_DATE] = ?, [ASSET_ID] = ?, [Location] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([RESERVE_DATE] = ?))";
             this.cmdRoadReserve_Update.Connection = this.oleDbConnection3;
             this.cmdRoadReserve_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -3192,6 +3359,51 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("YEAR_CONS", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "YEAR_CONS")});
+            this.daCrashStatistics.DeleteCommand = this.cmdCrashStats_Delete;
+            this.daCrashStatistics.InsertCommand = this.cmdCrashStats_Insert;
+            this.daCrashStatistics.SelectCommand = this.cmdCrashStats_Select;
+            this.daCrashStatistics.UpdateCommand = this.cmdCrashStats_Update;
+            this.cmdCrashStats_Delete.CommandText = @"DELETE FROM dbo.CRASH_STATS
+WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
+            this.cmdCrashStats_Delete.Connection = this.oleDbConnection3;
+            this.cmdCrashStats_Delete.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("PERIOD", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "PERIOD", System.Data.DataRowVersion.Original, null)});
+            this.cmdCrashStats_Insert.CommandText = @"INSERT INTO dbo.CRASH_STATS
+                      (STR_IDX, BLK_IDX, PERIOD, START_PERIOD, END_PERIOD, FATALITIES, INJURIES, PROPERTY)
+VALUES     (?,?,?,?,?,?,?,?)";
+            this.cmdCrashStats_Insert.Connection = this.oleDbConnection3;
+            this.cmdCrashStats_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("PERIOD", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "PERIOD", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("START_PERIOD", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "START_PERIOD"),
+            new System.Data.OleDb.OleDbParameter("END_PERIOD", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "END_PERIOD"),
+            new System.Data.OleDb.OleDbParameter("FATALITIES", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "FATALITIES", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("INJURIES", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "INJURIES", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("PROPERTY", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "PROPERTY", System.Data.DataRowVersion.Current, null)});
+            this.cmdCrashStats_Select.CommandText = @"SELECT     STR_IDX, BLK_IDX, PERIOD, START_PERIOD, END_PERIOD, FATALITIES, INJURIES, PROPERTY
+FROM         dbo.CRASH_STATS
+WHERE     (STR_IDX = ?) AND (BLK_IDX = ?)";
+            this.cmdCrashStats_Select.Connection = this.oleDbConnection3;
+            this.cmdCrashStats_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
+            this.cmdCrashStats_Update.CommandText = @"UPDATE    dbo.CRASH_STATS
+SET              PERIOD = ?, START_PERIOD = ?, END_PERIOD = ?, FATALITIES = ?, INJURIES = ?, PROPERTY = ?
+WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
+            this.cmdCrashStats_Update.Connection = this.oleDbConnection3;
+            this.cmdCrashStats_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
+            new System.Data.OleDb.OleDbParameter("PERIOD", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "PERIOD", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("START_PERIOD", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "START_PERIOD"),
+            new System.Data.OleDb.OleDbParameter("END_PERIOD", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "END_PERIOD"),
+            new System.Data.OleDb.OleDbParameter("FATALITIES", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "FATALITIES", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("INJURIES", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "INJURIES", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("PROPERTY", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "PROPERTY", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
+            new System.Data.OleDb.OleDbParameter("Original_PERIOD", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "PERIOD", System.Data.DataRowVersion.Original, null)});
             this.txtCappingLayerThickness.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCappingLayerThickness.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dsSectionDataDetail, "STRUCTURES.CAP_LAYER_THICK", true));
             this.txtCappingLayerThickness.Location = new System.Drawing.Point(591, 100);
@@ -3231,10 +3443,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             this.cbStructuresAccuracyFlagSurfaceAge.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cbStructuresAccuracyFlagSurfaceAge.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.dsSectionDataDetail, "STRUCTURES.ACCURACY_FLAG_SUR_AGE", true));
             this.cbStructuresAccuracyFlagSurfaceAge.Location = new System.Drawing.Point(822, 399);
-        }
-
-        private void InitializeComponentPart5()
-        {
             this.cbStructuresAccuracyFlagSurfaceAge.Name = "cbStructuresAccuracyFlagSurfaceAge";
             this.cbStructuresAccuracyFlagSurfaceAge.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
@@ -3663,6 +3871,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             gvStructures.GridControl = gcStructures;
             gvStructures.Name = "gvStructures";
             gvStructures.OptionsView.ShowGroupPanel = false;
+        }
+
+        private void InitializeComponentPart6()
+        {
             repositoryItemLookUpEdit18.AutoHeight = false;
             repositoryItemLookUpEdit18.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -3765,11 +3977,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             txtStructuresDocumentLink.Size = new System.Drawing.Size(199, 20);
             txtStructuresDocumentLink.TabIndex = 184;
             gcRoadReserve.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            gcRoadReserve.DataMember = "Table";
-        }
-
-        private void InitializeComponentPart6()
-        {
+            this.gcRoadReserve.DataMember = "ROAD_RESERVE";
             gcRoadReserve.DataSource = this.dsRoadReserve1;
             gcRoadReserve.Location = new System.Drawing.Point(6, 312);
             gcRoadReserve.Name = "gcRoadReserve";
@@ -3777,7 +3985,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             gcRoadReserve.TabIndex = 167;
             gcRoadReserve.UseEmbeddedNavigator = true;
             gcEarthworksData.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-            gcEarthworksData.DataMember = "Table";
+            this.gcEarthworksData.DataMember = "EARTHWORKS";
             gcEarthworksData.DataSource = dsEarthWorksData1;
             gcEarthworksData.Location = new System.Drawing.Point(4, 24);
             gcEarthworksData.Name = "gcEarthworksData";
@@ -4223,6 +4431,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             this.colStructNum_Mean_Centre.Name = "colStructNum_Mean_Centre";
             this.colStructNum_Mean_Centre.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.colStructNum_Mean_Centre.OptionsColumn.FixedWidth = true;
+        }
+
+        private void InitializeComponentPart7()
+        {
             this.colStructNum_Mean_Centre.OptionsFilter.AllowAutoFilter = false;
             this.colStructNum_Mean_Centre.OptionsFilter.AllowFilter = false;
             this.colStructNum_Mean_Centre.Visible = true;
@@ -4322,10 +4534,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             this.colPopup_StructNumDescription.FieldName = "DESCRIPTION";
             this.colPopup_StructNumDescription.Name = "colPopup_StructNumDescription";
             this.colPopup_StructNumDescription.Visible = true;
-        }
-
-        private void InitializeComponentPart7()
-        {
             this.colPopup_StructNumDescription.VisibleIndex = 0;
             this.colStructNum_NotModel.AppearanceHeader.Options.UseTextOptions = true;
             this.colStructNum_NotModel.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -4803,6 +5011,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             this.bgvRutting.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colRuttingDate, DevExpress.Data.ColumnSortOrder.Descending)});
             this.bgvRutting.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.bgvRutting_RowCellStyle);
+        }
+
+        private void InitializeComponentPart8()
+        {
             this.bgvRutting.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.bgvRutting_InitNewRow);
             this.bgvRutting.RowDeleted += new DevExpress.Data.RowDeletedEventHandler(this.bgvRutting_RowDeleted);
             this.bgvRutting.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.bgvRutting_ValidateRow);
@@ -4900,10 +5112,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             this.colRuttingMeanRight.AppearanceHeader.Options.UseTextOptions = true;
             this.colRuttingMeanRight.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colRuttingMeanRight.Caption = "Right";
-        }
-
-        private void InitializeComponentPart8()
-        {
             this.colRuttingMeanRight.DisplayFormat.FormatString = "#0.0";
             this.colRuttingMeanRight.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colRuttingMeanRight.FieldName = "RUT_MEAN_R";
@@ -5347,6 +5555,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             gcDeflection.MainView = bvDeflection;
             gcDeflection.Name = "gcDeflection";
             gcDeflection.Size = new System.Drawing.Size(979, 472);
+        }
+
+        private void InitializeComponentPart9()
+        {
             gcDeflection.TabIndex = 0;
             gcDeflection.UseEmbeddedNavigator = true;
             gcDeflection.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { bvDeflection });
@@ -5444,10 +5656,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             colDeflection_CURV_Left.Name = "colDeflection_CURV_Left";
             colDeflection_CURV_Left.OptionsColumn.FixedWidth = true;
             colDeflection_CURV_Left.Visible = true;
-        }
-
-        private void InitializeComponentPart9()
-        {
             colDeflection_CURV_Left.Width = 50;
             colDeflection_CURV_Centre.AppearanceHeader.Options.UseTextOptions = true;
             colDeflection_CURV_Centre.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -5693,7 +5901,8 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             tpCrashStatistics.Size = new System.Drawing.Size(979, 472);
             ((Control)tpCrashStatistics).Text = "Crash Statistics";
             gcCrashStatistics.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            gcCrashStatistics.DataMember = "Table";
+            this.gcCrashStatistics.DataMember = "CRASH_STATS";
+            gcCrashStatistics.DataSource = dsCrashStatistics;
             gcCrashStatistics.Location = new System.Drawing.Point(15, 15);
             gcCrashStatistics.Name = "gcCrashStatistics";
             gcCrashStatistics.Size = new System.Drawing.Size(948, 438);
@@ -5710,7 +5919,8 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             tpOtherPlanningIssues.Size = new System.Drawing.Size(979, 472);
             ((Control)tpOtherPlanningIssues).Text = "Planning Issues";
             gcOtherPlanningIssues.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            gcOtherPlanningIssues.DataMember = "Table";
+            this.gcOtherPlanningIssues.DataMember = "OTHER_PLANNING_ISSUES";
+            gcOtherPlanningIssues.DataSource = dsOtherPlanningIssues;
             gcOtherPlanningIssues.Location = new System.Drawing.Point(8, 16);
             gcOtherPlanningIssues.Name = "gcOtherPlanningIssues";
             gcOtherPlanningIssues.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[]
@@ -5876,7 +6086,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             this.gcInventoryActive.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.gcInventoryActive.DataMember = "Table";
+            this.gcInventoryActive.DataMember = "INVENTORY_V5";
             this.gcInventoryActive.DataSource = this.dsInventoryV51;
             this.gcInventoryActive.Location = new System.Drawing.Point(8, 41);
             this.gcInventoryActive.MainView = this.gvInventoryActive;
@@ -5907,6 +6117,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             this.gvInventoryActive.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colITEMIDX, DevExpress.Data.ColumnSortOrder.Ascending)});
             this.gvInventoryActive.CustomRowCellEdit += gvInventoryActive_CustomRowCellEdit;
+        }
+
+        private void InitializeComponentPart10()
+        {
             this.gvInventoryActive.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gvInventoryActive_InitNewRow);
             this.gvInventoryActive.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvInventoryActive_FocusedRowChanged);
             this.gvInventoryActive.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gvInventoryActive_CellValueChanged);
@@ -6024,10 +6238,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             this.repositoryItemImageComboBox3.Name = "repositoryItemImageComboBox3";
             this.repositoryItemCheckEdit4.AutoHeight = false;
             this.repositoryItemCheckEdit4.Caption = "Check";
-        }
-
-        private void InitializeComponentPart10()
-        {
             this.repositoryItemCheckEdit4.Name = "repositoryItemCheckEdit4";
             this.repositoryItemCheckEdit4.NullStyle = DevExpress.XtraEditors.Controls.StyleIndeterminate.Grayed;
             this.repositoryItemCheckEdit4.NullText = "<Null>";
@@ -6142,7 +6352,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             this.gcImagesInventory.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.gcImagesInventory.DataMember = "Table";
+            this.gcImagesInventory.DataMember = "IMAGES_INVENTORY";
             this.gcImagesInventory.DataSource = this.dsImagesInventory1;
             this.gcImagesInventory.Location = new System.Drawing.Point(521, 8);
             this.gcImagesInventory.MainView = this.gvImagesInventory;
@@ -6254,8 +6464,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.dsInventoryCondition1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsImagesInventory1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsRoughness)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsOtherPlanningIssues)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsTexture)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsSkid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsCrashStatistics)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.deInventoryINSTALL_DATEHistorical.Properties.CalendarTimeProperties)).EndInit();
@@ -6444,6 +6656,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.gridView4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox2)).EndInit();
             this.tpRoughness.ResumeLayout(false);
+        }
+
+        private void InitializeComponentPart11()
+        {
             ((System.ComponentModel.ISupportInitialize)(this.gcRoughness)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bvRoughness)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpEditRoughness_Method)).EndInit();
@@ -6521,6 +6737,214 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (YEAR_CONS = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.gcVideos)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcImages)).EndInit();
             this.ResumeLayout(false);
+            this.daImages.DeleteCommand = this.cmdImages_Delete;
+            this.daImages.InsertCommand = this.cmdImages_Insert;
+            this.daImages.SelectCommand = this.cmdImages_Select;
+            this.daImages.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "IMAGES", new System.Data.Common.DataColumnMapping[] {
+                    new System.Data.Common.DataColumnMapping("STR_IDX", "STR_IDX"),
+                    new System.Data.Common.DataColumnMapping("BLK_IDX", "BLK_IDX"),
+                    new System.Data.Common.DataColumnMapping("NOTE", "NOTE"),
+                    new System.Data.Common.DataColumnMapping("IMGDIR", "IMGDIR"),
+                    new System.Data.Common.DataColumnMapping("IMGNAME", "IMGNAME")})});
+            this.daImages.UpdateCommand = this.cmdImages_Update;
+            this.cmdImages_Delete.CommandText = "DELETE FROM IMAGES WHERE (BLK_IDX = ?) AND (IMGDIR = ?) AND (IMGNAME = ?) AND (S" +
+    "TR_IDX = ?) AND (NOTE = ? OR ? IS NULL AND NOTE IS NULL)";
+            this.cmdImages_Delete.Connection = this.oleDbConnection3;
+            this.cmdImages_Delete.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null));
+            this.cmdImages_Delete.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_IMGDIR", System.Data.OleDb.OleDbType.VarChar, 200, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "IMGDIR", System.Data.DataRowVersion.Original, null));
+            this.cmdImages_Delete.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_IMGNAME", System.Data.OleDb.OleDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "IMGNAME", System.Data.DataRowVersion.Original, null));
+            this.cmdImages_Delete.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Decimal, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null));
+            this.cmdImages_Delete.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_NOTE", System.Data.OleDb.OleDbType.VarChar, 200, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NOTE", System.Data.DataRowVersion.Original, null));
+            this.cmdImages_Delete.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_NOTE1", System.Data.OleDb.OleDbType.VarChar, 200, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NOTE", System.Data.DataRowVersion.Original, null));
+            this.cmdImages_Insert.CommandText = "INSERT INTO IMAGES(STR_IDX, BLK_IDX, NOTE, IMGDIR, IMGNAME) VALUES (?, ?, ?, ?, ?" +
+    ")";
+            this.cmdImages_Insert.Connection = this.oleDbConnection3;
+            this.cmdImages_Insert.Parameters.Add(new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Decimal, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdImages_Insert.Parameters.Add(new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdImages_Insert.Parameters.Add(new System.Data.OleDb.OleDbParameter("NOTE", System.Data.OleDb.OleDbType.VarChar, 200, "NOTE"));
+            this.cmdImages_Insert.Parameters.Add(new System.Data.OleDb.OleDbParameter("IMGDIR", System.Data.OleDb.OleDbType.VarChar, 200, "IMGDIR"));
+            this.cmdImages_Insert.Parameters.Add(new System.Data.OleDb.OleDbParameter("IMGNAME", System.Data.OleDb.OleDbType.VarChar, 50, "IMGNAME"));
+            this.cmdImages_Select.CommandText = "SELECT STR_IDX, BLK_IDX, NOTE, IMGDIR, IMGNAME, (IMGDIR + \'\\\' + IMGNAME) AS PATH" +
+    " FROM IMAGES WHERE (STR_IDX=?) AND (BLK_IDX=?)";
+            this.cmdImages_Select.Connection = this.oleDbConnection3;
+            this.cmdImages_Select.Parameters.Add(new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Decimal, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdImages_Select.Parameters.Add(new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdImages_Update.CommandText = "UPDATE IMAGES SET STR_IDX = ?, BLK_IDX = ?, NOTE = ?, IMGDIR = ?, IMGNAME = ? WH" +
+    "ERE (BLK_IDX = ?) AND (IMGDIR = ?) AND (IMGNAME = ?) AND (STR_IDX = ?) AND (NOTE " +
+    "= ? OR ? IS NULL AND NOTE IS NULL)";
+            this.cmdImages_Update.Connection = this.oleDbConnection3;
+            this.cmdImages_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Decimal, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdImages_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdImages_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("NOTE", System.Data.OleDb.OleDbType.VarChar, 200, "NOTE"));
+            this.cmdImages_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("IMGDIR", System.Data.OleDb.OleDbType.VarChar, 200, "IMGDIR"));
+            this.cmdImages_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("IMGNAME", System.Data.OleDb.OleDbType.VarChar, 50, "IMGNAME"));
+            this.cmdImages_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null));
+            this.cmdImages_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_IMGDIR", System.Data.OleDb.OleDbType.VarChar, 200, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "IMGDIR", System.Data.DataRowVersion.Original, null));
+            this.cmdImages_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_IMGNAME", System.Data.OleDb.OleDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "IMGNAME", System.Data.DataRowVersion.Original, null));
+            this.cmdImages_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Decimal, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null));
+            this.cmdImages_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_NOTE", System.Data.OleDb.OleDbType.VarChar, 200, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NOTE", System.Data.DataRowVersion.Original, null));
+            this.cmdImages_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_NOTE1", System.Data.OleDb.OleDbType.VarChar, 200, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "NOTE", System.Data.DataRowVersion.Original, null));
+            this.daVideos.DeleteCommand = this.cmdVideos_Delete;
+            this.daVideos.InsertCommand = this.cmdVideos_Insert;
+            this.daVideos.SelectCommand = this.cmdVideos_Select;
+            this.daVideos.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "VIDEO_CLIPS", new System.Data.Common.DataColumnMapping[] {
+                    new System.Data.Common.DataColumnMapping("STR_IDX", "STR_IDX"),
+                    new System.Data.Common.DataColumnMapping("BLK_IDX", "BLK_IDX"),
+                    new System.Data.Common.DataColumnMapping("NOTE", "NOTE"),
+                    new System.Data.Common.DataColumnMapping("VIDEODIR", "VIDEODIR"),
+                    new System.Data.Common.DataColumnMapping("VIDEONAME", "VIDEONAME")})});
+            this.daVideos.UpdateCommand = this.cmdVideos_Update;
+            this.cmdVideos_Select.CommandText = "SELECT STR_IDX, BLK_IDX, NOTE, VIDEODIR, VIDEONAME, (VIDEODIR + \'\\\' + VIDEONAME" +
+    ") AS PATH FROM VIDEO_CLIPS WHERE (STR_IDX=?) AND (BLK_IDX=?)";
+            this.cmdVideos_Select.Connection = this.oleDbConnection3;
+            this.cmdVideos_Select.Parameters.Add(new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Decimal, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdVideos_Select.Parameters.Add(new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdVideos_Insert.CommandText = "INSERT INTO VIDEO_CLIPS(STR_IDX, BLK_IDX, NOTE, VIDEODIR, VIDEONAME) VALUES (?, " +
+    "?, ?, ?, ?)";
+            this.cmdVideos_Insert.Connection = this.oleDbConnection3;
+            this.cmdVideos_Insert.Parameters.Add(new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Decimal, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdVideos_Insert.Parameters.Add(new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdVideos_Insert.Parameters.Add(new System.Data.OleDb.OleDbParameter("NOTE", System.Data.OleDb.OleDbType.VarChar, 200, "NOTE"));
+            this.cmdVideos_Insert.Parameters.Add(new System.Data.OleDb.OleDbParameter("VIDEODIR", System.Data.OleDb.OleDbType.VarChar, 200, "VIDEODIR"));
+            this.cmdVideos_Insert.Parameters.Add(new System.Data.OleDb.OleDbParameter("VIDEONAME", System.Data.OleDb.OleDbType.VarChar, 50, "VIDEONAME"));
+            this.cmdVideos_Update.CommandText = "UPDATE VIDEO_CLIPS SET STR_IDX = ?, BLK_IDX = ?, NOTE = ?, VIDEODIR = ?, VIDEONA" +
+    "ME = ? WHERE (BLK_IDX = ?) AND (STR_IDX = ?) AND (VIDEODIR = ?) AND (VIDEONAME =" +
+    " ?)";
+            this.cmdVideos_Update.Connection = this.oleDbConnection3;
+            this.cmdVideos_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Decimal, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdVideos_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null));
+            this.cmdVideos_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("NOTE", System.Data.OleDb.OleDbType.VarChar, 200, "NOTE"));
+            this.cmdVideos_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("VIDEODIR", System.Data.OleDb.OleDbType.VarChar, 200, "VIDEODIR"));
+            this.cmdVideos_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("VIDEONAME", System.Data.OleDb.OleDbType.VarChar, 50, "VIDEONAME"));
+            this.cmdVideos_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null));
+            this.cmdVideos_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Decimal, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null));
+            this.cmdVideos_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_VIDEODIR", System.Data.OleDb.OleDbType.VarChar, 200, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "VIDEODIR", System.Data.DataRowVersion.Original, null));
+            this.cmdVideos_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_VIDEONAME", System.Data.OleDb.OleDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "VIDEONAME", System.Data.DataRowVersion.Original, null));
+            this.cmdVideos_Delete.CommandText = "DELETE FROM VIDEO_CLIPS WHERE (BLK_IDX = ?) AND (STR_IDX = ?) AND (VIDEODIR = ?) " +
+    "AND (VIDEONAME = ?)";
+            this.cmdVideos_Delete.Connection = this.oleDbConnection3;
+            this.cmdVideos_Delete.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Decimal, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null));
+            this.cmdVideos_Delete.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Decimal, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null));
+            this.cmdVideos_Delete.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_VIDEODIR", System.Data.OleDb.OleDbType.VarChar, 200, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "VIDEODIR", System.Data.DataRowVersion.Original, null));
+            this.cmdVideos_Delete.Parameters.Add(new System.Data.OleDb.OleDbParameter("Original_VIDEONAME", System.Data.OleDb.OleDbType.VarChar, 50, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "VIDEONAME", System.Data.DataRowVersion.Original, null));
+        }
+
+        /// <summary>
+        /// The set-up of what only this control has, or has under other names than
+        /// ucSectionData_V3: the adapters that fill a data set's named table (the one its code
+        /// sets defaults on and saves) map the result onto it; each grid shows its view; the
+        /// events go to this control's handlers.
+        /// </summary>
+        private void InitializeOwnComponents()
+        {
+            this.daCrashStatistics.TableMappings.Add("Table", "CRASH_STATS");
+            this.daOtherPlanningIssues.TableMappings.Add("Table", "OTHER_PLANNING_ISSUES");
+            this.daSkid.TableMappings.Add("Table", "SKID");
+            this.daEarthWorks.TableMappings.Add("Table", "EARTHWORKS");
+            this.daImagesInventory.TableMappings.Add("Table", "IMAGES_INVENTORY");
+            this.gcCrashStatistics.MainView = this.bvCrashStatistics;
+            this.gcEarthworksData.MainView = this.bvEarthworks;
+            this.gcImages.MainView = this.bvImages;
+            this.gcOtherPlanningIssues.MainView = this.bvOtherPlanningIssues;
+            this.gcPercentDefects.MainView = this.bvPercentDefects;
+            this.gcReplacementCost.MainView = this.bvReplacementCost;
+            this.gcRoadReserve.MainView = this.bvRoadReserve;
+            this.gcSurveys.MainView = this.bvSurveys;
+            this.gcTreatmentHistory.MainView = this.bvTreatmentHistory;
+            this.gcVideos.MainView = this.bvVideos;
+            this.gcReplacementCost.DataSource = this.dsSectionDataDetail;
+            this.gcReplacementCost.DataMember = "PAV_COST";
+            this.gcSurveys.DataSource = this.dsSurveys;
+            this.gcSurveys.DataMember = "ConditionSurvey";
+            this.gcPercentDefects.MouseDown += this.gcPercentDefects_MouseDown;
+            this.gvImagesInventory.RowUpdated += this.gvImagesInventory_RowUpdated;
+            this.gvImagesInventory.RowDeleted += this.gvImagesInventory_RowDeleted;
+            this.gcImagesInventory.EmbeddedNavigator.ButtonClick += this.gcImagesInventory_EmbeddedNavigator_ButtonClick;
+            this.gcSurveys.EmbeddedNavigator.ButtonClick += this.gcSurveys_EmbeddedNavigator_ButtonClick;
+            this.bvSurveys.InitNewRow += this.bvSurveys_InitNewRow;
+            this.bvSurveys.ValidateRow += this.bvSurveys_ValidateRow;
+            this.bvSurveys.RowDeleted += this.bvSurveys_RowDeleted;
+            this.bvSurveys.RowUpdated += this.bvSurveys_RowUpdated;
+            this.gcRutting.EmbeddedNavigator.ButtonClick += this.gcRutting_EmbeddedNavigator_ButtonClick;
+            this.gcTexture.EmbeddedNavigator.ButtonClick += this.gcTexture_EmbeddedNavigator_ButtonClick;
+            this.bvPercentDefects.RowCellStyle += this.bvPercentDefects_RowCellStyle;
+            this.gcPercentDefects.EmbeddedNavigator.ButtonClick += this.gcPercentDefects_EmbeddedNavigator_ButtonClick;
+            this.bvPercentDefects.InitNewRow += this.bvPercentDefects_InitNewRow;
+            this.bvPercentDefects.ValidateRow += this.bvPercentDefects_ValidateRow;
+            this.bvPercentDefects.RowUpdated += this.bvPercentDefects_RowUpdated;
+            this.bvPercentDefects.RowDeleted += this.bvPercentDefects_RowDeleted;
+            this.gcDeflection.EmbeddedNavigator.ButtonClick += this.gcDeflection_EmbeddedNavigator_ButtonClick;
+            this.bvDeflection.RowCellStyle += this.bvDeflection_RowCellStyle;
+            this.bvDeflection.InitNewRow += this.bvDeflection_InitNewRow;
+            this.buttonImage_Operation.ButtonClick += this.buttonImage_Operation_ButtonClick;
+            this.bvImages.InitNewRow += this.bvImages_InitNewRow;
+            this.bvImages.ValidateRow += this.bvImages_ValidateRow;
+            this.bvImages.RowDeleted += this.bvImages_RowDeleted;
+            this.bvImages.RowUpdated += this.bvImages_RowUpdated;
+            this.gcVideos.EmbeddedNavigator.ButtonClick += this.gcVideos_EmbeddedNavigator_ButtonClick;
+            this.buttonVideo_Operation.ButtonClick += this.buttonVideo_Operation_ButtonClick;
+            this.bvVideos.InitNewRow += this.bvVideos_InitNewRow;
+            this.bvVideos.ValidateRow += this.bvVideos_ValidateRow;
+            this.bvVideos.RowDeleted += this.bvVideos_RowDeleted;
+            this.bvVideos.RowUpdated += this.bvVideos_RowUpdated;
+            this.bvOtherPlanningIssues.ValidateRow += this.bvOtherPlanningIssues_ValidateRow;
+            this.bvOtherPlanningIssues.RowDeleted += this.bvOtherPlanningIssues_RowDeleted;
+            this.bvOtherPlanningIssues.RowUpdated += this.bvOtherPlanningIssues_RowUpdated;
+            this.lueInvFlagCode.Leave += this.lueInvFlagCode_Leave;
+            this.lueINV_ADDCODEActive.Enter += this.lueINV_ADDCODEActive_Enter;
+            this.lueInvFlagCode.Enter += this.lueInvFlagCode_Enter;
+            this.gcInventoryActive.EmbeddedNavigator.ButtonClick += this.gcInventoryActive_EmbeddedNavigator_ButtonClick;
+            this.gcInventoryCondition.EmbeddedNavigator.ButtonClick += this.gcInventoryCondition_EmbeddedNavigator_ButtonClick;
+            this.gcImages.EmbeddedNavigator.ButtonClick += this.gcImages_EmbeddedNavigator_ButtonClick;
+            this.bvDeflection.ValidateRow += this.bvDeflection_ValidateRow;
+            this.bvDeflection.RowUpdated += this.bvDeflection_RowUpdated;
+            this.bvDeflection.RowDeleted += this.bvDeflection_RowDeleted;
+            this.gcSkid.EmbeddedNavigator.ButtonClick += this.gcSkid_EmbeddedNavigator_ButtonClick;
+            this.gcMiscellaneous.EmbeddedNavigator.ButtonClick += this.gcMiscellaneous_EmbeddedNavigator_ButtonClick;
+            this.bvReplacementCost.SelectionChanged += this.bvReplacementCost_SelectionChanged;
+            this.bvReplacementCost.ValidateRow += this.bvReplacementCost_ValidateRow;
+            this.bvReplacementCost.RowUpdated += this.bvReplacementCost_RowUpdated;
+            this.bvReplacementCost.RowDeleted += this.bvReplacementCost_RowDeleted;
+            this.gcCrashStatistics.EmbeddedNavigator.ButtonClick += this.gcCrashStatistics_EmbeddedNavigator_ButtonClick;
+            this.bvCrashStatistics.InitNewRow += this.bvCrashStatistics_InitNewRow;
+            this.bvCrashStatistics.ValidateRow += this.bvCrashStatistics_ValidateRow;
+            this.bvCrashStatistics.RowDeleted += this.bvCrashStatistics_RowDeleted;
+            this.bvCrashStatistics.RowUpdated += this.bvCrashStatistics_RowUpdated;
+            this.gcOtherPlanningIssues.EmbeddedNavigator.ButtonClick += this.gcOtherPlanningIssues_EmbeddedNavigator_ButtonClick;
+            this.bvOtherPlanningIssues.InitNewRow += this.bvOtherPlanningIssues_InitNewRow;
+            this.bvEarthworks.ValidateRow += this.bvEarthworks_ValidateRow;
+            this.bvEarthworks.RowDeleted += this.bvEarthworks_RowDeleted;
+            this.bvEarthworks.RowUpdated += this.bvEarthworks_RowUpdated;
+            this.gcRoadReserve.EmbeddedNavigator.ButtonClick += this.gcRoadReserve_EmbeddedNavigator_ButtonClick;
+            this.bvRoadReserve.InitNewRow += this.bvRoadReserve_InitNewRow;
+            this.bvRoadReserve.ValidateRow += this.bvRoadReserve_ValidateRow;
+            this.bvRoadReserve.RowDeleted += this.bvRoadReserve_RowDeleted;
+            this.bvRoadReserve.RowUpdated += this.bvRoadReserve_RowUpdated;
+            this.gcTreatmentHistory.EmbeddedNavigator.ButtonClick += this.gcTreatmentHistory_EmbeddedNavigator_ButtonClick;
+            this.bvTreatmentHistory.RowCellStyle += this.bvTreatmentHistory_RowCellStyle;
+            this.bvTreatmentHistory.InitNewRow += this.bvTreatmentHistory_InitNewRow;
+            this.bvTreatmentHistory.ValidateRow += this.bvTreatmentHistory_ValidateRow;
+            this.bvTreatmentHistory.FocusedRowObjectChanged += this.bvTreatmentHistory_FocusedRowObjectChanged;
+            this.bvTreatmentHistory.BeforeLeaveRow += this.bvTreatmentHistory_BeforeLeaveRow;
+            this.bvTreatmentHistory.RowDeleted += this.bvTreatmentHistory_RowDeleted;
+            this.bvTreatmentHistory.RowUpdated += this.bvTreatmentHistory_RowUpdated;
+            this.gcStructuralNumber.EmbeddedNavigator.ButtonClick += this.gcStructuralNumber_EmbeddedNavigator_ButtonClick;
+            this.gcRoughness.EmbeddedNavigator.ButtonClick += this.gcRoughness_EmbeddedNavigator_ButtonClick;
+            this.gridLookUpEdit_StructureAccuracy.EditValueChanged += this.gridLookUpEdit_StructureAccuracy_EditValueChanged;
+            this.gvStructures.RowCellStyle += this.gvStructures_RowCellStyle;
+            this.gcStructures.EmbeddedNavigator.ButtonClick += this.gcStructures_EmbeddedNavigator_ButtonClick;
+            this.gvStructures.InitNewRow += this.gvStructures_InitNewRow;
+            this.gvStructures.ValidateRow += this.gvStructures_ValidateRow;
+            this.gvStructures.RowUpdated += this.gvStructures_RowUpdated;
+            this.gvStructures.RowDeleted += this.gvStructures_RowDeleted;
+            this.gvStructures.BeforeLeaveRow += this.gvStructures_BeforeLeaveRow;
+            this.txtStructuresDocumentLink.ButtonClick += this.txtStructuresDocumentLink_ButtonClick;
+            this.gcEarthworksData.EmbeddedNavigator.ButtonClick += this.gcEarthworksData_EmbeddedNavigator_ButtonClick;
+            this.bvEarthworks.InitNewRow += this.bvEarthworks_InitNewRow;
+            this.tabSectionDetails.SelectedPageChanged += this.tabSectionDetails_SelectedIndexChanged;
+            this.gcReplacementCost.EmbeddedNavigator.ButtonClick += this.gcRepCost_EmbeddedNavigator_ButtonClick;
         }
     }
 }
