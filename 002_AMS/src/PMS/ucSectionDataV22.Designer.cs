@@ -1000,6 +1000,12 @@ namespace PMS
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit7)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit7.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabSectionDetails)).BeginInit();
+            this.tabSectionDetails.SuspendLayout();
+            this.tabPage_Structure.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tabPavementStructureDetails)).BeginInit();
+            this.tabPavementStructureDetails.SuspendLayout();
+            this.tabPage_StructurePavement.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtCappingLayerThickness.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbSurLocationFactor.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbPavLocationFactor.Properties)).BeginInit();
@@ -1054,7 +1060,9 @@ namespace PMS
             ((System.ComponentModel.ISupportInitialize)(this.StructOWC_THICK_L.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtStructuresDocumentLink.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcRoadReserve)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvRoadReserve)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcEarthworksData)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvEarthworks)).BeginInit();
             this.tpTreatmentHistory.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl_TreatmentHistoryMain)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl_TreatmentHistoryMain.Panel1)).BeginInit();
@@ -1063,6 +1071,7 @@ namespace PMS
             this.splitContainerControl_TreatmentHistoryMain.Panel2.SuspendLayout();
             this.splitContainerControl_TreatmentHistoryMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gcTreatmentHistory)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvTreatmentHistory)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBox1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_TreatmentDate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_TreatmentDate.CalendarTimeProperties)).BeginInit();
@@ -1122,6 +1131,7 @@ namespace PMS
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox6)).BeginInit();
             this.tpVisualCondition.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gcPercentDefects)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvPercentDefects)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEdit3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpEdit1View)).BeginInit();
@@ -1140,12 +1150,19 @@ namespace PMS
             ((System.ComponentModel.ISupportInitialize)(this.checkEditSkid_NotModel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox7)).BeginInit();
             this.tpChangeHistory.SuspendLayout();
+            this.tabPage_ReplacementCosts.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gcReplacementCost)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvReplacementCost)).BeginInit();
             this.tpCrashStatistics.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gcCrashStatistics)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvCrashStatistics)).BeginInit();
             this.tpOtherPlanningIssues.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gcOtherPlanningIssues)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvOtherPlanningIssues)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit2)).BeginInit();
             this.tpInventory.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tabInventory)).BeginInit();
+            this.tabInventory.SuspendLayout();
             this.tabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.chkInvShowDisposedItems.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lueInvFlagCode.Properties)).BeginInit();
@@ -1179,7 +1196,9 @@ namespace PMS
             ((System.ComponentModel.ISupportInitialize)(this.InventoryITEM_IDX.Properties)).BeginInit();
             this.tpImgMovie.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gcVideos)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvVideos)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcImages)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvImages)).BeginInit();
             this.SuspendLayout();
             this.oleDbConnection3.ConnectionString = "Provider=SQLOLEDBSQL;Data Source=localhost;integrated security=SSPI;initial catal" +
     "og=DemoCity_PMS";
@@ -1392,6 +1411,10 @@ namespace PMS
             this.lblStructureSGRD_DATE.Location = new System.Drawing.Point(536, 208);
             this.lblStructureSGRD_DATE.Name = "lblStructureSGRD_DATE";
             this.lblStructureSGRD_DATE.Size = new System.Drawing.Size(104, 23);
+        }
+
+        private void InitializeComponentPart3()
+        {
             this.lblStructureSGRD_DATE.TabIndex = 455;
             this.lblStructureSGRD_DATE.Text = "Date of CBR Test";
             this.lblStructureOWC_CODE_L.Location = new System.Drawing.Point(16, 224);
@@ -1411,10 +1434,6 @@ namespace PMS
             this.lblStructureBASE_CODE_L.Text = "Base Type Code";
             this.lblStructureBASE_THICK_L.Location = new System.Drawing.Point(16, 296);
             this.lblStructureBASE_THICK_L.Name = "lblStructureBASE_THICK_L";
-        }
-
-        private void InitializeComponentPart3()
-        {
             this.lblStructureBASE_THICK_L.Size = new System.Drawing.Size(144, 23);
             this.lblStructureBASE_THICK_L.TabIndex = 459;
             this.lblStructureBASE_THICK_L.Text = "Base Thickness";
@@ -1906,6 +1925,10 @@ namespace PMS
             this.colINV_COND_CODEHistory.Caption = "Condition:";
             this.colINV_COND_CODEHistory.FieldName = "INV_COND_CODE";
             this.colINV_COND_CODEHistory.Name = "colINV_COND_CODEHistory";
+        }
+
+        private void InitializeComponentPart4()
+        {
             this.colINV_COND_CODEHistory.Visible = true;
             this.colINV_COND_CODEHistory.VisibleIndex = 4;
             this.colINV_COND_CODEHistory.Width = 101;
@@ -1925,10 +1948,6 @@ namespace PMS
             this.colSTATUSHistory.FieldName = "STATUS";
             this.colSTATUSHistory.Name = "colSTATUSHistory";
             this.colSTATUSHistory.Visible = true;
-        }
-
-        private void InitializeComponentPart4()
-        {
             this.colSTATUSHistory.VisibleIndex = 7;
             this.colSTATUSHistory.Width = 70;
             this.colINV_ADD_CODEHistorical.Caption = "Add. Code";
@@ -3120,6 +3139,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (ITEM_IDX = ?) AND (SURVEY_DATE = 
             new System.Data.OleDb.OleDbParameter("SURVEY_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SURVEY_DATE", System.Data.DataRowVersion.Original, null)});
             this.oleDbCommand36.CommandText = "INSERT INTO INVENTORY_CONDITION (STR_IDX, BLK_IDX, ITEM_IDX, SURVEY_DATE, PERCENT_HEALTH, INV_ITEM_CODE, INV_TYPE_CODE, INV_COND_CODE) VALUES (?,?,?,?,?,?,?,?)";
             this.oleDbCommand36.Connection = this.oleDbConnection3;
+        }
+
+        private void InitializeComponentPart5()
+        {
             this.oleDbCommand36.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
@@ -3172,10 +3195,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (ITEM_IDX = ?) AND (SURVEY_DATE = 
             new System.Data.OleDb.OleDbParameter("LOCATION_FACTOR", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(3)), "LOCATION_FACTOR", System.Data.DataRowVersion.Current, null)});
             this.cmdEarthworks_Select.CommandText = "SELECT * FROM EARTHWORKS WHERE STR_IDX=? AND BLK_IDX=?";
             this.cmdEarthworks_Select.Connection = this.oleDbConnection3;
-        }
-
-        private void InitializeComponentPart5()
-        {
             this.cmdEarthworks_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
@@ -3404,6 +3423,124 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             new System.Data.OleDb.OleDbParameter("Original_STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_PERIOD", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(4)), ((byte)(0)), "PERIOD", System.Data.DataRowVersion.Original, null)});
+            this.tabSectionDetails.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabSectionDetails.Location = new System.Drawing.Point(0, 0);
+            this.tabSectionDetails.MultiLine = DevExpress.Utils.DefaultBoolean.True;
+            this.tabSectionDetails.Name = "tabSectionDetails";
+            this.tabSectionDetails.SelectedTabPage = this.tabPage_Structure;
+            this.tabSectionDetails.Size = new System.Drawing.Size(981, 520);
+            this.tabSectionDetails.TabIndex = 0;
+            this.tabSectionDetails.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tabPage_Structure,
+            this.tpTreatmentHistory,
+            this.tpStructuralNumber,
+            this.tpMiscellaneous,
+            this.tpTraffic,
+            this.tpRoughness,
+            this.tpRutting,
+            this.tpTexture,
+            this.tpVisualCondition,
+            this.tpDeflection,
+            this.tpSkidResistance,
+            this.tpChangeHistory,
+            this.tabPage_ReplacementCosts,
+            this.tpCrashStatistics,
+            this.tpOtherPlanningIssues,
+            this.tpInventory,
+            this.tpImgMovie});
+            this.tabPage_Structure.Controls.Add(this.tabPavementStructureDetails);
+            this.tabPage_Structure.Name = "tabPage_Structure";
+            this.tabPage_Structure.Size = new System.Drawing.Size(979, 472);
+            this.tabPage_Structure.Text = "Pavement Structure";
+            this.tabPavementStructureDetails.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tabPavementStructureDetails.Location = new System.Drawing.Point(4, 2);
+            this.tabPavementStructureDetails.Name = "tabPavementStructureDetails";
+            this.tabPavementStructureDetails.SelectedTabPage = this.tabPage_StructurePavement;
+            this.tabPavementStructureDetails.Size = new System.Drawing.Size(972, 453);
+            this.tabPavementStructureDetails.TabIndex = 0;
+            this.tabPavementStructureDetails.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tabPage_StructurePavement});
+            this.tabPage_StructurePavement.Controls.Add(this.txtCappingLayerThickness);
+            this.tabPage_StructurePavement.Controls.Add(this.tbSurLocationFactor);
+            this.tabPage_StructurePavement.Controls.Add(this.tbPavLocationFactor);
+            this.tabPage_StructurePavement.Controls.Add(this.label115);
+            this.tabPage_StructurePavement.Controls.Add(this.txtSurfaceActualCost);
+            this.tabPage_StructurePavement.Controls.Add(this.label111);
+            this.tabPage_StructurePavement.Controls.Add(this.cbStructuresAccuracyFlagSurfaceAge);
+            this.tabPage_StructurePavement.Controls.Add(this.label110);
+            this.tabPage_StructurePavement.Controls.Add(this.cbStructuresAccuracyFlagPavmentAge);
+            this.tabPage_StructurePavement.Controls.Add(this.tbRightShoulderDisposalDate);
+            this.tabPage_StructurePavement.Controls.Add(this.tbLeftShoulderDisposalDate);
+            this.tabPage_StructurePavement.Controls.Add(this.tbPavementDisposalDate);
+            this.tabPage_StructurePavement.Controls.Add(this.tbSurfaceDisposalDate);
+            this.tabPage_StructurePavement.Controls.Add(this.label130);
+            this.tabPage_StructurePavement.Controls.Add(this.label129);
+            this.tabPage_StructurePavement.Controls.Add(this.label133);
+            this.tabPage_StructurePavement.Controls.Add(this.label98);
+            this.tabPage_StructurePavement.Controls.Add(this.dteCBR_DATE);
+            this.tabPage_StructurePavement.Controls.Add(this.tbSUBGRADE_CBR);
+            this.tabPage_StructurePavement.Controls.Add(this.label97);
+            this.tabPage_StructurePavement.Controls.Add(this.lueStructureSGRD_CBR);
+            this.tabPage_StructurePavement.Controls.Add(this.StructSGRD_DEPTH2);
+            this.tabPage_StructurePavement.Controls.Add(this.StructSGRD_DEPTH3);
+            this.tabPage_StructurePavement.Controls.Add(this.StructSGRD_DDBA3);
+            this.tabPage_StructurePavement.Controls.Add(this.StructSGRD_DDBA2);
+            this.tabPage_StructurePavement.Controls.Add(this.label81);
+            this.tabPage_StructurePavement.Controls.Add(this.label79);
+            this.tabPage_StructurePavement.Controls.Add(this.StructSGRD_DDBA1);
+            this.tabPage_StructurePavement.Controls.Add(this.StructSGRD_DEPTH1);
+            this.tabPage_StructurePavement.Controls.Add(this.label78);
+            this.tabPage_StructurePavement.Controls.Add(this.label131);
+            this.tabPage_StructurePavement.Controls.Add(this.label126);
+            this.tabPage_StructurePavement.Controls.Add(this.lueSUBGRADE_METHOD);
+            this.tabPage_StructurePavement.Controls.Add(this.txtActualTotalCost);
+            this.tabPage_StructurePavement.Controls.Add(this.label134);
+            this.tabPage_StructurePavement.Controls.Add(this.tbShoulderRWidth);
+            this.tabPage_StructurePavement.Controls.Add(this.tbShoulderLWidth);
+            this.tabPage_StructurePavement.Controls.Add(this.tbSealedSurfaceWidth);
+            this.tabPage_StructurePavement.Controls.Add(this.label137);
+            this.tabPage_StructurePavement.Controls.Add(this.label92);
+            this.tabPage_StructurePavement.Controls.Add(this.label93);
+            this.tabPage_StructurePavement.Controls.Add(this.label94);
+            this.tabPage_StructurePavement.Controls.Add(this.label89);
+            this.tabPage_StructurePavement.Controls.Add(this.label90);
+            this.tabPage_StructurePavement.Controls.Add(this.label91);
+            this.tabPage_StructurePavement.Controls.Add(this.lblCappingLayer);
+            this.tabPage_StructurePavement.Controls.Add(this.label87);
+            this.tabPage_StructurePavement.Controls.Add(this.label86);
+            this.tabPage_StructurePavement.Controls.Add(this.label85);
+            this.tabPage_StructurePavement.Controls.Add(this.lue_SBSE_CODE_C);
+            this.tabPage_StructurePavement.Controls.Add(this.lue_BASE_CODE_C);
+            this.tabPage_StructurePavement.Controls.Add(this.lueOWC_CODE_C);
+            this.tabPage_StructurePavement.Controls.Add(this.tb_SBSE_THICK_C);
+            this.tabPage_StructurePavement.Controls.Add(this.tbBASE_THICK_C);
+            this.tabPage_StructurePavement.Controls.Add(this.tbOWC_THICK_C);
+            this.tabPage_StructurePavement.Controls.Add(this.label128);
+            this.tabPage_StructurePavement.Controls.Add(this.lueStructSubBaseTypeR);
+            this.tabPage_StructurePavement.Controls.Add(this.lueStructSubBaseTypeL);
+            this.tabPage_StructurePavement.Controls.Add(this.lueStructBaseTypeR);
+            this.tabPage_StructurePavement.Controls.Add(this.lueStructBaseTypeL);
+            this.tabPage_StructurePavement.Controls.Add(this.lueStructSurTypeR);
+            this.tabPage_StructurePavement.Controls.Add(this.lueStructSurTypeL);
+            this.tabPage_StructurePavement.Controls.Add(this.gcStructures);
+            this.tabPage_StructurePavement.Controls.Add(this.lueStructureSGRD_CODE);
+            this.tabPage_StructurePavement.Controls.Add(this.StructNOTES2);
+            this.tabPage_StructurePavement.Controls.Add(this.StructNOTES1);
+            this.tabPage_StructurePavement.Controls.Add(this.StructSBSE_THICK_R);
+            this.tabPage_StructurePavement.Controls.Add(this.StructSBSE_THICK_L);
+            this.tabPage_StructurePavement.Controls.Add(this.StructBASE_THICK_L);
+            this.tabPage_StructurePavement.Controls.Add(this.StructOWC_THICK_R);
+            this.tabPage_StructurePavement.Controls.Add(this.StructBASE_THICK_R);
+            this.tabPage_StructurePavement.Controls.Add(this.StructOWC_THICK_L);
+            this.tabPage_StructurePavement.Controls.Add(this.label76);
+            this.tabPage_StructurePavement.Controls.Add(this.label75);
+            this.tabPage_StructurePavement.Controls.Add(this.txtStructuresDocumentLink);
+            this.tabPage_StructurePavement.Name = "tabPage_StructurePavement";
+            this.tabPage_StructurePavement.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage_StructurePavement.Size = new System.Drawing.Size(970, 428);
+            this.tabPage_StructurePavement.Text = "Pavement";
             this.txtCappingLayerThickness.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txtCappingLayerThickness.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dsSectionDataDetail, "STRUCTURES.CAP_LAYER_THICK", true));
             this.txtCappingLayerThickness.Location = new System.Drawing.Point(591, 100);
@@ -3741,6 +3878,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.lue_SBSE_CODE_C.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.lue_SBSE_CODE_C.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.dsSectionDataDetail, "STRUCTURES.SBSE_CODE_C", true));
             this.lue_SBSE_CODE_C.Location = new System.Drawing.Point(324, 78);
+        }
+
+        private void InitializeComponentPart6()
+        {
             this.lue_SBSE_CODE_C.Name = "lue_SBSE_CODE_C";
             this.lue_SBSE_CODE_C.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
             this.lue_SBSE_CODE_C.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -3867,14 +4008,11 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             gcStructures.Size = new System.Drawing.Size(245, 121);
             gcStructures.TabIndex = 148;
             gcStructures.UseEmbeddedNavigator = true;
-            gcStructures.ViewCollection.AddRange(new BaseView[] { gvStructures });
+            gcStructures.ViewCollection.AddRange(new BaseView[] {
+            gvStructures});
             gvStructures.GridControl = gcStructures;
             gvStructures.Name = "gvStructures";
             gvStructures.OptionsView.ShowGroupPanel = false;
-        }
-
-        private void InitializeComponentPart6()
-        {
             repositoryItemLookUpEdit18.AutoHeight = false;
             repositoryItemLookUpEdit18.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -3980,18 +4118,30 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gcRoadReserve.DataMember = "ROAD_RESERVE";
             gcRoadReserve.DataSource = this.dsRoadReserve1;
             gcRoadReserve.Location = new System.Drawing.Point(6, 312);
+            gcRoadReserve.MainView = bvRoadReserve;
             gcRoadReserve.Name = "gcRoadReserve";
             gcRoadReserve.Size = new System.Drawing.Size(943, 101);
             gcRoadReserve.TabIndex = 167;
             gcRoadReserve.UseEmbeddedNavigator = true;
+            gcRoadReserve.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.bvRoadReserve});
+            bvRoadReserve.GridControl = gcRoadReserve;
+            bvRoadReserve.Name = "bvRoadReserve";
+            bvRoadReserve.OptionsView.ShowGroupPanel = false;
             gcEarthworksData.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
             this.gcEarthworksData.DataMember = "EARTHWORKS";
             gcEarthworksData.DataSource = dsEarthWorksData1;
             gcEarthworksData.Location = new System.Drawing.Point(4, 24);
+            gcEarthworksData.MainView = bvEarthworks;
             gcEarthworksData.Name = "gcEarthworksData";
             gcEarthworksData.Size = new System.Drawing.Size(945, 253);
             gcEarthworksData.TabIndex = 166;
             gcEarthworksData.UseEmbeddedNavigator = true;
+            gcEarthworksData.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.bvEarthworks});
+            bvEarthworks.GridControl = gcEarthworksData;
+            bvEarthworks.Name = "bvEarthworks";
+            bvEarthworks.OptionsView.ShowGroupPanel = false;
             tpTreatmentHistory.Controls.Add(splitContainerControl_TreatmentHistoryMain);
             tpTreatmentHistory.Name = "tpTreatmentHistory";
             tpTreatmentHistory.Size = new System.Drawing.Size(979, 472);
@@ -4025,6 +4175,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             gcTreatmentHistory.EmbeddedNavigator.TextStringFormat = "Treatment {0} of {1}";
             gcTreatmentHistory.Font = new System.Drawing.Font("Verdana", 8.25F);
             gcTreatmentHistory.Location = new System.Drawing.Point(0, 0);
+            gcTreatmentHistory.MainView = bvTreatmentHistory;
             gcTreatmentHistory.Name = "gcTreatmentHistory";
             gcTreatmentHistory.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             repositoryItemLookUpEdit2,
@@ -4038,6 +4189,24 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             gcTreatmentHistory.Size = new System.Drawing.Size(979, 321);
             gcTreatmentHistory.TabIndex = 0;
             gcTreatmentHistory.UseEmbeddedNavigator = true;
+            gcTreatmentHistory.ViewCollection.AddRange(new BaseView[] {
+            bvTreatmentHistory});
+            bvTreatmentHistory.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colLCR,
+            this.colTreatmentDate,
+            this.colTreatmentCode,
+            this.colSURFACE_DESC,
+            this.colTreatmentHistoryThickness,
+            this.colTreatmentHistoryLocationFactor,
+            this.colTreatmentHistoryAccuracyFlag,
+            this.colTreatmentHistoryDisposalDate});
+            bvTreatmentHistory.GridControl = gcTreatmentHistory;
+            bvTreatmentHistory.IndicatorWidth = 35;
+            bvTreatmentHistory.Name = "bvTreatmentHistory";
+            bvTreatmentHistory.OptionsView.ShowGroupPanel = false;
+            bvTreatmentHistory.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colTreatmentDate, DevExpress.Data.ColumnSortOrder.Descending)});
+            bvTreatmentHistory.CustomDrawCell += new RowCellCustomDrawEventHandler(gridViewCommon_CustomDrawCell);
             colLCR.Caption = "Side";
             colLCR.ColumnEdit = repositoryItemImageComboBox1;
             colLCR.FieldName = "LCR";
@@ -4159,7 +4328,8 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             gridLookUpEdit_AccuracyFlag.Name = "gridLookUpEdit_AccuracyFlag";
             gridLookUpEdit_AccuracyFlag.PopupView = gridViewTreatmentDateAccuracy;
             gridLookUpEdit_AccuracyFlag.ValueMember = "RATING";
-            gridViewTreatmentDateAccuracy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colDESCRIPTION });
+            gridViewTreatmentDateAccuracy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            colDESCRIPTION});
             gridViewTreatmentDateAccuracy.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
             gridViewTreatmentDateAccuracy.Name = "gridViewTreatmentDateAccuracy";
             gridViewTreatmentDateAccuracy.OptionsSelection.EnableAppearanceFocusedCell = false;
@@ -4271,6 +4441,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.txtReference.Size = new System.Drawing.Size(234, 20);
             this.txtReference.TabIndex = 6;
             this.txtActualCost.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+        }
+
+        private void InitializeComponentPart7()
+        {
             this.txtActualCost.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dsSectionDataDetail, "TREAT_HIST.ACTUAL_COST", true));
             this.txtActualCost.Location = new System.Drawing.Point(95, 29);
             this.txtActualCost.Name = "txtActualCost";
@@ -4431,10 +4605,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.colStructNum_Mean_Centre.Name = "colStructNum_Mean_Centre";
             this.colStructNum_Mean_Centre.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.colStructNum_Mean_Centre.OptionsColumn.FixedWidth = true;
-        }
-
-        private void InitializeComponentPart7()
-        {
             this.colStructNum_Mean_Centre.OptionsFilter.AllowAutoFilter = false;
             this.colStructNum_Mean_Centre.OptionsFilter.AllowFilter = false;
             this.colStructNum_Mean_Centre.Visible = true;
@@ -4854,6 +5024,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.colRoughness_Comment.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.colRoughness_Comment.OptionsColumn.FixedWidth = true;
             this.colRoughness_Comment.OptionsFilter.AllowAutoFilter = false;
+        }
+
+        private void InitializeComponentPart8()
+        {
             this.colRoughness_Comment.OptionsFilter.AllowFilter = false;
             this.colRoughness_Comment.Visible = true;
             this.colRoughness_Comment.Width = 232;
@@ -5011,10 +5185,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.bgvRutting.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colRuttingDate, DevExpress.Data.ColumnSortOrder.Descending)});
             this.bgvRutting.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.bgvRutting_RowCellStyle);
-        }
-
-        private void InitializeComponentPart8()
-        {
             this.bgvRutting.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.bgvRutting_InitNewRow);
             this.bgvRutting.RowDeleted += new DevExpress.Data.RowDeletedEventHandler(this.bgvRutting_RowDeleted);
             this.bgvRutting.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.bgvRutting_ValidateRow);
@@ -5386,6 +5556,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gcPercentDefects.EmbeddedNavigator.Buttons.PrevPage.Visible = false;
             this.gcPercentDefects.EmbeddedNavigator.TextStringFormat = "Surface Defect {0} of {1}";
             this.gcPercentDefects.Location = new System.Drawing.Point(0, 0);
+            this.gcPercentDefects.MainView = this.bvPercentDefects;
             this.gcPercentDefects.Name = "gcPercentDefects";
             this.gcPercentDefects.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.repositoryItemLookUpEdit3,
@@ -5396,6 +5567,28 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gcPercentDefects.Size = new System.Drawing.Size(979, 472);
             this.gcPercentDefects.TabIndex = 0;
             this.gcPercentDefects.UseEmbeddedNavigator = true;
+            this.gcPercentDefects.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.bvPercentDefects});
+            this.bvPercentDefects.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colSurfaceDefect_ID,
+            this.colSurfaceDefectSurveyDate,
+            this.colSurfaceDefectSeverity1,
+            this.colSurfaceDefectSeverity2,
+            this.colSurfaceDefectSeverity3,
+            this.colSurfaceDefectAccuracyFlag,
+            this.colSurfaceDefectNotModel});
+            this.bvPercentDefects.GridControl = this.gcPercentDefects;
+            this.bvPercentDefects.Name = "bvPercentDefects";
+            this.bvPercentDefects.OptionsCustomization.AllowColumnResizing = false;
+            this.bvPercentDefects.OptionsView.ShowGroupPanel = false;
+        }
+
+        private void InitializeComponentPart9()
+        {
+            this.bvPercentDefects.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colSurfaceDefectSurveyDate, DevExpress.Data.ColumnSortOrder.Descending),
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colSurfaceDefect_ID, DevExpress.Data.ColumnSortOrder.Ascending)});
+            this.bvPercentDefects.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridViewCommon_CustomDrawCell);
             this.colSurfaceDefect_ID.Caption = "Defect ID";
             this.colSurfaceDefect_ID.ColumnEdit = this.repositoryItemLookUpEdit3;
             this.colSurfaceDefect_ID.FieldName = "DEFLECT_ID";
@@ -5554,14 +5747,35 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             gcDeflection.Location = new System.Drawing.Point(0, 0);
             gcDeflection.MainView = bvDeflection;
             gcDeflection.Name = "gcDeflection";
+            gcDeflection.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[]
+                {
+            checkEditDeflectionNotModel});
             gcDeflection.Size = new System.Drawing.Size(979, 472);
-        }
-
-        private void InitializeComponentPart9()
-        {
             gcDeflection.TabIndex = 0;
             gcDeflection.UseEmbeddedNavigator = true;
-            gcDeflection.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { bvDeflection });
+            gcDeflection.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            bvDeflection});
+            bvDeflection.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[]
+            {
+            gridBandDeflection,
+            gridBandDeflectionAverage,
+            gridBandDeflectionStdDev,
+            gridBandDeflectionCurvature,
+            gridBand2});
+            bvDeflection.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[]
+            {
+            colDeflection_MEAN_Left,
+            colDeflection_MEAN_Centre,
+            colDeflection_MEAN_Right,
+            colDeflection_MDEV_Left,
+            colDeflection_MDEV_Centre,
+            colDeflection_MDEV_Right,
+            colDeflection_CURV_Left,
+            colDeflection_CURV_Centre,
+            colDeflection_CURV_Right,
+            colDeflection_CDEV_Left,
+            colDeflection_CDEV_Centre,
+            colDeflection_CDEV_Right});
             bvDeflection.GridControl = gcDeflection;
             bvDeflection.Name = "bvDeflection";
             bvDeflection.OptionsView.ShowGroupPanel = false;
@@ -5729,20 +5943,27 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             gcSkid.Name = "gcSkid";
             gcSkid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[]
             {
-                repositoryItemComboBox7, lookUpEditSkid_Accuracy, checkEditSkid_NotModel
-            });
+            repositoryItemComboBox7,
+            lookUpEditSkid_Accuracy,
+            checkEditSkid_NotModel});
             gcSkid.Size = new System.Drawing.Size(979, 472);
             gcSkid.TabIndex = 1;
             gcSkid.UseEmbeddedNavigator = true;
-            gcSkid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { bvSkid });
+            gcSkid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            bvSkid});
             bvSkid.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[]
             {
-                gridBandSkid, gridBandSkid_Record, gridBandSkid_Filler
-            });
+            gridBandSkid,
+            gridBandSkid_Record,
+            gridBandSkid_Filler});
             bvSkid.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[]
             {
-                colSkid_Date, colSkid_Value, colSkid_Method, colSkid_AccuracyFlag, colSkid_NotModel, colSkid_ModelledOn
-            });
+            colSkid_Date,
+            colSkid_Value,
+            colSkid_Method,
+            colSkid_AccuracyFlag,
+            colSkid_NotModel,
+            colSkid_ModelledOn});
             bvSkid.GridControl = gcSkid;
             bvSkid.Name = "bvSkid";
             bvSkid.OptionsCustomization.AllowColumnResizing = false;
@@ -5835,7 +6056,8 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
                 popupViewSkid_Accuracy;
             ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)lookUpEditSkid_Accuracy).ValueMember =
                 "RATING";
-            popupViewSkid_Accuracy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colDESCRIPTION4 });
+            popupViewSkid_Accuracy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            colDESCRIPTION4});
             popupViewSkid_Accuracy.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
             popupViewSkid_Accuracy.Name = "popupViewSkid_Accuracy";
             popupViewSkid_Accuracy.OptionsSelection.EnableAppearanceFocusedCell = false;
@@ -5896,6 +6118,25 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             ctrlChangeHistory.Name = "ctrlChangeHistory";
             ctrlChangeHistory.Size = new System.Drawing.Size(979, 472);
             ctrlChangeHistory.TabIndex = 0;
+            ((Control)tabPage_ReplacementCosts).Controls.Add(gcReplacementCost);
+            ((Control)tabPage_ReplacementCosts).Name = "tabPage_ReplacementCosts";
+            tabPage_ReplacementCosts.Size = new System.Drawing.Size(979, 472);
+            ((Control)tabPage_ReplacementCosts).Tag = "Tabpage";
+            ((Control)tabPage_ReplacementCosts).Text = "Pavement Cost";
+            gcReplacementCost.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            gcReplacementCost.DataMember = "PAV_COST";
+            gcReplacementCost.DataSource = dsSectionDataDetail;
+            gcReplacementCost.Location = new System.Drawing.Point(17, 26);
+            gcReplacementCost.MainView = bvReplacementCost;
+            gcReplacementCost.Name = "gcReplacementCost";
+            gcReplacementCost.Size = new System.Drawing.Size(946, 423);
+            gcReplacementCost.TabIndex = 1;
+            gcReplacementCost.UseEmbeddedNavigator = true;
+            gcReplacementCost.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            bvReplacementCost});
+            bvReplacementCost.GridControl = gcReplacementCost;
+            bvReplacementCost.Name = "bvReplacementCost";
+            bvReplacementCost.OptionsView.ShowGroupPanel = false;
             ((Control)tpCrashStatistics).Controls.Add(gcCrashStatistics);
             ((Control)tpCrashStatistics).Name = "tpCrashStatistics";
             tpCrashStatistics.Size = new System.Drawing.Size(979, 472);
@@ -5904,14 +6145,31 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gcCrashStatistics.DataMember = "CRASH_STATS";
             gcCrashStatistics.DataSource = dsCrashStatistics;
             gcCrashStatistics.Location = new System.Drawing.Point(15, 15);
+            gcCrashStatistics.MainView = bvCrashStatistics;
             gcCrashStatistics.Name = "gcCrashStatistics";
             gcCrashStatistics.Size = new System.Drawing.Size(948, 438);
             gcCrashStatistics.TabIndex = 0;
             gcCrashStatistics.UseEmbeddedNavigator = true;
+            gcCrashStatistics.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[]
+                {
+            bvCrashStatistics});
+            bvCrashStatistics.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[]
+            {
+            colSTR_IDX,
+            colBLK_IDX});
+            bvCrashStatistics.GridControl = gcCrashStatistics;
+            bvCrashStatistics.Name = "bvCrashStatistics";
+            bvCrashStatistics.OptionsCustomization.AllowColumnResizing = false;
+            bvCrashStatistics.OptionsView.ColumnAutoWidth = false;
+            bvCrashStatistics.OptionsView.ShowGroupPanel = false;
             colSTR_IDX.Caption = "STR_IDX";
             colSTR_IDX.FieldName = "STR_IDX";
             colSTR_IDX.Name = "colSTR_IDX";
             colBLK_IDX.Caption = "BLK_IDX";
+        }
+
+        private void InitializeComponentPart10()
+        {
             colBLK_IDX.FieldName = "BLK_IDX";
             colBLK_IDX.Name = "colBLK_IDX";
             ((Control)tpOtherPlanningIssues).Controls.Add(gcOtherPlanningIssues);
@@ -5922,23 +6180,44 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gcOtherPlanningIssues.DataMember = "OTHER_PLANNING_ISSUES";
             gcOtherPlanningIssues.DataSource = dsOtherPlanningIssues;
             gcOtherPlanningIssues.Location = new System.Drawing.Point(8, 16);
+            gcOtherPlanningIssues.MainView = bvOtherPlanningIssues;
             gcOtherPlanningIssues.Name = "gcOtherPlanningIssues";
             gcOtherPlanningIssues.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[]
-                { repositoryItemCheckEdit2 });
+                {
+            repositoryItemCheckEdit2});
             gcOtherPlanningIssues.Size = new System.Drawing.Size(942, 422);
             gcOtherPlanningIssues.TabIndex = 0;
             gcOtherPlanningIssues.UseEmbeddedNavigator = true;
+            gcOtherPlanningIssues.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[]
+                {
+            bvOtherPlanningIssues});
+            bvOtherPlanningIssues.GridControl = gcOtherPlanningIssues;
+            bvOtherPlanningIssues.Name = "bvOtherPlanningIssues";
+            bvOtherPlanningIssues.OptionsCustomization.AllowColumnResizing = false;
+            bvOtherPlanningIssues.OptionsView.ColumnAutoWidth = false;
+            bvOtherPlanningIssues.OptionsView.ShowGroupPanel = false;
             ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemCheckEdit2).AutoHeight = false;
             ((DevExpress.XtraEditors.Repository.BaseRepositoryItemCheckEdit)repositoryItemCheckEdit2).Caption = "Check";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemCheckEdit2).Name = "repositoryItemCheckEdit2";
             repositoryItemCheckEdit2.NullStyle = DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
             repositoryItemCheckEdit2.ValueChecked = "Y";
             repositoryItemCheckEdit2.ValueUnchecked = "N";
+            ((Control)tpInventory).Controls.Add(tabInventory);
             ((Control)tpInventory).Controls.Add(InventoryITEM_IDX);
             ((Control)tpInventory).Name = "tpInventory";
             tpInventory.Size = new System.Drawing.Size(979, 472);
             ((Control)tpInventory).Tag = "Tabpage";
             ((Control)tpInventory).Text = "Inventory";
+            tabInventory.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            tabInventory.Location = new System.Drawing.Point(8, 10);
+            tabInventory.Name = "tabInventory";
+            tabInventory.SelectedTabPage = tabPage1;
+            tabInventory.Size = new System.Drawing.Size(952, 448);
+            tabInventory.TabIndex = 204;
+            tabInventory.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            tabPage1,
+            tpImageInv});
+            tabInventory.Tag = "Tabpage";
             tabPage1.Controls.Add(chkInvShowDisposedItems);
             tabPage1.Controls.Add(lueInvFlagCode);
             tabPage1.Controls.Add(tbInvInt);
@@ -6117,10 +6396,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gvInventoryActive.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colITEMIDX, DevExpress.Data.ColumnSortOrder.Ascending)});
             this.gvInventoryActive.CustomRowCellEdit += gvInventoryActive_CustomRowCellEdit;
-        }
-
-        private void InitializeComponentPart10()
-        {
             this.gvInventoryActive.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.gvInventoryActive_InitNewRow);
             this.gvInventoryActive.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvInventoryActive_FocusedRowChanged);
             this.gvInventoryActive.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gvInventoryActive_CellValueChanged);
@@ -6409,6 +6684,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gcVideos.EmbeddedNavigator.Buttons.Edit.Visible = false;
             this.gcVideos.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
             this.gcVideos.Location = new System.Drawing.Point(592, 9);
+            this.gcVideos.MainView = this.bvVideos;
             DevExpress.XtraEditors.Controls.EditorButtonImageOptions editorButtonImageOptions1 = new DevExpress.XtraEditors.Controls.EditorButtonImageOptions();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject5 = new DevExpress.Utils.SerializableAppearanceObject();
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject6 = new DevExpress.Utils.SerializableAppearanceObject();
@@ -6423,6 +6699,11 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gcVideos.Size = new System.Drawing.Size(355, 128);
             this.gcVideos.TabIndex = 36;
             this.gcVideos.UseEmbeddedNavigator = true;
+            this.gcVideos.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.bvVideos});
+            this.bvVideos.GridControl = this.gcVideos;
+            this.bvVideos.Name = "bvVideos";
+            this.bvVideos.OptionsView.ShowGroupPanel = false;
             editorButtonImageOptions1.EnableTransparency = false;
             this.gcImages.Anchor = (System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
@@ -6435,10 +6716,18 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gcImages.EmbeddedNavigator.Buttons.EndEdit.Enabled = false;
             this.gcImages.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
             this.gcImages.Location = new System.Drawing.Point(592, 9);
+            this.gcImages.MainView = this.bvImages;
             this.gcImages.Name = "gcImages";
             this.gcImages.Size = new System.Drawing.Size(355, 172);
             this.gcImages.TabIndex = 18;
             this.gcImages.UseEmbeddedNavigator = true;
+            this.gcImages.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.bvImages});
+            this.bvImages.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colNotes});
+            this.bvImages.GridControl = this.gcImages;
+            this.bvImages.Name = "bvImages";
+            this.bvImages.OptionsView.ShowGroupPanel = false;
             this.colNotes.Caption = "Notes";
             this.colNotes.FieldName = "NOTE";
             this.colNotes.Name = "colNotes";
@@ -6446,6 +6735,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.colNotes.VisibleIndex = 0;
             editorButtonImageOptions2.EnableTransparency = false;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
+            this.Controls.Add(this.tabSectionDetails);
             this.Size = new System.Drawing.Size(981, 520);
             this.Tag = "form_PMS_SectionData";
             this.Load += new System.EventHandler(this.ucSectionData_Load);
@@ -6454,6 +6744,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.dsVodDefectLookup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceAccuracyDescription)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsAccuracyDescriptions1)).EndInit();
+        }
+
+        private void InitializeComponentPart11()
+        {
             ((System.ComponentModel.ISupportInitialize)(this.dsTreatCodeLookup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsDataMethodLookup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsLupHierLookup1)).EndInit();
@@ -6548,6 +6842,13 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit7.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemDateEdit7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabSectionDetails)).EndInit();
+            this.tabSectionDetails.ResumeLayout(false);
+            this.tabPage_Structure.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.tabPavementStructureDetails)).EndInit();
+            this.tabPavementStructureDetails.ResumeLayout(false);
+            this.tabPage_StructurePavement.ResumeLayout(false);
+            this.tabPage_StructurePavement.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtCappingLayerThickness.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbSurLocationFactor.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tbPavLocationFactor.Properties)).EndInit();
@@ -6602,7 +6903,9 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.StructOWC_THICK_L.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtStructuresDocumentLink.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcRoadReserve)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvRoadReserve)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcEarthworksData)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvEarthworks)).EndInit();
             this.tpTreatmentHistory.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl_TreatmentHistoryMain.Panel1)).EndInit();
             this.splitContainerControl_TreatmentHistoryMain.Panel1.ResumeLayout(false);
@@ -6611,6 +6914,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl_TreatmentHistoryMain)).EndInit();
             this.splitContainerControl_TreatmentHistoryMain.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gcTreatmentHistory)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvTreatmentHistory)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemImageComboBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_TreatmentDate.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateEdit_TreatmentDate)).EndInit();
@@ -6656,10 +6960,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.gridView4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox2)).EndInit();
             this.tpRoughness.ResumeLayout(false);
-        }
-
-        private void InitializeComponentPart11()
-        {
             ((System.ComponentModel.ISupportInitialize)(this.gcRoughness)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bvRoughness)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookUpEditRoughness_Method)).EndInit();
@@ -6676,6 +6976,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox6)).EndInit();
             this.tpVisualCondition.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gcPercentDefects)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvPercentDefects)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEdit3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemGridLookUpEdit1View)).EndInit();
@@ -6694,13 +6995,20 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.checkEditSkid_NotModel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemComboBox7)).EndInit();
             this.tpChangeHistory.ResumeLayout(false);
+            this.tabPage_ReplacementCosts.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gcReplacementCost)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvReplacementCost)).EndInit();
             this.tpCrashStatistics.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gcCrashStatistics)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvCrashStatistics)).EndInit();
             this.tpOtherPlanningIssues.ResumeLayout(false);
             this.tpOtherPlanningIssues.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gcOtherPlanningIssues)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvOtherPlanningIssues)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit2)).EndInit();
             this.tpInventory.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.tabInventory)).EndInit();
+            this.tabInventory.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.chkInvShowDisposedItems.Properties)).EndInit();
@@ -6735,7 +7043,9 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.InventoryITEM_IDX.Properties)).EndInit();
             this.tpImgMovie.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gcVideos)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvVideos)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcImages)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bvImages)).EndInit();
             this.ResumeLayout(false);
             this.daImages.DeleteCommand = this.cmdImages_Delete;
             this.daImages.InsertCommand = this.cmdImages_Insert;
@@ -6844,20 +7154,401 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.daSkid.TableMappings.Add("Table", "SKID");
             this.daEarthWorks.TableMappings.Add("Table", "EARTHWORKS");
             this.daImagesInventory.TableMappings.Add("Table", "IMAGES_INVENTORY");
-            this.gcCrashStatistics.MainView = this.bvCrashStatistics;
-            this.gcEarthworksData.MainView = this.bvEarthworks;
-            this.gcImages.MainView = this.bvImages;
-            this.gcOtherPlanningIssues.MainView = this.bvOtherPlanningIssues;
-            this.gcPercentDefects.MainView = this.bvPercentDefects;
-            this.gcReplacementCost.MainView = this.bvReplacementCost;
-            this.gcRoadReserve.MainView = this.bvRoadReserve;
             this.gcSurveys.MainView = this.bvSurveys;
-            this.gcTreatmentHistory.MainView = this.bvTreatmentHistory;
-            this.gcVideos.MainView = this.bvVideos;
-            this.gcReplacementCost.DataSource = this.dsSectionDataDetail;
-            this.gcReplacementCost.DataMember = "PAV_COST";
             this.gcSurveys.DataSource = this.dsSurveys;
             this.gcSurveys.DataMember = "ConditionSurvey";
+            this.colCrash_Period.FieldName = "PERIOD";
+            this.colCrash_Period.Caption = "Period";
+            this.colCrash_Period.Visible = true;
+            this.colCrash_Period.VisibleIndex = 0;
+            this.colCrash_StartPeriod.FieldName = "START_PERIOD";
+            this.colCrash_StartPeriod.Caption = "Start Period";
+            this.colCrash_StartPeriod.Visible = true;
+            this.colCrash_StartPeriod.VisibleIndex = 1;
+            this.colCrash_EndPeriod.FieldName = "END_PERIOD";
+            this.colCrash_EndPeriod.Caption = "End Period";
+            this.colCrash_EndPeriod.Visible = true;
+            this.colCrash_EndPeriod.VisibleIndex = 2;
+            this.colCrash_Fatalities.FieldName = "FATALITIES";
+            this.colCrash_Fatalities.Caption = "Fatalities";
+            this.colCrash_Fatalities.Visible = true;
+            this.colCrash_Fatalities.VisibleIndex = 3;
+            this.colCrash_Injuries.FieldName = "INJURIES";
+            this.colCrash_Injuries.Caption = "Injuries";
+            this.colCrash_Injuries.Visible = true;
+            this.colCrash_Injuries.VisibleIndex = 4;
+            this.colCrash_NoCasuality.FieldName = "PROPERTY";
+            this.colCrash_NoCasuality.Caption = "Property Damage";
+            this.colCrash_NoCasuality.Visible = true;
+            this.colCrash_NoCasuality.VisibleIndex = 5;
+            this.bvCrashStatistics.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colCrash_Period,
+            this.colCrash_StartPeriod,
+            this.colCrash_EndPeriod,
+            this.colCrash_Fatalities,
+            this.colCrash_Injuries,
+            this.colCrash_NoCasuality});
+            this.colDeflection_Date.FieldName = "DFL_DATE";
+            this.colDeflection_Date.Caption = "Date";
+            this.colDeflection_Date.Visible = true;
+            this.colDeflection_Date.VisibleIndex = 0;
+            this.colDeflection_Method.FieldName = "METHOD";
+            this.colDeflection_Method.Caption = "Method";
+            this.colDeflection_Method.Visible = true;
+            this.colDeflection_Method.VisibleIndex = 1;
+            this.colDeflection_Value.FieldName = "DEFLECT";
+            this.colDeflection_Value.Caption = "Deflection";
+            this.colDeflection_Value.Visible = true;
+            this.colDeflection_Value.VisibleIndex = 2;
+            this.colDeflection_MEAN_Left.Visible = true;
+            this.colDeflection_MEAN_Left.VisibleIndex = 3;
+            this.colDeflection_MEAN_Centre.Visible = true;
+            this.colDeflection_MEAN_Centre.VisibleIndex = 4;
+            this.colDeflection_MEAN_Right.Visible = true;
+            this.colDeflection_MEAN_Right.VisibleIndex = 5;
+            this.colDeflection_MDEV_Left.Visible = true;
+            this.colDeflection_MDEV_Left.VisibleIndex = 6;
+            this.colDeflection_MDEV_Centre.Visible = true;
+            this.colDeflection_MDEV_Centre.VisibleIndex = 7;
+            this.colDeflection_MDEV_Right.Visible = true;
+            this.colDeflection_MDEV_Right.VisibleIndex = 8;
+            this.colDeflection_CURV_Left.Visible = true;
+            this.colDeflection_CURV_Left.VisibleIndex = 9;
+            this.colDeflection_CURV_Centre.Visible = true;
+            this.colDeflection_CURV_Centre.VisibleIndex = 10;
+            this.colDeflection_CURV_Right.Visible = true;
+            this.colDeflection_CURV_Right.VisibleIndex = 11;
+            this.colDeflection_CDEV_Left.Visible = true;
+            this.colDeflection_CDEV_Left.VisibleIndex = 12;
+            this.colDeflection_CDEV_Centre.Visible = true;
+            this.colDeflection_CDEV_Centre.VisibleIndex = 13;
+            this.colDeflection_CDEV_Right.Visible = true;
+            this.colDeflection_CDEV_Right.VisibleIndex = 14;
+            this.bvDeflection.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colDeflection_Date,
+            this.colDeflection_Method,
+            this.colDeflection_Value,
+            this.colDeflection_MEAN_Left,
+            this.colDeflection_MEAN_Centre,
+            this.colDeflection_MEAN_Right,
+            this.colDeflection_MDEV_Left,
+            this.colDeflection_MDEV_Centre,
+            this.colDeflection_MDEV_Right,
+            this.colDeflection_CURV_Left,
+            this.colDeflection_CURV_Centre,
+            this.colDeflection_CURV_Right,
+            this.colDeflection_CDEV_Left,
+            this.colDeflection_CDEV_Centre,
+            this.colDeflection_CDEV_Right});
+            this.colEarthworks_DATE.FieldName = "CONSTRUCTION_DATE";
+            this.colEarthworks_DATE.Caption = "Construction Date";
+            this.colEarthworks_DATE.Visible = true;
+            this.colEarthworks_DATE.VisibleIndex = 0;
+            this.colEarthworks_CutVolume.FieldName = "CUT_VOL";
+            this.colEarthworks_CutVolume.Caption = "Cut Volume";
+            this.colEarthworks_CutVolume.Visible = true;
+            this.colEarthworks_CutVolume.VisibleIndex = 1;
+            this.colEarthworks_CutCode.FieldName = "CUT_CODE";
+            this.colEarthworks_CutCode.Caption = "Cut Code";
+            this.colEarthworks_CutCode.Visible = true;
+            this.colEarthworks_CutCode.VisibleIndex = 2;
+            this.colEarthworks_FillVolume.FieldName = "FILL_VOL";
+            this.colEarthworks_FillVolume.Caption = "Fill Volume";
+            this.colEarthworks_FillVolume.Visible = true;
+            this.colEarthworks_FillVolume.VisibleIndex = 3;
+            this.colEarthworks_FillCode.FieldName = "FILL_CODE";
+            this.colEarthworks_FillCode.Caption = "Fill Code";
+            this.colEarthworks_FillCode.Visible = true;
+            this.colEarthworks_FillCode.VisibleIndex = 4;
+            this.colEarthworks_Method.FieldName = "METHOD_CODE";
+            this.colEarthworks_Method.Caption = "Method";
+            this.colEarthworks_Method.Visible = true;
+            this.colEarthworks_Method.VisibleIndex = 5;
+            this.colEarthworks_DisposalDate.FieldName = "DISPOSAL_DATE";
+            this.colEarthworks_DisposalDate.Caption = "Disposal Date";
+            this.colEarthworks_DisposalDate.Visible = true;
+            this.colEarthworks_DisposalDate.VisibleIndex = 6;
+            this.colEarthworks_LocationFactor.FieldName = "LOCATION_FACTOR";
+            this.colEarthworks_LocationFactor.Caption = "Location Factor";
+            this.colEarthworks_LocationFactor.Visible = true;
+            this.colEarthworks_LocationFactor.VisibleIndex = 7;
+            this.bvEarthworks.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colEarthworks_DATE,
+            this.colEarthworks_CutVolume,
+            this.colEarthworks_CutCode,
+            this.colEarthworks_FillVolume,
+            this.colEarthworks_FillCode,
+            this.colEarthworks_Method,
+            this.colEarthworks_DisposalDate,
+            this.colEarthworks_LocationFactor});
+            this.colReserve_Date.FieldName = "RESERVE_DATE";
+            this.colReserve_Date.Caption = "Date";
+            this.colReserve_Date.Visible = true;
+            this.colReserve_Date.VisibleIndex = 0;
+            this.colReserve_Width.FieldName = "RESERVE_WIDTH";
+            this.colReserve_Width.Caption = "Width";
+            this.colReserve_Width.Visible = true;
+            this.colReserve_Width.VisibleIndex = 1;
+            this.colReserve_Area.FieldName = "LAND_AREA";
+            this.colReserve_Area.Caption = "Area";
+            this.colReserve_Area.Visible = true;
+            this.colReserve_Area.VisibleIndex = 2;
+            this.colReserve_LandCode.FieldName = "LAND_CODE";
+            this.colReserve_LandCode.Caption = "Land Code";
+            this.colReserve_LandCode.Visible = true;
+            this.colReserve_LandCode.VisibleIndex = 3;
+            this.colReserve_Method.FieldName = "METHOD_CODE";
+            this.colReserve_Method.Caption = "Method";
+            this.colReserve_Method.Visible = true;
+            this.colReserve_Method.VisibleIndex = 4;
+            this.colReserve_DisposalDate.FieldName = "DISPOSAL_DATE";
+            this.colReserve_DisposalDate.Caption = "Disposal Date";
+            this.colReserve_DisposalDate.Visible = true;
+            this.colReserve_DisposalDate.VisibleIndex = 5;
+            this.colReserve_AssetID.FieldName = "ASSET_ID";
+            this.colReserve_AssetID.Caption = "Asset ID";
+            this.colReserve_AssetID.Visible = true;
+            this.colReserve_AssetID.VisibleIndex = 6;
+            this.bvRoadReserve.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colReserve_Date,
+            this.colReserve_Width,
+            this.colReserve_Area,
+            this.colReserve_LandCode,
+            this.colReserve_Method,
+            this.colReserve_DisposalDate,
+            this.colReserve_AssetID});
+            this.colPlanning_DateEntered.FieldName = "DATE_ENTERED";
+            this.colPlanning_DateEntered.Caption = "Date Entered";
+            this.colPlanning_DateEntered.Visible = true;
+            this.colPlanning_DateEntered.VisibleIndex = 0;
+            this.colPlanning_Description.FieldName = "DESCRIPT";
+            this.colPlanning_Description.Caption = "Description";
+            this.colPlanning_Description.Visible = true;
+            this.colPlanning_Description.VisibleIndex = 1;
+            this.colPlanning_DateRetired.FieldName = "DATE_RETIRED";
+            this.colPlanning_DateRetired.Caption = "Date Retired";
+            this.colPlanning_DateRetired.Visible = true;
+            this.colPlanning_DateRetired.VisibleIndex = 2;
+            this.colPlanning_WorksProg.FieldName = "WORKS_PROG";
+            this.colPlanning_WorksProg.Caption = "Works Program";
+            this.colPlanning_WorksProg.Visible = true;
+            this.colPlanning_WorksProg.VisibleIndex = 3;
+            this.bvOtherPlanningIssues.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colPlanning_DateEntered,
+            this.colPlanning_Description,
+            this.colPlanning_DateRetired,
+            this.colPlanning_WorksProg});
+            this.colReplacementSurface.FieldName = "SUR_REP_COST";
+            this.colReplacementSurface.Caption = "Surface Replacement Cost";
+            this.colReplacementSurface.Visible = true;
+            this.colReplacementSurface.VisibleIndex = 0;
+            this.colReplacementPavement.FieldName = "PAV_REP_COST";
+            this.colReplacementPavement.Caption = "Pavement Replacement Cost";
+            this.colReplacementPavement.Visible = true;
+            this.colReplacementPavement.VisibleIndex = 1;
+            this.bvReplacementCost.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colReplacementSurface,
+            this.colReplacementPavement});
+            this.colImage_Directory.FieldName = "IMGDIR";
+            this.colImage_Directory.Caption = "Directory";
+            this.colImage_Directory.Visible = true;
+            this.colImage_Directory.VisibleIndex = 100;
+            this.colImage_Name.FieldName = "IMGNAME";
+            this.colImage_Name.Caption = "File Name";
+            this.colImage_Name.Visible = true;
+            this.colImage_Name.VisibleIndex = 101;
+            this.bvImages.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colImage_Directory,
+            this.colImage_Name});
+            this.colVideo_Note.FieldName = "NOTE";
+            this.colVideo_Note.Caption = "Notes";
+            this.colVideo_Note.Visible = true;
+            this.colVideo_Note.VisibleIndex = 0;
+            this.colVideo_Directory.FieldName = "VIDEODIR";
+            this.colVideo_Directory.Caption = "Directory";
+            this.colVideo_Directory.Visible = true;
+            this.colVideo_Directory.VisibleIndex = 1;
+            this.colVideo_Name.FieldName = "VIDEONAME";
+            this.colVideo_Name.Caption = "File Name";
+            this.colVideo_Name.Visible = true;
+            this.colVideo_Name.VisibleIndex = 2;
+            this.bvVideos.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colVideo_Note,
+            this.colVideo_Directory,
+            this.colVideo_Name});
+            this.colSurvey_SurveyDate.FieldName = "SurveyDate";
+            this.colSurvey_SurveyDate.Caption = "Survey Date";
+            this.colSurvey_SurveyDate.Visible = true;
+            this.colSurvey_SurveyDate.VisibleIndex = 0;
+            this.colSurvey_Hierarchy.FieldName = "Hierarchy";
+            this.colSurvey_Hierarchy.Caption = "Hierarchy";
+            this.colSurvey_Hierarchy.Visible = true;
+            this.colSurvey_Hierarchy.VisibleIndex = 1;
+            this.colSurvey_PCI.FieldName = "PCI";
+            this.colSurvey_PCI.Caption = "PCI";
+            this.colSurvey_PCI.Visible = true;
+            this.colSurvey_PCI.VisibleIndex = 2;
+            this.colSurvey_SCI.FieldName = "SCI";
+            this.colSurvey_SCI.Caption = "SCI";
+            this.colSurvey_SCI.Visible = true;
+            this.colSurvey_SCI.VisibleIndex = 3;
+            this.colSurvey_Roughness.FieldName = "Roughness";
+            this.colSurvey_Roughness.Caption = "Roughness";
+            this.colSurvey_Roughness.Visible = true;
+            this.colSurvey_Roughness.VisibleIndex = 4;
+            this.colSurvey_RoughnessInd.FieldName = "RoughnessInd";
+            this.colSurvey_RoughnessInd.Caption = "Roughness Index";
+            this.colSurvey_RoughnessInd.Visible = true;
+            this.colSurvey_RoughnessInd.VisibleIndex = 5;
+            this.colSurvey_Rutting.FieldName = "Rutting";
+            this.colSurvey_Rutting.Caption = "Rutting";
+            this.colSurvey_Rutting.Visible = true;
+            this.colSurvey_Rutting.VisibleIndex = 6;
+            this.colSurvey_RuttingInd.FieldName = "RuttingInd";
+            this.colSurvey_RuttingInd.Caption = "Rutting Index";
+            this.colSurvey_RuttingInd.Visible = true;
+            this.colSurvey_RuttingInd.VisibleIndex = 7;
+            this.colSurvey_Texture.FieldName = "Texture";
+            this.colSurvey_Texture.Caption = "Texture";
+            this.colSurvey_Texture.Visible = true;
+            this.colSurvey_Texture.VisibleIndex = 8;
+            this.colSurvey_TextureInd.FieldName = "TextureInd";
+            this.colSurvey_TextureInd.Caption = "Texture Index";
+            this.colSurvey_TextureInd.Visible = true;
+            this.colSurvey_TextureInd.VisibleIndex = 9;
+            this.colSurvey_StrCrack.FieldName = "StrCrack";
+            this.colSurvey_StrCrack.Caption = "Structural Cracking";
+            this.colSurvey_StrCrack.Visible = true;
+            this.colSurvey_StrCrack.VisibleIndex = 10;
+            this.colSurvey_StrCrackInd.FieldName = "StrCrackInd";
+            this.colSurvey_StrCrackInd.Caption = "Structural Cracking Index";
+            this.colSurvey_StrCrackInd.Visible = true;
+            this.colSurvey_StrCrackInd.VisibleIndex = 11;
+            this.colSurvey_NonStrCrack.FieldName = "NonStrCrack";
+            this.colSurvey_NonStrCrack.Caption = "Non-structural Cracking";
+            this.colSurvey_NonStrCrack.Visible = true;
+            this.colSurvey_NonStrCrack.VisibleIndex = 12;
+            this.colSurvey_NonStrCrackInd.FieldName = "NonStrCrackInd";
+            this.colSurvey_NonStrCrackInd.Caption = "Non-structural Cracking Index";
+            this.colSurvey_NonStrCrackInd.Visible = true;
+            this.colSurvey_NonStrCrackInd.VisibleIndex = 13;
+            this.colSurvey_Patches.FieldName = "Patches";
+            this.colSurvey_Patches.Caption = "Patches";
+            this.colSurvey_Patches.Visible = true;
+            this.colSurvey_Patches.VisibleIndex = 14;
+            this.colSurvey_PatchesInd.FieldName = "PatchesInd";
+            this.colSurvey_PatchesInd.Caption = "Patches Index";
+            this.colSurvey_PatchesInd.Visible = true;
+            this.colSurvey_PatchesInd.VisibleIndex = 15;
+            this.colSurvey_Potholes.FieldName = "Potholes";
+            this.colSurvey_Potholes.Caption = "Potholes";
+            this.colSurvey_Potholes.Visible = true;
+            this.colSurvey_Potholes.VisibleIndex = 16;
+            this.colSurvey_PotholesInd.FieldName = "PotholesInd";
+            this.colSurvey_PotholesInd.Caption = "Potholes Index";
+            this.colSurvey_PotholesInd.Visible = true;
+            this.colSurvey_PotholesInd.VisibleIndex = 17;
+            this.colSurvey_Ravelling.FieldName = "Ravelling";
+            this.colSurvey_Ravelling.Caption = "Ravelling";
+            this.colSurvey_Ravelling.Visible = true;
+            this.colSurvey_Ravelling.VisibleIndex = 18;
+            this.colSurvey_RavellingInd.FieldName = "RavellingInd";
+            this.colSurvey_RavellingInd.Caption = "Ravelling Index";
+            this.colSurvey_RavellingInd.Visible = true;
+            this.colSurvey_RavellingInd.VisibleIndex = 19;
+            this.colSurvey_RemainLife.FieldName = "RemainLife";
+            this.colSurvey_RemainLife.Caption = "Remaining Life";
+            this.colSurvey_RemainLife.Visible = true;
+            this.colSurvey_RemainLife.VisibleIndex = 20;
+            this.colSurvey_RemainLifeInd.FieldName = "RemainLifeInd";
+            this.colSurvey_RemainLifeInd.Caption = "Remaining Life Index";
+            this.colSurvey_RemainLifeInd.Visible = true;
+            this.colSurvey_RemainLifeInd.VisibleIndex = 21;
+            this.colSurvey_InError.FieldName = "InError";
+            this.colSurvey_InError.Caption = "In Error";
+            this.colSurvey_InError.Visible = true;
+            this.colSurvey_InError.VisibleIndex = 22;
+            this.colSurvey_FieldsInError.FieldName = "FieldsInError";
+            this.colSurvey_FieldsInError.Caption = "Fields in Error";
+            this.colSurvey_FieldsInError.Visible = true;
+            this.colSurvey_FieldsInError.VisibleIndex = 23;
+            this.colSurvey_NotModel.FieldName = "NotModel";
+            this.colSurvey_NotModel.Caption = "Not Model";
+            this.colSurvey_NotModel.Visible = true;
+            this.colSurvey_NotModel.VisibleIndex = 24;
+            this.colSurvey_ModelledOn.FieldName = "ModelledOn";
+            this.colSurvey_ModelledOn.Caption = "Modelled On";
+            this.colSurvey_ModelledOn.Visible = true;
+            this.colSurvey_ModelledOn.VisibleIndex = 25;
+            this.colSurvey_STR_IDX.FieldName = "STR_IDX";
+            this.colSurvey_BLK_IDX.FieldName = "BLK_IDX";
+            this.bvSurveys.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colSurvey_SurveyDate,
+            this.colSurvey_Hierarchy,
+            this.colSurvey_PCI,
+            this.colSurvey_SCI,
+            this.colSurvey_Roughness,
+            this.colSurvey_RoughnessInd,
+            this.colSurvey_Rutting,
+            this.colSurvey_RuttingInd,
+            this.colSurvey_Texture,
+            this.colSurvey_TextureInd,
+            this.colSurvey_StrCrack,
+            this.colSurvey_StrCrackInd,
+            this.colSurvey_NonStrCrack,
+            this.colSurvey_NonStrCrackInd,
+            this.colSurvey_Patches,
+            this.colSurvey_PatchesInd,
+            this.colSurvey_Potholes,
+            this.colSurvey_PotholesInd,
+            this.colSurvey_Ravelling,
+            this.colSurvey_RavellingInd,
+            this.colSurvey_RemainLife,
+            this.colSurvey_RemainLifeInd,
+            this.colSurvey_InError,
+            this.colSurvey_FieldsInError,
+            this.colSurvey_NotModel,
+            this.colSurvey_ModelledOn,
+            this.colSurvey_STR_IDX,
+            this.colSurvey_BLK_IDX});
+            this.colStructure_ConstructionDate.FieldName = "YEAR_CONS";
+            this.colStructure_ConstructionDate.Caption = "Construction Date";
+            this.colStructure_ConstructionDate.Visible = true;
+            this.colStructure_ConstructionDate.VisibleIndex = 0;
+            this.colStructure_Accuracy.FieldName = "ACCURACY_FLAG";
+            this.colStructure_Accuracy.Caption = "Accuracy";
+            this.colStructure_Accuracy.Visible = true;
+            this.colStructure_Accuracy.VisibleIndex = 1;
+            this.gvStructures.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colStructure_ConstructionDate,
+            this.colStructure_Accuracy});
+            this.tabSectionDetails.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Controls.Add(this.tabSectionDetails);
+            this.tabSectionDetails.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tpSurveys,
+            this.tpRoadReserve,
+            this.tpEarthworks});
+            this.tpRoadReserve.Text = "Road Reserve";
+            this.tpEarthworks.Text = "Earthworks";
+            this.tpSurveys.Text = "Condition Surveys";
+            this.tabPage_StructureShoulders.Text = "Shoulders";
+            this.gcRoadReserve.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tpRoadReserve.Controls.Add(this.gcRoadReserve);
+            this.gcEarthworksData.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tpEarthworks.Controls.Add(this.gcEarthworksData);
+            this.gcSurveys.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tpSurveys.Controls.Add(this.gcSurveys);
+            this.ctrlTraffic.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tpTraffic.Controls.Add(this.ctrlTraffic);
+            this.splitContainer_ImageVideo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tpImgMovie.Controls.Add(this.splitContainer_ImageVideo);
+            this.gcImages.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer_ImageVideo.Panel1.Controls.Add(this.gcImages);
+            this.gcVideos.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer_ImageVideo.Panel2.Controls.Add(this.gcVideos);
+            this.tabPavementStructureDetails.TabPages.Add(this.tabPage_StructureShoulders);
+            this.splitContainerPavement.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabPage_Structure.Controls.Add(this.splitContainerPavement);
             this.gcPercentDefects.MouseDown += this.gcPercentDefects_MouseDown;
             this.gvImagesInventory.RowUpdated += this.gvImagesInventory_RowUpdated;
             this.gvImagesInventory.RowDeleted += this.gvImagesInventory_RowDeleted;
@@ -6897,6 +7588,10 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.lueInvFlagCode.Enter += this.lueInvFlagCode_Enter;
             this.gcInventoryActive.EmbeddedNavigator.ButtonClick += this.gcInventoryActive_EmbeddedNavigator_ButtonClick;
             this.gcInventoryCondition.EmbeddedNavigator.ButtonClick += this.gcInventoryCondition_EmbeddedNavigator_ButtonClick;
+            this.gvImagesInventory.FocusedRowChanged += this.gvImagesInventory_FocusedRowChanged;
+            this.gvImagesInventory.GotFocus += this.gvImagesInventory_GotFocus;
+            this.gvImagesInventory.Click += this.gvImagesInventory_Click;
+            this.gvImagesInventory.FocusedColumnChanged += this.gvImagesInventory_FocusedColumnChanged;
             this.gcImages.EmbeddedNavigator.ButtonClick += this.gcImages_EmbeddedNavigator_ButtonClick;
             this.bvDeflection.ValidateRow += this.bvDeflection_ValidateRow;
             this.bvDeflection.RowUpdated += this.bvDeflection_RowUpdated;
@@ -6932,6 +7627,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.bvTreatmentHistory.RowUpdated += this.bvTreatmentHistory_RowUpdated;
             this.gcStructuralNumber.EmbeddedNavigator.ButtonClick += this.gcStructuralNumber_EmbeddedNavigator_ButtonClick;
             this.gcRoughness.EmbeddedNavigator.ButtonClick += this.gcRoughness_EmbeddedNavigator_ButtonClick;
+            this.tabSectionDetails.SelectedPageChanged += this.tabSectionDetails_SelectedIndexChanged;
             this.gridLookUpEdit_StructureAccuracy.EditValueChanged += this.gridLookUpEdit_StructureAccuracy_EditValueChanged;
             this.gvStructures.RowCellStyle += this.gvStructures_RowCellStyle;
             this.gcStructures.EmbeddedNavigator.ButtonClick += this.gcStructures_EmbeddedNavigator_ButtonClick;
@@ -6943,7 +7639,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.txtStructuresDocumentLink.ButtonClick += this.txtStructuresDocumentLink_ButtonClick;
             this.gcEarthworksData.EmbeddedNavigator.ButtonClick += this.gcEarthworksData_EmbeddedNavigator_ButtonClick;
             this.bvEarthworks.InitNewRow += this.bvEarthworks_InitNewRow;
-            this.tabSectionDetails.SelectedPageChanged += this.tabSectionDetails_SelectedIndexChanged;
             this.gcReplacementCost.EmbeddedNavigator.ButtonClick += this.gcRepCost_EmbeddedNavigator_ButtonClick;
         }
     }
