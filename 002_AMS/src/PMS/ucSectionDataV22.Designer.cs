@@ -1,9 +1,13 @@
 // The designer part of ucSectionDataV22 (missing from the first commit). Every component its code
-// declares is created here; the set-up of the components it shares, by name and kind, with
-// ucSectionData_V3 (adapters' SQL, parameters and table mappings, grids' data sources and
-// columns, bindings, layout and event wiring to handlers this control has) is taken from that
-// control's designer part; the components only this control has get the plainest set-up its own
-// code needs.
+// declares is created here. The set-up of the components it shares, by name and kind, with
+// ucSectionData_V3 (adapters' SQL, parameters and table mappings, grids' data sources and columns,
+// bindings, layout, event wiring to handlers this control has) is taken from that control's
+// designer part, with the adapters, views and tab controls V3 names otherwise under this
+// control's names, and V3's SQL kept in its .resx written out here. Four command texts V3 does not
+// have are written from their parameters (the planning issues' and the structures' updates, the
+// inventory images' update, the earthworks' insert). What only this control has gets the plainest
+// set-up its code needs: the named tables its adapters fill, its grids' views and columns, its
+// tab pages and their grids, and its handlers' events. Images are left blank.
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -886,6 +890,7 @@ namespace PMS
             New(ref this.groupControl_ConditionSurvey);
             New(ref this.splitInventory_Bottom);
             New(ref this.ctrlChangeHistory);
+            this.InitializeOwnColumns();
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
@@ -7142,45 +7147,35 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
         }
 
         /// <summary>
-        /// The set-up of what only this control has, or has under other names than
-        /// ucSectionData_V3: the adapters that fill a data set's named table (the one its code
-        /// sets defaults on and saves) map the result onto it; each grid shows its view; the
-        /// events go to this control's handlers.
+        /// The columns of the views only this control has (set before the grids are bound to
+        /// their data), on the columns of the tables they show.
         /// </summary>
-        private void InitializeOwnComponents()
+        private void InitializeOwnColumns()
         {
-            this.daCrashStatistics.TableMappings.Add("Table", "CRASH_STATS");
-            this.daOtherPlanningIssues.TableMappings.Add("Table", "OTHER_PLANNING_ISSUES");
-            this.daSkid.TableMappings.Add("Table", "SKID");
-            this.daEarthWorks.TableMappings.Add("Table", "EARTHWORKS");
-            this.daImagesInventory.TableMappings.Add("Table", "IMAGES_INVENTORY");
-            this.gcSurveys.MainView = this.bvSurveys;
-            this.gcSurveys.DataSource = this.dsSurveys;
-            this.gcSurveys.DataMember = "ConditionSurvey";
             this.colCrash_Period.FieldName = "PERIOD";
             this.colCrash_Period.Caption = "Period";
             this.colCrash_Period.Visible = true;
-            this.colCrash_Period.VisibleIndex = 0;
+            this.colCrash_Period.VisibleIndex = 100;
             this.colCrash_StartPeriod.FieldName = "START_PERIOD";
             this.colCrash_StartPeriod.Caption = "Start Period";
             this.colCrash_StartPeriod.Visible = true;
-            this.colCrash_StartPeriod.VisibleIndex = 1;
+            this.colCrash_StartPeriod.VisibleIndex = 101;
             this.colCrash_EndPeriod.FieldName = "END_PERIOD";
             this.colCrash_EndPeriod.Caption = "End Period";
             this.colCrash_EndPeriod.Visible = true;
-            this.colCrash_EndPeriod.VisibleIndex = 2;
+            this.colCrash_EndPeriod.VisibleIndex = 102;
             this.colCrash_Fatalities.FieldName = "FATALITIES";
             this.colCrash_Fatalities.Caption = "Fatalities";
             this.colCrash_Fatalities.Visible = true;
-            this.colCrash_Fatalities.VisibleIndex = 3;
+            this.colCrash_Fatalities.VisibleIndex = 103;
             this.colCrash_Injuries.FieldName = "INJURIES";
             this.colCrash_Injuries.Caption = "Injuries";
             this.colCrash_Injuries.Visible = true;
-            this.colCrash_Injuries.VisibleIndex = 4;
+            this.colCrash_Injuries.VisibleIndex = 104;
             this.colCrash_NoCasuality.FieldName = "PROPERTY";
             this.colCrash_NoCasuality.Caption = "Property Damage";
             this.colCrash_NoCasuality.Visible = true;
-            this.colCrash_NoCasuality.VisibleIndex = 5;
+            this.colCrash_NoCasuality.VisibleIndex = 105;
             this.bvCrashStatistics.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colCrash_Period,
             this.colCrash_StartPeriod,
@@ -7191,55 +7186,19 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.colDeflection_Date.FieldName = "DFL_DATE";
             this.colDeflection_Date.Caption = "Date";
             this.colDeflection_Date.Visible = true;
-            this.colDeflection_Date.VisibleIndex = 0;
+            this.colDeflection_Date.VisibleIndex = 100;
             this.colDeflection_Method.FieldName = "METHOD";
             this.colDeflection_Method.Caption = "Method";
             this.colDeflection_Method.Visible = true;
-            this.colDeflection_Method.VisibleIndex = 1;
+            this.colDeflection_Method.VisibleIndex = 101;
             this.colDeflection_Value.FieldName = "DEFLECT";
             this.colDeflection_Value.Caption = "Deflection";
             this.colDeflection_Value.Visible = true;
-            this.colDeflection_Value.VisibleIndex = 2;
-            this.colDeflection_MEAN_Left.Visible = true;
-            this.colDeflection_MEAN_Left.VisibleIndex = 3;
-            this.colDeflection_MEAN_Centre.Visible = true;
-            this.colDeflection_MEAN_Centre.VisibleIndex = 4;
-            this.colDeflection_MEAN_Right.Visible = true;
-            this.colDeflection_MEAN_Right.VisibleIndex = 5;
-            this.colDeflection_MDEV_Left.Visible = true;
-            this.colDeflection_MDEV_Left.VisibleIndex = 6;
-            this.colDeflection_MDEV_Centre.Visible = true;
-            this.colDeflection_MDEV_Centre.VisibleIndex = 7;
-            this.colDeflection_MDEV_Right.Visible = true;
-            this.colDeflection_MDEV_Right.VisibleIndex = 8;
-            this.colDeflection_CURV_Left.Visible = true;
-            this.colDeflection_CURV_Left.VisibleIndex = 9;
-            this.colDeflection_CURV_Centre.Visible = true;
-            this.colDeflection_CURV_Centre.VisibleIndex = 10;
-            this.colDeflection_CURV_Right.Visible = true;
-            this.colDeflection_CURV_Right.VisibleIndex = 11;
-            this.colDeflection_CDEV_Left.Visible = true;
-            this.colDeflection_CDEV_Left.VisibleIndex = 12;
-            this.colDeflection_CDEV_Centre.Visible = true;
-            this.colDeflection_CDEV_Centre.VisibleIndex = 13;
-            this.colDeflection_CDEV_Right.Visible = true;
-            this.colDeflection_CDEV_Right.VisibleIndex = 14;
+            this.colDeflection_Value.VisibleIndex = 102;
             this.bvDeflection.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colDeflection_Date,
             this.colDeflection_Method,
-            this.colDeflection_Value,
-            this.colDeflection_MEAN_Left,
-            this.colDeflection_MEAN_Centre,
-            this.colDeflection_MEAN_Right,
-            this.colDeflection_MDEV_Left,
-            this.colDeflection_MDEV_Centre,
-            this.colDeflection_MDEV_Right,
-            this.colDeflection_CURV_Left,
-            this.colDeflection_CURV_Centre,
-            this.colDeflection_CURV_Right,
-            this.colDeflection_CDEV_Left,
-            this.colDeflection_CDEV_Centre,
-            this.colDeflection_CDEV_Right});
+            this.colDeflection_Value});
             this.colEarthworks_DATE.FieldName = "CONSTRUCTION_DATE";
             this.colEarthworks_DATE.Caption = "Construction Date";
             this.colEarthworks_DATE.Visible = true;
@@ -7522,6 +7481,24 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gvStructures.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.colStructure_ConstructionDate,
             this.colStructure_Accuracy});
+        }
+
+        /// <summary>
+        /// The set-up of what only this control has, or has under other names than
+        /// ucSectionData_V3: the adapters that fill a data set's named table (the one its code
+        /// sets defaults on and saves) map the result onto it; each grid shows its view; the
+        /// events go to this control's handlers.
+        /// </summary>
+        private void InitializeOwnComponents()
+        {
+            this.daCrashStatistics.TableMappings.Add("Table", "CRASH_STATS");
+            this.daOtherPlanningIssues.TableMappings.Add("Table", "OTHER_PLANNING_ISSUES");
+            this.daSkid.TableMappings.Add("Table", "SKID");
+            this.daEarthWorks.TableMappings.Add("Table", "EARTHWORKS");
+            this.daImagesInventory.TableMappings.Add("Table", "IMAGES_INVENTORY");
+            this.gcSurveys.MainView = this.bvSurveys;
+            this.gcSurveys.DataSource = this.dsSurveys;
+            this.gcSurveys.DataMember = "ConditionSurvey";
             this.tabSectionDetails.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.tabSectionDetails);
             this.tabSectionDetails.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
@@ -7547,8 +7524,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gcVideos.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer_ImageVideo.Panel2.Controls.Add(this.gcVideos);
             this.tabPavementStructureDetails.TabPages.Add(this.tabPage_StructureShoulders);
-            this.splitContainerPavement.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabPage_Structure.Controls.Add(this.splitContainerPavement);
             this.gcPercentDefects.MouseDown += this.gcPercentDefects_MouseDown;
             this.gvImagesInventory.RowUpdated += this.gvImagesInventory_RowUpdated;
             this.gvImagesInventory.RowDeleted += this.gvImagesInventory_RowDeleted;
@@ -7640,6 +7615,79 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gcEarthworksData.EmbeddedNavigator.ButtonClick += this.gcEarthworksData_EmbeddedNavigator_ButtonClick;
             this.bvEarthworks.InitNewRow += this.bvEarthworks_InitNewRow;
             this.gcReplacementCost.EmbeddedNavigator.ButtonClick += this.gcRepCost_EmbeddedNavigator_ButtonClick;
+            this.bvSurveys.Name = "bvSurveys";
+            this.colCrash_EndPeriod.Name = "colCrash_EndPeriod";
+            this.colCrash_Fatalities.Name = "colCrash_Fatalities";
+            this.colCrash_Injuries.Name = "colCrash_Injuries";
+            this.colCrash_NoCasuality.Name = "colCrash_NoCasuality";
+            this.colCrash_Period.Name = "colCrash_Period";
+            this.colCrash_StartPeriod.Name = "colCrash_StartPeriod";
+            this.colDeflection_Date.Name = "colDeflection_Date";
+            this.colDeflection_Method.Name = "colDeflection_Method";
+            this.colDeflection_Value.Name = "colDeflection_Value";
+            this.colEarthworks_CutCode.Name = "colEarthworks_CutCode";
+            this.colEarthworks_CutVolume.Name = "colEarthworks_CutVolume";
+            this.colEarthworks_DATE.Name = "colEarthworks_DATE";
+            this.colEarthworks_DisposalDate.Name = "colEarthworks_DisposalDate";
+            this.colEarthworks_FillCode.Name = "colEarthworks_FillCode";
+            this.colEarthworks_FillVolume.Name = "colEarthworks_FillVolume";
+            this.colEarthworks_LocationFactor.Name = "colEarthworks_LocationFactor";
+            this.colEarthworks_Method.Name = "colEarthworks_Method";
+            this.colImage_Directory.Name = "colImage_Directory";
+            this.colImage_Name.Name = "colImage_Name";
+            this.colPlanning_DateEntered.Name = "colPlanning_DateEntered";
+            this.colPlanning_DateRetired.Name = "colPlanning_DateRetired";
+            this.colPlanning_Description.Name = "colPlanning_Description";
+            this.colPlanning_WorksProg.Name = "colPlanning_WorksProg";
+            this.colReplacementPavement.Name = "colReplacementPavement";
+            this.colReplacementSurface.Name = "colReplacementSurface";
+            this.colReserve_Area.Name = "colReserve_Area";
+            this.colReserve_AssetID.Name = "colReserve_AssetID";
+            this.colReserve_Date.Name = "colReserve_Date";
+            this.colReserve_DisposalDate.Name = "colReserve_DisposalDate";
+            this.colReserve_LandCode.Name = "colReserve_LandCode";
+            this.colReserve_Method.Name = "colReserve_Method";
+            this.colReserve_Width.Name = "colReserve_Width";
+            this.colStructure_Accuracy.Name = "colStructure_Accuracy";
+            this.colStructure_ConstructionDate.Name = "colStructure_ConstructionDate";
+            this.colSurvey_BLK_IDX.Name = "colSurvey_BLK_IDX";
+            this.colSurvey_FieldsInError.Name = "colSurvey_FieldsInError";
+            this.colSurvey_Hierarchy.Name = "colSurvey_Hierarchy";
+            this.colSurvey_InError.Name = "colSurvey_InError";
+            this.colSurvey_ModelledOn.Name = "colSurvey_ModelledOn";
+            this.colSurvey_NonStrCrack.Name = "colSurvey_NonStrCrack";
+            this.colSurvey_NonStrCrackInd.Name = "colSurvey_NonStrCrackInd";
+            this.colSurvey_NotModel.Name = "colSurvey_NotModel";
+            this.colSurvey_PCI.Name = "colSurvey_PCI";
+            this.colSurvey_Patches.Name = "colSurvey_Patches";
+            this.colSurvey_PatchesInd.Name = "colSurvey_PatchesInd";
+            this.colSurvey_Potholes.Name = "colSurvey_Potholes";
+            this.colSurvey_PotholesInd.Name = "colSurvey_PotholesInd";
+            this.colSurvey_Ravelling.Name = "colSurvey_Ravelling";
+            this.colSurvey_RavellingInd.Name = "colSurvey_RavellingInd";
+            this.colSurvey_RemainLife.Name = "colSurvey_RemainLife";
+            this.colSurvey_RemainLifeInd.Name = "colSurvey_RemainLifeInd";
+            this.colSurvey_Roughness.Name = "colSurvey_Roughness";
+            this.colSurvey_RoughnessInd.Name = "colSurvey_RoughnessInd";
+            this.colSurvey_Rutting.Name = "colSurvey_Rutting";
+            this.colSurvey_RuttingInd.Name = "colSurvey_RuttingInd";
+            this.colSurvey_SCI.Name = "colSurvey_SCI";
+            this.colSurvey_STR_IDX.Name = "colSurvey_STR_IDX";
+            this.colSurvey_StrCrack.Name = "colSurvey_StrCrack";
+            this.colSurvey_StrCrackInd.Name = "colSurvey_StrCrackInd";
+            this.colSurvey_SurveyDate.Name = "colSurvey_SurveyDate";
+            this.colSurvey_Texture.Name = "colSurvey_Texture";
+            this.colSurvey_TextureInd.Name = "colSurvey_TextureInd";
+            this.colVideo_Directory.Name = "colVideo_Directory";
+            this.colVideo_Name.Name = "colVideo_Name";
+            this.colVideo_Note.Name = "colVideo_Note";
+            this.ctrlTraffic.Name = "ctrlTraffic";
+            this.gcSurveys.Name = "gcSurveys";
+            this.splitContainer_ImageVideo.Name = "splitContainer_ImageVideo";
+            this.tabPage_StructureShoulders.Name = "tabPage_StructureShoulders";
+            this.tpEarthworks.Name = "tpEarthworks";
+            this.tpRoadReserve.Name = "tpRoadReserve";
+            this.tpSurveys.Name = "tpSurveys";
         }
     }
 }
