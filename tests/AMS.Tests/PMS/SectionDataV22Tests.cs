@@ -14,7 +14,7 @@ namespace AMS.Tests.PMS
     /// opens it, with its ucSectionDataV22, on a PMS database made by the program's scripts.
     /// </summary>
     [Collection("PMS forms")]
-    public class SectionDataV22Tests
+    public class SectionDataV22Tests : IDisposable
     {
         const BindingFlags Static = BindingFlags.NonPublic | BindingFlags.Static;
         readonly PmsFormsFixture _db;
@@ -31,6 +31,13 @@ namespace AMS.Tests.PMS
             _db.Sql("DELETE FROM ROAD WHERE STR_IDX = 719; DELETE FROM BLOCK WHERE STR_IDX = 719; DELETE FROM INVENTORY_V5 WHERE STR_IDX = 719");
             _db.Sql("INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (719, 'Section Road')");
             _db.Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO) VALUES (719, 2, 0, 500)");
+        }
+
+        /// <summary>Later tests answer their own dialogs and make their own AMS connection string.</summary>
+        public void Dispose()
+        {
+            AmsDatabase.StopWatching();
+            typeof(AMS.DAL.DataConnector).GetField("_MSSQLConnectionString", Static).SetValue(null, "");
         }
 
         /// <summary>Opens the window as the ribbon's button does, searches road 719 and runs <paramref name="step"/> on its section.</summary>
@@ -72,6 +79,24 @@ namespace AMS.Tests.PMS
                 Click(form, "btnQueryMain_Click");
             });
             Assert.Equal(2.5, Convert.ToDouble(_db.Scalar("SELECT DIMENSION FROM INVENTORY_V5 WHERE STR_IDX = 719 AND BLK_IDX = 2 AND ITEM_IDX = 1")));
+        }
+    
+        [Fact]
+        public void RecordedPciThatDiffersFromTheCalculatedOneShownWithIt()
+        {
+            // The prediction year: from July a financial year (SITE_DATA.YEAR_TYPE 'F') is the next one.
+            int year = DateTime.Now.Month >= 7 ? DateTime.Now.Year + 1 : DateTime.Now.Year;
+            _db.Sql("DELETE FROM PREDICTIONS WHERE STR_IDX = 719");
+            _db.Sql("INSERT INTO PREDICTIONS (SCENARIO, STR_IDX, BLK_IDX, HDM_YR, ADT, ROUGH, ACRACK, WCRACK, POTH, RUT, RAREA, PCI) VALUES (0, 719, 2, " + year + ", 1000, 3, 5, 1, 0, 4, 0, 10)");
+            double calculated = AMS.Pavement.PavementTool.CalculatePCI(1000, 3, 5, 1, 0, 4, 0, true);
+            Assert.True(Math.Abs(calculated - 10) >= 0.01);
+            OnSection((form, section) =>
+            {
+                var pci = Field<TextEdit>(form, "txtPCI");
+                Assert.Equal(string.Format("{0:N2} ({1:N2})", 10.0, calculated), pci.Text);
+                Assert.Contains("re-initialise", pci.ToolTip);
+            });
+            _db.Sql("DELETE FROM PREDICTIONS WHERE STR_IDX = 719");
         }
     }
 }
