@@ -5,9 +5,10 @@
 // designer part, with the adapters, views and tab controls V3 names otherwise under this
 // control's names, and V3's SQL kept in its .resx written out here. Four command texts V3 does not
 // have are written from their parameters (the planning issues' and the structures' updates, the
-// inventory images' update, the earthworks' insert). What only this control has gets the plainest
-// set-up its code needs: the named tables its adapters fill, its grids' views and columns, its
-// tab pages and their grids, and its handlers' events. Images are left blank.
+// inventory images' update, the earthworks' insert); the structures' update also finds a record
+// without a construction year, which this control's code allows. What only this control has gets
+// the plainest set-up its code needs: the named tables its adapters fill, its grids' views and
+// columns, its tab pages and their grids, and its handlers' events. Images are left blank.
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -2648,7 +2649,7 @@ namespace PMS
             this.cmdStructures_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null)});
-            this.cmdStructures_Update.CommandText = "UPDATE [STRUCTURES] SET [STR_IDX] = ?, [BLK_IDX] = ?, [YEAR_CONS] = ?, [OWC_CODE_C] = ?, [OWC_THICK_C] = ?, [BASE_CODE_C] = ?, [BASE_THICK_C] = ?, [SBSE_CODE_C] = ?, [SBSE_THICK_C] = ?, [ADT_CBR] = ?, [SGRD_CODE] = ?, [SGRD_CBR] = ?, [SGRD_DATE] = ?, [OWC_CODE_L] = ?, [OWC_THICK_L] = ?, [BASE_CODE_L] = ?, [BASE_THICK_L] = ?, [SBSE_CODE_L] = ?, [SBSE_THICK_L] = ?, [OWC_CODE_R] = ?, [OWC_THICK_R] = ?, [BASE_CODE_R] = ?, [BASE_THICK_R] = ?, [METHOD] = ?, [SBSE_CODE_R] = ?, [SBSE_THICK_R] = ?, [SGRD_DEPTH1] = ?, [SGRD_DDBA1] = ?, [SGRD_DEPTH2] = ?, [SGRD_DDBA2] = ?, [SGRD_DEPTH3] = ?, [SGRD_DDBA3] = ?, [NOTES1] = ?, [NOTES2] = ?, [SHOULDER_L_WIDTH] = ?, [SEALED_WIDTH] = ?, [SHOULDER_R_WIDTH] = ?, [PAV_DISPOSAL_DATE] = ?, [SUR_DISPOSAL_DATE] = ?, [SURF_ACTUAL_COST] = ?, [SHLDR_L_DISPOSAL_DATE] = ?, [SHLDR_R_DISPOSAL_DATE] = ?, [DOCUMENT_LINK] = ?, [ACCURACY_FLAG] = ?, [ACCURACY_FLAG_PAV_AGE] = ?, [ACCURACY_FLAG_SUR_AGE] = ?, [PAV_ACTUAL_COST] = ?, [LOCATION_FACTOR_PAV] = ?, [LOCATION_FACTOR_SUR] = ?, [CAP_LAYER_THICK] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND ([YEAR_CONS] = ?))";
+            this.cmdStructures_Update.CommandText = "UPDATE [STRUCTURES] SET [STR_IDX] = ?, [BLK_IDX] = ?, [YEAR_CONS] = ?, [OWC_CODE_C] = ?, [OWC_THICK_C] = ?, [BASE_CODE_C] = ?, [BASE_THICK_C] = ?, [SBSE_CODE_C] = ?, [SBSE_THICK_C] = ?, [ADT_CBR] = ?, [SGRD_CODE] = ?, [SGRD_CBR] = ?, [SGRD_DATE] = ?, [OWC_CODE_L] = ?, [OWC_THICK_L] = ?, [BASE_CODE_L] = ?, [BASE_THICK_L] = ?, [SBSE_CODE_L] = ?, [SBSE_THICK_L] = ?, [OWC_CODE_R] = ?, [OWC_THICK_R] = ?, [BASE_CODE_R] = ?, [BASE_THICK_R] = ?, [METHOD] = ?, [SBSE_CODE_R] = ?, [SBSE_THICK_R] = ?, [SGRD_DEPTH1] = ?, [SGRD_DDBA1] = ?, [SGRD_DEPTH2] = ?, [SGRD_DDBA2] = ?, [SGRD_DEPTH3] = ?, [SGRD_DDBA3] = ?, [NOTES1] = ?, [NOTES2] = ?, [SHOULDER_L_WIDTH] = ?, [SEALED_WIDTH] = ?, [SHOULDER_R_WIDTH] = ?, [PAV_DISPOSAL_DATE] = ?, [SUR_DISPOSAL_DATE] = ?, [SURF_ACTUAL_COST] = ?, [SHLDR_L_DISPOSAL_DATE] = ?, [SHLDR_R_DISPOSAL_DATE] = ?, [DOCUMENT_LINK] = ?, [ACCURACY_FLAG] = ?, [ACCURACY_FLAG_PAV_AGE] = ?, [ACCURACY_FLAG_SUR_AGE] = ?, [PAV_ACTUAL_COST] = ?, [LOCATION_FACTOR_PAV] = ?, [LOCATION_FACTOR_SUR] = ?, [CAP_LAYER_THICK] = ? WHERE (([STR_IDX] = ?) AND ([BLK_IDX] = ?) AND (([YEAR_CONS] = ?) OR ([YEAR_CONS] IS NULL AND ? IS NULL)))";
             this.cmdStructures_Update.Connection = this.oleDbConnection3;
             this.cmdStructures_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -7499,6 +7500,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.gcSurveys.MainView = this.bvSurveys;
             this.gcSurveys.DataSource = this.dsSurveys;
             this.gcSurveys.DataMember = "ConditionSurvey";
+            this.cmdStructures_Update.Parameters.Add(new System.Data.OleDb.OleDbParameter("IsNull_YEAR_CONS", System.Data.OleDb.OleDbType.DBTimeStamp, 0, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "YEAR_CONS", System.Data.DataRowVersion.Original, null));
             this.tabSectionDetails.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Controls.Add(this.tabSectionDetails);
             this.tabSectionDetails.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
