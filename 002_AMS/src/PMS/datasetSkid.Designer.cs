@@ -63,6 +63,10 @@ namespace PMS {
         [global::System.Serializable()]
         public partial class SKIDDataTable : global::System.Data.TypedTableBase<SKIDRow> {
             
+            private global::System.Data.DataColumn columnstr_idx;
+            
+            private global::System.Data.DataColumn columnblk_idx;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SKIDDataTable() {
                 this.TableName = "SKID";
@@ -110,13 +114,16 @@ namespace PMS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnstr_idx = base.Columns["str_idx"];
+                this.columnblk_idx = base.Columns["blk_idx"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                // The section data screen sets its key defaults on the first two columns.
-                base.Columns.Add(new global::System.Data.DataColumn("STR_IDX", typeof(object), null, global::System.Data.MappingType.Element));
-                base.Columns.Add(new global::System.Data.DataColumn("BLK_IDX", typeof(object), null, global::System.Data.MappingType.Element));
+                this.columnstr_idx = new global::System.Data.DataColumn("str_idx", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnstr_idx);
+                this.columnblk_idx = new global::System.Data.DataColumn("blk_idx", typeof(object), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnblk_idx);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
