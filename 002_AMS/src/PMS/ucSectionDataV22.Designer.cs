@@ -3,12 +3,11 @@
 // ucSectionData_V3 (adapters' SQL, parameters and table mappings, grids' data sources and columns,
 // bindings, layout, event wiring to handlers this control has) is taken from that control's
 // designer part, with the adapters, views and tab controls V3 names otherwise under this
-// control's names, and V3's SQL kept in its .resx written out here. Four command texts V3 does not
-// have are written from their parameters (the planning issues' and the structures' updates, the
-// inventory images' update, the earthworks' insert); the structures' update also finds a record
-// without a construction year, which this control's code allows. What only this control has gets
-// the plainest set-up its code needs: the named tables its adapters fill, its grids' views and
-// columns, its tab pages and their grids, and its handlers' events. Images are left blank.
+// control's names, and V3's SQL kept in its .resx written out here. The structures' update also
+// finds a record without a construction year, which this control's code lets be saved. What only
+// this control has gets the plainest set-up its code needs: the named tables its adapters fill,
+// its grids' views and columns, its tab pages and their grids, and its handlers' events. Images
+// are left blank.
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -2268,7 +2267,9 @@ namespace PMS
             this.cmdPlanningIssues_Select.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("str_idx", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "str_idx", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("blk_idx", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "blk_idx", System.Data.DataRowVersion.Current, null)});
-            this.cmdPlanningIssues_Update.CommandText = "UPDATE OTHER_PLANNING_ISSUES SET str_idx = ?, blk_idx = ?, date_entered = ?, descript = ?, date_retired = ?, works_prog = ? WHERE (str_idx = ?) AND (blk_idx = ?) AND (date_entered = ?)";
+            this.cmdPlanningIssues_Update.CommandText = @"UPDATE OTHER_PLANNING_ISSUES
+SET          str_idx = ?, blk_idx = ?, date_entered = ?, descript = ?, date_retired = ?, works_prog = ?
+WHERE     (str_idx = ?) AND (blk_idx = ?) AND (date_entered = ?)";
             this.cmdPlanningIssues_Update.Connection = this.oleDbConnection3;
             this.cmdPlanningIssues_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("str_idx", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "str_idx", System.Data.DataRowVersion.Current, null),
@@ -2984,6 +2985,8 @@ namespace PMS
             this.daSkid.DeleteCommand = this.cmdSkid_Delete;
             this.daSkid.InsertCommand = this.cmdSkid_Insert;
             this.daSkid.SelectCommand = this.cmdSkid_Select;
+            this.daSkid.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
+            new System.Data.Common.DataTableMapping("Table", "SKID")});
             this.daSkid.UpdateCommand = this.cmdSkid_Update;
             this.cmdSkid_Delete.CommandText = "DELETE FROM SKID\r\nWHERE     (str_idx = ?) AND (blk_idx = ?) AND (survey_date = ?" +
 ")";
@@ -3116,7 +3119,9 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (ITEM_IDX = ?) AND (SURVEY_DATE = 
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("ITEM_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(6)), ((byte)(0)), "ITEM_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("SURVEY_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, "SURVEY_DATE")});
-            this.cmdImagesInventory_Update.CommandText = "UPDATE IMAGES_INVENTORY SET STR_IDX = ?, BLK_IDX = ?, ITEM_IDX = ?, SURVEY_DATE = ?, IMGDIR = ?, IMGNAME = ? WHERE (STR_IDX = ?) AND (BLK_IDX = ?) AND (ITEM_IDX = ?) AND (SURVEY_DATE = ?) AND (IMGDIR = ?) AND (IMGNAME = ?)";
+            this.cmdImagesInventory_Update.CommandText = @"UPDATE IMAGES_INVENTORY
+SET          STR_IDX = ?, BLK_IDX = ?, ITEM_IDX = ?, SURVEY_DATE = ?, IMGDIR = ?, IMGNAME = ?
+WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (ITEM_IDX = ?) AND (SURVEY_DATE = ?) AND (IMGDIR = ?) AND (IMGNAME = ?)";
             this.cmdImagesInventory_Update.Connection = this.oleDbConnection3;
             this.cmdImagesInventory_Update.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -3144,11 +3149,11 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (ITEM_IDX = ?) AND (SURVEY_DATE = 
             new System.Data.OleDb.OleDbParameter("ITEM_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(6)), ((byte)(0)), "ITEM_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("SURVEY_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "SURVEY_DATE", System.Data.DataRowVersion.Original, null)});
             this.oleDbCommand36.CommandText = "INSERT INTO INVENTORY_CONDITION (STR_IDX, BLK_IDX, ITEM_IDX, SURVEY_DATE, PERCENT_HEALTH, INV_ITEM_CODE, INV_TYPE_CODE, INV_COND_CODE) VALUES (?,?,?,?,?,?,?,?)";
-            this.oleDbCommand36.Connection = this.oleDbConnection3;
         }
 
         private void InitializeComponentPart5()
         {
+            this.oleDbCommand36.Connection = this.oleDbConnection3;
             this.oleDbCommand36.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Current, null),
@@ -3186,7 +3191,9 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (ITEM_IDX = ?) AND (SURVEY_DATE = 
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("BLK_IDX", System.Data.OleDb.OleDbType.Numeric, 5, System.Data.ParameterDirection.Input, false, ((byte)(8)), ((byte)(4)), "BLK_IDX", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("CONSTRUCTION_DATE", System.Data.OleDb.OleDbType.DBTimeStamp, 8, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "CONSTRUCTION_DATE", System.Data.DataRowVersion.Original, null)});
-            this.cmdEarthworks_Insert.CommandText = "INSERT INTO EARTHWORKS (STR_IDX, BLK_IDX, CONSTRUCTION_DATE, CUT_VOL, CUT_CODE, FILL_VOL, FILL_CODE, METHOD_CODE, DISPOSAL_DATE, LOCATION_FACTOR) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            this.cmdEarthworks_Insert.CommandText = @"INSERT INTO EARTHWORKS
+                      (STR_IDX, BLK_IDX, CONSTRUCTION_DATE, CUT_VOL, CUT_CODE, FILL_VOL, FILL_CODE, METHOD_CODE, DISPOSAL_DATE, LOCATION_FACTOR)
+VALUES     (?,?,?,?,?,?,?,?,?,?)";
             this.cmdEarthworks_Insert.Connection = this.oleDbConnection3;
             this.cmdEarthworks_Insert.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("STR_IDX", System.Data.OleDb.OleDbType.Numeric, 0, System.Data.ParameterDirection.Input, false, ((byte)(11)), ((byte)(5)), "STR_IDX", System.Data.DataRowVersion.Current, null),
@@ -3883,11 +3890,11 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.label85.Text = "Surface *";
             this.lue_SBSE_CODE_C.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.lue_SBSE_CODE_C.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.dsSectionDataDetail, "STRUCTURES.SBSE_CODE_C", true));
-            this.lue_SBSE_CODE_C.Location = new System.Drawing.Point(324, 78);
         }
 
         private void InitializeComponentPart6()
         {
+            this.lue_SBSE_CODE_C.Location = new System.Drawing.Point(324, 78);
             this.lue_SBSE_CODE_C.Name = "lue_SBSE_CODE_C";
             this.lue_SBSE_CODE_C.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
             this.lue_SBSE_CODE_C.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -4121,7 +4128,7 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             txtStructuresDocumentLink.Size = new System.Drawing.Size(199, 20);
             txtStructuresDocumentLink.TabIndex = 184;
             gcRoadReserve.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.gcRoadReserve.DataMember = "ROAD_RESERVE";
+            gcRoadReserve.DataMember = "ROAD_RESERVE";
             gcRoadReserve.DataSource = this.dsRoadReserve1;
             gcRoadReserve.Location = new System.Drawing.Point(6, 312);
             gcRoadReserve.MainView = bvRoadReserve;
@@ -4446,11 +4453,11 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.txtReference.Name = "txtReference";
             this.txtReference.Size = new System.Drawing.Size(234, 20);
             this.txtReference.TabIndex = 6;
-            this.txtActualCost.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
         }
 
         private void InitializeComponentPart7()
         {
+            this.txtActualCost.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.txtActualCost.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dsSectionDataDetail, "TREAT_HIST.ACTUAL_COST", true));
             this.txtActualCost.Location = new System.Drawing.Point(95, 29);
             this.txtActualCost.Name = "txtActualCost";
@@ -5029,11 +5036,11 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.colRoughness_Comment.Name = "colRoughness_Comment";
             this.colRoughness_Comment.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.colRoughness_Comment.OptionsColumn.FixedWidth = true;
-            this.colRoughness_Comment.OptionsFilter.AllowAutoFilter = false;
         }
 
         private void InitializeComponentPart8()
         {
+            this.colRoughness_Comment.OptionsFilter.AllowAutoFilter = false;
             this.colRoughness_Comment.OptionsFilter.AllowFilter = false;
             this.colRoughness_Comment.Visible = true;
             this.colRoughness_Comment.Width = 232;
@@ -5586,11 +5593,11 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             this.bvPercentDefects.GridControl = this.gcPercentDefects;
             this.bvPercentDefects.Name = "bvPercentDefects";
             this.bvPercentDefects.OptionsCustomization.AllowColumnResizing = false;
-            this.bvPercentDefects.OptionsView.ShowGroupPanel = false;
         }
 
         private void InitializeComponentPart9()
         {
+            this.bvPercentDefects.OptionsView.ShowGroupPanel = false;
             this.bvPercentDefects.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colSurfaceDefectSurveyDate, DevExpress.Data.ColumnSortOrder.Descending),
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.colSurfaceDefect_ID, DevExpress.Data.ColumnSortOrder.Ascending)});
@@ -6171,11 +6178,11 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             colSTR_IDX.Caption = "STR_IDX";
             colSTR_IDX.FieldName = "STR_IDX";
             colSTR_IDX.Name = "colSTR_IDX";
-            colBLK_IDX.Caption = "BLK_IDX";
         }
 
         private void InitializeComponentPart10()
         {
+            colBLK_IDX.Caption = "BLK_IDX";
             colBLK_IDX.FieldName = "BLK_IDX";
             colBLK_IDX.Name = "colBLK_IDX";
             ((Control)tpOtherPlanningIssues).Controls.Add(gcOtherPlanningIssues);
@@ -6749,11 +6756,11 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
             ((System.ComponentModel.ISupportInitialize)(this.dsSectionDataDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsVodDefectLookup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceAccuracyDescription)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dsAccuracyDescriptions1)).EndInit();
         }
 
         private void InitializeComponentPart11()
         {
+            ((System.ComponentModel.ISupportInitialize)(this.dsAccuracyDescriptions1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsTreatCodeLookup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsDataMethodLookup1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dsLupHierLookup1)).EndInit();
@@ -7494,7 +7501,6 @@ WHERE     (STR_IDX = ?) AND (BLK_IDX = ?) AND (PERIOD = ?)";
         {
             this.daCrashStatistics.TableMappings.Add("Table", "CRASH_STATS");
             this.daOtherPlanningIssues.TableMappings.Add("Table", "OTHER_PLANNING_ISSUES");
-            this.daSkid.TableMappings.Add("Table", "SKID");
             this.daEarthWorks.TableMappings.Add("Table", "EARTHWORKS");
             this.daImagesInventory.TableMappings.Add("Table", "IMAGES_INVENTORY");
             this.gcSurveys.MainView = this.bvSurveys;
