@@ -26,7 +26,6 @@ namespace AMS.Tests.PMS
             AmsDatabase.Open();
             typeof(AMS.DAL.DataConnector).GetField("_MSSQLConnectionString", Static).SetValue(null, "");
             // The traffic panel names the site's class for unclassified vehicles, read once from SITE_DATA.
-            _db.Sql("UPDATE SITE_DATA SET TrafficUnclassifiedDefault = 0");
             typeof(AMS.DAL.SystemConfiguration).GetField("_ReadDefaultVehicleClassification", Static).SetValue(null, true);
             _db.Sql("DELETE FROM ROAD WHERE STR_IDX = 719; DELETE FROM BLOCK WHERE STR_IDX = 719; DELETE FROM INVENTORY_V5 WHERE STR_IDX = 719");
             _db.Sql("INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (719, 'Section Road')");
