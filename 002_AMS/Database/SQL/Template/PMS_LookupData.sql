@@ -4,7 +4,7 @@
 -- code lists whose values the code itself names. No network data.
 -- The version is the program's own (CommonStrings.Version), so a new database needs no upgrade step.
 
-INSERT INTO SITE_DATA (SITE_KEY, AUTHORITY, VERSION, ROUGH_UNIT, YEAR_TYPE, NUM_PREDICT_YRS, DISCOUNT, MODELLINGMETHOD, TrafficUnclassifiedDefault) VALUES (1, NULL, '24.11.01.00', 'IR', 'F', 20, 6, 1, 0);
+INSERT INTO SITE_DATA (SITE_KEY, AUTHORITY, REPORT_LOGO, VERSION, ROUGH_UNIT, YEAR_TYPE, NUM_PREDICT_YRS, DISCOUNT, MODELLINGMETHOD, TrafficUnclassifiedDefault) VALUES (1, '', '', '24.11.01.00', 'IR', 'F', 20, 6, 1, 0);
 
 INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, DATE_ENTERED, MODELLINGMETHOD) VALUES (0, 'Base scenario', GETDATE(), 1);
 
