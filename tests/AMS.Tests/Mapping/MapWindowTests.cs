@@ -137,8 +137,11 @@ namespace AMS.Tests.Mapping
             {
                 // Asset > Map in the main menu.
                 map = (frmMapMain)AMS.WinFormTools.ActivateForm(null, typeof(frmMapMain));
-                Application.DoEvents();
-            });
+                // The window builds its layers when it is first shown (its Shown event).
+                var shown = DateTime.Now;
+                do Application.DoEvents();
+                while (Field<MapView>(map, "mapControl").FindFeatureLayer("Segments") == null && DateTime.Now - shown < TimeSpan.FromSeconds(10));
+            }, f => f is frmMapMain);
             try { test(map); }
             finally
             {
