@@ -206,11 +206,11 @@ namespace PMS
                 // The first item's IdType decides the shape for the whole list, so all items are
                 // expected to share it. 1 gives a numeric ID list, 2 gives an OR of road/section
                 // pairs, and 3 gives a quoted ASSET_ID1 list. For example IdType 1 with IDs 5 and
-                // 7 gives " ID IN (5,7) ". IdType 2 gives " ((block.STR_IDX=1 AND block.BLK_IDX=2)
+                // 7 gives " block.ID IN (5,7) " (ROAD has an ID too). IdType 2 gives " ((block.STR_IDX=1 AND block.BLK_IDX=2)
                 // OR (...)) ".
                 int idType = SelectedItems[0].IdType;
                 if (idType == 1)
-                    sb.Append(" ID IN (");
+                    sb.Append(" block.ID IN (");
                 else if (idType == 2)
                 {
                     sb.Append(" (");

@@ -64,6 +64,10 @@ namespace AMS.Tests.Start
                     screens.UnionWith(opened.Select(f => f.GetType().Name));
                     foreach (Form f in opened.Where(f => f != menu))
                         try { f.Close(); f.Dispose(); } catch (Exception) { }
+                    // A screen whose focused field refuses its value stays open when closed, as it
+                    // would for a user: the test disposes it and forgets it.
+                    foreach (string key in WinFormTools.ActiveFormsList.Where(p => p.Value.IsDisposed).Select(p => p.Key).ToList())
+                        WinFormTools.ActiveFormsList.Remove(key);
                     Application.DoEvents();
                 }
                 if (!menu.IsDisposed) { menu.Close(); menu.Dispose(); }

@@ -205,6 +205,20 @@ namespace DevExpress.XtraEditors
             OnValidated(EventArgs.Empty);
             return true;
         }
+        /// <summary>
+        /// Mono's data binding fails the validation of a control whose list has no current item (it
+        /// reads that item to write to); .NET's has nothing to write and lets the focus go. Such
+        /// bindings sit out the validation.
+        /// </summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            var idle = new System.Collections.Generic.List<Binding>();
+            foreach (Binding b in DataBindings)
+                if (b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && b.BindingManagerBase != null && b.BindingManagerBase.Position < 0) idle.Add(b);
+            foreach (var b in idle) b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            try { base.OnValidating(e); }
+            finally { foreach (var b in idle) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
+        }
         public virtual void Reset() => EditValue = null;
         public void BeginInit() { }
         public void EndInit() { }
