@@ -79,10 +79,13 @@ namespace AMS.Tests.Data
             added.BLK_TO_NO = 150;
             segments.BLOCK.AddBLOCKRow(added);
             segments.BLOCK.Single(b => b.BLK_IDX == 1m).BLK_TO_STR = "Bend";
+            // a field of the window's section panel (bound to the BLOCK table by name)
+            segments.BLOCK.Single(b => b.BLK_IDX == 1m)["SURFACE"] = "AC";
             Assert.Equal(2, adapter.Update(segments));
 
             Assert.Equal(150d, Scalar("SELECT BLK_TO_NO FROM BLOCK WHERE STR_IDX = 802 AND BLK_IDX = 2"));
             Assert.Equal("Bend", Scalar("SELECT BLK_TO_STR FROM BLOCK WHERE STR_IDX = 802 AND BLK_IDX = 1"));
+            Assert.Equal("AC", Scalar("SELECT SURFACE FROM BLOCK WHERE STR_IDX = 802 AND BLK_IDX = 1"));
 
             segments.BLOCK.Single(b => b.BLK_IDX == 2m).Delete();
             adapter.Update(segments);
