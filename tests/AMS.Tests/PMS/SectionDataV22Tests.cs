@@ -49,7 +49,10 @@ namespace AMS.Tests.PMS
                 Assert.NotNull(form);
                 try
                 {
-                    Application.DoEvents();
+                    // The window readies its traffic panel and subnetwork button when first shown (its Shown event).
+                    var shown = DateTime.Now;
+                    do Application.DoEvents();
+                    while (Field<Control>(form, "ddbSubnetwork").Tag == null && DateTime.Now - shown < TimeSpan.FromSeconds(10));
                     Field<TextEdit>(form, "tbRoadNumber").Text = "719";
                     Click(form, "btnQueryMain_Click");
                     Application.DoEvents();
