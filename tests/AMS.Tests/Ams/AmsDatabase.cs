@@ -33,12 +33,12 @@ namespace AMS.Tests.Ams
         public static void Open()
         {
             WatchDialogs();
+            // the signed-in user's context as AMS_User.Verify leaves it (other tests sign in users
+            // of their own): a descriptor no permission names gets the no-access level
+            if (SystemConfiguration.CurrentUser.Permission[null] == null)
+                SystemConfiguration.CurrentUser.Permission.InsertSpecialSecurityDescriptors();
             if (!_DatabaseMade)
             {
-                // the signed-in user's context as AMS_User.Verify leaves it: a descriptor no
-                // permission names gets the no-access level
-                if (SystemConfiguration.CurrentUser.Permission[null] == null)
-                    SystemConfiguration.CurrentUser.Permission.InsertSpecialSecurityDescriptors();
                 // an empty database of its own beside the one the installer left (ProgramConfiguration)
                 Sql("CREATE DATABASE " + Database);
                 _DatabaseMade = true;
