@@ -37,6 +37,8 @@ namespace AMS.Tests.Start
             AmsDatabase.Open();
             new AMS.Tests.Database.PmsDatabaseFixture("PMS_MainMenuTests");
             SystemConfiguration.PMS_Database = "PMS_MainMenuTests";
+            // the PMS connection string the program keeps is made again for this database
+            typeof(DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
             PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
             PMSDataConnector.OpenPrimaryConnection(true);
 
