@@ -1595,7 +1595,7 @@ CREATE TABLE [dbo].[SCENARIO] (
     [FromYear] INT NULL,
     [ToYear] INT NULL,
     [LastYear] INT NULL,
-    [ModellingMethod] INT NULL,
+    [ModellingMethod] INT NOT NULL DEFAULT 0,
     CONSTRAINT [PK_SCENARIO] PRIMARY KEY ([SCENARIO])
 );
 
