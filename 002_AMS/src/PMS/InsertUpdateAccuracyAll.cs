@@ -11,8 +11,8 @@ namespace PMS
     /// Review, as in ACCURACY_DESCRIPTIONS) of the latest record up to that year of the survey
     /// table that carries the attribute's flag, which gives the codes 10 .. 60 of
     /// frmAccuracyFilter_3 and LUP_PREDICTIONS_COLOURS; &lt;ATTR&gt;_TEXT (of the attributes the
-    /// predictions screens list) is the description frmAccuracyFilter_3 gives that code. The
-    /// scenario's earlier rows are replaced.
+    /// predictions screens list) is that rating's ACCURACYDESCRIPTION. The scenario's earlier rows
+    /// are replaced.
     /// </summary>
     internal class InsertUpdateAccuracyAll
     {
@@ -35,8 +35,6 @@ namespace PMS
             new[] { "SKID", "SKID", "ACCURACY_FLAG", "SURVEY_DATE", "" },
             new[] { "STRUCTURE", "STRUCTURES", "ACCURACY_FLAG", null, "" },
         };
-
-        static readonly string[] Descriptions = { "Calibration Quality", "Accurate", "Reasonably Accurate", "Good Estimate", "Poor Estimate", "Needs Review" };
 
         public InsertUpdateAccuracyAll(int Scenario)
         {
@@ -68,14 +66,9 @@ namespace PMS
                     }
                     foreach (string[] s in Sources.Where(a => a.Length == 4))
                     {
-                        string cases = "";
-                        for (int i = 0; i < Descriptions.Length; i++)
-                            cases += " WHEN " + (i + 1) * 10 + " THEN ?";
                         using (OleDbCommand text = new OleDbCommand(
-                            "UPDATE DATA_ACCURACY SET " + s[0] + "_TEXT = CASE " + s[0] + "_COLOUR_CODE" + cases + " END WHERE SCENARIO = ?", conn, tran))
+                            "UPDATE DATA_ACCURACY SET " + s[0] + "_TEXT = (SELECT D.DESCRIPTION FROM ACCURACYDESCRIPTION D WHERE D.RATING * 10 = DATA_ACCURACY." + s[0] + "_COLOUR_CODE) WHERE SCENARIO = ?", conn, tran))
                         {
-                            foreach (string d in Descriptions)
-                                text.Parameters.AddWithValue("DESCRIPTION", d);
                             text.Parameters.AddWithValue("SCENARIO", Scenario);
                             text.ExecuteNonQuery();
                         }
