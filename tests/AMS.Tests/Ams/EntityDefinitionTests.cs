@@ -22,9 +22,6 @@ namespace AMS.Tests.Ams
         static frmEntityDefinition_v2 Open(EntityGroups group)
         {
             AmsDatabase.Open();
-            // the signed-in user's context as AMS_User.Verify leaves it (a test before may have signed in another user)
-            if (SystemConfiguration.CurrentUser.Permission[null] == null)
-                SystemConfiguration.CurrentUser.Permission.InsertSpecialSecurityDescriptors();
             var form = (frmEntityDefinition_v2)WinFormTools.ActivateForm(null, typeof(frmEntityDefinition_v2), group, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard);
             Assert.True(form != null, string.Join("\n", AmsDatabase.Messages));
             return form;
