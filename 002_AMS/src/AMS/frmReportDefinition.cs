@@ -46,6 +46,9 @@ namespace AMS
             ReportDefinition _Report = (ReportDefinition)((GridView)sender).GetRow(e.RowHandle);
             _Report.Technology = ReportTechnologies.DevExpress;
             _Report.Developer = ReportDevelopers.Customer;
+            _Report.Function = ReportFunctions.Generic;
+            // Parameter form 500 (NoParameter): a customer report asks for no parameters.
+            _Report.ParameterForm_ID = _UnitOfWork.GetObjectByKey<TableDefinition>(500);
         }
 
         private void gridView_ReportDefinition_ValidateRow(object sender, ValidateRowEventArgs e)

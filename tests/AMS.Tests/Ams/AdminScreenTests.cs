@@ -5,6 +5,7 @@ using AMS.Tests.DAL;
 using DevExpress.Xpo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraReports.UI;
 using Xunit;
 
 namespace AMS.Tests.Ams
@@ -204,63 +205,144 @@ namespace AMS.Tests.Ams
                 Assert.NotNull(uow.GetObjectByKey<SystemUserGroup>(id));
         }
 
+        /// <summary>The text of the preview window opened since <paramref name="before"/>, by its Export to CSV; the window is closed.</summary>
+        static string PreviewText(System.Collections.Generic.HashSet<Form> before)
+        {
+            Application.DoEvents();
+            var preview = Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f) && f.GetType().Name == "PreviewWindow");
+            object document = preview.GetType().GetProperty("Document", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(preview);
+            string file = System.IO.Path.GetTempFileName();
+            document.GetType().GetMethod("ExportToCsv").Invoke(document, new object[] { file, ",", true, false });
+            preview.Close();
+            string text = System.IO.File.ReadAllText(file);
+            System.IO.File.Delete(file);
+            return text;
+        }
+
+        /// <summary>Whether a window takes input: Mono keeps this in its own window record, apart from Enabled.</summary>
+        static bool TakesInput(Form form) => (bool)typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI")
+            .GetMethod("IsEnabled", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { form.Handle });
+
         /// <summary>
-        /// J06: a system report picked on the System Reports screen runs into its preview, and the
-        /// preview's export to a file holds the report's rows.
+        /// J06: each system report Database Maintenance seeds, picked on the System Reports screen
+        /// (from the main window), runs into its preview over data made for it; after the Financial
+        /// Year and Financial Time Span dialogs the main window takes input again.
         /// </summary>
         [Fact]
-        public void SystemReportRunsToAFile()
+        public void EachSystemReportRunsToAFile()
         {
             AmsDatabase.Open();
             string codeName;
             using (UnitOfWork uow = AmsDatabase.Read())
+            {
                 codeName = new XPQuery<CodeList>(uow).First(c => c.Name != null && c.Name != "").Name;
-            var before = new System.Collections.Generic.HashSet<Form>(Application.OpenForms.Cast<Form>());
+                int Id(KnownTables table) => PersistenceTools.GetNextRecordID(table);
+                new EntityType(uow) { ID = Id(KnownTables.EntityType), ShortName = "Culvert kind", EntityGroup = 3 };
+                new EntityType(uow) { ID = Id(KnownTables.EntityType), ShortName = "Bridge kind", EntityGroup = 3 };
+                var table = new TableDefinition(uow) { ID = Id(KnownTables.TableDefinition), TableName = "PumpData" };
+                new TableFieldDefinition(uow) { ID = Id(KnownTables.TableFieldDefinition), TableDefinition_ID = table, FieldName = "FlowRate" };
+                var definition = new AssetDefinition(uow) { ID = Id(KnownTables.AssetDefinition), Name = "Pumps" };
+                var asset = new Asset(uow) { ID = Id(KnownTables.Asset), Name = "Pump 7", AssetDefinition_ID = definition };
+                var inspection = new Inspection(uow) { ID = Id(KnownTables.Inspection), Name = "Casing check",
+                    InspectionType_ID = new InspectionType(uow) { ID = Id(KnownTables.InspectionType), Name = "Visual" } };
+                var request = new InspectionRequest(uow) { ID = Id(KnownTables.InspectionRequest), InspectionRequestNumber = "IR-PUMPS", Name = "Pump survey" };
+                new AssetInspection(uow) { ID = Id(KnownTables.AssetInspection), InspectionRequest_ID = request, Asset_ID = asset, Inspection_ID = inspection,
+                    UnderlyingCondition_ID = new UnderlyingCondition(uow) { ID = Id(KnownTables.UnderlyingCondition), Name = "Corrosion" }, ActualCost = 98.25 };
+                var treatment = new Treatment(uow) { ID = Id(KnownTables.Treatment), Name = "Reseal pump" };
+                foreach (string number in new[] { "WO-P1", "WO-P2", "WO-P3" })
+                    new AssetTreatment(uow) { ID = Id(KnownTables.AssetTreatment), Asset_ID = asset, Treatment_ID = treatment, ActualCost = 280,
+                        WorkOrder_ID = new WorkOrder(uow) { ID = Id(KnownTables.WorkOrder), WorkOrderNumber = number } };
+                new AssetValuation(uow) { ID = Id(KnownTables.AssetValuation), Asset_ID = asset, FinancialYear = 2031, WrittenDownValue = 432.5m };
+                uow.CommitChanges();
+            }
+            var expected = new System.Collections.Generic.Dictionary<string, string[]>
+            {
+                ["rptCodeList"] = new[] { codeName }, ["RptEntityTypes"] = new[] { "Culvert kind", "Bridge kind" },
+                ["RptTableDefinition"] = new[] { "PumpData", "FlowRate" }, ["RptEntityDefinition"] = new[] { "Pumps" },
+                ["RptInspectionRequest"] = new[] { "IR-PUMPS", "Visual", "Casing check" }, ["RptInspectionRequestCondition"] = new[] { "Corrosion" },
+                ["RptInspectionRequestFinancial"] = new[] { "98.25" }, ["RptWorkOrder"] = new[] { "WO-P1", "WO-P2", "WO-P3" },
+                ["RptWorkOrderCondition"] = new[] { "Reseal pump" }, ["RptWorkOrderFinancial"] = new[] { "280.00" },
+                ["RptAssetFinancials"] = new[] { "Asset Financials : 2031", "432.50" }, ["RptTrends"] = new[] { "Financial Trends Report : 2031-2032" },
+            };
+            var main = AmsStore.MainWindow();
+            using (var dialogs = new DialogWatch())
             // as the System Reports button opens it
-            var form = (frmRunReport)WinFormTools.ActivateForm(null, typeof(frmRunReport), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.SystemCore, AMS.Mapping.MapActivationModes.Standard, null, null);
-            using (form)
+            using (var form = (frmRunReport)WinFormTools.ActivateForm(main, typeof(frmRunReport), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.SystemCore, AMS.Mapping.MapActivationModes.Standard, null, null))
             {
                 Assert.Equal("System Reports", form.Text);
                 var view = AmsDatabase.Field<GridView>(form, "gridView_Report");
-                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => ((ReportDefinition)view.GetRow(h)).Code == "rptCodeList");
-                AmsDatabase.Call(form, "btnRun_Click", form, System.EventArgs.Empty);
-                Application.DoEvents();
-                var preview = Application.OpenForms.Cast<Form>().Single(f => !before.Contains(f) && f.GetType().Name == "PreviewWindow");
-                object document = preview.GetType().GetProperty("Document", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(preview);
-                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "AdminScreenTests_" + System.Guid.NewGuid().ToString("N") + ".csv");
-                document.GetType().GetMethod("ExportToCsv").Invoke(document, new object[] { file, ",", true, false });
-                preview.Close();
+                Assert.Equal(expected.Keys.OrderBy(k => k), Enumerable.Range(0, view.RowCount).Select(h => ((ReportDefinition)view.GetRow(h)).Code).OrderBy(k => k));
+                AmsDatabase.Messages.Clear();
+                foreach (var report in expected)
+                {
+                    // the parameter dialogs of Asset Financials and Financial Trends
+                    dialogs.Answer("Financial Year", d => { AmsDatabase.Field<DevExpress.XtraEditors.LookUpEdit>(d, "lupFinYear").EditValue = 2031; AmsDatabase.Call(d, "btnOK_Click", d, System.EventArgs.Empty); });
+                    dialogs.Answer("Financial Time Span", d => { AmsDatabase.Field<DevExpress.XtraEditors.TextEdit>(d, "textEditStartYr").Text = "2031";
+                        AmsDatabase.Field<DevExpress.XtraEditors.TextEdit>(d, "textEditEndYr").Text = "2032"; AmsDatabase.Call(d, "btnOK_Click", d, System.EventArgs.Empty); });
+                    var before = new System.Collections.Generic.HashSet<Form>(Application.OpenForms.Cast<Form>());
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => ((ReportDefinition)view.GetRow(h)).Code == report.Key);
+                    AmsDatabase.Call(form, "btnRun_Click", form, System.EventArgs.Empty);
+                    string export = PreviewText(before);
+                    Assert.True(dialogs.Unexpected.Count + AmsDatabase.Messages.Count == 0, report.Key + ": " + string.Join("\n", dialogs.Unexpected.Concat(AmsDatabase.Messages)));
+                    Assert.True(TakesInput(main), report.Key + ": the main window stays disabled");
+                    foreach (string text in report.Value) Assert.True(export.Contains(text), report.Key + " lacks " + text + ":\n" + export);
+                }
                 form.Close();
-                Assert.Contains(codeName, System.IO.File.ReadAllText(file));
-                System.IO.File.Delete(file);
             }
+            main.Close();
         }
 
         /// <summary>
-        /// J17: a report defined in the grid is saved as a customer report, and the Custom Reports
-        /// screen offers it.
+        /// J17: a report defined in the grid on a layout file is saved as a customer report, and run
+        /// from the Custom Reports screen it lists the rows its data adapter selects.
         /// </summary>
         [Fact]
-        public void ReportDefinedInTheGridIsOfferedAsCustomReport()
+        public void ReportDefinedInTheGridRunsAsCustomReport()
         {
+            AmsDatabase.Open();
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                foreach (string name in new[] { "Dalby Plumbing", "Dalby Electrics" })
+                    new ContactAddress(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.ContactAddress), Name = name, City = "Dalby", Status = 1 };
+                uow.CommitChanges();
+            }
+            // the layout a user designed: one line per contact its select command reads
+            string layout = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "RptContacts_" + System.Guid.NewGuid().ToString("N") + ".repx");
+            using (var design = new XtraReport { DataAdapter = new System.Data.SqlClient.SqlDataAdapter("SELECT Name FROM ContactAddress WHERE City = 'Dalby'", new System.Data.SqlClient.SqlConnection()) })
+            {
+                var label = new XRLabel { SizeF = new System.Drawing.SizeF(300, 17) };
+                label.DataBindings.Add(new XRBinding("Text", null, "Name"));
+                var detail = new DetailBand();
+                detail.Controls.Add(label);
+                design.Bands.Add(detail);
+                design.SaveLayout(layout);
+            }
             using (var form = Open<frmReportDefinition>())
             {
                 var view = AmsDatabase.Field<GridView>(form, "gridView_ReportDefinition");
                 view.AddNewRow();
-                view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(form, "colCode"), "RptPumpList");
-                view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(form, "colName"), "Pump list");
+                view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(form, "colCode"), "RptContacts");
+                view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(form, "colName"), "Contacts");
+                view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(form, "colLocation"), layout);
                 Assert.True(view.UpdateCurrentRow(), string.Join("\n", AmsDatabase.Messages));
+                int row = Enumerable.Range(0, view.RowCount).Single(h => ((ReportDefinition)view.GetRow(h)).Code == "RptContacts");
+                Assert.Equal("Generic", view.GetRowCellDisplayText(row, AmsDatabase.Field<GridColumn>(form, "colFunction")));
                 form.Close();
             }
+            var before = new System.Collections.Generic.HashSet<Form>(Application.OpenForms.Cast<Form>());
             // as the Custom Reports button opens it
             using (var form = (frmRunReport)WinFormTools.ActivateForm(null, typeof(frmRunReport), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Customer, AMS.Mapping.MapActivationModes.Standard, null, null))
             {
                 var view = AmsDatabase.Field<GridView>(form, "gridView_Report");
-                var report = Enumerable.Range(0, view.RowCount).Select(h => (ReportDefinition)view.GetRow(h)).Single(r => r.Code == "RptPumpList");
-                Assert.Equal(ReportTechnologies.DevExpress, report.Technology);
-                Assert.True(report.ID >= 0);
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => ((ReportDefinition)view.GetRow(h)).Code == "RptContacts");
+                AmsDatabase.Messages.Clear();
+                AmsDatabase.Call(form, "btnRun_Click", form, System.EventArgs.Empty);
+                string export = PreviewText(before);
+                Assert.True(AmsDatabase.Messages.Count == 0, string.Join("\n", AmsDatabase.Messages));
                 form.Close();
+                Assert.Equal(new[] { "Dalby Electrics", "Dalby Plumbing" }, export.Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0).OrderBy(l => l));
             }
+            System.IO.File.Delete(layout);
         }
 
         /// <summary>J40 (entity types): an entity type added in the grid gets its ID from the counter and is saved.</summary>

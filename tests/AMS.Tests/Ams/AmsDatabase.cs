@@ -45,6 +45,8 @@ namespace AMS.Tests.Ams
             }
             SystemConfiguration.AMS_Server = XpoStore.Server();
             SystemConfiguration.AMS_Database = Database;
+            // the AMS connection string the program keeps is made again for this database
+            typeof(DataConnector).GetField("_MSSQLConnectionString", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
             if (_ConnectionString != null && XpoDefault.ConnectionString == _ConnectionString && PersistenceTools.CurrentDictionary != null)
                 return;
             bool created = _ConnectionString != null;

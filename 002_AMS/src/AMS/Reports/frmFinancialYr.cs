@@ -78,9 +78,9 @@ namespace AMS.Reports
 			{
 				CaptureResult= DialogResult.Abort;
 			}
-			// The form is hidden, not closed, so the caller can still read CaptureResult and
-			// Parameters.
-			this.Hide();
+			// Ending the dialog hides the form, not closes it, so the caller can still read
+			// CaptureResult and Parameters (Hide alone leaves Mono's other windows disabled).
+			this.DialogResult = CaptureResult;
 		}
 
 		private void InitializeComponent()

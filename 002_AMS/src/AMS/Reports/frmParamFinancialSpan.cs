@@ -79,9 +79,9 @@ namespace AMS.Reports
 			{
 				CaptureResult= DialogResult.Abort;
 			}
-			// The form is hidden rather than closed, so the caller reads CaptureResult and
-			// Parameters afterward.
-			this.Hide();
+			// Ending the dialog hides the form, not closes it, so the caller can still read
+			// CaptureResult and Parameters (Hide alone leaves Mono's other windows disabled).
+			this.DialogResult = CaptureResult;
 		}
 
 		private void frmParamFinancialSpan_Load(object sender, EventArgs e)

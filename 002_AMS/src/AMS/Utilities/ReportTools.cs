@@ -86,7 +86,7 @@ namespace AMS.Utilities
         public static bool ExecuteDevXReport(ReportDefinition Report, XmlDocument Parameters)
         {
             XtraReport devXreport = DevExpress.XtraReports.UI.XtraReport.FromFile(Report.Location, true);
-            (devXreport.DataAdapter as System.Data.SqlClient.SqlDataAdapter).SelectCommand.Connection.ConnectionString = DataConnector.OLEDBConnectionString;
+            (devXreport.DataAdapter as System.Data.SqlClient.SqlDataAdapter).SelectCommand.Connection.ConnectionString = DataConnector.SQLConnectionString_AMS;
             string invalidReportParameters = null;
             if (Parameters != null)
             {

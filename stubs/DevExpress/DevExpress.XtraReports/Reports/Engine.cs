@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress report engine (not obtainable here): prints a report's bands over
-// its data (DataSet tables and relations, DataTables, DataViews, lists of objects): report header,
+// its data (DataSet tables and relations, filled by the report's data adapter when it has one,
+// DataTables, DataViews, lists of objects): report header,
 // page header/footer on every page, group headers/footers from the group fields, one detail band
 // per row with detail reports and sub-reports under it, summaries, page numbers and styles.
 using System;
@@ -101,6 +102,13 @@ namespace DevExpress.XtraReports.UI
         private static IList<object> ResolveRows(XtraReportBase rb, RowContext parent)
         {
             if (rb.DataSource is DevExpress.DataAccess.Sql.SqlDataSource sql && sql.Result.Count == 0 && sql.Queries.Count > 0) sql.Fill();
+            // The data adapter fills the report's DataSet (a new one when there is none), its table the data member names.
+            if (rb.DataAdapter is System.Data.Common.DbDataAdapter adapter && (rb.DataSource == null || rb.DataSource is DataSet unfilled && unfilled.Tables.Cast<DataTable>().All(t => t.Rows.Count == 0)))
+            {
+                var data = rb.DataSource as DataSet ?? new DataSet();
+                adapter.Fill(data, string.IsNullOrEmpty(rb.DataMember) ? "Table" : rb.DataMember);
+                rb.DataSource = data;
+            }
             if (rb.DataSource != null)
             {
                 object list = rb.DataSource;

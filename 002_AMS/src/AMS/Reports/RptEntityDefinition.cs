@@ -1,0 +1,196 @@
+using System.ComponentModel;
+using System.Drawing;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo;
+using DevExpress.XtraReports.UI;
+
+namespace AMS.Reports
+{
+    /// <summary>
+    /// Asset Definitions: every asset definition with its type and parent, or the one SetParameter
+    /// names.
+    /// </summary>
+    internal class RptEntityDefinition : XtraReport
+    {
+        private UnitOfWork _UnitOfWork;
+        private IContainer components;
+        private DetailBand Detail;
+        private ReportHeaderBand ReportHeader;
+        private PageHeaderBand PageHeader;
+        private XPCollection collItems;
+        private XRLabel xrTitle;
+        private XRLabel xrHead0;
+        private XRLabel xrLabel0;
+        private XRLabel xrHead1;
+        private XRLabel xrLabel1;
+        private XRLabel xrHead2;
+        private XRLabel xrLabel2;
+        private XRLabel xrHead3;
+        private XRLabel xrLabel3;
+        private XRLabel xrHead4;
+        private XRLabel xrLabel4;
+
+        public RptEntityDefinition()
+        {
+            InitializeComponent();
+            _UnitOfWork = AMS.DAL.PersistenceTools.GetUnitOfWork(true);
+            // collItems is created in InitializeComponent, so the session is set after it.
+            collItems.Session = _UnitOfWork;
+        }
+
+        /// <summary>
+        /// Reached by ReportingTools.ExecuteSystemReports with the ID of the asset definition focused
+        /// in the definition tree; the report then lists only its rows.
+        /// </summary>
+        public void SetParameter(int AssetDefinitionID)
+        {
+            collItems.Criteria = new BinaryOperator("ID", AssetDefinitionID);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+        private void InitializeComponent()
+        {
+            components = new Container();
+            Detail = new DetailBand();
+            ReportHeader = new ReportHeaderBand();
+            PageHeader = new PageHeaderBand();
+            collItems = new XPCollection(components);
+            xrTitle = new XRLabel();
+            xrHead0 = new XRLabel();
+            xrLabel0 = new XRLabel();
+            xrHead1 = new XRLabel();
+            xrLabel1 = new XRLabel();
+            xrHead2 = new XRLabel();
+            xrLabel2 = new XRLabel();
+            xrHead3 = new XRLabel();
+            xrLabel3 = new XRLabel();
+            xrHead4 = new XRLabel();
+            xrLabel4 = new XRLabel();
+            ((ISupportInitialize)collItems).BeginInit();
+            ((ISupportInitialize)this).BeginInit();
+            //
+            // Detail
+            //
+            Detail.Controls.AddRange(new XRControl[] { xrLabel0, xrLabel1, xrLabel2, xrLabel3, xrLabel4 });
+            Detail.Height = 17;
+            Detail.Name = "Detail";
+            //
+            // ReportHeader
+            //
+            ReportHeader.Controls.AddRange(new XRControl[] { xrTitle });
+            ReportHeader.Height = 40;
+            ReportHeader.Name = "ReportHeader";
+            //
+            // xrTitle
+            //
+            xrTitle.Font = new DevExpress.Drawing.DXFont("Verdana", 16F, DevExpress.Drawing.DXFontStyle.Underline);
+            xrTitle.Location = new Point(0, 0);
+            xrTitle.Name = "xrTitle";
+            xrTitle.Size = new Size(650, 30);
+            xrTitle.StyleName = "ReportTitle";
+            xrTitle.Text = "Asset Definitions";
+            //
+            // PageHeader
+            //
+            PageHeader.Controls.AddRange(new XRControl[] { xrHead0, xrHead1, xrHead2, xrHead3, xrHead4 });
+            PageHeader.Height = 20;
+            PageHeader.Name = "PageHeader";
+            //
+            // xrHead0
+            //
+            xrHead0.Location = new Point(0, 0);
+            xrHead0.Name = "xrHead0";
+            xrHead0.Size = new Size(130, 20);
+            xrHead0.StyleName = "TableHeading";
+            xrHead0.Text = "Name";
+            //
+            // xrLabel0
+            //
+            xrLabel0.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Name") });
+            xrLabel0.Location = new Point(0, 0);
+            xrLabel0.Name = "xrLabel0";
+            xrLabel0.Size = new Size(130, 17);
+            //
+            // xrHead1
+            //
+            xrHead1.Location = new Point(130, 0);
+            xrHead1.Name = "xrHead1";
+            xrHead1.Size = new Size(150, 20);
+            xrHead1.StyleName = "TableHeading";
+            xrHead1.Text = "Long Name";
+            //
+            // xrLabel1
+            //
+            xrLabel1.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "LongName") });
+            xrLabel1.Location = new Point(130, 0);
+            xrLabel1.Name = "xrLabel1";
+            xrLabel1.Size = new Size(150, 17);
+            //
+            // xrHead2
+            //
+            xrHead2.Location = new Point(280, 0);
+            xrHead2.Name = "xrHead2";
+            xrHead2.Size = new Size(120, 20);
+            xrHead2.StyleName = "TableHeading";
+            xrHead2.Text = "Type";
+            //
+            // xrLabel2
+            //
+            xrLabel2.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "AssetDefinitionType_ID.ShortName") });
+            xrLabel2.Location = new Point(280, 0);
+            xrLabel2.Name = "xrLabel2";
+            xrLabel2.Size = new Size(120, 17);
+            //
+            // xrHead3
+            //
+            xrHead3.Location = new Point(400, 0);
+            xrHead3.Name = "xrHead3";
+            xrHead3.Size = new Size(120, 20);
+            xrHead3.StyleName = "TableHeading";
+            xrHead3.Text = "Parent";
+            //
+            // xrLabel3
+            //
+            xrLabel3.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "ParentID.Name") });
+            xrLabel3.Location = new Point(400, 0);
+            xrLabel3.Name = "xrLabel3";
+            xrLabel3.Size = new Size(120, 17);
+            //
+            // xrHead4
+            //
+            xrHead4.Location = new Point(520, 0);
+            xrHead4.Name = "xrHead4";
+            xrHead4.Size = new Size(130, 20);
+            xrHead4.StyleName = "TableHeading";
+            xrHead4.Text = "Description";
+            //
+            // xrLabel4
+            //
+            xrLabel4.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "Description") });
+            xrLabel4.Location = new Point(520, 0);
+            xrLabel4.Name = "xrLabel4";
+            xrLabel4.Size = new Size(130, 17);
+            //
+            // collItems
+            //
+            collItems.ObjectType = typeof(AMS.DAL.AssetDefinition);
+            //
+            // RptEntityDefinition
+            //
+            Bands.AddRange(new Band[] { Detail, ReportHeader, PageHeader });
+            DataSource = collItems;
+            ((ISupportInitialize)collItems).EndInit();
+            ((ISupportInitialize)this).EndInit();
+        }
+        #endregion
+    }
+}
