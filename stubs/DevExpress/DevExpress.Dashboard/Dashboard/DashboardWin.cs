@@ -1,7 +1,9 @@
 // Stand-in for the DevExpress dashboard viewer and designer (not obtainable here): both show each
 // data item of a dashboard as a titled table of its query's rows (the data sources are filled
 // through the connection the ConfigureDataConnection handlers give). The designer adds a list of
-// the data sources' queries to add or remove table items, and raises the designer events.
+// the data sources' queries to add or remove table items, raises the designer events, creates its
+// ribbon in its parent (CreateRibbon: Home page with the File group, Data Source and View pages) and,
+// when its form closes with the dashboard modified, asks whether to save it (ActionOnClose Prompt).
 using System;
 using System.ComponentModel;
 using System.IO;
@@ -10,6 +12,8 @@ using System.Windows.Forms;
 using DevExpress.DashboardCommon;
 using DevExpress.DataAccess.Sql;
 using DevExpress.Utils;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
 
 namespace DevExpress.DashboardWin
 {
@@ -178,6 +182,7 @@ namespace DevExpress.DashboardWin
         private readonly DashboardSurface _surface = new DashboardSurface { Dock = DockStyle.Fill };
         private readonly ListBox _queries = new ListBox { Dock = DockStyle.Fill };
         private bool _modified;
+        private Form _form;
 
         public DashboardDesigner()
         {
@@ -262,8 +267,31 @@ namespace DevExpress.DashboardWin
             Changed();
         }
 
-        /// <summary>The designer's commands live in the parent form's ribbon (XtraBars stand-in) when there is one; here they are the side panel's buttons.</summary>
-        public void CreateRibbon() { }
+        /// <summary>
+        /// Creates the ribbon in the parent control: the Home page, whose File group's Save and Save As
+        /// raise DashboardSaving, and the Data Source and View pages. Adding items stays with the side
+        /// panel's buttons.
+        /// </summary>
+        public void CreateRibbon()
+        {
+            if (Parent == null) return;
+            var ribbon = new RibbonControl();
+            var file = new RibbonPageGroup("File");
+            foreach (string caption in new[] { "Save", "Save As" })
+            {
+                var item = new BarButtonItem(ribbon.Manager, caption, -1);
+                item.ItemClick += (s, e) => SaveDashboard();
+                file.ItemLinks.Add(item);
+            }
+            var home = new RibbonPage("Home");
+            home.Groups.Add(file);
+            var dataSource = new RibbonPage("Data Source");
+            dataSource.Groups.Add(new RibbonPageGroup("Data Source"));
+            var view = new RibbonPage("View");
+            view.Groups.Add(new RibbonPageGroup("Appearance"));
+            ribbon.Pages.AddRange(new[] { home, dataSource, view });
+            Parent.Controls.Add(ribbon);
+        }
 
         /// <summary>Raises DashboardSaving; true when a handler saved the dashboard.</summary>
         public bool SaveDashboard()
@@ -277,10 +305,30 @@ namespace DevExpress.DashboardWin
         public void BeginInit() { }
         public void EndInit() => Initialized?.Invoke(this, EventArgs.Empty);
 
-        protected override void OnHandleDestroyed(EventArgs e)
+        protected override void OnHandleCreated(EventArgs e)
         {
-            DashboardClosing?.Invoke(this, new DashboardClosingEventArgs(_modified));
-            base.OnHandleDestroyed(e);
+            base.OnHandleCreated(e);
+            var form = FindForm();
+            if (form == null || form == _form) return;
+            _form = form;
+            form.FormClosing += (s, args) => { if (!args.Cancel && !HandleDashboardClosing()) args.Cancel = true; };
+        }
+
+        /// <summary>
+        /// Raises DashboardClosing; while the dashboard is still modified, asks whether to save it (Yes
+        /// raises DashboardSaving). False when the user cancels, or when the dashboard was not saved.
+        /// </summary>
+        private bool HandleDashboardClosing()
+        {
+            var args = new DashboardClosingEventArgs(_modified);
+            DashboardClosing?.Invoke(this, args);
+            if (!args.IsDashboardModified) return true;
+            switch (MessageBox.Show(FindForm(), "Do you want to save changes to the dashboard?", "Dashboard Designer", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
+            {
+                case DialogResult.Yes: return SaveDashboard();
+                case DialogResult.No: return true;
+                default: return false;
+            }
         }
     }
 }
