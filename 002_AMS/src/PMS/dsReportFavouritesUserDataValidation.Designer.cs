@@ -162,6 +162,10 @@ namespace PMS {
                 base.Columns.Add(this.columnREPNAME);
                 this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDESCRIPTION);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnREPORT_CATEGORY,
+                                this.columnUSERNAME,
+                                this.columnREPNAME}, true));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

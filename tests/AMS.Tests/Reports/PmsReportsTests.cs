@@ -187,7 +187,8 @@ namespace AMS.Tests.Reports
         public void FavouriteReportRunsThroughTheReportLoader()
         {
             ReportsDatabaseFixture.Sql("DELETE FROM REPORTS_FAVOURITES; INSERT INTO REPORTS_FAVOURITES (REPORT_CATEGORY, REPNAME, DESCRIPTION, USERNAME) VALUES " +
-                "('NE', 'Missing Pavement Width', 'Widths to measure', '" + ReportsDatabaseFixture.UserCode + "'), ('NE', 'Orphan Roads', 'Someone else''s', 'other')");
+                "('NE', 'Missing Pavement Width', 'Widths to measure', '" + ReportsDatabaseFixture.UserCode + "'), ('NE', 'Orphan Roads', 'Someone else''s', 'other'), " +
+                "('DV', 'Orphan Roads', 'Roads to tidy', '" + ReportsDatabaseFixture.UserCode + "')");
             using (var main = new XtraForm())
             {
                 // frmMainMenu.btnFavRpt_ItemClick.
@@ -196,6 +197,8 @@ namespace AMS.Tests.Reports
                 {
                     var view = Field<GridView>(favourites, "gvReportsFavourites");
                     Assert.Equal(1, view.RowCount);
+                    // Data Validation's table is filled twice on load: its key makes the second fill refresh the row.
+                    Assert.Equal(1, Field<GridView>(favourites, "gvDataValidation").RowCount);
                     Focus(view, "Missing Pavement Width");
                     var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
                     Assert.Empty(AnsweringDialogs(() => Field<SimpleButton>(favourites, "btnExecFav").PerformClick()));
