@@ -28,9 +28,13 @@ namespace AMS
             this.colCompletionDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colAssignedTo_ID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colNotes = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.lookUpEdit_Contact = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.collContact = new DevExpress.Xpo.XPCollection(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.grid_WorkOrder)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.collWorkOrder)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView_WorkOrder)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit_Contact)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.collContact)).BeginInit();
             this.SuspendLayout();
             // 
             // grid_WorkOrder
@@ -42,6 +46,8 @@ namespace AMS
             this.grid_WorkOrder.Location = new System.Drawing.Point(0, 0);
             this.grid_WorkOrder.MainView = this.gridView_WorkOrder;
             this.grid_WorkOrder.Name = "grid_WorkOrder";
+            this.grid_WorkOrder.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.lookUpEdit_Contact});
             this.grid_WorkOrder.Size = new System.Drawing.Size(823, 495);
             this.grid_WorkOrder.TabIndex = 0;
             this.grid_WorkOrder.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -112,11 +118,32 @@ namespace AMS
             // 
             // colAssignedTo_ID
             // 
+            this.colAssignedTo_ID.ColumnEdit = this.lookUpEdit_Contact;
             this.colAssignedTo_ID.FieldName = "AssignedTo_ID";
             this.colAssignedTo_ID.Name = "colAssignedTo_ID";
             this.colAssignedTo_ID.Visible = true;
             this.colAssignedTo_ID.VisibleIndex = 5;
             this.colAssignedTo_ID.Width = 160;
+            // 
+            // lookUpEdit_Contact
+            // 
+            this.lookUpEdit_Contact.AutoHeight = false;
+            this.lookUpEdit_Contact.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lookUpEdit_Contact.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", "Name")});
+            this.lookUpEdit_Contact.DataSource = this.collContact;
+            this.lookUpEdit_Contact.DisplayMember = "Name";
+            this.lookUpEdit_Contact.Name = "lookUpEdit_Contact";
+            this.lookUpEdit_Contact.NullText = "";
+            this.lookUpEdit_Contact.ShowHeader = false;
+            // 
+            // collContact
+            // 
+            this.collContact.LoadingEnabled = false;
+            this.collContact.ObjectType = typeof(AMS.DAL.ContactAddress);
+            this.collContact.Sorting.AddRange(new DevExpress.Xpo.SortProperty[] {
+            new DevExpress.Xpo.SortProperty("[Name]", DevExpress.Xpo.DB.SortingDirection.Ascending)});
             // 
             // colNotes
             // 
@@ -136,6 +163,8 @@ namespace AMS
             ((System.ComponentModel.ISupportInitialize)(this.grid_WorkOrder)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.collWorkOrder)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView_WorkOrder)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lookUpEdit_Contact)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.collContact)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -152,5 +181,7 @@ namespace AMS
         private DevExpress.XtraGrid.Columns.GridColumn colCompletionDate;
         private DevExpress.XtraGrid.Columns.GridColumn colAssignedTo_ID;
         private DevExpress.XtraGrid.Columns.GridColumn colNotes;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit lookUpEdit_Contact;
+        private DevExpress.Xpo.XPCollection collContact;
     }
 }

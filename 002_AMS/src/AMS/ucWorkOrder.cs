@@ -25,6 +25,9 @@ namespace AMS
             components.Add(_UnitOfWork);
             collWorkOrder.Session = _UnitOfWork;
             collWorkOrder.LoadingEnabled = true;
+            // The contacts the Assigned To column offers by name, in the same session as the orders.
+            collContact.Session = _UnitOfWork;
+            collContact.LoadingEnabled = true;
         }
 
         public void CommitChanges(bool ForceCommit = false)

@@ -27,15 +27,35 @@ namespace AMS.Tests.Ams
             return form;
         }
 
-        /// <summary>J05: a work order entered in the grid gets its ID from the counter and is saved.</summary>
+        /// <summary>
+        /// J05: a work order entered in the grid, its contact chosen by name in the Assigned To
+        /// column, gets its ID from the counter and is saved with that contact.
+        /// </summary>
         [Fact]
         public void WorkOrderAddedInTheGridIsSaved()
         {
+            AmsDatabase.Open();
+            int contact;
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                new ContactAddress(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.ContactAddress), Name = "Acme Pipes", Status = 1 };
+                contact = PersistenceTools.GetNextRecordID(KnownTables.ContactAddress);
+                new ContactAddress(uow) { ID = contact, Name = "Depot crew", Status = 1 };
+                uow.CommitChanges();
+            }
             using (var form = Open<frmWorkOrder>())
             {
                 var orders = AmsDatabase.Field<ucWorkOrder>(form, "ctrlWorkOrder");
                 var view = AmsDatabase.Field<GridView>(orders, "gridView_WorkOrder");
+                var assignedTo = AmsDatabase.Field<GridColumn>(orders, "colAssignedTo_ID");
+                // the user types the contact's name into the new order's Assigned To cell
+                view.FocusedColumn = assignedTo;
                 view.AddNewRow();
+                view.ShowEditor();
+                Assert.True(view.ActiveEditor != null, "no Assigned To editor");
+                view.ActiveEditor.Text = "Depot crew";
+                view.CloseEditor();
+                Assert.Equal("Depot crew", view.GetRowCellDisplayText(view.FocusedRowHandle, assignedTo));
                 view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(orders, "colWorkOrderNumber"), "WO-0001");
                 Assert.True(view.UpdateCurrentRow(), string.Join("\n", AmsDatabase.Messages));
                 form.Close();
@@ -44,6 +64,7 @@ namespace AMS.Tests.Ams
             {
                 var saved = new XPQuery<WorkOrder>(uow).Single(w => w.WorkOrderNumber == "WO-0001");
                 Assert.Equal(uow.GetObjectByKey<IdentityCounter>((int)KnownTables.WorkOrder).LastRecordID, saved.ID);
+                Assert.Equal(contact, saved.AssignedTo_ID.ID);
             }
         }
 

@@ -47,6 +47,8 @@ namespace DevExpress.XtraEditors.Repository
             if (Equals(a, b)) return true;
             if (a is IConvertible && b is IConvertible && !(a is string) && !(b is string))
                 try { return Convert.ToDecimal(a) == Convert.ToDecimal(b); } catch { }
+            // two records of one class (a list's own objects as values) are the same only when Equals says so
+            if (a.GetType() == b.GetType()) return false;
             return a.ToString() == b.ToString();
         }
         public virtual object GetDataSourceRowByKeyValue(object keyValue) { foreach (var r in Rows) if (SameKey(RowValue(r, ValueMember), keyValue)) return r; return null; }

@@ -276,7 +276,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (d != null && d.IsCurrentCellInEditMode) { syncing++; try { d.EndEdit(); } finally { syncing--; } }
             return true;
         }
-        public override void ShowEditor() { Dgv?.BeginEdit(true); }
+        /// <summary>Opens the editor of the focused cell (the focused row's cell in FocusedColumn).</summary>
+        public override void ShowEditor()
+        {
+            var d = Dgv;
+            if (d == null) return;
+            int r = DgvRowOf(FocusedRowHandle), ci = shown.IndexOf(FocusedColumn);
+            if (r >= 0 && r < d.RowCount && ci >= 0 && (d.CurrentCell == null || d.CurrentCell.RowIndex != r || d.CurrentCell.ColumnIndex != ci))
+            {
+                syncing++;
+                try { d.CurrentCell = d.Rows[r].Cells[ci]; } catch (InvalidOperationException) { } finally { syncing--; }
+            }
+            d.BeginEdit(true);
+        }
         public override void CloseEditor() { PostEditor(); }
 
         // ---- column errors ----------------------------------------------------------------------
