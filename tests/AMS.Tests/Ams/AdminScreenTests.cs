@@ -181,6 +181,55 @@ namespace AMS.Tests.Ams
             }
         }
 
+        /// <summary>
+        /// J44: a user outside the administrators changes their own password on the Change Password
+        /// screen; the program writes it through the administrators' group login the installer makes.
+        /// </summary>
+        [Fact]
+        public void UserOutsideTheAdministratorsChangesTheirPassword()
+        {
+            AmsDatabase.Open();
+            int id;
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                // the administrators' group as the program defines it (its users are left out)
+                if (uow.GetObjectByKey<SystemUserGroup>((int)SystemUserGroups.Administrator) == null)
+                    new SystemUserGroup(uow) { ID = (int)SystemUserGroups.Administrator }.SetPropertiesFrom(PermissionMaintenance._SystemDefaultGroupAndUserArray.Single(g => g.ID == (int)SystemUserGroups.Administrator));
+                var group = new SystemUserGroup(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.SystemUserGroup), Code = "ROADS", Description = "Road crew", Password = AMS.Utility.RijndaelEnhanced.EncryptWord("Roads#1", 1) };
+                var user = new SystemUser(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.SystemUser), Code = "mbrown", Description = "M Brown", Password = AMS.Utility.RijndaelEnhanced.EncryptWord("Old#Pass1", 1), Disabled = false, SystemUserGroup_ID = group };
+                uow.CommitChanges();
+                id = user.ID;
+            }
+            // the logins the installer makes: the service account and the administrators' group (by the configuration's name)
+            AmsStore.Sql("master", "ALTER LOGIN [JalteRo_Service] WITH PASSWORD = '" + SystemConfiguration.ServiceAccount_Password + "'");
+            typeof(DataConnector).GetField("_ServiceAccountConnectionString", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, "");
+            string adminPassword;
+            using (UnitOfWork uow = AmsDatabase.Read())
+                adminPassword = AMS.Utility.RijndaelEnhanced.DecryptWord(uow.GetObjectByKey<SystemUserGroup>((int)SystemUserGroups.Administrator).Password, 1);
+            try { AmsStore.Sql("master", "CREATE LOGIN [" + SystemConfiguration.AdminAccount_UserCode + "] WITH PASSWORD = '" + adminPassword + "'"); }
+            catch (System.Data.SqlClient.SqlException e) when (e.Number == 15025) { }
+
+            AMS_User signedIn = SystemConfiguration.CurrentUser;
+            var mbrown = new AMS_User("mbrown", "Old#Pass1");
+            Assert.True(mbrown.Verify(false, false));
+            SystemConfiguration.CurrentUser = mbrown;
+            try
+            {
+                // as the Change Password button opens it
+                using (var form = Open<frmChangePassword>())
+                {
+                    AmsDatabase.Field<DevExpress.XtraEditors.TextEdit>(form, "txtOldPassword").Text = "Old#Pass1";
+                    TypePassword(form, "New#Pass2", "New#Pass2");
+                    AmsDatabase.Call(form, "btnCheckPassword_Click", form, System.EventArgs.Empty);
+                    Assert.True("Password saved successfully" == AmsDatabase.Field<DevExpress.XtraEditors.LabelControl>(form, "lblMessage").Text, string.Join("\n", AmsDatabase.Messages));
+                    form.Close();
+                }
+            }
+            finally { SystemConfiguration.CurrentUser = signedIn; }
+            using (UnitOfWork uow = AmsDatabase.Read())
+                Assert.Equal("New#Pass2", AMS.Utility.RijndaelEnhanced.DecryptWord(uow.GetObjectByKey<SystemUser>(id).Password, 1));
+        }
+
         /// <summary>J44 rule: a password that differs from its confirmation is refused and not given back.</summary>
         [Fact]
         public void PasswordDifferingFromItsConfirmationIsRefused()

@@ -78,7 +78,7 @@ namespace AMS.DAL
                                                                                                                                                         Description  = "Service Account Defaults",
                                                                                                                                                         Type  = (int)KnownSystemUserGroupType.System }}},
                                                                                                  new SystemUserGroup { ID = 2,
-                                                                                                      Code = "GoAsset_DBOwner",
+                                                                                                      Code = "JalteRo_DBOwner",
                                                                                                      Description = "System Administrators' group",
                                                                                                      Password = RijndaelEnhanced.EncryptWord("<GROUP_PASSWORD>",1),
                                                                                                      GroupTypeID = (int) KnownSystemUserGroupType.Normal,
