@@ -38,7 +38,7 @@ namespace AMS
                 if (user == null) return;
                 DAL.SystemConfiguration.CurrentUser = user;
 
-                frmMainMenu form = new frmMainMenu();
+                frmMainMenu form = MainWindow();
                 SingleInstanceApplication.Run(form, (s, e) => form.NewInstance(e));
             }
             catch (Exception ex)
@@ -46,6 +46,15 @@ namespace AMS
                 if (ex is TypeInitializationException && ex.InnerException != null) ex = ex.InnerException;
                 MessageBox.Show(ex.Message, "AMS", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        /// <summary>
+        /// The main window, made under the skin chosen last in its skin gallery (SystemSettings.SkinName).
+        /// </summary>
+        internal static frmMainMenu MainWindow()
+        {
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(DAL.SystemSettings.SkinName);
+            return new frmMainMenu();
         }
 
         /// <summary>

@@ -57,6 +57,34 @@ namespace AMS.Tests.Start
             }
         }
 
+        /// <summary>
+        /// J46: a skin picked in the main window's skin gallery is saved, and the next start makes the
+        /// main window under it, its gallery showing that skin as the current one.
+        /// </summary>
+        [Fact]
+        public void SkinPickedInTheGalleryComesBackAtTheNextStart()
+        {
+            AmsDatabase.Open();
+            var lookAndFeel = DevExpress.LookAndFeel.UserLookAndFeel.Default;
+            try
+            {
+                using (var form = new frmMainMenu())
+                {
+                    var gallery = AmsDatabase.Field<RibbonGalleryBarItem>(form, "rgbiSkins");
+                    gallery.PerformGalleryItemClick(gallery.Gallery.Groups[0].Items.Single(i => (string)i.Tag == "Office 2019 Black"));
+                }
+                // the next start begins with the look and feel a new process has
+                lookAndFeel.SkinName = "";
+                using (var form = Program.MainWindow())
+                {
+                    Assert.Equal("Office 2019 Black", lookAndFeel.ActiveSkinName);
+                    var gallery = AmsDatabase.Field<RibbonGalleryBarItem>(form, "rgbiSkins");
+                    Assert.Equal("Office 2019 Black", gallery.Gallery.Groups[0].Items.Single(i => i.Checked).Tag);
+                }
+            }
+            finally { lookAndFeel.SkinName = ""; }
+        }
+
         /// <summary>S2: a second launch with -e closes the running main window.</summary>
         [Fact]
         public void SecondLaunchWithExitClosesTheMainWindow()
