@@ -431,10 +431,9 @@ namespace AMS
         {
             if (!CloseAllForms(true)) { return; }   // close self and return if all forms not closed
 
-            // The installer is expected in the installation directory read from the registry. The
-            // name is appended with a backslash, so the directory value must not already end in
-            // one.
-            string installerPath = AMS.Installer.RegistrySettings.InstallationDirectory + "\\GoAsset_Installer.exe";
+            // The installer is expected in the installation directory read from the registry, under
+            // the name it copies itself as (InstallTools).
+            string installerPath = Path.Combine(AMS.Installer.RegistrySettings.InstallationDirectory, "JalteRo_Installer.exe");
             // If the installer file is not there, an integrity error is shown and this form stays
             // open. The other forms have already been closed at that point.
             if (File.Exists(installerPath))

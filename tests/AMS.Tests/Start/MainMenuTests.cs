@@ -31,6 +31,52 @@ namespace AMS.Tests.Start
             return false;
         }
 
+        /// <summary>The installers this process has started (Select Database): their command lines by process id.</summary>
+        static Dictionary<int, string> StartedInstallers()
+        {
+            int self = System.Diagnostics.Process.GetCurrentProcess().Id;
+            var found = new Dictionary<int, string>();
+            foreach (string dir in System.IO.Directory.GetDirectories("/proc").Where(d => System.IO.Path.GetFileName(d).All(char.IsDigit)))
+                try
+                {
+                    string stat = System.IO.File.ReadAllText(dir + "/stat"), command = System.IO.File.ReadAllText(dir + "/cmdline").Replace('\0', ' ');
+                    if (int.Parse(stat.Substring(stat.LastIndexOf(')') + 2).Split(' ')[1]) == self && command.Contains("JalteRo_Installer.exe"))
+                        found.Add(int.Parse(System.IO.Path.GetFileName(dir)), command);
+                }
+                catch (System.IO.IOException) { }
+            return found;
+        }
+
+        static void EndInstallers(Dictionary<int, string> started)
+        {
+            foreach (int id in started.Keys)
+                try { using (var p = System.Diagnostics.Process.GetProcessById(id)) { p.Kill(); p.WaitForExit(5000); } } catch (ArgumentException) { }
+        }
+
+        /// <summary>
+        /// J42: Select Database starts the installer the build leaves beside the program, under the
+        /// name it copies itself as, from its own folder; the main window closes.
+        /// </summary>
+        [Fact]
+        public void SelectDatabaseStartsTheInstaller()
+        {
+            AmsDatabase.Open();
+            WinFormTools.ActiveFormsList.Clear();
+            var menu = new frmMainMenu();
+            using (var watch = new DialogWatch())
+            {
+                menu.Show();
+                Application.DoEvents();
+                AmsDatabase.Field<RibbonControl>(menu, "ribbonControl_MainMenu").Items.Cast<BarItem>().Single(i => i.Name == "mnuSelectDatabase").PerformClick();
+                Application.DoEvents();
+                var installers = StartedInstallers();
+                EndInstallers(installers);
+                Assert.True(installers.Count == 1, string.Join("\n", watch.Unexpected.Concat(AmsDatabase.Messages)));
+                Assert.Contains(System.IO.Path.Combine(AMS.Installer.RegistrySettings.InstallationDirectory, "JalteRo_Installer.exe"), installers.Values.Single());
+            }
+            Assert.True(menu.IsDisposed || !menu.Visible);
+        }
+
         [Fact]
         public void EveryMenuButtonOpensItsScreen()
         {
@@ -74,6 +120,8 @@ namespace AMS.Tests.Start
                 }
                 if (!menu.IsDisposed) { menu.Close(); menu.Dispose(); }
             }
+            // Select Database started the installer
+            EndInstallers(StartedInstallers());
             Assert.True(failures.Count == 0, string.Join("\n", failures));
             // The jobs' screens (JOBS.md), each reached from its ribbon button.
             var jobs = new[] { "frmEntity_v2", "frmAssetSubset_V2", "frmInspectionRequest", "frmEntityDefinition_v2", "frmMapMain", "frmWorkOrder", "frmRunReport", "frmQueryBrowser",
