@@ -129,11 +129,16 @@ namespace AMS.Tests.Ams
 
         /// <summary>
         /// J44: a user group added in the grid asks for its password and is saved with it and with
-        /// the default group's permissions as its own.
+        /// the default group's permissions as its own, which its permission tree shows by name
+        /// under their parents.
         /// </summary>
         [Fact]
         public void GroupAddedInTheGridIsSavedWithItsPasswordAndPermissions()
         {
+            AmsDatabase.Open();
+            // the descriptors Database Maintenance's "reset permissions" makes from the main menu
+            using (var menu = new frmMainMenu(true))
+                Assert.True(PermissionMaintenance.Create_AllCode(menu.ribbonControl_MainMenu, true), string.Join("\n", AmsDatabase.Messages));
             using (var dialogs = new DialogWatch())
             {
                 dialogs.Answer("Change Password", f =>
@@ -148,6 +153,10 @@ namespace AMS.Tests.Ams
                     view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(form, "colGroup_Code"), "CREW");
                     view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(form, "colGroup_Description"), "Field crew");
                     Assert.True(view.UpdateCurrentRow(), string.Join("\n", dialogs.Unexpected));
+                    var permissions = AmsDatabase.Field<ucPermissions>(form, "ctrlPermissions");
+                    var node = AmsDatabase.Field<DevExpress.XtraTreeList.TreeList>(permissions, "treeListPermissions").FindNodeByFieldValue("SecurityDescriptor_ID.Code", "form_ChangePassword");
+                    Assert.Equal("Change Password", node.GetDisplayText(AmsDatabase.Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(permissions, "colDesc")));
+                    Assert.Equal("group_Security", node.ParentNode.GetValue("SecurityDescriptor_ID.Code"));
                     form.Close();
                 }
                 Assert.Empty(dialogs.Unexpected);

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress XtraTreeList (not obtainable here): a tree list over a Windows Forms
 // TreeView. Nodes keep one value per column; they come from AppendNode (unbound) or from the
-// DataSource through KeyFieldName/ParentFieldName/RootValue, whose changes the tree follows (bound,
+// DataSource through KeyFieldName/ParentFieldName/RootValue (a dotted field name follows its path), whose changes the tree follows (bound,
 // AppendNode adds a record; editors bound to the source follow the focused node's record). A node
 // shows its visible columns' text.
 // Focus, drawing, validation and drag events are raised as the TreeView reports them.
@@ -480,12 +480,22 @@ namespace DevExpress.XtraTreeList
         internal object FieldValue(object item, string field)
         {
             if (item is DataRowView drv) return drv.Row.Table.Columns.Contains(field) ? drv[field] : null;
-            return TypeDescriptor.GetProperties(item).Find(field, true)?.GetValue(item);
+            var p = TypeDescriptor.GetProperties(item).Find(field, true);
+            if (p != null) return p.GetValue(item);
+            // a dotted field name (Owner.Parent.ID) follows each step of its path
+            foreach (var part in field.Split('.'))
+            {
+                if (item == null || item is DBNull) return null;
+                item = TypeDescriptor.GetProperties(item).Find(part, true)?.GetValue(item);
+            }
+            return item;
         }
         internal void SetFieldValue(object item, string field, object value)
         {
             if (item is DataRowView drv) { if (drv.Row.Table.Columns.Contains(field)) drv[field] = value ?? DBNull.Value; return; }
-            TypeDescriptor.GetProperties(item).Find(field, true)?.SetValue(item, value);
+            int dot = TypeDescriptor.GetProperties(item).Find(field, true) == null ? field.LastIndexOf('.') : -1;
+            if (dot > 0) { item = FieldValue(item, field.Substring(0, dot)); field = field.Substring(dot + 1); }
+            if (item != null) TypeDescriptor.GetProperties(item).Find(field, true)?.SetValue(item, value);
         }
 
         void LoadFromDataSource()
