@@ -24,14 +24,15 @@ namespace AMS.Tests.Ams
 
         /// <summary>
         /// The code tables are listed with the fields of the one in focus; a field's display name
-        /// changed in its property grid is saved when the record is left, and read back.
+        /// changed in its property grid is saved when the record is left, and read back; a code
+        /// table added in the same visit keeps the field typed for it.
         /// </summary>
         [Fact]
         public void CodeTableFieldsAreListedAndAnEditedFieldIsSavedAndReadBack()
         {
             using (var uow = PersistenceTools.GetUnitOfWork(false))
             {
-                new TableDefinition(uow) { ID = 300, TableName = "ParkingZone", ShortName = "PZ", isBaseTable = true, DataEntryFormat = DataEntryFormat.Composite, DateCreated = System.DateTime.Today };
+                new TableDefinition(uow) { ID = 300, TableName = "ParkingZone", ShortName = "PZ", isBaseTable = true, HasCreated = true, DataEntryFormat = DataEntryFormat.Composite, DateCreated = System.DateTime.Today };
                 var table = new TableDefinition(uow) { ID = 301, TableName = "RoadClass", ShortName = "RC", isCodeTable = true, isBaseTable = true, DataEntryFormat = DataEntryFormat.Composite, DateCreated = System.DateTime.Today };
                 table.TableFields.Add(new TableFieldDefinition(uow) { ID = 3011, FieldName = "Code", DisplayName = "Code", VariableType = (byte)VariableTypes.String, Length = 4, DisplayOrder = 1, IsKey = true, DefaultDateTimeValue = Y1900, MinimumDateTimeValue = Y1900, MaximumDateTimeValue = Y2100 });
                 table.TableFields.Add(new TableFieldDefinition(uow) { ID = 3012, FieldName = "Name", DisplayName = "Name", VariableType = (byte)VariableTypes.String, Length = 40, DisplayOrder = 2, DefaultDateTimeValue = Y1900, MinimumDateTimeValue = Y1900, MaximumDateTimeValue = Y2100 });
@@ -61,7 +62,26 @@ namespace AMS.Tests.Ams
                     Assert.Equal("Name", properties.GetCellValue(displayName, properties.FocusedRecord));
                     properties.SetCellValue(displayName, properties.FocusedRecord, "Class name");
                     Assert.True(properties.UpdateFocusedRecord());
-                    Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+
+                    // a new code table on the ParkingZone base table, and its first field
+                    var grid = Field<DevExpress.XtraGrid.GridControl>(control, "grid_TableDefinition");
+                    grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.Append);
+                    var table = Field<VGridControl>(control, "propertyGridTable");
+                    table.SetCellValue(Field<EditorRow>(control, "propTable_TableName"), table.FocusedRecord, "Surface");
+                    table.SetCellValue(Field<EditorRow>(control, "propTable_Shortname"), table.FocusedRecord, "SF");
+                    table.SetCellValue(Field<EditorRow>(control, "propTable_BaseTable"), table.FocusedRecord, 300);
+                    Assert.True(table.UpdateFocusedRecord());
+                    Assert.True(tables.UpdateCurrentRow());
+                    var fieldGrid = Field<DevExpress.XtraGrid.GridControl>(control, "gridTableField");
+                    fieldGrid.EmbeddedNavigator.PerformClick(fieldGrid.EmbeddedNavigator.Buttons.Append);
+                    properties.SetCellValue(Field<EditorRow>(control, "propField_Name"), properties.FocusedRecord, "Colour");
+                    properties.SetCellValue(displayName, properties.FocusedRecord, "Colour");
+                    properties.SetCellValue(Field<EditorRow>(control, "propField_VariableType"), properties.FocusedRecord, (byte)VariableTypes.String);
+                    properties.SetCellValue(Field<EditorRow>(control, "propField_Length"), properties.FocusedRecord, 20);
+                    Assert.True(properties.UpdateFocusedRecord());
+                    Assert.True(fields.UpdateCurrentRow());
+                    // the first record of a table tells that its counter was started
+                    Assert.True(dialogs.Unexpected.All(m => m.Contains("Record counter")), string.Join("\n", dialogs.Unexpected));
                 }
                 finally
                 {
@@ -72,7 +92,10 @@ namespace AMS.Tests.Ams
 
             Assert.Equal("Class name", AmsStore.Scalar(_store.AmsDatabase, "SELECT DisplayName FROM TableFieldDefinition WHERE ID = 3012"));
             using (var uow = PersistenceTools.GetUnitOfWork(false))
+            {
                 Assert.Equal(new[] { "Code", "Class name" }, uow.GetObjectByKey<TableDefinition>(301).TableFields.OrderBy(f => f.DisplayOrder).Select(f => f.DisplayName).ToArray());
+                Assert.Equal(new[] { "Colour" }, new DevExpress.Xpo.XPQuery<TableDefinition>(uow).Single(t => t.TableName == "Surface").TableFields.Select(f => f.FieldName).ToArray());
+            }
         }
     }
 }

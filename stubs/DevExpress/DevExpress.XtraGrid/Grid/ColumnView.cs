@@ -499,7 +499,8 @@ namespace DevExpress.XtraGrid.Views.Base
             // keep other controls bound to the same source on the focused row
             var g = GridControl;
             if (g == null || ParentView != null || g.MainView != this || list == null) return;
-            int i = ListIndex(focused);
+            // the row being added is the manager's current one, as the grid adds it through the manager
+            int i = focused == NewItemRowHandle && pendingNewInList ? list.IndexOf(pendingNew) : ListIndex(focused);
             if (i < 0) return;
             try
             {

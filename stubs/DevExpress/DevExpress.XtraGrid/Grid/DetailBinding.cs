@@ -35,17 +35,23 @@ namespace DevExpress.XtraGrid
             try { cm = context?[dataSource] as CurrencyManager; } catch (ArgumentException) { }
             if (!ReferenceEquals(cm, _Parent))
             {
-                if (_Parent != null) _Parent.CurrentChanged -= OnParentChanged;
+                if (_Parent != null) { _Parent.CurrentChanged -= OnParentChanged; _Parent.ListChanged -= OnParentListChanged; }
                 _Parent = cm;
-                if (_Parent != null) _Parent.CurrentChanged += OnParentChanged;
+                if (_Parent != null) { _Parent.CurrentChanged += OnParentChanged; _Parent.ListChanged += OnParentListChanged; }
             }
             object current = null;
-            if (cm != null) { if (cm.Count > 0 && cm.Position >= 0) current = cm.List[cm.Position]; }
+            if (cm != null) current = CurrentOf(cm);
             else if (ListBindingHelper.GetList(dataSource) is IList list && list.Count > 0) current = list[0];
+            _Current = current;
             if (current == null) return null;
             return TypeDescriptor.GetProperties(current).Find(dataMember, true)?.GetValue(current);
         }
 
+        object _Current;
+        static object CurrentOf(CurrencyManager cm) => cm.Count > 0 && cm.Position >= 0 && cm.Position < cm.Count ? cm.List[cm.Position] : null;
         void OnParentChanged(object sender, EventArgs e) => _Changed();
+        // the parent's current object changes with its list too (reloaded, a record added to an empty
+        // list), where Mono's manager raises no CurrentChanged
+        void OnParentListChanged(object sender, ListChangedEventArgs e) { if (!ReferenceEquals(CurrentOf(_Parent), _Current)) _Changed(); }
     }
 }
