@@ -127,7 +127,7 @@ namespace AMS.Tests.Ams
         /// <summary>
         /// A query group is added on the query definition screen, a query is written in the query
         /// builder and the group saved: the definition's data source and query list are stored for
-        /// the query grid.
+        /// the query grid, also when another group was begun and given up in between.
         /// </summary>
         [Fact]
         public void QueryWrittenOnTheDefinitionScreenIsSavedWithItsGroup()
@@ -157,6 +157,10 @@ namespace AMS.Tests.Ams
                     Click(queryHeader, "add");
                     Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
                     Assert.Equal("New Query #0", Field<StandardQueryMapper>(form, "_QueryMapper").Queries.Single().Name);
+                    // a new group begun and given up: the group left keeps its query
+                    Click(Field<GroupControl>(form, "groupQueryGroup"), "add");
+                    definitions.CancelUpdateCurrentRow();
+                    Assert.Equal("SELECT STR_NAME FROM ROAD WHERE STR_LEN > 2", ((CustomSqlQuery)Field<SqlDataSource>(form, "sqlDataSource").Queries.Single()).Sql);
                     Click(Field<GroupControl>(form, "groupQueryGroup"), "save");
                     AmsStore.Pump();
                     Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));

@@ -250,7 +250,8 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 int h = keep != null ? RowHandleOf(keep) : InvalidRowHandle;
                 if (focused == NewItemRowHandle && pendingNew != null) h = NewItemRowHandle;
-                if (h == InvalidRowHandle && rows.Count > 0) h = Math.Max(0, Math.Min(focused, rows.Count - 1));
+                // a new row gone (cancelled) leaves the focus on the last row, above it
+                if (h == InvalidRowHandle && rows.Count > 0) h = focused == NewItemRowHandle ? rows.Count - 1 : Math.Max(0, Math.Min(focused, rows.Count - 1));
                 SetFocusedRow(h, false);
             }
             if (before != rows.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
@@ -528,6 +529,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void AddNewRow()
         {
             if (list == null) return;
+            // the row left is left as when the focus moves: BeforeLeaveRow, then its commit
+            if (focused != InvalidRowHandle)
+            {
+                var allow = new RowAllowEventArgs(focused, true);
+                BeforeLeaveRow?.Invoke(this, allow);
+                if (!allow.Allow && focused != NewItemRowHandle) return;
+            }
             if ((rowModified || focused == NewItemRowHandle) && !UpdateCurrentRow()) return;
             object item;
             inOwnChange++;
@@ -593,14 +601,12 @@ namespace DevExpress.XtraGrid.Views.Base
                     else if (item is IEditableObject ed) ed.CancelEdit();
                     if (pendingNewInList && list.Contains(item)) list.Remove(item);
                     pendingNew = null;
-                    focused = InvalidRowHandle;
                 }
                 else if (item is IEditableObject ed) ed.CancelEdit();
             }
             finally { inOwnChange--; }
             rowModified = false;
             RefreshData();
-            if (focused == InvalidRowHandle && rows.Count > 0) SetFocusedRow(rows.Count - 1, false);
         }
 
         public virtual void DeleteRow(int rowHandle)
