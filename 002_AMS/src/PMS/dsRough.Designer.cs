@@ -67,6 +67,8 @@ namespace PMS {
             
             private global::System.Data.DataColumn columnSTR_IDX;
             
+            private global::System.Data.DataColumn columnRGH_MEAN;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ROUGHNESSDataTable() {
                 this.TableName = "ROUGHNESS";
@@ -86,6 +88,13 @@ namespace PMS {
             public global::System.Data.DataColumn STR_IDXColumn {
                 get {
                     return this.columnSTR_IDX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RGH_MEANColumn {
+                get {
+                    return this.columnRGH_MEAN;
                 }
             }
             
@@ -130,6 +139,7 @@ namespace PMS {
             internal void InitVars() {
                 this.columnBLK_IDX = base.Columns["BLK_IDX"];
                 this.columnSTR_IDX = base.Columns["STR_IDX"];
+                this.columnRGH_MEAN = base.Columns["RGH_MEAN"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -138,6 +148,8 @@ namespace PMS {
                 base.Columns.Add(this.columnBLK_IDX);
                 this.columnSTR_IDX = new global::System.Data.DataColumn("STR_IDX", typeof(object), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSTR_IDX);
+                this.columnRGH_MEAN = new global::System.Data.DataColumn("RGH_MEAN", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRGH_MEAN);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -212,6 +224,31 @@ namespace PMS {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSTR_IDXNull() {
                 this[this.tableROUGHNESS.STR_IDXColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RGH_MEAN {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableROUGHNESS.RGH_MEANColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'RGH_MEAN\' in table \'ROUGHNESS\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableROUGHNESS.RGH_MEANColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRGH_MEANNull() {
+                return this.IsNull(this.tableROUGHNESS.RGH_MEANColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRGH_MEANNull() {
+                this[this.tableROUGHNESS.RGH_MEANColumn] = global::System.Convert.DBNull;
             }
         }
     }

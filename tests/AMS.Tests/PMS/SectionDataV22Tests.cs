@@ -27,7 +27,7 @@ namespace AMS.Tests.PMS
             typeof(AMS.DAL.DataConnector).GetField("_MSSQLConnectionString", Static).SetValue(null, "");
             // The traffic panel names the site's class for unclassified vehicles, read once from SITE_DATA.
             typeof(AMS.DAL.SystemConfiguration).GetField("_ReadDefaultVehicleClassification", Static).SetValue(null, true);
-            _db.Sql("DELETE FROM ROAD WHERE STR_IDX = 719; DELETE FROM BLOCK WHERE STR_IDX = 719; DELETE FROM INVENTORY_V5 WHERE STR_IDX = 719");
+            _db.Sql("DELETE FROM ROAD WHERE STR_IDX = 719; DELETE FROM BLOCK WHERE STR_IDX = 719; DELETE FROM INVENTORY_V5 WHERE STR_IDX = 719; DELETE FROM ROUGHNESS WHERE STR_IDX = 719");
             _db.Sql("INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (719, 'Section Road')");
             _db.Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO) VALUES (719, 2, 0, 500)");
         }
@@ -65,6 +65,21 @@ namespace AMS.Tests.PMS
             }
         }
 
+        /// <summary>Appends a roughness reading in the section's grid as its navigator does, and fills it in.</summary>
+        internal static void AddRoughness(object section, DateTime date, decimal mean)
+        {
+            var grid = Field<DevExpress.XtraGrid.GridControl>(section, "gcRoughness");
+            grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.Append);
+            var view = (GridView)grid.MainView;
+            view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "RGH_DATE", date);
+            view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "METHOD", "NAASRA");
+            view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "RGH_MEAN", mean);
+        }
+
+        /// <summary>
+        /// An inventory edit of the searched section is saved by the next query; two roughness
+        /// readings appended in its grid are saved as each is left.
+        /// </summary>
         [Fact]
         public void InventoryEditOfTheSearchedSectionSavedByTheNextQuery()
         {
@@ -77,10 +92,14 @@ namespace AMS.Tests.PMS
                 inventory.FocusedRowHandle = 0;
                 inventory.SetRowCellValue(0, "DIMENSION", 2.5);
                 Assert.True(inventory.UpdateCurrentRow());
+                AddRoughness(section, new DateTime(2022, 3, 1), 2.5m);
+                AddRoughness(section, new DateTime(2023, 3, 1), 3.1m);
+                Assert.True(Field<GridView>(section, "bvRoughness").UpdateCurrentRow());
                 // "New Query" saves the section's edits before the search boxes are cleared.
                 Click(form, "btnQueryMain_Click");
             });
             Assert.Equal(2.5, Convert.ToDouble(_db.Scalar("SELECT DIMENSION FROM INVENTORY_V5 WHERE STR_IDX = 719 AND BLK_IDX = 2 AND ITEM_IDX = 1")));
+            Assert.Equal(5.6, Convert.ToDouble(_db.Scalar("SELECT SUM(RGH_MEAN) FROM ROUGHNESS WHERE STR_IDX = 719 AND BLK_IDX = 2")), 6);
         }
     
         [Fact]

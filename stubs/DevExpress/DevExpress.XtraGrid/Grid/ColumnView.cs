@@ -384,6 +384,8 @@ namespace DevExpress.XtraGrid.Views.Base
             // a column whose field the rows do not have shows nothing and keeps nothing
             if (p == null) return;
             object v = ConvertTo(value, p.PropertyType);
+            // a DataRow keeps no null: the grid stores DBNull for it
+            if (v == null && item is DataRowView) v = DBNull.Value;
             inOwnChange++;
             try { p.SetValue(item, v); } finally { inOwnChange--; }
         }
