@@ -84,6 +84,10 @@ namespace AMS.Tests.PMS
             Assert.Equal(1, Convert.ToInt32(_db.Scalar("SELECT COUNT(*) FROM SCENARIO_SETUP WHERE SCENARIO = 1 AND [YEAR] = 2027")));
         }
 
+        /// <summary>
+        /// A setup row with a TARGET_PCI above 10 stops its scenario being saved, and warns once
+        /// when its row is left.
+        /// </summary>
         [Fact]
         public void TargetPciAboveTenStopsTheScenarioBeingSaved()
         {
@@ -98,6 +102,16 @@ namespace AMS.Tests.PMS
                     .Invoke(form, new object[] { scenarios, new RowAllowEventArgs(scenarios.FocusedRowHandle, true) }), f => f.Close());
                 Assert.Single(seen);
                 Assert.Contains("TARGET_PCI should be less than or equal to 10.0", seen[0]);
+
+                // on the setup grid, the navigator's next button clicked from a cell warns once and moves on
+                var setup = Field<GridView>(form, "gvScenarioSetup");
+                var grid = setup.GridControl;
+                form.Activate();
+                grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single().Focus();
+                var next = grid.EmbeddedNavigator.Controls[0].Controls.OfType<System.Windows.Forms.Button>().Single(b => b.Text == ">");
+                seen = Answering(() => { next.Focus(); next.PerformClick(); System.Windows.Forms.Application.DoEvents(); }, f => f.Close());
+                Assert.Single(seen);
+                Assert.Equal(1, setup.FocusedRowHandle);
             }
             Assert.Equal("Budget", _db.Scalar("SELECT DESCRIPTION FROM SCENARIO WHERE SCENARIO = 1"));
         }

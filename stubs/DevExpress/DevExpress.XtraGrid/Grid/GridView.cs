@@ -136,7 +136,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             d.CellDoubleClick += (s, e) => RaiseDoubleClick();
             d.Click += (s, e) => RaiseClick();
             d.GotFocus += (s, e) => RaiseGotFocus();
-            d.LostFocus += (s, e) => RaiseLostFocus();
+            // the view loses the focus when its grid control does, not to the grid's own navigator or cell editor
+            d.LostFocus += (s, e) => { if (!(GridControl?.ContainsFocus ?? false)) RaiseLostFocus(); };
             d.MouseMove += (s, e) => RaiseMouseMove(e);
             LayoutChanged();
         }
