@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AMS.Tests.Ams;
@@ -78,7 +79,7 @@ namespace AMS.Tests.PMS
 
         /// <summary>
         /// An inventory edit of the searched section is saved by the next query; two roughness
-        /// readings appended in its grid are saved as each is left.
+        /// readings appended in its grid, empty until then, are saved as each is left.
         /// </summary>
         [Fact]
         public void InventoryEditOfTheSearchedSectionSavedByTheNextQuery()
@@ -92,6 +93,9 @@ namespace AMS.Tests.PMS
                 inventory.FocusedRowHandle = 0;
                 inventory.SetRowCellValue(0, "DIMENSION", 2.5);
                 Assert.True(inventory.UpdateCurrentRow());
+                // the section has no readings yet
+                var navigator = Field<DevExpress.XtraGrid.GridControl>(section, "gcRoughness").EmbeddedNavigator;
+                Assert.Equal("Roughness 0 of 0", navigator.Controls[0].Controls.OfType<Label>().Single().Text);
                 AddRoughness(section, new DateTime(2022, 3, 1), 2.5m);
                 AddRoughness(section, new DateTime(2023, 3, 1), 3.1m);
                 Assert.True(Field<GridView>(section, "bvRoughness").UpdateCurrentRow());

@@ -168,7 +168,8 @@ namespace DevExpress.XtraGrid
         readonly GridControl grid;
         internal GridControlNavigator(GridControl grid) { this.grid = grid; }
         ColumnView View => grid?.MainView as ColumnView;
-        protected override int CurrentRecord => View == null ? -1 : View.FocusedRowHandle == ColumnView.NewItemRowHandle ? View.DataRowCount : View.FocusedRowHandle;
+        // no row focused (an empty list) reads as record 0
+        protected override int CurrentRecord => View == null || View.FocusedRowHandle == ColumnView.InvalidRowHandle ? -1 : View.FocusedRowHandle == ColumnView.NewItemRowHandle ? View.DataRowCount : View.FocusedRowHandle;
         protected override int RecordCount => View?.RowCount ?? 0;
         internal void UpdateText() => UpdateState();
         protected override void DoAction(NavigatorButtonType type)
