@@ -136,9 +136,16 @@ namespace AMS.Tests.Ams
         public void GroupAddedInTheGridIsSavedWithItsPasswordAndPermissions()
         {
             AmsDatabase.Open();
-            // the descriptors Database Maintenance's "reset permissions" makes from the main menu
-            using (var menu = new frmMainMenu(true))
-                Assert.True(PermissionMaintenance.Create_AllCode(menu.ribbonControl_MainMenu, true), string.Join("\n", AmsDatabase.Messages));
+            // a menu group and its screen, on which the default group (its user 0) has permissions
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var defaults = uow.GetObjectByKey<SystemUser>(0) ?? new SystemUser(uow) { ID = 0, Code = "_APP_DEFAULT_" };
+                var crews = new SecurityDescriptor(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.SecurityDescriptor), Code = "group_Crews", Name = "Crews" };
+                var roster = new SecurityDescriptor(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.SecurityDescriptor), Code = "form_CrewRoster", Name = "Crew roster", Parent_ID = crews };
+                foreach (var descriptor in new[] { crews, roster })
+                    new UserPermission(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.PermissionTableID), SystemUser_ID = defaults, SecurityDescriptor_ID = descriptor, ReadLevel = 50 };
+                uow.CommitChanges();
+            }
             using (var dialogs = new DialogWatch())
             {
                 dialogs.Answer("Change Password", f =>
@@ -154,9 +161,9 @@ namespace AMS.Tests.Ams
                     view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(form, "colGroup_Description"), "Field crew");
                     Assert.True(view.UpdateCurrentRow(), string.Join("\n", dialogs.Unexpected));
                     var permissions = AmsDatabase.Field<ucPermissions>(form, "ctrlPermissions");
-                    var node = AmsDatabase.Field<DevExpress.XtraTreeList.TreeList>(permissions, "treeListPermissions").FindNodeByFieldValue("SecurityDescriptor_ID.Code", "form_ChangePassword");
-                    Assert.Equal("Change Password", node.GetDisplayText(AmsDatabase.Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(permissions, "colDesc")));
-                    Assert.Equal("group_Security", node.ParentNode.GetValue("SecurityDescriptor_ID.Code"));
+                    var node = AmsDatabase.Field<DevExpress.XtraTreeList.TreeList>(permissions, "treeListPermissions").FindNodeByFieldValue("SecurityDescriptor_ID.Code", "form_CrewRoster");
+                    Assert.Equal("Crew roster", node.GetDisplayText(AmsDatabase.Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(permissions, "colDesc")));
+                    Assert.Equal("group_Crews", node.ParentNode.GetValue("SecurityDescriptor_ID.Code"));
                     form.Close();
                 }
                 Assert.Empty(dialogs.Unexpected);
