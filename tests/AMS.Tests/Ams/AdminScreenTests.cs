@@ -151,11 +151,23 @@ namespace AMS.Tests.Ams
 
         /// <summary>
         /// J44: a user group added in the grid asks for its password and is saved with it and with
-        /// the default group's permissions as its own.
+        /// the default group's permissions as its own, which its permission tree shows by name
+        /// under their parents.
         /// </summary>
         [Fact]
         public void GroupAddedInTheGridIsSavedWithItsPasswordAndPermissions()
         {
+            AmsDatabase.Open();
+            // a menu group and its screen, on which the default group (its user 0) has permissions
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var defaults = uow.GetObjectByKey<SystemUser>(0) ?? new SystemUser(uow) { ID = 0, Code = "_APP_DEFAULT_" };
+                var crews = new SecurityDescriptor(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.SecurityDescriptor), Code = "group_Crews", Name = "Crews" };
+                var roster = new SecurityDescriptor(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.SecurityDescriptor), Code = "form_CrewRoster", Name = "Crew roster", Parent_ID = crews };
+                foreach (var descriptor in new[] { crews, roster })
+                    new UserPermission(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.PermissionTableID), SystemUser_ID = defaults, SecurityDescriptor_ID = descriptor, ReadLevel = 50 };
+                uow.CommitChanges();
+            }
             using (var dialogs = new DialogWatch())
             {
                 dialogs.Answer("Change Password", f =>
@@ -170,6 +182,10 @@ namespace AMS.Tests.Ams
                     view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(form, "colGroup_Code"), "CREW");
                     view.SetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, AmsDatabase.Field<GridColumn>(form, "colGroup_Description"), "Field crew");
                     Assert.True(view.UpdateCurrentRow(), string.Join("\n", dialogs.Unexpected));
+                    var permissions = AmsDatabase.Field<ucPermissions>(form, "ctrlPermissions");
+                    var node = AmsDatabase.Field<DevExpress.XtraTreeList.TreeList>(permissions, "treeListPermissions").FindNodeByFieldValue("SecurityDescriptor_ID.Code", "form_CrewRoster");
+                    Assert.Equal("Crew roster", node.GetDisplayText(AmsDatabase.Field<DevExpress.XtraTreeList.Columns.TreeListColumn>(permissions, "colDesc")));
+                    Assert.Equal("group_Crews", node.ParentNode.GetValue("SecurityDescriptor_ID.Code"));
                     form.Close();
                 }
                 Assert.Empty(dialogs.Unexpected);

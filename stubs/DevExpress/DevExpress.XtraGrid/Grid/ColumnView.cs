@@ -250,7 +250,8 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 int h = keep != null ? RowHandleOf(keep) : InvalidRowHandle;
                 if (focused == NewItemRowHandle && pendingNew != null) h = NewItemRowHandle;
-                if (h == InvalidRowHandle && rows.Count > 0) h = Math.Max(0, Math.Min(focused, rows.Count - 1));
+                // a new row gone (cancelled) leaves the focus on the last row, above it
+                if (h == InvalidRowHandle && rows.Count > 0) h = focused == NewItemRowHandle ? rows.Count - 1 : Math.Max(0, Math.Min(focused, rows.Count - 1));
                 SetFocusedRow(h, false);
             }
             if (before != rows.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
@@ -383,6 +384,8 @@ namespace DevExpress.XtraGrid.Views.Base
             // a column whose field the rows do not have shows nothing and keeps nothing
             if (p == null) return;
             object v = ConvertTo(value, p.PropertyType);
+            // a DataRow keeps no null: the grid stores DBNull for it
+            if (v == null && item is DataRowView) v = DBNull.Value;
             inOwnChange++;
             try { p.SetValue(item, v); } finally { inOwnChange--; }
         }
@@ -499,7 +502,8 @@ namespace DevExpress.XtraGrid.Views.Base
             // keep other controls bound to the same source on the focused row
             var g = GridControl;
             if (g == null || ParentView != null || g.MainView != this || list == null) return;
-            int i = ListIndex(focused);
+            // the row being added is the manager's current one, as the grid adds it through the manager
+            int i = focused == NewItemRowHandle && pendingNewInList ? list.IndexOf(pendingNew) : ListIndex(focused);
             if (i < 0) return;
             try
             {
@@ -527,6 +531,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void AddNewRow()
         {
             if (list == null) return;
+            // the row left is left as when the focus moves: BeforeLeaveRow, then its commit
+            if (focused != InvalidRowHandle)
+            {
+                var allow = new RowAllowEventArgs(focused, true);
+                BeforeLeaveRow?.Invoke(this, allow);
+                if (!allow.Allow && focused != NewItemRowHandle) return;
+            }
             if ((rowModified || focused == NewItemRowHandle) && !UpdateCurrentRow()) return;
             object item;
             inOwnChange++;
@@ -592,14 +603,12 @@ namespace DevExpress.XtraGrid.Views.Base
                     else if (item is IEditableObject ed) ed.CancelEdit();
                     if (pendingNewInList && list.Contains(item)) list.Remove(item);
                     pendingNew = null;
-                    focused = InvalidRowHandle;
                 }
                 else if (item is IEditableObject ed) ed.CancelEdit();
             }
             finally { inOwnChange--; }
             rowModified = false;
             RefreshData();
-            if (focused == InvalidRowHandle && rows.Count > 0) SetFocusedRow(rows.Count - 1, false);
         }
 
         public virtual void DeleteRow(int rowHandle)
