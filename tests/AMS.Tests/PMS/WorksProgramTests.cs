@@ -108,6 +108,10 @@ namespace AMS.Tests.PMS
                 var grid = setup.GridControl;
                 form.Activate();
                 grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single().Focus();
+                // leaving the setup grid warns once
+                seen = Answering(() => { scenarios.GridControl.Controls.OfType<System.Windows.Forms.DataGridView>().Single().Focus(); System.Windows.Forms.Application.DoEvents(); }, f => f.Close());
+                Assert.Single(seen);
+                grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single().Focus();
                 var next = grid.EmbeddedNavigator.Controls[0].Controls.OfType<System.Windows.Forms.Button>().Single(b => b.Text == ">");
                 seen = Answering(() => { next.Focus(); next.PerformClick(); System.Windows.Forms.Application.DoEvents(); }, f => f.Close());
                 Assert.Single(seen);
