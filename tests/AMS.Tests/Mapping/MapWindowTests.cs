@@ -29,6 +29,8 @@ namespace AMS.Tests.Mapping
         public const string AmsDatabase = "AMS_MapTests";
         public const int SealColour = unchecked((int)0xFF0000FF), AsphaltColour = unchecked((int)0xFFFF0000);
         public readonly int AsphaltId, SealId;
+        /// <summary>Two pump stations of the asset layer, placed beside the first segment.</summary>
+        public readonly int[] PumpIds = { 1, 2 };
 
         public MapDatabaseFixture()
         {
@@ -65,6 +67,16 @@ namespace AMS.Tests.Mapping
                 };
                 theme.Thematics.Add(new Map_Thematic(uow) { ID = 51, Code = "AC", Name = "Asphalt", ColourCode = AsphaltColour, IsVisible = true });
                 theme.Thematics.Add(new Map_Thematic(uow) { ID = 52, Code = "SEAL", Name = "Seal", ColourCode = SealColour, IsVisible = true });
+                // The asset layer: the assets of a definition placed on this layer.
+                var pumps = new Map_LayerInformation(uow)
+                {
+                    ID = 2, ShortName = "Pumps", Description = "Pump stations", SourceTypeID = MapSourceTypes.System,
+                    SystemTableID = MapSystemTables.FacilityAsset, IsVisible = true, SRID = MappingTool.DefaultSRID, Shape = ShapeGroups.Point,
+                    VisibleFromZoomLevel = 1, VisibleToZoomLevel = 20, FillColorCode = unchecked((int)0xFF00FF00), AreaFillAlpha = 255
+                };
+                var station = new AssetDefinition(uow) { ID = 1, Name = "Pump station", MapLayer_ID = pumps };
+                foreach (int id in PumpIds)
+                    new Asset(uow) { ID = id, Name = "Pump " + id, AssetDefinition_ID = station, MapLayer_ID = pumps };
                 // The record counters new layers, themes and colours take their IDs from.
                 foreach (var table in new[] { KnownTables.Map_LayerInformation, KnownTables.Map_Theme, KnownTables.Map_Thematic })
                     new IdentityCounter(uow) { ID = (short)table, TableName = table.ToString(), LastRecordID = 100 };
@@ -79,6 +91,15 @@ namespace AMS.Tests.Mapping
                 AsphaltId = Segment(c, 1, "AC", 16800000, -4000000, 16801000, -4000000);
                 SealId = Segment(c, 2, "SEAL", 16800000, -4000400, 16801000, -4000400);
             }
+            // Each pump placed on the map: its point in the asset's Location.
+            using (var c = PmsDatabaseTests.Open(AmsDatabase))
+                foreach (int id in PumpIds)
+                {
+                    var cmd = new SqlCommand("UPDATE Asset SET Location = @g WHERE ID = @id", c);
+                    cmd.Parameters.AddWithValue("@id", id);
+                    cmd.Parameters.Add("@g", SqlDbType.VarBinary).Value = Point(MappingTool.DefaultSRID, 16800000 + 300 * id, -3999800);
+                    Assert.Equal(1, cmd.ExecuteNonQuery());
+                }
             ProcedureDatabaseFixture.FlushSettings();
         }
 
@@ -97,6 +118,18 @@ namespace AMS.Tests.Mapping
             ProcedureDatabaseFixture.PointProgramBack();
             XpoDefault.DataLayer = null;
             XpoDefault.ConnectionString = null;
+        }
+
+        /// <summary>A point in SQL Server's binary geometry format.</summary>
+        static byte[] Point(int srid, double x, double y)
+        {
+            using (var m = new MemoryStream())
+            using (var w = new BinaryWriter(m))
+            {
+                w.Write(srid); w.Write((byte)1); w.Write((byte)0x0C);      // version 1, valid, a single point
+                w.Write(x); w.Write(y);
+                return m.ToArray();
+            }
         }
 
         /// <summary>A two-point line in SQL Server's binary geometry format, as a geometry column holds it.</summary>
@@ -231,6 +264,40 @@ namespace AMS.Tests.Mapping
                 Assert.Equal(MapSystemTables.Segment, selected[0].SystemTableID);
             });
         }
+
+        /// <summary>
+        /// J03 and J01: the asset layer shows the assets placed on it, and a pick on that layer with the
+        /// register open loads the asset picked into the register.
+        /// </summary>
+        [Fact]
+        public void AssetLayerShowsThePlacedAssetsAndAPickLoadsOneIntoTheRegister()
+        {
+            // Asset > Asset Register, as the main menu opens it.
+            frmEntity_v2 register = null;
+            Dialogs.Closed(() => register = (frmEntity_v2)AMS.WinFormTools.ActivateForm(null, typeof(frmEntity_v2)), f => f is frmEntity_v2);
+            try
+            {
+                Run(map =>
+                {
+                    FeatureLayer layer = Field<MapView>(map, "mapControl").FindFeatureLayer("Pumps");
+                    Assert.NotNull(layer);
+                    layer.Open();
+                    Assert.Equal(_db.PumpIds.Select(i => i.ToString()), layer.FeatureSource.GetAllFeatures(ReturningColumnsType.NoColumns).Select(f => f.Id).OrderBy(i => i));
+
+                    // The pump layer made active in the layer list, the Hit tool, then a click beside the second pump.
+                    var tree = Field<DevExpress.XtraTreeList.TreeList>(map, "treeList_MapLayer");
+                    tree.FocusedNode = tree.FindNodeByFieldValue("ShortName", "Pumps");
+                    Dialogs.Closed(() => Field<DevExpress.XtraBars.BarItem>(map, "btnOperation_Target").PerformClick());
+                    Show(map, new RectangleShape(16799800, -3999600, 16801200, -4000600));
+                    var click = new PointShape(16800601, -3999801);
+                    Dialogs.Closed(() => Call(map, "Selection_TrackEnded", null, new TrackEndedTrackInteractiveOverlayEventArgs(click)));
+                });
+                var entity = (ucEntity_v2)Member(register, "ctrlEntity");
+                Assert.Equal("Pump 2", ((DevExpress.XtraEditors.TextEdit)Member(entity, "NameTextEdit")).Text);
+            }
+            finally { Dialogs.Closed(() => { register.Close(); register.Dispose(); }); ProcedureDatabaseFixture.FlushSettings(); }
+        }
+
         static object Member(object o, string name) => o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
 
         static object Invoke(object o, string name, params object[] args) =>

@@ -758,8 +758,9 @@ namespace AMS.DAL {
         }
         
         /// <summary>
-        /// Marked NonPersistent, so XPO neither loads nor saves this value. It exists only on the
-        /// object in memory.
+        /// Marked NonPersistent, so XPO neither loads nor saves this value. The Asset table's geometry
+        /// column of that name (made by PersistenceTools' schema steps) is read and written by the
+        /// map and GeometryTools.
         /// </summary>
         [NonPersistent(), ValueConverter(typeof(GeometryConverter)), DbType("geometry")]
         public Microsoft.SqlServer.Types.SqlGeometry Location {

@@ -225,6 +225,10 @@ namespace AMS.DAL
                 using (UnitOfWork CurrentUnitOfWork = new UnitOfWork { AutoCreateOption = AutoCreateOption.SchemaOnly })
                 {
                     CurrentUnitOfWork.UpdateSchema(CustomObjectTypes);
+                    // Asset.Location is kept out of XPO's loads and saves (NonPersistent), yet it is
+                    // the geometry column the map's asset layers and edits and GeometryTools use:
+                    // the column its DbType names is added when the Asset table lacks it.
+                    CurrentUnitOfWork.ExecuteNonQuery("IF COL_LENGTH('Asset', 'Location') IS NULL ALTER TABLE Asset ADD Location geometry NULL");
                     CurrentUnitOfWork.CommitChanges();
 
                     DisposeUnitOfWork(CurrentUnitOfWork);
