@@ -78,15 +78,9 @@ namespace AMS.Tests.Ams
             XpoDefault.ConnectionString = null;
             DataConnector.SetPersistanceConnectionString("sa", pw, Server, AmsDatabase);
 
-            // The query builder's list of PMS tables and columns, which the installation puts in the
-            // workspace's Resource folder: the ROAD table here.
-            var mapping = new System.Data.DataTable("ColumnMapping");
-            mapping.Columns.Add("ParentID", typeof(int));
-            mapping.Columns.Add("Description", typeof(string));
-            mapping.Rows.Add(0, "ROAD");
-            foreach (var column in new[] { "STR_IDX", "STR_NAME", "STR_LEN" }) mapping.Rows.Add(1, column);
-            Directory.CreateDirectory(Path.Combine(SystemConfiguration.WorkingDirectory, "Resource"));
-            mapping.WriteXml(Path.Combine(SystemConfiguration.WorkingDirectory, "Resource", "ActMdP.xml"), System.Data.XmlWriteMode.WriteSchema);
+            // The workspace, made as Configuration makes it from the program's workspace package
+            // (its Resource folder holds the query builder's lists of tables and columns).
+            if (!AMS.Utilities.FileTools.CreateWorkspaceDirectory(true)) throw new InvalidOperationException("workspace not created");
 
             using (var uow = PersistenceTools.GetUnitOfWork(false))
             {

@@ -156,6 +156,11 @@ namespace AMS.Tests.Ams
                         "add query disabled; focused " + definitions.FocusedRowHandle + " rows " + definitions.RowCount + " " + string.Join("\n", dialogs.Unexpected));
                     Click(queryHeader, "add");
                     Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+                    // The tables and columns the screen gives the query builder: those of the workspace's list.
+                    var context = (DevExpress.DataAccess.UI.Sql.QueryBuilderEditQueryContext)form.GetType().GetMethod("GetQueryBuilderEditQueryContext", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(form, new object[] { Field<QueryContextTypes>(form, "_QueryContextType") });
+                    var tables = context.DBSchemaProvider.GetTables(new SqlDataConnection("PMS", Field<SqlDataSource>(form, "sqlDataSource").ConnectionParameters));
+                    Assert.Equal(new[] { "STR_IDX", "STR_NAME", "STR_LEN" }, tables.Single(t => t.Name == "ROAD").Columns.Select(c => c.Name));
                     Assert.Equal("New Query #0", Field<StandardQueryMapper>(form, "_QueryMapper").Queries.Single().Name);
                     Click(Field<GroupControl>(form, "groupQueryGroup"), "save");
                     AmsStore.Pump();
