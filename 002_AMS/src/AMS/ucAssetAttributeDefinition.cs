@@ -275,6 +275,8 @@ namespace AMS
       gridView_AttributeItem.OptionsView.RowAutoHeight = true;
       gridView_AttributeItem.OptionsView.ShowDetailButtons = false;
       gridView_AttributeItem.OptionsView.ShowGroupPanel = false;
+      gridView_AttributeItem.InitNewRow += gridView_AttributeItem_InitNewRow;
+      gridView_AttributeItem.ValidateRow += gridView_AttributeItem_ValidateRow;
       gridColumn4.FieldName = "ID";
       gridColumn4.Name = "gridColumn4";
       gridColumn4.Width = 167;

@@ -87,7 +87,7 @@ namespace AMS
             // collUnitOfMeasurement
             // 
             this.collUnitOfMeasurement.DeleteObjectOnRemove = true;
-            this.collUnitOfMeasurement.ObjectType = typeof(AMS.DAL.AccountingChangeFlagMap);
+            this.collUnitOfMeasurement.ObjectType = typeof(AMS.DAL.UnitOfMeasurement);
             // 
             // gridView_AssetSelectionCode
             // 
@@ -123,24 +123,27 @@ namespace AMS
             // 
             // gridColumn1
             // 
-            this.gridColumn1.Caption = "gridColumn1";
-            this.gridColumn1.FieldName = "ProcessOrder";
+            this.gridColumn1.Caption = "Name";
+            this.gridColumn1.ColumnEdit = this.repositoryItemTextEdit64;
+            this.gridColumn1.FieldName = "Name";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 1;
             // 
             // gridColumn2
             // 
-            this.gridColumn2.Caption = "gridColumn2";
-            this.gridColumn2.FieldName = "IsActive";
+            this.gridColumn2.Caption = "Code";
+            this.gridColumn2.ColumnEdit = this.repositoryItemTextEdit16;
+            this.gridColumn2.FieldName = "Code";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
             this.gridColumn2.VisibleIndex = 0;
             // 
             // gridColumn3
             // 
-            this.gridColumn3.Caption = "gridColumn3";
-            this.gridColumn3.FieldName = "isDefined";
+            this.gridColumn3.Caption = "Remarks";
+            this.gridColumn3.ColumnEdit = this.repositoryItemMemoEdit2048;
+            this.gridColumn3.FieldName = "Remarks";
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
             this.gridColumn3.VisibleIndex = 2;

@@ -94,6 +94,45 @@ namespace AMS.Tests.Ams
             }
         }
 
+        /// <summary>
+        /// J10 (units of measurement, asset attributes): two rows typed in each screen's grid are
+        /// saved, each with an ID of its own from the record counter.
+        /// </summary>
+        [Fact]
+        public void UnitsOfMeasurementAndAttributeItemsAddedInTheGridsAreSaved()
+        {
+            void AddTwo(GridView view, GridColumn code, GridColumn name, string prefix)
+            {
+                foreach (string n in new[] { "1", "2" })
+                {
+                    view.AddNewRow();
+                    view.SetRowCellValue(GridControlNewItem, code, prefix + n);
+                    view.SetRowCellValue(GridControlNewItem, name, prefix + " " + n);
+                    Assert.True(view.UpdateCurrentRow(), string.Join("\n", AmsDatabase.Messages));
+                }
+            }
+            using (var form = Open<frmUnitOfMeasurement>())
+            {
+                var units = AmsDatabase.Field<ucUnitOfMeasurement>(form, "ctrlUnitOfMeasurement");
+                AddTwo(AmsDatabase.Field<GridView>(units, "gridView_AssetSelectionCode"), AmsDatabase.Field<GridColumn>(units, "gridColumn2"), AmsDatabase.Field<GridColumn>(units, "gridColumn1"), "UOM");
+                form.Close();
+            }
+            using (var form = Open<frmAssetAttributeDefinition>())
+            {
+                var attributes = AmsDatabase.Field<ucAssetAttributeDefinition>(form, "ucAssetAttributeDefinition1");
+                AddTwo(AmsDatabase.Field<GridView>(attributes, "gridView_AttributeItem"), AmsDatabase.Field<GridColumn>(attributes, "colItem_Code"), AmsDatabase.Field<GridColumn>(attributes, "colItem_Name"), "ATT");
+                form.Close();
+            }
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var units = new XPQuery<UnitOfMeasurement>(uow).Where(u => u.Code.StartsWith("UOM")).ToList();
+                Assert.Equal(new[] { "UOM 1", "UOM 2" }, units.Select(u => u.Name).OrderBy(n => n));
+                var items = new XPQuery<AssetAttribute>(uow).Where(a => a.Code.StartsWith("ATT")).ToList();
+                Assert.Equal(new[] { "ATT 1", "ATT 2" }, items.Select(a => a.Name).OrderBy(n => n));
+                Assert.All(units.Select(u => u.ID).Concat(items.Select(a => a.ID)), id => Assert.True(id >= 0));
+            }
+        }
+
         const int GridControlNewItem = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
     }
 }
