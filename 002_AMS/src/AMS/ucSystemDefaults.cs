@@ -25,8 +25,9 @@ namespace AMS
             // Disposed along with the control through components.
             components.Add(_UnitOfWork);
             collSystemDefault.Session = _UnitOfWork;
-            // Only the settings record, ID 0, is shown.
-            collSystemDefault.Criteria = new BinaryOperator("ID", 0);
+            // Only the settings record the program reads is shown (SystemVariables.Defaults makes
+            // it when the database has none).
+            collSystemDefault.Criteria = new BinaryOperator("ID", SystemVariables.Defaults.ID);
             collSystemDefault.LoadingEnabled = true;
         }
 
@@ -38,6 +39,8 @@ namespace AMS
                 {
                     _UnitOfWork.CommitChanges();
                     _HasChangesToSave = false;
+                    // The program reads the saved settings from now on, not its cached copy.
+                    SystemVariables.Defaults = null;
                 }
             }
             catch (Exception Ex)

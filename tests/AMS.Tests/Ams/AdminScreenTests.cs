@@ -466,5 +466,35 @@ namespace AMS.Tests.Ams
                 form.Close();
             }
         }
+
+        /// <summary>
+        /// J15: on a database Database Maintenance made and filled, the settings screen shows the
+        /// settings the program reads, and the start month saved there is the one the financial
+        /// year follows.
+        /// </summary>
+        [Fact]
+        public void SettingsOfANewDatabaseShowAndASavedStartMonthMovesTheFinancialYear()
+        {
+            AmsDatabase.Open();
+            // the settings as Database Maintenance's "populate" leaves them on a new database: no
+            // record, its counter reset; and nothing read yet
+            using (UnitOfWork uow = AmsDatabase.Read())
+                uow.ExecuteNonQuery("DELETE FROM SystemDefault");
+            CodeMaintenance.Reset_RecordIDCounters();
+            SystemVariables.Defaults = null;
+            using (var form = Open<frmSystemDefaults>())
+            {
+                var settings = AmsDatabase.Field<ucSystemDefaults>(form, "ctrlSystemSettings");
+                var view = AmsDatabase.Field<GridView>(settings, "gridView_SystemDefault");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal(7, ((SystemDefault)view.GetRow(0)).FinancialYearStartMonth);
+                view.FocusedRowHandle = 0;
+                view.SetRowCellValue(0, AmsDatabase.Field<GridColumn>(settings, "colFinancialYearStartMonth"), 1);
+                Assert.True(view.UpdateCurrentRow(), string.Join("\n", AmsDatabase.Messages));
+                form.Close();
+            }
+            // August 2024 falls in the financial year 2024 when the year starts in January.
+            Assert.Equal(2024, AMS.Utilities.FinancialLib.GetFinancialYear(new System.DateTime(2024, 8, 1)));
+        }
     }
 }
