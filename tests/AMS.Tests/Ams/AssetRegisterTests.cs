@@ -1,8 +1,13 @@
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using AMS.DAL;
 using DevExpress.Xpo;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace AMS.Tests.Ams
@@ -64,17 +69,41 @@ namespace AMS.Tests.Ams
                 Assert.Equal(facility, uow.GetObjectByKey<Asset>(assets[0]).ParentID.ID);
         }
 
-        /// <summary>J02: the subset's filter on a definition loads that definition's assets.</summary>
+        /// <summary>J02: a subset picked from the subset list loads the assets its filter on a definition
+        /// names; "Save criteria and layout" saves it, and the function button repeats that save.</summary>
         [Fact]
-        public void SubsetFilteredOnADefinitionLoadsItsAssets()
+        public void SubsetPickedFromTheListLoadsItsAssetsAndIsSaved()
         {
             var (definition, facility, assets) = Register("Valve");
+            int id = PersistenceTools.GetNextRecordID(KnownTables.AssetSubset);
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                new AssetSubset(uow) { ID = id, Name = "Valves", Criteria = "[AssetDefinition_ID] = " + definition };
+                uow.CommitChanges();
+            }
             var form = Open<frmAssetSubset_V2>();
             var subset = AmsDatabase.Field<ucAssetSubset_V2>(form, "ctrlAssetSubset");
-            var filter = AmsDatabase.Field<ucAssetFilter>(subset, "ctrlAssetFilter");
-            AmsDatabase.Field<FilterControl>(filter, "filterControl").FilterString = "[AssetDefinition_ID] = " + definition;
-            Assert.True(subset.LoadAssets());
+            var pick = AmsDatabase.Field<DropDownButton>(subset, "btnAssetSubset");
+            var function = AmsDatabase.Field<DropDownButton>(subset, "btnFunctionMain");
+            // both buttons keep their places at the right of the asset side
+            Assert.True(pick.Left > 0 && pick.Right < function.Left && function.Right <= function.Parent.ClientSize.Width, pick.Bounds + " " + function.Bounds);
+
+            // the list drops down from the picker; a click on the subset's row picks it
+            pick.ShowDropDown();
+            var list = AmsDatabase.Field<GridView>(subset, "gridView_SubsetList");
+            int row = Enumerable.Range(0, list.RowCount).Single(h => (int)list.GetRowCellValue(h, "ID") == id);
+            var cells = AmsDatabase.Field<GridControl>(subset, "grid_SubsetList").Controls.OfType<DataGridView>().Single();
+            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(cells, new object[] { new DataGridViewCellMouseEventArgs(0, row, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
             Assert.Equal(new[] { facility }.Concat(assets).OrderBy(i => i), subset.AssetIdList.OrderBy(i => i));
+
+            AmsDatabase.Field<BarButtonItem>(subset, "FunctionItem_Save").PerformClick();
+            using (UnitOfWork uow = AmsDatabase.Read())
+                Assert.False(string.IsNullOrEmpty(uow.GetObjectByKey<AssetSubset>(id).Layout));
+            AmsDatabase.Field<FilterControl>(AmsDatabase.Field<ucAssetFilter>(subset, "ctrlAssetFilter"), "filterControl").FilterString = "[ID] = " + assets[0];
+            function.PerformClick();
+            using (UnitOfWork uow = AmsDatabase.Read())
+                Assert.Equal("[ID] = " + assets[0], uow.GetObjectByKey<AssetSubset>(id).Criteria);
             form.Close();
         }
     }

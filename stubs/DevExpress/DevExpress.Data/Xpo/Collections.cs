@@ -404,7 +404,8 @@ namespace DevExpress.Xpo
         }
         public XPView(Session session, Type objType, CriteriaOperator criteria) : this(session, objType) { this.criteria = criteria; }
 
-        public Session Session { get { return session; } set { session = value; Invalidate(); } }
+        // a new session clears the view and resets its bound lists, read before or not (a view bound before it had one)
+        public Session Session { get { return session; } set { session = value; records = null; OnListChanged(); } }
         public XPClassInfo ObjectClassInfo { get { return classInfo; } set { classInfo = value; Invalidate(); } }
         public Type ObjectType { get { return classInfo?.ClassType; } set { classInfo = value == null ? null : (session?.Dictionary ?? XpoDefault.Dictionary).GetClassInfo(value); Invalidate(); } }
         public ViewPropertiesCollection Properties { get; }

@@ -123,7 +123,16 @@ namespace DevExpress.XtraEditors
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public new Image Image { get => ImageOptions.Image; set { ImageOptions.Image = value; base.Image = value; } }
         public ImageLocation ImageLocation { get => ImageOptions.Location; set => ImageOptions.Location = value; }
-        public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set { SetStyle(ControlStyles.Selectable, value); TabStop = value && TabStop; } }
+        // A button that does not take the focus is left out of the Tab order and leaves the focus where it
+        // is when clicked; it stays selectable as a Button is (PerformClick clicks it).
+        public bool AllowFocus { get => allowFocus; set { allowFocus = value; TabStop = value && TabStop; } }
+        bool allowFocus = true;
+        protected override void WndProc(ref Message m)
+        {
+            if (allowFocus || m.Msg != 0x201) { base.WndProc(ref m); return; }   // WM_LBUTTONDOWN
+            SetStyle(ControlStyles.Selectable, false);
+            try { base.WndProc(ref m); } finally { SetStyle(ControlStyles.Selectable, true); }
+        }
         public bool AutoWidthInLayoutControl { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
         public DefaultBoolean ShowFocusRectangle { get; set; }

@@ -141,7 +141,7 @@ namespace DevExpress.XtraEditors
     public delegate void SplitGroupPanelCollapsingEventHandler(object sender, SplitGroupPanelCollapsingEventArgs e);
 
     /// <summary>A SplitContainer whose two sides are SplitGroupPanels.</summary>
-    public class SplitContainerControl : SplitContainer
+    public class SplitContainerControl : SplitContainer, ISupportInitialize
     {
         readonly SplitGroupPanel panel1 = new SplitGroupPanel { Dock = DockStyle.Fill };
         readonly SplitGroupPanel panel2 = new SplitGroupPanel { Dock = DockStyle.Fill, second = true };
@@ -204,6 +204,19 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); TryPlace(); }
         public void SetPanelCollapsed(bool value) => Collapsed = value;
+        // Designer code adds a side's controls before it sizes the container: the sides wait, and take
+        // their designed sizes before their layout resumes, so that controls anchored right or bottom
+        // keep their distances to those edges as the container is sized.
+        public new void BeginInit() { base.BeginInit(); panel1.SuspendLayout(); panel2.SuspendLayout(); }
+        public new void EndInit()
+        {
+            base.EndInit();
+            foreach (var (side, group) in new[] { ((Panel)base.Panel1, panel1), (base.Panel2, panel2) })
+            {
+                group.Bounds = side.DisplayRectangle;
+                group.ResumeLayout(false);
+            }
+        }
     }
 
     public class BaseFormIconOptions

@@ -328,6 +328,7 @@ namespace DevExpress.XtraBars
             _HomeParent = Parent;
             _DropDown = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty };
             Visible = true;
+            Location = Point.Empty;     // the drop-down shows the whole container, from its corner
             var host = new ToolStripControlHost(this) { AutoSize = false, Size = Size, Margin = Padding.Empty, Padding = Padding.Empty };
             _DropDown.Items.Add(host);
             _DropDown.Closed += (s, e) => Restore();
