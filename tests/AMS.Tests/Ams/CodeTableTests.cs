@@ -23,7 +23,7 @@ namespace AMS.Tests.Ams
         static T Field<T>(object owner, string name) => QueryGridTests.Field<T>(owner, name);
 
         /// <summary>
-        /// The code tables are listed with the fields of the one in focus; a field's display name
+        /// The code tables are listed beside the fields of the one in focus; a field's display name
         /// changed in its property grid is saved when the record is left, and read back.
         /// </summary>
         [Fact]
@@ -47,6 +47,9 @@ namespace AMS.Tests.Ams
                     AmsStore.Pump();
                     Assert.Equal("Code Table Maintenance", form.Text);
                     var control = Field<ucTableDefinition>(form, "ctrlTableDefinition");
+                    // the dock panels show their content: the tables, their fields and the table's properties apart
+                    var shown = new[] { "grid_TableDefinition", "gridTableField", "propertyGridTable" }.Select(n => Field<Control>(control, n)).Select(c => c.RectangleToScreen(c.ClientRectangle)).ToList();
+                    Assert.True(shown.All(r => r.Width > 0 && r.Height > 0 && shown.Count(o => o.IntersectsWith(r)) == 1), string.Join(" ", shown));
                     var tables = Field<GridView>(control, "gridView_TableDefinition");
                     Assert.Equal(new[] { "RoadClass" }, Enumerable.Range(0, tables.RowCount).Select(h => (string)tables.GetRowCellValue(h, "TableName")).ToArray());
 

@@ -1,12 +1,15 @@
 // Stand-in for DevExpress XtraBars Docking (not obtainable here): a dock panel is a panel docked to
 // a side of its form with a caption bar (and close button); Visibility shows or hides it, a tabbed
-// container shows one child panel at a time. The dock manager keeps the panels and saves and
-// restores their layout (visibility, side, size) under HKEY_CURRENT_USER.
+// container shows one child panel at a time, a split container (no caption of its own) shows its
+// child panels side by side or one above the other, as the designer placed them, sharing its size in
+// the proportions of their designed sizes. The dock manager keeps the panels and saves and restores
+// their layout (visibility, side, size) under HKEY_CURRENT_USER.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -70,6 +73,8 @@ namespace DevExpress.XtraBars.Docking
         private DockVisibility _Visibility = DockVisibility.Visible;
         private bool _Tabbed;
         private DockPanel _ActiveChild;
+        private List<(DockPanel Panel, int Extent)> _SplitParts;
+        private bool _SplitVertical, _Arranging;
 
         public DockPanel()
         {
@@ -177,6 +182,37 @@ namespace DevExpress.XtraBars.Docking
                 _TabStrip.Items.Add(tab);
             }
             if (_ActiveChild != null && _ActiveChild.Parent == this) _ActiveChild.BringToFront();
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            if (_Arranging) return;
+            var parts = _Tabbed ? new List<DockPanel>() : ChildPanels().ToList();
+            // the designed places and sizes, read once before the panels are first arranged
+            if (parts.Count > 0 && (_SplitParts == null || parts.Any(p => !_SplitParts.Exists(x => x.Panel == p))))
+            {
+                _SplitVertical = parts.Select(p => p.Top).Distinct().Count() > 1;
+                _SplitParts = parts.OrderBy(p => _SplitVertical ? p.Top : p.Left).Select(p => (p, Math.Max(1, _SplitVertical ? p.Height : p.Width))).ToList();
+            }
+            _CaptionBar.Visible = parts.Count == 0;
+            base.OnLayout(levent);
+            if (parts.Count == 0) return;
+            _Arranging = true;
+            try
+            {
+                var shown = _SplitParts.Where(x => x.Panel.Parent == this && x.Panel.Visible).ToList();
+                Rectangle area = DisplayRectangle;
+                int total = shown.Sum(x => x.Extent), length = _SplitVertical ? area.Height : area.Width, at = 0;
+                for (int i = 0; i < shown.Count; i++)
+                {
+                    int size = i == shown.Count - 1 ? length - at : length * shown[i].Extent / total;
+                    Control c = shown[i].Panel;
+                    c.Dock = DockStyle.None;
+                    c.Bounds = _SplitVertical ? new Rectangle(area.X, area.Y + at, area.Width, size) : new Rectangle(area.X + at, area.Y, size, area.Height);
+                    at += size;
+                }
+            }
+            finally { _Arranging = false; }
         }
 
         /// <summary>Whether the panel, once floating, stacks its child panels vertically.</summary>
