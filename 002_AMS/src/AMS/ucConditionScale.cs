@@ -38,6 +38,27 @@ namespace AMS
 
         #endregion
 
+        // Mono scales a nested user control's size while it has no parent yet (before the parent's
+        // designer code pins it) and then only moves it with its parent, where .NET scales its size,
+        // MinimumSize and MaximumSize with the parent: the pinned sizes are scaled here with the
+        // parent, and the sizes ControlStatus pins later follow that scale.
+        private SizeF _Scale = new SizeF(1, 1);
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            if (Parent != null)
+            {
+                _Scale = new SizeF(_Scale.Width * factor.Width, _Scale.Height * factor.Height);
+                if ((specified & BoundsSpecified.Size) == 0)
+                {
+                    Size Scaled(Size s) => Size.Round(new SizeF(s.Width * factor.Width, s.Height * factor.Height));
+                    MaximumSize = Scaled(MaximumSize);
+                    MinimumSize = Scaled(MinimumSize);
+                }
+            }
+            base.ScaleControl(factor, specified);
+        }
+
         #region properties
         
         private DAL.ConditionTypes _ConditionType;
@@ -196,6 +217,7 @@ namespace AMS
 
                 // Minimum and maximum are pinned to the same size so the panel cannot be resized
                 // by its container in any state.
+                _Size = Size.Round(new SizeF(_Size.Width * _Scale.Width, _Size.Height * _Scale.Height));
                 Size = _Size;
                 MinimumSize = _Size;
                 MaximumSize = Size;

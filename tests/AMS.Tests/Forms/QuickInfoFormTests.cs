@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,6 +10,24 @@ namespace AMS.Tests.Forms
     public class QuickInfoFormTests
     {
         static string TextOf(Form form, string name) => form.Controls[name].Text;
+
+        /// <summary>Asset Condition: a criterion ticked widens its scale beside the others, and the weight
+        /// sliders of the ticked scales show within them.</summary>
+        [Fact]
+        public void AssetConditionTickedCriterionShowsItsWeightSliderBesideTheOthers()
+        {
+            var form = (frmAssetCondition)WinFormTools.ActivateForm(null, typeof(frmAssetCondition));
+            try
+            {
+                Control Find(Control c, string name) => c.Controls.Find(name, true).Single();
+                ((DevExpress.XtraEditors.CheckEdit)Find(Find(form, "ctrlCond_Wear"), "chkEnabled")).Checked = true;
+                var scales = new[] { "ctrlCond_Condition", "ctrlCond_Wear", "ctrlCond_MaintReq" }.Select(n => Find(form, n)).ToList();
+                Assert.True(scales[0].Right <= scales[1].Left && scales[1].Right <= scales[2].Left, string.Join(" ", scales.Select(c => c.Bounds)));
+                foreach (var scale in scales.Take(2))
+                    Assert.True(scale.ClientRectangle.Contains(Find(scale, "trackBar_Weight").Bounds), scale.Name + " " + scale.Size + " " + Find(scale, "trackBar_Weight").Bounds);
+            }
+            finally { form.Close(); }
+        }
 
         [Fact]
         public void SolveFormulaEvaluatesThePolynomialAtTheValueGiven()

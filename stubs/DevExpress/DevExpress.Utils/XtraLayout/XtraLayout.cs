@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraLayout (not obtainable here): LayoutControl places each item's
 // control at the item's Location and Size (relative to its group), with the item's caption to
-// its left or above it. Groups with borders draw a frame and caption; tabbed groups show their
+// its left or above it; an item is as wide as its control's MinimumSize and MaximumSize allow (the
+// default size constraints), the items after it in its row moving by what it gains or loses. Groups with borders draw a frame and caption; tabbed groups show their
 // selected page. The layout (locations, sizes, visibility) is saved to and restored from XML.
 using System;
 using System.Collections;
@@ -84,7 +85,20 @@ namespace DevExpress.XtraLayout
         Control control;
         public LayoutControlItem() { }
         public LayoutControlItem(LayoutControl layoutControl, Control control) { layoutControl?.Root.AddItem(this); Control = control; }
-        public Control Control { get => control; set { control = value; if (value != null && Owner != null && value.Parent != Owner) Owner.Controls.Add(value); Owner?.PerformLayout(); } }
+        public Control Control
+        {
+            get => control;
+            set
+            {
+                if (control != null) control.SizeChanged -= ControlSizeChanged;
+                control = value;
+                if (value != null) value.SizeChanged += ControlSizeChanged;
+                if (value != null && Owner != null && value.Parent != Owner) Owner.Controls.Add(value);
+                Owner?.PerformLayout();
+            }
+        }
+        // a control that sets new size limits is placed again
+        void ControlSizeChanged(object sender, EventArgs e) => Owner?.PerformLayout();
         public Size MinSize { get; set; }
         public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
@@ -231,6 +245,8 @@ namespace DevExpress.XtraLayout
         LayoutControlGroup root;
         int updateCount;
         readonly List<(Rectangle rect, string text, bool group)> captions = new List<(Rectangle, string, bool)>();
+        readonly Dictionary<BaseLayoutItem, Rectangle> fitted = new Dictionary<BaseLayoutItem, Rectangle>();
+        bool placing;
         string defaultLayout;
 
         public LayoutControl()
@@ -277,10 +293,12 @@ namespace DevExpress.XtraLayout
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            if (updateCount > 0 || root == null) return;
+            if (updateCount > 0 || root == null || placing) return;
             captions.Clear();
+            fitted.Clear();
             var shown = new HashSet<Control>();
-            Place(root, Point.Empty, true, shown);
+            placing = true;
+            try { Place(root, Point.Empty, true, shown); } finally { placing = false; }
             foreach (var item in Items.OfType<LayoutControlItem>())
                 if (item.Control != null && !shown.Contains(item.Control)) item.Control.Visible = false;
             Invalidate();
@@ -289,23 +307,28 @@ namespace DevExpress.XtraLayout
         void Place(BaseLayoutItem item, Point origin, bool visible, HashSet<Control> shown)
         {
             visible &= item.Visible;
-            var pos = new Point(origin.X + item.Location.X - AutoScrollOffsetX, origin.Y + item.Location.Y - AutoScrollOffsetY);
-            var rect = new Rectangle(pos, item.Size);
+            var at = fitted.TryGetValue(item, out var f) ? f : new Rectangle(item.Location, item.Size);
+            var pos = new Point(origin.X + at.X - AutoScrollOffsetX, origin.Y + at.Y - AutoScrollOffsetY);
+            var rect = new Rectangle(pos, at.Size);
             if (item is LayoutControlGroup g)
             {
                 int cap = g != root && g.GroupBordersVisible && g.TextVisible ? 20 : 0;
                 int border = g != root && g.GroupBordersVisible ? 2 : 0;
                 if (visible && g != root && g.GroupBordersVisible) captions.Add((rect, g.TextVisible ? g.Text : "", true));
-                var inner = new Point(origin.X + g.Location.X + border, origin.Y + g.Location.Y + cap + border);
+                var inner = new Point(origin.X + at.X + border, origin.Y + at.Y + cap + border);
                 if (g == root) inner = Point.Empty;
+                Fit(g.Items.Cast<BaseLayoutItem>());
                 foreach (BaseLayoutItem child in g.Items) Place(child, inner, visible, shown);
             }
             else if (item is TabbedControlGroup t)
             {
                 if (visible) captions.Add((new Rectangle(pos, new Size(item.Size.Width, 22)), string.Join("  |  ", t.TabPages.Cast<LayoutControlGroup>().Select(p => p == t.SelectedTabPage ? "[" + p.Text + "]" : p.Text)), true));
-                var inner = new Point(origin.X + item.Location.X + 2, origin.Y + item.Location.Y + 24);
+                var inner = new Point(origin.X + at.X + 2, origin.Y + at.Y + 24);
                 foreach (LayoutControlGroup p in t.TabPages)
+                {
+                    Fit(p.Items.Cast<BaseLayoutItem>());
                     foreach (BaseLayoutItem child in p.Items) Place(child, inner, visible && p == t.SelectedTabPage, shown);
+                }
             }
             else if (item is LayoutControlItem li && li.Control != null)
             {
@@ -315,8 +338,7 @@ namespace DevExpress.XtraLayout
                 var content = new Rectangle(rect.X + li.Padding.Left, rect.Y + li.Padding.Top, Math.Max(0, rect.Width - li.Padding.Horizontal), Math.Max(0, rect.Height - li.Padding.Vertical));
                 if (li.TextVisible && !string.IsNullOrEmpty(li.Text))
                 {
-                    var measured = TextRenderer.MeasureText(li.Text, Font);
-                    var ts = li.TextSize.Width > 0 ? li.TextSize : measured;
+                    var ts = CaptionSize(li);
                     bool top = li.TextLocation == DevExpress.Utils.Locations.Top;
                     if (top)
                     {
@@ -334,6 +356,30 @@ namespace DevExpress.XtraLayout
                 c.Bounds = content;
                 c.Visible = true;
                 shown.Add(c);
+            }
+        }
+        Size CaptionSize(LayoutControlItem li) => li.TextSize.Width > 0 ? li.TextSize : TextRenderer.MeasureText(li.Text, Font);
+
+        /// <summary>Widths of a group's items within their controls' size limits; the items after one in
+        /// its row (same Y) move by the width it gains or loses.</summary>
+        void Fit(IEnumerable<BaseLayoutItem> items)
+        {
+            foreach (var row in items.GroupBy(i => i.Location.Y))
+            {
+                int dx = 0;
+                foreach (var i in row.OrderBy(i => i.Location.X))
+                {
+                    int w = i.Size.Width;
+                    if (i.Visible && i is LayoutControlItem li && li.Control != null)
+                    {
+                        int side = li.Padding.Horizontal + (li.TextVisible && !string.IsNullOrEmpty(li.Text) && li.TextLocation != DevExpress.Utils.Locations.Top
+                            ? CaptionSize(li).Width + Math.Max(0, li.TextToControlDistance) : 0);
+                        if (li.Control.MaximumSize.Width > 0) w = Math.Min(w, li.Control.MaximumSize.Width + side);
+                        if (li.Control.MinimumSize.Width > 0) w = Math.Max(w, li.Control.MinimumSize.Width + side);
+                    }
+                    fitted[i] = new Rectangle(i.Location.X + dx, i.Location.Y, w, i.Size.Height);
+                    dx += w - i.Size.Width;
+                }
             }
         }
         int AutoScrollOffsetX => 0;
