@@ -37,7 +37,7 @@ UPDATE pg_cast SET castcontext = 'e' WHERE castsource = 'bool'::regtype AND cast
 -- string + string
 CREATE OR REPLACE FUNCTION tds.tcat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'select $1 || $2';
 DO $$ BEGIN CREATE OPERATOR tds.+ (leftarg = text, rightarg = text, function = tds.tcat); EXCEPTION WHEN duplicate_function THEN NULL; END $$;
--- a string compared with a number or a date is read as one, as T-SQL converts it
+-- a string compared with a number, a date or a uniqueidentifier is read as one, as T-SQL converts it
 DO $$ DECLARE o text; a text; n int := 0; BEGIN
   FOREACH o IN ARRAY array['=', '<>', '<', '>', '<=', '>='] LOOP
     n := n + 1;
@@ -45,7 +45,9 @@ DO $$ DECLARE o text; a text; n int := 0; BEGIN
     EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(numeric, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1 ' || o || ' $2::numeric');
     EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(text, timestamp) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1::timestamp ' || o || ' $2');
     EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(timestamp, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1 ' || o || ' $2::timestamp');
-    FOREACH a IN ARRAY array['text,numeric', 'numeric,text', 'text,timestamp', 'timestamp,text'] LOOP
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(text, uuid) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1::uuid ' || o || ' $2');
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(uuid, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1 ' || o || ' $2::uuid');
+    FOREACH a IN ARRAY array['text,numeric', 'numeric,text', 'text,timestamp', 'timestamp,text', 'text,uuid', 'uuid,text'] LOOP
       BEGIN
         EXECUTE format('CREATE OPERATOR tds.%s (leftarg = %s, rightarg = %s, function = tds.tcmp%s)', o, split_part(a, ',', 1), split_part(a, ',', 2), n);
       EXCEPTION WHEN duplicate_function THEN NULL; END;

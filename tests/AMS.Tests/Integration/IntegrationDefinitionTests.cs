@@ -71,10 +71,11 @@ namespace AMS.Tests.Integration
         [Fact]
         public void ServiceDefinitionKeepsItsFieldsAndQueriesWhenSavedAndReadBack()
         {
-            Guid serviceId;
+            Guid serviceId, serverId;
             using (var uow = _fixture.Read())
             {
                 var server = new RESTServer(uow) { Name = "Segments source", ServerType = RESTServerType.ArcGIS, URI = "http://127.0.0.1/arcgis/rest/services" };
+                server.SetValidated();
                 var service = new RESTService(uow) { Name = "Road segments", RESTServer_ID = server, CallOrder = 1 };
                 var metadata = new Metadata();
                 metadata.Fields.Add(new MetadataField { Name = "Asset_Id", InternalName = "Asset_Id", DataType = DataType.String, Length = 50 });
@@ -84,7 +85,20 @@ namespace AMS.Tests.Integration
                 service.ValidatedOn = DateTime.Now;
                 uow.CommitChanges();
                 serviceId = service.ID;
+                serverId = server.ID;
             }
+
+            // Integration > Definitions > Service (frmMainMenu): the validated server chosen lists its services.
+            var form = (frmServiceDefinition)WinFormTools.ActivateForm(null, typeof(frmServiceDefinition), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard, null, null, -1, null, true);
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+                try
+                {
+                    Field<DevExpress.XtraEditors.GridLookUpEdit>(form, "lookupServer").EditValue = serverId;
+                    var services = Field<GridView>(form, "gridRESTService_View");
+                    Assert.Equal(new[] { "Road segments" }, Enumerable.Range(0, services.RowCount).Select(h => ((RESTService)services.GetRow(h)).Name).ToArray());
+                    Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+                }
+                finally { form.Close(); }
 
             using (var uow = _fixture.Read())
             {

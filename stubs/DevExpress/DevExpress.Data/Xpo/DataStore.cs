@@ -287,7 +287,9 @@ namespace DevExpress.Xpo.DB
         static void AddParameter(SqlCommand cmd, string name, object value, DBColumn column)
         {
             var p = cmd.Parameters.AddWithValue(name, ToDb(value));
-            if (column != null && column.DBTypeName != null && !column.DBTypeName.StartsWith("geometry", StringComparison.OrdinalIgnoreCase)) p.SqlDbType = DbTypeOf(column.ColumnType);
+            // a key given as text goes as text: SQL Server converts it to the uniqueidentifier it is compared with
+            if (column != null && column.DBTypeName != null && !column.DBTypeName.StartsWith("geometry", StringComparison.OrdinalIgnoreCase)
+                && !(value is string && column.ColumnType == DBColumnType.Guid)) p.SqlDbType = DbTypeOf(column.ColumnType);
             else if (value == null && column == null) p.SqlDbType = SqlDbType.NVarChar;
             if (p.SqlDbType == SqlDbType.VarBinary || (p.SqlDbType == SqlDbType.NVarChar && value is string s && s.Length > 4000)) p.Size = -1;
         }
