@@ -188,8 +188,12 @@ CREATE OR REPLACE VIEW tds_info.columns AS
   SELECT table_catalog::text, table_schema::text COLLATE tds.ci AS table_schema, tds.cased(table_name::text) COLLATE tds.ci AS table_name,
     tds.cased(column_name::text) COLLATE tds.ci AS column_name, ordinal_position::int, column_default::text,
     is_nullable::varchar(3),
-    (CASE data_type WHEN 'integer' THEN 'int' WHEN 'character varying' THEN 'nvarchar' WHEN 'text' THEN 'nvarchar'
-      WHEN 'character' THEN 'nchar' WHEN 'numeric' THEN 'decimal' WHEN 'double precision' THEN 'float'
+    -- char and varchar columns keep their declared type as their comment
+    (CASE data_type WHEN 'integer' THEN 'int'
+      WHEN 'character varying' THEN coalesce(col_description(format('%I.%I', table_schema, table_name)::regclass, ordinal_position), 'nvarchar')
+      WHEN 'text' THEN coalesce(col_description(format('%I.%I', table_schema, table_name)::regclass, ordinal_position), 'nvarchar')
+      WHEN 'character' THEN coalesce(col_description(format('%I.%I', table_schema, table_name)::regclass, ordinal_position), 'nchar')
+      WHEN 'numeric' THEN 'decimal' WHEN 'double precision' THEN 'float'
       WHEN 'timestamp without time zone' THEN 'datetime' WHEN 'boolean' THEN 'bit' WHEN 'bytea' THEN 'varbinary'
       WHEN 'uuid' THEN 'uniqueidentifier' WHEN 'time without time zone' THEN 'time' ELSE data_type::text END)::varchar(128) AS data_type,
     (CASE WHEN data_type IN ('text', 'bytea') THEN -1 ELSE character_maximum_length END)::int AS character_maximum_length,

@@ -48,6 +48,7 @@ sealed class Session
     SqlError lastError;
     Dictionary<string, string> storedNames;
     Dictionary<string, string> batchNames;
+    readonly Dictionary<uint, Dictionary<short, string>> declared = new();   // per table: its char and varchar columns
 
     public Session(TcpClient c) { client = c; }
     static readonly bool Trace = Environment.GetEnvironmentVariable("TDS_TRACE") == "1";
@@ -430,11 +431,12 @@ sealed class Session
             for (int i = 0; i < r.FieldCount; i++)
             {
                 var kind = KindOf(r.GetDataTypeName(i), out var prec, out var scale);
-                int mod = kind == Kind.Decimal && prec == 0 ? TypeModifier(r, i) : -1;
+                var fd = kind is Kind.Decimal or Kind.NVarChar ? Field(r, i) : null;
+                int mod = kind == Kind.Decimal && prec == 0 ? fd?.TypeModifier ?? -1 : -1;
                 if (mod >= 4) { prec = (byte)Math.Min(38, ((mod - 4) >> 16) & 0xFFFF); scale = (byte)Math.Min(prec, (mod - 4) & 0xFFFF); }
                 // money is kept as numeric(19,4) and goes back as money, so SqlMoney values (bulk copy) fit it
                 if (kind == Kind.Decimal && prec == 19 && scale == 4) kind = Kind.Money;
-                cols.Add(new Column(r.GetName(i), kind) { Precision = prec, Scale = scale });
+                cols.Add(new Column(r.GetName(i), kind) { Precision = prec, Scale = scale, Table = fd == null ? 0 : (uint)(FieldTable?.GetValue(fd) ?? 0u), Attnum = fd == null ? (short)0 : (short)(FieldAttnum?.GetValue(fd) ?? (short)0) });
             }
             while (r.Read())
             {
@@ -452,18 +454,51 @@ sealed class Session
         catch (PostgresException e) { throw Map(e); }
     }
 
-    // The type modifier PostgreSQL sent for a result column (numeric precision and scale); Npgsql keeps it on its row description.
+    // What PostgreSQL sent about a result column (numeric precision and scale, the table column it comes from);
+    // Npgsql keeps it on its row description.
     static readonly System.Reflection.FieldInfo RowDescription = typeof(NpgsqlDataReader).GetField("RowDescription", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
-    static int TypeModifier(NpgsqlDataReader r, int i)
+    static readonly System.Reflection.PropertyInfo FieldTable = typeof(Npgsql.BackendMessages.FieldDescription).GetProperty("TableOID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance),
+        FieldAttnum = typeof(Npgsql.BackendMessages.FieldDescription).GetProperty("ColumnAttributeNumber", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance);
+
+    static Npgsql.BackendMessages.FieldDescription Field(NpgsqlDataReader r, int i)
     {
         try
         {
             var rd = RowDescription?.GetValue(r);
-            var fd = rd?.GetType().GetProperty("Item")?.GetValue(rd, new object[] { i }) as Npgsql.BackendMessages.FieldDescription;
-            return fd?.TypeModifier ?? -1;
+            return rd?.GetType().GetProperty("Item")?.GetValue(rd, new object[] { i }) as Npgsql.BackendMessages.FieldDescription;
         }
-        catch (Exception) { return -1; }
+        catch (Exception) { return null; }
+    }
+
+    /// <summary>char or varchar for a table column declared so (PostgreSQL keeps it as it keeps nchar and
+    /// nvarchar ones; the declared type is the column's comment), else NVarChar.</summary>
+    Kind DeclaredKind(uint table, short attnum)
+    {
+        if (!declared.TryGetValue(table, out var columns))
+        {
+            declared[table] = columns = new Dictionary<short, string>();
+            using var cmd = new NpgsqlCommand("SELECT objsubid::int2, description FROM pg_description WHERE objoid = $1 AND classoid = 'pg_class'::regclass AND objsubid > 0", pg);
+            cmd.Parameters.Add(new NpgsqlParameter { Value = table, NpgsqlDbType = NpgsqlDbType.Oid });
+            using var r = cmd.ExecuteReader();
+            while (r.Read()) columns[r.GetInt16(0)] = r.GetString(1);
+        }
+        return columns.TryGetValue(attnum, out var t) ? (t == "char" ? Kind.Char : t == "varchar" ? Kind.VarChar : Kind.NVarChar) : Kind.NVarChar;
+    }
+
+    /// <summary>Keeps the declared type of char and varchar columns (of all the columns given when they are altered).</summary>
+    void Declare(SchemaObjectName table, IEnumerable<(Identifier Column, DataTypeReference Type)> columns, bool altered, Frame f, IList<TSqlParserToken> toks)
+    {
+        var name = Sql(table, f, toks, new List<NpgsqlParameter>());
+        var sql = new StringBuilder();
+        foreach (var (column, type) in columns)
+        {
+            var t = type?.Name.BaseIdentifier.Value.ToLowerInvariant();
+            if (t is "char" or "varchar" || (altered && type != null))
+                sql.Append($"COMMENT ON COLUMN {name}.{Translator.Ident(column.Value)} IS {(t is "char" or "varchar" ? "'" + t + "'" : "NULL")};");
+        }
+        if (sql.Length > 0) Exec(sql.ToString());
+        declared.Clear();
     }
 
     static Kind KindOf(string tn, out byte prec, out byte scale)
@@ -492,7 +527,7 @@ sealed class Session
         return Kind.NVarChar;
     }
 
-    static bool IsLong(Kind k, object v) => k == Kind.VarBinary ? v is byte[] b && b.Length > 8000 : v is string s && s.Length > 4000;
+    static bool IsLong(Kind k, object v) => k == Kind.VarBinary ? v is byte[] b && b.Length > 8000 : v is string s && s.Length > (k == Kind.VarChar ? 8000 : 4000);
 
     /// <summary>Sends a result set, sizing columns from the values where PostgreSQL left it open.</summary>
     void Send(List<Column> cols, List<object[]> rows, IList<string> names)
@@ -508,7 +543,8 @@ sealed class Session
                 foreach (var row in rows) if (row[i] is decimal d) sc = Math.Max(sc, (decimal.GetBits(d)[3] >> 16) & 0xFF);
                 c.Precision = 38; c.Scale = (byte)Math.Min(sc, 20);
             }
-            if (c.Kind is Kind.NVarChar or Kind.VarBinary) c.Max = rows.Any(r => IsLong(c.Kind, r[i]));
+            if (c.Kind == Kind.NVarChar && c.Table != 0) c.Kind = DeclaredKind(c.Table, c.Attnum);
+            if (c.Kind is Kind.NVarChar or Kind.VarBinary or Kind.VarChar) c.Max = rows.Any(r => IsLong(c.Kind, r[i]));
             if (c.Kind == Kind.Time) foreach (var row in rows) if (row[i] is not TimeSpan && row[i] is not DBNull) { c.Kind = Kind.NVarChar; break; }
         }
         w.ColMetadata(cols);
@@ -841,12 +877,18 @@ sealed class Session
                 return;
             case CreateTableStatement ct:
                 RunSql(Sql(st, f, toks, ps), ps, st);
+                Declare(ct.SchemaObjectName, ct.Definition.ColumnDefinitions.Select(c => (c.ColumnIdentifier, c.DataType)), false, f, toks);
                 if (!ct.SchemaObjectName.BaseIdentifier.Value.StartsWith("#"))
                     RememberNames(ct.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value).Append(ct.SchemaObjectName.BaseIdentifier.Value));
                 return;
             case AlterTableAddTableElementStatement at:
                 RunSql(Sql(st, f, toks, ps), ps, st);
+                Declare(at.SchemaObjectName, at.Definition.ColumnDefinitions.Select(c => (c.ColumnIdentifier, c.DataType)), false, f, toks);
                 RememberNames(at.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value));
+                return;
+            case AlterTableAlterColumnStatement ac:
+                RunSql(Sql(st, f, toks, ps), ps, st);
+                Declare(ac.SchemaObjectName, new[] { (ac.ColumnIdentifier, ac.DataType) }, true, f, toks);
                 return;
             case AlterViewStatement:
             {
@@ -941,7 +983,7 @@ sealed class Session
         if (!Server.DatabaseExists(name)) throw new SqlError(911, $"Database '{name}' does not exist. Make sure that the name is entered correctly.");
         if (inTran) throw new SqlError(50000, "USE is not allowed inside a transaction here.");
         var old = db;
-        pg.Dispose(); pg = Server.Open(name); db = name; storedNames = null;
+        pg.Dispose(); pg = Server.Open(name); db = name; storedNames = null; declared.Clear();
         w.EnvChange(1, name, old);
         if (notify) w.Message(false, 5701, 2, 0, $"Changed database context to '{name}'.");
     }

@@ -56,11 +56,12 @@ sealed class TdsStream
 }
 
 /// <summary>The kinds of column the stand-in sends.</summary>
-enum Kind { Int, BigInt, SmallInt, TinyInt, Bit, Float, Real, Decimal, Money, DateTime, Date, Time, NVarChar, VarBinary, Guid }
+enum Kind { Int, BigInt, SmallInt, TinyInt, Bit, Float, Real, Decimal, Money, DateTime, Date, Time, NVarChar, VarBinary, Guid, VarChar, Char }
 
 sealed class Column
 {
     public string Name; public Kind Kind; public byte Precision = 38, Scale; public bool Max;
+    public uint Table; public short Attnum;     // the table column PostgreSQL says the values come from
     public Column(string name, Kind kind) { Name = name; Kind = kind; }
 }
 
@@ -69,6 +70,7 @@ sealed class TokenWriter
 {
     public readonly MemoryStream Ms = new MemoryStream();
     public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };   // Latin1 CI_AS, sort 52
+    public static readonly Encoding Ansi = CodePagesEncodingProvider.Instance.GetEncoding(1252);   // that collation's code page
 
     public void B(byte b) => Ms.WriteByte(b);
     public void U16(int v) { B((byte)v); B((byte)(v >> 8)); }
@@ -119,6 +121,8 @@ sealed class TokenWriter
             case Kind.Time: B(0x29); B(7); break;
             case Kind.Guid: B(0x24); B(16); break;
             case Kind.VarBinary: B(0xA5); U16(c.Max ? 0xFFFF : 8000); break;
+            case Kind.VarChar: B(0xA7); U16(c.Max ? 0xFFFF : 8000); Bytes(Collation); break;
+            case Kind.Char: B(0xAF); U16(8000); Bytes(Collation); break;
             default: B(0xE7); U16(c.Max ? 0xFFFF : 8000); Bytes(Collation); break;
         }
     }
@@ -184,6 +188,7 @@ sealed class TokenWriter
                 B(5); for (int i = 0; i < 5; i++) B((byte)(t100 >> (8 * i))); break;
             case Kind.Guid: if (nul) B(0); else { B(16); Bytes(((Guid)v).ToByteArray()); } break;
             case Kind.VarBinary: VarBytes(c, nul ? null : (byte[])v); break;
+            case Kind.VarChar: case Kind.Char: VarBytes(c, nul ? null : Ansi.GetBytes(Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture))); break;
             default: VarBytes(c, nul ? null : Encoding.Unicode.GetBytes(v is string s ? s : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture))); break;
         }
     }
@@ -345,14 +350,14 @@ sealed class TdsReader
                 else { int len = U16(); d = len == 0xFFFF ? null : Bytes(len); }
                 if (d == null) return DBNull.Value;
                 if (t == 0xA5 || t == 0xAD) return d;
-                return t == 0xE7 || t == 0xEF ? Encoding.Unicode.GetString(d) : Encoding.Latin1.GetString(d);
+                return t == 0xE7 || t == 0xEF ? Encoding.Unicode.GetString(d) : TokenWriter.Ansi.GetString(d);
             }
             default:   // text, ntext, image
             {
                 if (rowData) { int ptr = U8(); if (ptr == 0) return DBNull.Value; Bytes(ptr + 8); }
                 int len = I32(); if (len == -1) return DBNull.Value;
                 var d = Bytes(len);
-                return t == 0x63 ? Encoding.Unicode.GetString(d) : t == 0x23 ? (object)Encoding.Latin1.GetString(d) : d;
+                return t == 0x63 ? Encoding.Unicode.GetString(d) : t == 0x23 ? (object)TokenWriter.Ansi.GetString(d) : d;
             }
         }
     }

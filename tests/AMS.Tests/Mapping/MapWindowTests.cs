@@ -278,7 +278,7 @@ namespace AMS.Tests.Mapping
         }
 
         [Fact]
-        public void ThemeMaintenanceSavesAThemeOnlyWhenItsStatementGivesIdsAndValues()
+        public void ThemeMaintenanceSavesAThemeOnlyWhenItsStatementGivesIdsAndValuesOrCodes()
         {
             // Definitions > System > Thematics, as the main menu opens it.
             frmMapTheme form = null;
@@ -313,6 +313,19 @@ namespace AMS.Tests.Mapping
                     Assert.Equal(MapThemeTypes.NumericValue, stored.ThemeType);
                     Assert.Equal("SELECT ID, SUB_IDX AS VALUE FROM BLOCK", stored.RetrieveStatement);
                 }
+
+                // a code theme takes its codes from a text column (the segments' surface, a varchar)
+                themes.AddNewRow();
+                var code = (Map_Theme)themes.GetFocusedRow();
+                code.Name = "Surface code";
+                code.Code = "SURF_CODE";
+                code.SystemTableID = MapSystemTables.Segment;
+                code.ThemeType = MapThemeTypes.CodeValue;
+                code.RetrieveStatement = "SELECT ID, SURFACE AS CODE FROM BLOCK";
+                Dialogs.Closed(() => saved = themes.UpdateCurrentRow());
+                Assert.True(saved, themes.GetColumnError(themes.Columns["RetrieveStatement"]));
+                using (UnitOfWork uow = PersistenceTools.GetUnitOfWork(true))
+                    Assert.Equal(MapThemeTypes.CodeValue, new XPCollection<Map_Theme>(uow).Single(t => t.Code == "SURF_CODE").ThemeType);
             }
             finally { Dialogs.Closed(() => { form.Close(); form.Dispose(); }); ProcedureDatabaseFixture.FlushSettings(); }
         }
