@@ -1,8 +1,9 @@
 // Stand-in for DevExpress XtraLayout (not obtainable here): LayoutControl places each item's
 // control at the item's Location and Size (relative to its group), with the item's caption to
 // its left or above it; an item is as wide as its control's MinimumSize and MaximumSize allow (the
-// default size constraints), the items after it in its row moving by what it gains or loses. Groups with borders draw a frame and caption; tabbed groups show their
-// selected page. The layout (locations, sizes, visibility) is saved to and restored from XML.
+// default size constraints), the items after it in its row moving by what it gains or loses. Groups
+// with borders draw a frame and caption; tabbed groups show their selected page. The layout
+// (locations, sizes, visibility) is saved to and restored from XML.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -200,7 +200,7 @@ namespace DevExpress.XtraBars.Docking
             _Arranging = true;
             try
             {
-                var shown = _SplitParts.Where(x => x.Panel.Parent == this && x.Panel.Visible).ToList();
+                var shown = _SplitParts.Where(x => x.Panel.Parent == this && x.Panel.Visibility != DockVisibility.Hidden).ToList();
                 Rectangle area = DisplayRectangle;
                 int total = shown.Sum(x => x.Extent), length = _SplitVertical ? area.Height : area.Width, at = 0;
                 for (int i = 0; i < shown.Count; i++)
