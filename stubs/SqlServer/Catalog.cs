@@ -37,7 +37,7 @@ UPDATE pg_cast SET castcontext = 'e' WHERE castsource = 'bool'::regtype AND cast
 -- string + string
 CREATE OR REPLACE FUNCTION tds.tcat(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'select $1 || $2';
 DO $$ BEGIN CREATE OPERATOR tds.+ (leftarg = text, rightarg = text, function = tds.tcat); EXCEPTION WHEN duplicate_function THEN NULL; END $$;
--- a string compared with a number or a date is read as one, as T-SQL converts it
+-- a string compared with a number, a date or a uniqueidentifier is read as one, as T-SQL converts it
 DO $$ DECLARE o text; a text; n int := 0; BEGIN
   FOREACH o IN ARRAY array['=', '<>', '<', '>', '<=', '>='] LOOP
     n := n + 1;
@@ -45,7 +45,9 @@ DO $$ DECLARE o text; a text; n int := 0; BEGIN
     EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(numeric, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1 ' || o || ' $2::numeric');
     EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(text, timestamp) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1::timestamp ' || o || ' $2');
     EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(timestamp, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1 ' || o || ' $2::timestamp');
-    FOREACH a IN ARRAY array['text,numeric', 'numeric,text', 'text,timestamp', 'timestamp,text'] LOOP
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(text, uuid) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1::uuid ' || o || ' $2');
+    EXECUTE format('CREATE OR REPLACE FUNCTION tds.tcmp%s(uuid, text) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', n, 'select $1 ' || o || ' $2::uuid');
+    FOREACH a IN ARRAY array['text,numeric', 'numeric,text', 'text,timestamp', 'timestamp,text', 'text,uuid', 'uuid,text'] LOOP
       BEGIN
         EXECUTE format('CREATE OPERATOR tds.%s (leftarg = %s, rightarg = %s, function = tds.tcmp%s)', o, split_part(a, ',', 1), split_part(a, ',', 2), n);
       EXCEPTION WHEN duplicate_function THEN NULL; END;
@@ -186,8 +188,12 @@ CREATE OR REPLACE VIEW tds_info.columns AS
   SELECT table_catalog::text, table_schema::text COLLATE tds.ci AS table_schema, tds.cased(table_name::text) COLLATE tds.ci AS table_name,
     tds.cased(column_name::text) COLLATE tds.ci AS column_name, ordinal_position::int, column_default::text,
     is_nullable::varchar(3),
-    (CASE data_type WHEN 'integer' THEN 'int' WHEN 'character varying' THEN 'nvarchar' WHEN 'text' THEN 'nvarchar'
-      WHEN 'character' THEN 'nchar' WHEN 'numeric' THEN 'decimal' WHEN 'double precision' THEN 'float'
+    -- char and varchar columns keep their declared type as their comment
+    (CASE data_type WHEN 'integer' THEN 'int'
+      WHEN 'character varying' THEN coalesce(col_description(format('%I.%I', table_schema, table_name)::regclass, ordinal_position), 'nvarchar')
+      WHEN 'text' THEN coalesce(col_description(format('%I.%I', table_schema, table_name)::regclass, ordinal_position), 'nvarchar')
+      WHEN 'character' THEN coalesce(col_description(format('%I.%I', table_schema, table_name)::regclass, ordinal_position), 'nchar')
+      WHEN 'numeric' THEN 'decimal' WHEN 'double precision' THEN 'float'
       WHEN 'timestamp without time zone' THEN 'datetime' WHEN 'boolean' THEN 'bit' WHEN 'bytea' THEN 'varbinary'
       WHEN 'uuid' THEN 'uniqueidentifier' WHEN 'time without time zone' THEN 'time' ELSE data_type::text END)::varchar(128) AS data_type,
     (CASE WHEN data_type IN ('text', 'bytea') THEN -1 ELSE character_maximum_length END)::int AS character_maximum_length,
