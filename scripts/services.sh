@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts (or stops) what the program and the tests reach: a PostgreSQL cluster of this project's
-# own (data under /tmp/ams-pg, 127.0.0.1:5433, trust on this machine only) and the SQL Server
+# own (data under /tmp/ams-pg, 127.0.0.1:5433, trust on this machine only, 400 connections: the stand-in holds one for each pooled client connection) and the SQL Server
 # stand-in (stubs/SqlServer) on 127.0.0.1:1433, each only when it is not already running.
 # TDS_PORT and PG_PORT give a second pair of its own (data under /tmp/ams-pg-$PG_PORT).
 set -u
@@ -21,7 +21,7 @@ start)
       asuser "$PGBIN/initdb" -D $PGDATA -U postgres -A trust -E UTF8 --locale=C.UTF-8 >/dev/null || exit 1
     fi
     asuser "$PGBIN/pg_ctl" -D $PGDATA -w -l $PGDATA/log.txt \
-      -o "-p $PGPORT -k /tmp -c listen_addresses=127.0.0.1" start >/dev/null || exit 1
+      -o "-p $PGPORT -k /tmp -c listen_addresses=127.0.0.1 -c max_connections=400" start >/dev/null || exit 1
   fi
   if ! listening $TDSPORT; then
     dotnet build stubs/SqlServer/SqlServer.csproj -v q -nologo -clp:NoSummary >/dev/null || exit 1
