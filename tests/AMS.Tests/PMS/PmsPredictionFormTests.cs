@@ -76,6 +76,19 @@ namespace AMS.Tests.PMS
                 var view = Field<GridView>(form, "gvDashboardPredictions");
                 Assert.Equal("HDM/Main Street/Accurate", view.GetRowCellValue(0, "MODEL") + "/" + view.GetRowCellValue(0, "ROAD_NAME") + "/" + view.GetRowCellValue(0, "YEAR2"));
             }
+            // The pivot lists every scenario and shows the second one's predicted PCI of its three
+            // sections from this year on.
+            int year = DateTime.Now.Year + 1;
+            _db.Sql("DELETE FROM PREDICTIONS WHERE scenario = 1; INSERT INTO PREDICTIONS (scenario, str_idx, blk_idx, HDM_YR, PCI) VALUES (1, 10, 1, " + year + ", 81), (1, 10, 2, " + year + ", 62), (1, 10, 3, " + year + ", 43)");
+            using (var pivot = new AMS.frmPavementPredictionsPivot())
+            {
+                Open(pivot);
+                var list = Field<GridView>(pivot, "gridViewScenario");
+                Assert.Equal("0 1", string.Join(" ", Enumerable.Range(0, list.RowCount).Select(i => list.GetRowCellValue(i, "SCENARIO"))));
+                var result = Field<DevExpress.XtraPivotGrid.PivotGridControl>(pivot, "pivotGridPredictions").Result;
+                Assert.Equal(new[] { year.ToString() }, result.ColumnKeys.Select(k => Convert.ToString(k[0])));
+                Assert.Equal(new[] { "1: 81", "2: 62", "3: 43" }, result.RowKeys.Select((k, r) => Convert.ToInt32(k[1]) + ": " + Convert.ToDouble(result.Cells[(r, 0, 0)])));
+            }
         }
 
         [Fact]

@@ -534,7 +534,12 @@ namespace DevExpress.DataAccess.Sql
                         if (ConnectionOptions.DbCommandTimeout.HasValue) cmd.CommandTimeout = ConnectionOptions.DbCommandTimeout.Value;
                         var dt = new DataTable(q.Name);
                         using (var r = cmd.ExecuteReader()) dt.Load(r);
-                        Result.Add(new ResultTable(q.Name, dt));
+                        // The query's table keeps its place, so lists bound to it show the new rows.
+                        var table = ResultData(q.Name);
+                        table.Clear();
+                        if (!table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).SequenceEqual(dt.Columns.Cast<DataColumn>().Select(c => c.ColumnName))) table.Columns.Clear();
+                        table.Merge(dt, false, MissingSchemaAction.Add);
+                        Result.Add(new ResultTable(q.Name, table));
                     }
                 }
             }
@@ -568,12 +573,16 @@ namespace DevExpress.DataAccess.Sql
             ResultSchemaSerializable = (string)element.Element("ResultSchema");
         }
 
+        /// <summary>One table for each query, empty until the query is filled (the result schema).</summary>
+        readonly DataSet resultData = new DataSet("SqlDataSource");
+
+        DataTable ResultData(string name) { return resultData.Tables.Contains(name) ? resultData.Tables[name] : resultData.Tables.Add(name); }
+
         bool IListSource.ContainsListCollection { get { return true; } }
         IList IListSource.GetList()
         {
-            var ds = new DataSet(Name ?? "SqlDataSource");
-            foreach (var t in Result) ds.Tables.Add(t.Table.Copy());
-            return ((IListSource)ds).GetList();
+            foreach (var q in Queries) if (q.Name != null) ResultData(q.Name);
+            return ((IListSource)resultData).GetList();
         }
     }
 }
