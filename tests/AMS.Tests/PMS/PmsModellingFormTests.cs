@@ -10,9 +10,9 @@ using static AMS.Tests.PMS.FormDriver;
 namespace AMS.Tests.PMS
 {
     /// <summary>
-    /// The PMS modelling screens (PMS > Modelling): the finalised works programme (J23) and the
-    /// data accuracy information (J24), opened as frmMainMenu opens them, on predictions put in
-    /// the PMS database.
+    /// The PMS modelling screens (PMS > Modelling): the life-cycle run and the finalised works
+    /// programme (J23) and the data accuracy information (J24), opened as frmMainMenu opens them,
+    /// on data put in the PMS database.
     /// </summary>
     [Collection("PMS forms")]
     public class PmsModellingFormTests
@@ -46,24 +46,74 @@ namespace AMS.Tests.PMS
             else f.DialogResult = DialogResult.OK;
         };
 
+        /// <summary>
+        /// Road 52, three sealed sections surveyed in March two years before year (the worst last)
+        /// with their HDM predictions from then on (scenario 0, the program's initialisation), an
+        /// overlay and a reseal to choose from, and scenario 1 with budgets of 12,000 and 15,000
+        /// for year and the year after.
+        /// </summary>
+        void LifeCycleNetwork(int year)
+        {
+            int user = AMS.DAL.SystemConfiguration.CurrentUser.ID;
+            string survey = "'" + (year - 2) + "-03-01'";
+            Network();
+            foreach (var table in new[] { "TREATMENTS", "SCENARIO_SETUP", "MUST_DO_PROJECTS", "SUB_NETWORK", "PAV_COST", "STRUCTURES", "PERCENT_DEFECTS", "STRUCT_NUM", "TRAFFIC", "TREAT_HIST", "FINANCIAL_SETTINGS_PAV", "DEFAULT_RECUR_MAINT", "LUP_AXLE", "LUP_SUR_TYPES", "LUP_BASE_TYPES", "EBMOUT" })
+                _db.Sql("DELETE FROM " + table);
+            foreach (var s in new[] {
+                "UPDATE SITE_DATA SET CURRENCY = 'AUD', RAINFALL = 800, END_YEAR = " + (year + 8) + ", CRACK_INIT_THRESHOLD = 1, STRIP_INIT_THRESHOLD = 1",
+                "INSERT INTO SCENARIO (SCENARIO, DESCRIPTION) VALUES (1, 'Budget')",
+                "INSERT INTO SCENARIO_SETUP (SCENARIO, [YEAR], CONSTRAINT_TYPE, CONSTRAINT_VALUE, NUMPROJS, PROCESSORDER, OPT_METHOD, MIN_PCI, SUB_NETWORK) VALUES (1, " + year + ", 'BUDGET', 12000, 90, 1, 1, 0, 'SUB_ALL'), (1, " + (year + 1) + ", 'BUDGET', 15000, 90, 1, 1, 0, 'SUB_ALL')",
+                "INSERT INTO FINANCIAL_SETTINGS_PAV (FIN_YEAR, TERMINATINGSHCI, TERMINATINGSHTI, TERMINATINGPHNI, TERMINATINGPHRI) VALUES (2020, 20, 20, 20, 20)",
+                "INSERT INTO DEFAULT_RECUR_MAINT (cost_asph, cost_ss, cost_conc, cost_rout, percent_patch, percent_pot) VALUES (60, 40, 90, 1, 100, 100)",
+                "INSERT INTO LUP_AXLE (AXLE_IDX, VEHICLE_TYPE, AVERAGE_ESA) VALUES (1, 'CAR', 0.0001), (2, 'LIGHT', 0.1), (3, 'MEDIUM', 0.7), (4, 'HEAVY', 1.5), (5, 'ARTIC', 2.5)",
+                "INSERT INTO LUP_SUR_TYPES (SUR_CODE, SUR_TYPE, DESCRIP) VALUES ('SEAL', 1, 'Seal'), ('AC', 2, 'Asphalt')",
+                "INSERT INTO LUP_BASE_TYPES (BASE_CODE, BASE_TYPE, DESCRIP, MODULUS) VALUES ('GRAN', '1', 'Granular', 0)",
+                "INSERT INTO TREATMENTS (T_CODE, DESCRIP, T_TYPE, TYPE, OP_NO, SUR_CODE, SUR_TYPE, SUR_THICK, THICK, STRENGTH, COST, ROUGH, INIT_ROUGH, MIN_INTERVAL, LAST_YEAR) VALUES " +
+                    "('PTC', 'ROUTINE MAINTENANCE', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL), ('AOL', 'Asphalt overlay', 3, 3, 10, 'AC', 2, 40, 40, 0.4, 2, 2.0, 2.0, 5, 2099), ('RSL', 'Reseal', 2, 2, 9, 'SEAL', 1, 10, 10, 0.2, 1, 0, 0, 1, 2099)",
+                "INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (52, 'Main')",
+                "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, PAV_WIDTH, BLK_FRM_STR, BLK_TO_STR, SUB_IDX) VALUES (52, 1, 0, 500, 7, 'A', 'B', 1), (52, 2, 500, 1000, 7, 'B', 'C', 1), (52, 3, 1000, 1500, 7, 'C', 'D', 1)",
+                "INSERT INTO SUB_NETWORK (str_idx, blk_idx, SystemUser_ID) VALUES (52, 1, " + user + "), (52, 2, " + user + "), (52, 3, " + user + ")",
+                "INSERT INTO PAV_COST (STR_IDX, BLK_IDX, SUR_REP_COST, PAV_REP_COST) VALUES (52, 1, 20, 90), (52, 2, 20, 90), (52, 3, 20, 90)",
+                "INSERT INTO STRUCTURES (STR_IDX, BLK_IDX, YEAR_CONS, SGRD_CBR, OWC_CODE_C, OWC_THICK_C, BASE_CODE_C, BASE_THICK_C) VALUES (52, 1, '2005-03-01', '8', 'SEAL', 15, 'GRAN', 250), (52, 2, '2000-03-01', '8', 'SEAL', 15, 'GRAN', 250), (52, 3, '1995-03-01', '8', 'SEAL', 15, 'GRAN', 250)",
+                "INSERT INTO ROUGHNESS (STR_IDX, BLK_IDX, RGH_DATE, RGH_MEAN) VALUES (52, 1, " + survey + ", 3.0), (52, 2, " + survey + ", 4.0), (52, 3, " + survey + ", 5.0)",
+                "INSERT INTO RUTTING (STR_IDX, BLK_IDX, RUT_DATE, RUT_MEAN, RUT_DEV) VALUES (52, 1, " + survey + ", 5, 2), (52, 2, " + survey + ", 8, 2), (52, 3, " + survey + ", 12, 3)",
+                "INSERT INTO PERCENT_DEFECTS (STR_IDX, BLK_IDX, SURVEY_DATE, DEFLECT_ID, SEV1_AREA, SEV2_AREA, SEV3_AREA) VALUES (52, 1, " + survey + ", 1, 2, 0, 0), (52, 2, " + survey + ", 1, 10, 5, 0), (52, 3, " + survey + ", 1, 20, 10, 5)",
+                "INSERT INTO STRUCT_NUM (STR_IDX, BLK_IDX, STR_DATE, STR_NO) VALUES (52, 1, " + survey + ", 3), (52, 2, " + survey + ", 3), (52, 3, " + survey + ", 3)",
+                "INSERT INTO TRAFFIC (STR_IDX, BLK_IDX, AADT_DATE, AADT, LANE_NO_AADT, S2_PCENT, M2_PCENT, M3_PCENT, L3_PCENT, GTH_RATE, SPEED, HIERARCHY_CODE) VALUES " +
+                    "(52, 1, " + survey + ", 4000, 2, 85, 5, 5, 5, 2, 60, '1'), (52, 2, " + survey + ", 4000, 2, 85, 5, 5, 5, 2, 60, '1'), (52, 3, " + survey + ", 4000, 2, 85, 5, 5, 5, 2, 60, '1')",
+            }) _db.Sql(s);
+            Assert.True(new AMS.Pavement.Modelling.ModellerHDM("INI").Initialise(year - 2, true, true));
+        }
+
         [Fact]
-        public void NewWorksProgrammeListsTheScenariosTreatmentsOfTheYear()
+        public void LifeCycleWorksWithinEachYearsBudgetListedInTheNewWorksProgramme()
         {
             int year = DateTime.Now.Year + 1;
-            Network("0, 10, 1, " + year + ", 'RS', 7.5, 120, 45", "0, 10, 1, " + (year + 1) + ", 'RS', 7.5, 120, 50");
+            LifeCycleNetwork(year);
+            using (var form = new global::PMS.frmWorksProgram())
+            {
+                Open(form);
+                var scenarios = Field<GridView>(form, "gvScenario");
+                scenarios.FocusedRowHandle = Enumerable.Range(0, scenarios.RowCount).First(i => Convert.ToInt32(scenarios.GetRowCellValue(i, "SCENARIO")) == 1);
+                // The licence hides the button; its handler runs the analysis window, which shows the
+                // Works Program report when done.
+                Click(form, "btnLifeCycleAnalysis");
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is global::PMS.frmLifeCycleModelling || f.Text.Contains("rptCVEBMWP2")).ToList())
+                    f.Close();
+            }
+            // Each year's works (the report's EBMOUT) spend within its budget: a reseal and an
+            // overlay, then two overlays; three overlays would not fit.
+            var spent = _db.Rows("SELECT [YEAR], SUM(COST) FROM EBMOUT WHERE SCENARIO = 1 GROUP BY [YEAR] ORDER BY [YEAR]").Rows.Cast<DataRow>().Select(r => r[0] + ": " + r[1]);
+            Assert.Equal(new[] { year + ": 10500", (year + 1) + ": 14000" }, spent);
             using (var form = new global::PMS.frmFinalWorksProgram_2())
             {
                 Open(form);
-                var seen = Answering(() => Click(form, "btnCreateNew_Click"), Create(0, year));
+                var seen = Answering(() => Click(form, "btnCreateNew_Click"), Create(1, year));
                 Assert.Single(seen);
                 var view = Field<GridView>(form, "gvFinalWorksProg");
-                Assert.Equal(1, view.RowCount);
-                DataRow row = view.GetDataRow(0);
-                Assert.Equal("RS", row["rec_t_code"]);
-                Assert.Equal("Reseal", row["rec_t_code_desc"]);
-                Assert.Equal("Bridge TO School", row["blk_name"]);
-                Assert.Equal(900.0, Convert.ToDouble(row["est_area"]));
-                Assert.Equal(45.0, Convert.ToDouble(row["est_cost"]));
+                var works = Enumerable.Range(0, view.RowCount).Select(view.GetDataRow)
+                    .Select(r => Convert.ToInt32(r["blk_idx"]) + " " + r["blk_name"] + " " + r["rec_t_code"] + " " + r["rec_t_code_desc"] + " " + Convert.ToDouble(r["est_area"]) + " " + Convert.ToDouble(r["est_cost"]));
+                Assert.Equal(new[] { "2 B TO C RSL Reseal 3500 3500", "3 C TO D AOL Asphalt overlay 3500 7000" }, works);
                 Assert.Equal("WORKS PROGRAM FOR YEAR COMMENCING JUNE " + year, Field<Control>(form, "label1").Text);
             }
         }

@@ -1131,11 +1131,15 @@ BEGIN
     -- A works-programme year: opens the batch and returns its id with the network totals of the
     -- year before (area, PCI x area, (PCI + 30) x area, PCI and count, then the same for the must-do
     -- segments), the batch's segments with their must-do treatment of the year (option 1) or none
-    -- (option 0), every treatment as a candidate of the segments without one, and their records.
+    -- (option 0), every treatment but routine maintenance (PTC, which the modeller puts first
+    -- itself) as a candidate of the segments without one, and their records. The life-cycle run
+    -- numbers its years' batches from 0 and optimises each year over the whole sub-network, so
+    -- every segment of the request joins the year's batch.
     SET NOCOUNT ON;
     DECLARE @Batch_ID INT;
     DECLARE @Scenario INT;
     SELECT @Scenario = SCENARIO FROM ModellingRequest WHERE ID = @ModellingRequest_ID;
+    UPDATE ModellingTargetList SET BATCHNUMBER = @BatchNumber WHERE MODELLINGREQUEST_ID = @ModellingRequest_ID;
     INSERT INTO ModellingBatch (ModellingRequest_ID, BATCHNUMBER, ProcessOrder, STARTED) VALUES (@ModellingRequest_ID, @BatchNumber, @ProcessOrder, GETDATE());
     SET @Batch_ID = SCOPE_IDENTITY();
     SELECT @Batch_ID AS ModellingBatch_ID,
@@ -1160,7 +1164,7 @@ BEGIN
     SELECT B.ID, R.T_CODE
       FROM BLOCK B JOIN ModellingTargetList T ON T.SEGMENT_ID = B.ID
       CROSS JOIN TREATMENTS R
-     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber
+     WHERE T.MODELLINGREQUEST_ID = @ModellingRequest_ID AND T.BATCHNUMBER = @BatchNumber AND R.T_CODE <> 'PTC'
        AND NOT EXISTS (SELECT 1 FROM MUST_DO_PROJECTS M WHERE M.STR_IDX = B.STR_IDX AND M.BLK_IDX = B.BLK_IDX AND M.SCENARIO = @Scenario
                                                           AND M.[YEAR] = @ModellingYear AND M.PROCESSORDER = @ProcessOrder)
      ORDER BY B.ID, R.T_CODE;
@@ -1195,6 +1199,17 @@ BEGIN
            M.LowerSurfaceType, M.PreviousAllCracking, M.PreviousWideCracking, M.DeductionAge, M.TextureDepth, M.SkidResistanceAtSpeed, M.SkidResistanceAt50
       FROM ModellingPredictions M JOIN BLOCK B ON B.ID = M.Segment_ID
      WHERE M.ModellingBatch_ID = @ModellingBatch_ID;
+    -- A works-programme year's chosen treatments (must-do and optimised) become the scenario's
+    -- works programme (EBMOUT, which the works programme reports read); a year run again replaces
+    -- its rows.
+    DELETE FROM EBMOUT
+     WHERE SCENARIO = @Scenario AND @Scenario <> 0
+       AND [YEAR] IN (SELECT ModellingYear FROM ModellingSelectedTreatment WHERE ModellingBatch_ID = @ModellingBatch_ID);
+    INSERT INTO EBMOUT (SCENARIO, [YEAR], STR_IDX, BLK_IDX, T_CODE, DESCRIP, COST, BC, NPV)
+    SELECT @Scenario, M.ModellingYear, B.STR_IDX, B.BLK_IDX, M.TreatmentCode, T.DESCRIP, M.Cost, M.BenefitCostRatio, M.NetPresentValue
+      FROM ModellingSelectedTreatment M JOIN BLOCK B ON B.ID = M.Segment_ID
+      LEFT JOIN TREATMENTS T ON T.T_CODE = M.TreatmentCode
+     WHERE M.ModellingBatch_ID = @ModellingBatch_ID AND @Scenario <> 0;
     IF @DeleteTemporary = 1
     BEGIN
         DELETE FROM ModellingPredictions WHERE ModellingBatch_ID = @ModellingBatch_ID;
