@@ -506,6 +506,7 @@ namespace PMS
             // 
             this.buttonNetworkCondition.Dock = System.Windows.Forms.DockStyle.Top;
             this.buttonNetworkCondition.Name = "buttonNetworkCondition";
+            this.buttonNetworkCondition.Text = "Network Condition";
             // 
             // panelNetworkCondition
             // 
@@ -516,11 +517,13 @@ namespace PMS
             // 
             this.buttonConditionTrends.Dock = System.Windows.Forms.DockStyle.Top;
             this.buttonConditionTrends.Name = "buttonConditionTrends";
+            this.buttonConditionTrends.Text = "Condition Trends";
             // 
             // buttonSurType
             // 
             this.buttonSurType.Dock = System.Windows.Forms.DockStyle.Top;
             this.buttonSurType.Name = "buttonSurType";
+            this.buttonSurType.Text = "Surface Types";
             // 
             // panelConditionTrends
             // 
@@ -621,6 +624,7 @@ namespace PMS
             // 
             this.buttonRoadSorter.Dock = System.Windows.Forms.DockStyle.Top;
             this.buttonRoadSorter.Name = "buttonRoadSorter";
+            this.buttonRoadSorter.Text = "Road Summary";
             // 
             // gcSurfaceTypes
             // 
@@ -656,11 +660,13 @@ namespace PMS
             // 
             this.buttonSectionsModelled.Dock = System.Windows.Forms.DockStyle.Top;
             this.buttonSectionsModelled.Name = "buttonSectionsModelled";
+            this.buttonSectionsModelled.Text = "Sections Modelled";
             // 
             // buttonTreatmentHistory
             // 
             this.buttonTreatmentHistory.Dock = System.Windows.Forms.DockStyle.Top;
             this.buttonTreatmentHistory.Name = "buttonTreatmentHistory";
+            this.buttonTreatmentHistory.Text = "Treatment History";
             // 
             // RoadNo
             // 
@@ -849,6 +855,7 @@ namespace PMS
             // 
             this.buttonRefreshDisplays.Dock = System.Windows.Forms.DockStyle.Top;
             this.buttonRefreshDisplays.Name = "buttonRefreshDisplays";
+            this.buttonRefreshDisplays.Text = "Refresh Displays";
             // 
             // Roughness
             // 
@@ -910,16 +917,19 @@ namespace PMS
             // 
             this.buttonSaveChart.Dock = System.Windows.Forms.DockStyle.Top;
             this.buttonSaveChart.Name = "buttonSaveChart";
+            this.buttonSaveChart.Text = "Save Chart";
             // 
             // buttonPrintPreview
             // 
             this.buttonPrintPreview.Dock = System.Windows.Forms.DockStyle.Top;
             this.buttonPrintPreview.Name = "buttonPrintPreview";
+            this.buttonPrintPreview.Text = "Print Preview";
             // 
             // buttonPrint
             // 
             this.buttonPrint.Dock = System.Windows.Forms.DockStyle.Top;
             this.buttonPrint.Name = "buttonPrint";
+            this.buttonPrint.Text = "Print Chart";
             // 
             // comboBoxChartSelector
             // 
@@ -960,21 +970,25 @@ namespace PMS
             // 
             this.btnPrint.Dock = System.Windows.Forms.DockStyle.Top;
             this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Text = "Print";
             // 
             // btnExport
             // 
             this.btnExport.Dock = System.Windows.Forms.DockStyle.Top;
             this.btnExport.Name = "btnExport";
+            this.btnExport.Text = "Export";
             // 
             // btnPopulateSub
             // 
             this.btnPopulateSub.Dock = System.Windows.Forms.DockStyle.Top;
             this.btnPopulateSub.Name = "btnPopulateSub";
+            this.btnPopulateSub.Text = "Populate Sub-Network";
             // 
             // chkSubnet
             // 
             this.chkSubnet.Dock = System.Windows.Forms.DockStyle.Top;
             this.chkSubnet.Name = "chkSubnet";
+            this.chkSubnet.Properties.Caption = "Sub-Network";
             // 
             // toolBarButtonOpen
             // 
@@ -2118,6 +2132,7 @@ namespace PMS
             // 
             this.btnInvSorter.Dock = System.Windows.Forms.DockStyle.Top;
             this.btnInvSorter.Name = "btnInvSorter";
+            this.btnInvSorter.Text = "Inventory Summary";
             // 
             // panelInvSorter
             // 
@@ -2448,11 +2463,13 @@ namespace PMS
             // 
             this.btnSaveSubNetwork.Dock = System.Windows.Forms.DockStyle.Top;
             this.btnSaveSubNetwork.Name = "btnSaveSubNetwork";
+            this.btnSaveSubNetwork.Text = "Save Sub-Network";
             // 
             // btnRestoreSubNetwork
             // 
             this.btnRestoreSubNetwork.Dock = System.Windows.Forms.DockStyle.Top;
             this.btnRestoreSubNetwork.Name = "btnRestoreSubNetwork";
+            this.btnRestoreSubNetwork.Text = "Restore Sub-Network";
             // 
             // rbAccuracyColour
             // 

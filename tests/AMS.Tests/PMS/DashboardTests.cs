@@ -40,6 +40,10 @@ namespace AMS.Tests.PMS
                     form = (global::PMS.frmMain_Dashboard)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmMain_Dashboard));
                     System.Windows.Forms.Application.DoEvents();
                     Assert.False(dialogs.Unexpected.Any(), string.Join("\n", dialogs.Unexpected));
+                    // The left-hand panel buttons read the panels they open.
+                    Assert.Equal(new[] { "Network Condition", "Condition Trends", "Surface Types", "Road Summary", "Sections Modelled", "Treatment History", "Inventory Summary" },
+                                 new[] { "buttonNetworkCondition", "buttonConditionTrends", "buttonSurType", "buttonRoadSorter", "buttonSectionsModelled", "buttonTreatmentHistory", "btnInvSorter" }
+                                 .Select(b => Field<DevExpress.XtraEditors.SimpleButton>(form, b).Text));
 
                     Assert.Equal("Year Displayed: " + year, Field<DevExpress.XtraEditors.LabelControl>(form, "textYearDisplayed").Text);
                     Assert.Equal("Scenario Displayed: 1", Field<DevExpress.XtraEditors.LabelControl>(form, "textScenarioDisplayed").Text);
