@@ -85,6 +85,31 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
+        public void SurfaceDefectEditedAndDefectAddedAreSavedOnSave()
+        {
+            _db.Sql("DELETE FROM LUP_VOD_DEFECT; INSERT INTO LUP_VOD_DEFECT (DEFECT_ID, DESCRIP, HDM_TYPE, Asphalt) VALUES (1, 'Cracking', 'C', 'Y')");
+            // PMS > Customisation > Surface Defects: frmMainMenu opens the form through ActivateForm.
+            var form = (global::PMS.frmDefineDefects_2)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmDefineDefects_2));
+            try
+            {
+                var view = Field<GridView>(form, "gridView2");
+                view.FocusedRowHandle = HandleOf(view, "DEFECT_ID", 1);
+                view.SetRowCellValue(view.FocusedRowHandle, "DESCRIP", "Wide cracking");
+                Assert.True(view.UpdateCurrentRow());
+                view.AddNewRow();
+                view.SetRowCellValue(view.FocusedRowHandle, "DEFECT_ID", 2);
+                view.SetRowCellValue(view.FocusedRowHandle, "DESCRIP", "Potholes");
+                view.SetRowCellValue(view.FocusedRowHandle, "HDM_TYPE", "P");
+                Assert.True(view.UpdateCurrentRow());
+                Click(form, "button1_Click");
+            }
+            finally { form.Dispose(); }
+            var rows = _db.Rows("SELECT DEFECT_ID, DESCRIP, HDM_TYPE, Asphalt, Gravel FROM LUP_VOD_DEFECT ORDER BY DEFECT_ID").Rows;
+            Assert.Equal(new object[] { 1, "Wide cracking", "C", "Y", DBNull.Value }, rows[0].ItemArray);
+            Assert.Equal(new object[] { 2, "Potholes", "P", "N", "N" }, rows[1].ItemArray);
+        }
+
+        [Fact]
         public void SurfaceCalibrationListsEachSurfaceGroupAndSavesAnEditedFactorOnExit()
         {
             _db.Sql("DELETE FROM LUP_SUR_TYPES; INSERT INTO LUP_SUR_TYPES (SUR_CODE, DESCRIP, SUR_TYPE, DET_FACTOR1) VALUES ('A1', 'Asphalt', 2, 1.0), ('A2', 'Open graded', 2, 1.1), " +
