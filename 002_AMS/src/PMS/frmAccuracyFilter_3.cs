@@ -627,8 +627,7 @@ namespace PMS
 
         /// <summary>
         /// Each accuracy list has its own binding source over ACCURACY_INFO. The adapter maps
-        /// "Table" to QRA_DEFAULT_DATA, and that name must match the year list's
-        /// "QRA_DEFAULT_DATA.HDM_YR" display and value members.
+        /// "Table" to QRA_DEFAULT_DATA, the table the year list shows.
         /// </summary>
         private void InitializeComponent()
         {
@@ -785,14 +784,14 @@ namespace PMS
             this.label1.Size = new System.Drawing.Size(67, 17);
             this.label1.TabIndex = 127;
             this.label1.Text = "Select Year";
-            this.cboxSurveyYear.DataSource = this.dsAccuracyFilterHDMYears1;
-            this.cboxSurveyYear.DisplayMember = "QRA_DEFAULT_DATA.HDM_YR";
+            this.cboxSurveyYear.DataSource = this.dsAccuracyFilterHDMYears1.QRA_DEFAULT_DATA;
+            this.cboxSurveyYear.DisplayMember = "HDM_YR";
             this.cboxSurveyYear.FormattingEnabled = true;
             this.cboxSurveyYear.Location = new System.Drawing.Point(154, 54);
             this.cboxSurveyYear.Name = "cboxSurveyYear";
             this.cboxSurveyYear.Size = new System.Drawing.Size(123, 21);
             this.cboxSurveyYear.TabIndex = 128;
-            this.cboxSurveyYear.ValueMember = "QRA_DEFAULT_DATA.HDM_YR";
+            this.cboxSurveyYear.ValueMember = "HDM_YR";
             this.label2.Appearance.Font = new System.Drawing.Font("Tahoma", 10.25F);
             this.label2.Appearance.Options.UseFont = true;
             this.label2.Location = new System.Drawing.Point(49, 94);

@@ -106,6 +106,9 @@ namespace PMS
         {
             this.InitializeComponent();
             this.IconOptions.Icon = AMS.CommonResources.Application_Icon;
+            // Mono binds the year list only once the form is shown; it is bound here, as .NET binds it
+            // when it is added to the form, so that its first year can be selected before then.
+            cbFinYear.BindingContext = BindingContext;
             Initialise();
         }
         /// <summary>
@@ -163,7 +166,7 @@ namespace PMS
             rbAllRoads.Checked = true;
 
             // Newest archive first, so index 0 is the latest by DATE_TIME. The adapter maps the
-            // result to VALUATION2, which the combo's DisplayMember and ValueMember name.
+            // result to VALUATION2, the table the combo lists.
             this.oleDbDataAdapter1.SelectCommand.CommandText = "SELECT ARCHIVE_KEY, DATE_TIME FROM VALUE_ARCHIVE_LIST_INV ORDER BY DATE_TIME DESC";
             try
             {
@@ -1159,14 +1162,14 @@ namespace PMS
             // cbFinYear
             // 
             this.cbFinYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cbFinYear.DataSource = this.dsValueArchiveListInv1;
-            this.cbFinYear.DisplayMember = "VALUATION2.DATE_TIME";
+            this.cbFinYear.DataSource = this.dsValueArchiveListInv1.VALUATION2;
+            this.cbFinYear.DisplayMember = "DATE_TIME";
             this.cbFinYear.FormattingEnabled = true;
             this.cbFinYear.Location = new System.Drawing.Point(867, 93);
             this.cbFinYear.Name = "cbFinYear";
             this.cbFinYear.Size = new System.Drawing.Size(133, 21);
             this.cbFinYear.TabIndex = 142;
-            this.cbFinYear.ValueMember = "VALUATION2.ARCHIVE_KEY";
+            this.cbFinYear.ValueMember = "ARCHIVE_KEY";
             this.cbFinYear.SelectedIndexChanged += new System.EventHandler(this.cbFinYear_SelectedIndexChanged);
             // 
             // dsValueArchiveListInv1

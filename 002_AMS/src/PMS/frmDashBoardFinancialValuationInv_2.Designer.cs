@@ -719,14 +719,14 @@ namespace PMS {
             // cbFinYear
             // 
             this.cbFinYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cbFinYear.DataSource = this.dsFinInvYr1;
-            this.cbFinYear.DisplayMember = "VALUATION2.FIN_YEAR";
+            this.cbFinYear.DataSource = this.dsFinInvYr1.VALUATION2;
+            this.cbFinYear.DisplayMember = "FIN_YEAR";
             this.cbFinYear.FormattingEnabled = true;
             this.cbFinYear.Location = new System.Drawing.Point(867, 93);
             this.cbFinYear.Name = "cbFinYear";
             this.cbFinYear.Size = new System.Drawing.Size(133, 21);
             this.cbFinYear.TabIndex = 142;
-            this.cbFinYear.ValueMember = "VALUATION2.FIN_YEAR";
+            this.cbFinYear.ValueMember = "FIN_YEAR";
             this.cbFinYear.SelectedIndexChanged += new System.EventHandler(this.cbFinYear_SelectedIndexChanged);
             // 
             // dsFinInvYr1

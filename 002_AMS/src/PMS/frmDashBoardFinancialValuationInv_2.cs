@@ -17,6 +17,9 @@ namespace PMS
         {
             this.InitializeComponent();
             base.IconOptions.Icon = CommonResources.Application_Icon;
+            // Mono binds the year list only once the form is shown; it is bound here, as .NET binds it
+            // when it is added to the form, so that its first year can be selected before then.
+            this.cbFinYear.BindingContext = base.BindingContext;
             // Needs the connection and adapters created by InitializeComponent, so it must run
             // after it.
             this.Initialise();
@@ -417,7 +420,7 @@ namespace PMS
             this.oleDbDataAdapter1.SelectCommand.CommandText = this.oleDbDataAdapter1.SelectCommand.CommandText + " ORDER BY FIN_YEAR DESC";
             try
             {
-                // The combo reads "VALUATION2.FIN_YEAR", so this fill must keep the table name
+                // The combo lists the table VALUATION2, so this fill must keep the table name
                 // VALUATION2.
                 this.oleDbDataAdapter1.Fill(this.dsFinInvYr1, "VALUATION2");
                 // Selecting index 0 can raise SelectedIndexChanged, which runs a refresh for that

@@ -101,6 +101,9 @@ namespace PMS
 
 			//Set the icon
 			this.IconOptions.Icon = CommonResources.Application_Icon;
+            // Mono binds the year list only once the form is shown; it is bound here, as .NET binds it
+            // when it is added to the form, so that its first year can be selected before then.
+            cbFinYear.BindingContext = BindingContext;
 
             Initialise();
         }
@@ -1241,15 +1244,15 @@ namespace PMS
             // cbFinYear
             // 
             this.cbFinYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cbFinYear.DataSource = this.dsValueArchiveListDateTime1;
-            this.cbFinYear.DisplayMember = "VALUE_ARCHIVE_LIST.DATE_TIME";
+            this.cbFinYear.DataSource = this.dsValueArchiveListDateTime1.VALUE_ARCHIVE_LIST;
+            this.cbFinYear.DisplayMember = "DATE_TIME";
             this.cbFinYear.FormatString = "G";
             this.cbFinYear.FormattingEnabled = true;
             this.cbFinYear.Location = new System.Drawing.Point(867, 93);
             this.cbFinYear.Name = "cbFinYear";
             this.cbFinYear.Size = new System.Drawing.Size(149, 21);
             this.cbFinYear.TabIndex = 142;
-            this.cbFinYear.ValueMember = "VALUE_ARCHIVE_LIST.ARCHIVE_KEY";
+            this.cbFinYear.ValueMember = "ARCHIVE_KEY";
             // 
             // dsValueArchiveListDateTime1
             // 

@@ -105,6 +105,9 @@ namespace PMS
         {
             InitializeComponent();
             this.IconOptions.Icon = AMS.CommonResources.Application_Icon;
+            // Mono binds the year list only once the form is shown; it is bound here, as .NET binds it
+            // when it is added to the form, so that its first year can be selected before then.
+            cbFinYear.BindingContext = BindingContext;
             // Runs after InitializeComponent because it uses the connection, adapters and radio
             // buttons that the designer code creates.
             Initialise();
@@ -1190,14 +1193,14 @@ namespace PMS
             // cbFinYear
             // 
             this.cbFinYear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cbFinYear.DataSource = this.dsValFinYr1;
-            this.cbFinYear.DisplayMember = "VALUATION2.FIN_YEAR";
+            this.cbFinYear.DataSource = this.dsValFinYr1.VALUATION2;
+            this.cbFinYear.DisplayMember = "FIN_YEAR";
             this.cbFinYear.FormattingEnabled = true;
             this.cbFinYear.Location = new System.Drawing.Point(867, 93);
             this.cbFinYear.Name = "cbFinYear";
             this.cbFinYear.Size = new System.Drawing.Size(133, 21);
             this.cbFinYear.TabIndex = 142;
-            this.cbFinYear.ValueMember = "VALUATION2.FIN_YEAR";
+            this.cbFinYear.ValueMember = "FIN_YEAR";
             this.cbFinYear.SelectedIndexChanged += new System.EventHandler(this.cbFinYear_SelectedIndexChanged);
             // 
             // dsValFinYr1

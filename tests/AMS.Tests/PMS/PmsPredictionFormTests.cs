@@ -93,8 +93,9 @@ namespace AMS.Tests.PMS
             {
                 var form = new global::PMS.frmAccuracyFilter_3();
                 Open(form);
-                // The year is typed: under Mono the list does not show the years of its "table.column" member.
-                Field<System.Windows.Forms.ComboBox>(form, "cboxSurveyYear").Text = "2025";
+                // The survey year is picked from the list of predicted years.
+                var years = Field<System.Windows.Forms.ComboBox>(form, "cboxSurveyYear");
+                years.SelectedIndex = years.FindStringExact("2025");
                 Field<CheckEdit>(form, "cbRutting").Checked = true;
                 Field<System.Windows.Forms.ComboBox>(form, "cboxRuttingGreatLessT").SelectedItem = ">=";
                 Field<System.Windows.Forms.ComboBox>(form, "cboxRuttingAccuracy").SelectedValue = "30";

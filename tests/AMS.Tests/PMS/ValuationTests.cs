@@ -9,6 +9,7 @@ using System.Text.RegularExpressions;
 using AMS.Tests.Database;
 using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
+using static AMS.Tests.PMS.FormDriver;
 
 namespace AMS.Tests.PMS
 {
@@ -229,6 +230,44 @@ namespace AMS.Tests.PMS
                     Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
                 }
                 finally { form.Close(); }
+            }
+        }
+
+        [Fact]
+        public void ValuationDashboardsListTheYearsSectionsWithTotalsAndArchiveThem()
+        {
+            _db.Sql("DELETE FROM VALUATION2; DELETE FROM VALUATION2_INV; DELETE FROM VALUE_ARCHIVE_LIST; DELETE FROM VALUE_PAV_ARCHIVE; DELETE FROM VALUE_ARCHIVE_LIST_INV; DELETE FROM VALUE_INV_ARCHIVE;" +
+                    "INSERT INTO VALUATION2 (FIN_YEAR, STR_IDX, BLK_IDX, ROAD_NAME, LAYER_TYPE, REPLACEMENT_COST, WDV_AT_EOFY, ANNUAL_DEPRECIATION) VALUES " +
+                    "(2024, 301, 1, 'Val Road', 'SURFACE', 7000, 4000, 400), (2024, 301, 2, 'Val Road', 'SURFACE', 3000, 2000, 100), (2023, 301, 1, 'Val Road', 'SURFACE', 6000, 3000, 300);" +
+                    "INSERT INTO VALUATION2_INV (FIN_YEAR, STR_IDX, BLK_IDX, ITEM_IDX, ROAD_NAME, REPLACEMENT_COST, WDV_AT_EOFY, ANNUAL_DEPRECIATION) VALUES " +
+                    "(2024, 301, 1, 1, 'Val Road', 500, 250, 25), (2024, 301, 2, 2, 'Val Road', 700, 350, 35), (2023, 301, 1, 1, 'Val Road', 400, 300, 20)");
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            {
+                _db.Use();
+                // J29 and J30, PMS > Financial: each dashboard and its archive, opened through ActivateForm.
+                foreach (var (dashboard, archive, total) in new[] { (typeof(global::PMS.frmDashBoardFinancialValuation_2), typeof(global::PMS.frmDashBoardFinancialValuationPavArchive_2), 10000m),
+                                                                    (typeof(global::PMS.frmDashBoardFinancialValuationInv_2), typeof(global::PMS.frmDashBoardFinancialValuationInvArchive_2), 1200m) })
+                {
+                    foreach (var type in new[] { dashboard, archive })
+                    {
+                        var form = (System.Windows.Forms.Form)AMS.WinFormTools.ActivateForm(null, type);
+                        try
+                        {
+                            System.Windows.Forms.Application.DoEvents();
+                            // The dashboard opens on the latest year, the archive on its one archive.
+                            var years = Field<System.Windows.Forms.ComboBox>(form, "cbFinYear");
+                            Assert.Equal(type == dashboard ? "2024" : "1", Convert.ToString(type == dashboard ? years.Text : years.SelectedValue));
+                            Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvFinDash").RowCount);
+                            Assert.Equal(total, Convert.ToDecimal(Field<DevExpress.XtraEditors.TextEdit>(form, "txtRepCst").EditValue));
+                            if (type == dashboard)
+                            {
+                                dialogs.Answer("Please Enter Your Achive Comments", f => f.BeginInvoke((System.Windows.Forms.MethodInvoker)(() => Click(f, "btnOk_Click"))));
+                                Click(form, "btnArchiveValuationYear_Click");
+                            }
+                        }
+                        finally { form.Close(); }
+                    }
+                }
             }
         }
 
