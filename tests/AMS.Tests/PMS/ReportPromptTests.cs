@@ -1,38 +1,28 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
-using System.IO;
 using System.Reflection;
 using AMS.Tests.Database;
-using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
 
 namespace AMS.Tests.PMS
 {
     /// <summary>
-    /// A PMS database of its own (the two template scripts) on the SQL Server stand-in.
+    /// A PMS database of its own (the templates and the COMMON step, whose procedures the
+    /// prompts run) on the SQL Server stand-in.
     /// </summary>
     public class PromptDatabaseFixture
     {
         public const string Database = "PMS_ReportPromptTests";
 
-        public PromptDatabaseFixture()
-        {
-            PmsDatabaseTests.Sql("master", "IF DB_ID('" + Database + "') IS NOT NULL DROP DATABASE [" + Database + "]; CREATE DATABASE [" + Database + "]");
-            using (var zip = new ZipFile(new MemoryStream(AMS.Configuration.Configuration_Resources._Database_Scripts)))
-            using (var c = PmsDatabaseTests.Open(Database))
-                foreach (var file in new[] { "SQL/Template/PMS_CreateSchema.sql", "SQL/Template/PMS_LookupData.sql" })
-                    using (var reader = new StreamReader(zip.GetInputStream(zip.GetEntry(file))))
-                        foreach (var statement in PmsDatabaseFixture.Statements(reader.ReadToEnd()))
-                            new System.Data.SqlClient.SqlCommand(statement, c).ExecuteNonQuery();
-        }
+        public PromptDatabaseFixture() { new PmsDatabaseFixture(Database); }
 
         public OleDbConnection Connection() => new OleDbConnection("Provider=MSOLEDBSQL19;Server=" + PmsDatabaseTests.Server + ";Database=" + Database +
             ";User ID=sa;Password=" + PmsDatabaseTests.SaPassword() + ";Persist Security Info=True;TrustServerCertificate=True;Use Encryption for Data=False");
     }
 
     /// <summary>
-    /// The report prompts of J25 (Works Analysis) and J29 (pavement financial report), as the
+    /// The report prompts of J25 (Works Analysis) and J29 (pavement financial report, straight line valuation), as the
     /// report loader opens them with a closed connection and reads their answers.
     /// </summary>
     public class ReportPromptTests : IClassFixture<PromptDatabaseFixture>
@@ -74,6 +64,34 @@ namespace AMS.Tests.PMS
                 Click(prompt, "btnCancel_Click");
                 Assert.Equal("", prompt.Scenarios);
             }
+        }
+
+        [Fact]
+        public void StraightLineValuationPromptShowsTheSavedDateAndItsOkSavesTheDateChosen()
+        {
+            PmsDatabaseTests.Sql(PromptDatabaseFixture.Database, "DELETE FROM VAL_PAV_V4_PARAMS; INSERT INTO VAL_PAV_V4_PARAMS (LIFE_AC, VAL_DATE, TOP_SUR_ONLY) VALUES (20, '2024-06-30', 'N')");
+            using (var conn = _db.Connection())
+            using (var prompt = new global::PMS5.Reports.frmValuationStraightLintPrompt(conn))
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            {
+                // Shown as the report list shows it: its first showing binds the date (an error
+                // there is kept, not shown, so that it fails the test instead of looping).
+                var errors = new System.Collections.Generic.List<Exception>();
+                System.Threading.ThreadExceptionEventHandler keep = (s, e) => { errors.Add(e.Exception); prompt.Close(); };
+                System.Windows.Forms.Application.ThreadException += keep;
+                try { prompt.Show(); System.Windows.Forms.Application.DoEvents(); }
+                finally { System.Windows.Forms.Application.ThreadException -= keep; }
+                Assert.Empty(errors);
+                var date = (System.Windows.Forms.DateTimePicker)Field(prompt, "dteValuationDate");
+                Assert.Equal("30-Jun-2024", date.Text);
+                date.Value = new DateTime(2025, 6, 30);
+                ((DevExpress.XtraEditors.LookUpEdit)Field(prompt, "lupSubNetwork")).EditValue = "SUB_ALL";
+                Click(prompt, "btnOK_Click");
+                Assert.Empty(dialogs.Unexpected);
+                Assert.True(prompt.PromptSuccess1 && prompt.PromptSuccess2);
+            }
+            using (var c = PmsDatabaseTests.Open(PromptDatabaseFixture.Database))
+                Assert.Equal(new DateTime(2025, 6, 30), new System.Data.SqlClient.SqlCommand("SELECT VAL_DATE FROM VAL_PAV_V4_PARAMS", c).ExecuteScalar());
         }
 
         [Fact]

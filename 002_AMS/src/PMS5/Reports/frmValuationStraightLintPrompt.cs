@@ -1218,7 +1218,6 @@ namespace PMS5.Reports
 			// 
 			this.dteValuationDate.CustomFormat = "dd-MMM-yyyy";
 			this.dteValuationDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dsValPavV4Params1, "VAL_PAV_V4_PARAMS.VAL_DATE", true));
-			this.dteValuationDate.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dsValPavV4Params1, "VAL_PAV_V4_PARAMS.VAL_DATE", true));
 			this.dteValuationDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
 			this.dteValuationDate.Location = new System.Drawing.Point(422, 559);
 			this.dteValuationDate.Name = "dteValuationDate";
