@@ -234,6 +234,37 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
+        public void FinancialAnalysisListsTheYearsReportByItemAndItsSegments()
+        {
+            InsertNetwork();
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            {
+                _db.Use();
+                Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "C:", "temp"));
+                new AMS.Valuation.FinancialValuationRAVP(2024, 0, 1, false, true);
+                // J29, PMS > Financial > Financial Analysis: the latest year is focused and its
+                // report lists each item posted to, split by layer; an item expands to its segments.
+                var form = (System.Windows.Forms.Form)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmPavementFinancialAnalysis));
+                try
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal(2024, Convert.ToInt32(Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView_FinancialYear").GetFocusedRowCellValue("Year")));
+                    var basecourse = _db.Rows("SELECT AnnualDepreciationItem_ID, AnnualDepreciation2 FROM FinancialValuation WHERE FinancialYear = 2024 AND LayerType_ID = 21").Rows[0];
+                    var report = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView_Results");
+                    int row = Enumerable.Range(0, report.RowCount).Single(i => Equals(report.GetRowCellValue(i, "ReportItem_ID"), basecourse[0]));
+                    Assert.Equal(new[] { "ReportGroup", "ReportItem", "PavementSSRepl" }, new[] { "ReportGroup", "ReportItem", "PavementSSRepl" }.Where(c => report.Columns[c]?.Visible == true));
+                    Assert.Equal("Annual Depreciation", report.GetRowCellValue(row, "ReportGroup"));
+                    Assert.Equal(Convert.ToDecimal(basecourse[1]), Convert.ToDecimal(report.GetRowCellValue(row, "PavementSSRepl")), 2);
+                    report.SetMasterRowExpanded(row, true);
+                    var segments = (DevExpress.XtraGrid.Views.Grid.GridView)report.GetDetailView(row, 0);
+                    Assert.Equal(301m, Convert.ToDecimal(segments.GetRowCellValue(0, "Street_IDX")));
+                    Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+                }
+                finally { form.Close(); }
+            }
+        }
+
+        [Fact]
         public void ValuationDashboardsListTheYearsSectionsWithTotalsAndArchiveThem()
         {
             _db.Sql("DELETE FROM VALUATION2; DELETE FROM VALUATION2_INV; DELETE FROM VALUE_ARCHIVE_LIST; DELETE FROM VALUE_PAV_ARCHIVE; DELETE FROM VALUE_ARCHIVE_LIST_INV; DELETE FROM VALUE_INV_ARCHIVE;" +

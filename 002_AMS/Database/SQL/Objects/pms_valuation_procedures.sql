@@ -303,3 +303,84 @@ BEGIN
     EXEC POPULATE_FIN_REP_TABLE_ROAD @FIN_YEAR = @FIN_YEAR, @STR_IDX = NULL;
 END
 GO
+
+DROP VIEW IF EXISTS [dbo].[V_VALUATION_REPORT2_POSTING];
+
+-- What each valuation row posts to the report items (as CreateValuationReport2 sums them), one
+-- row per amount: the item group is that of the item column (the accounting change map's groups:
+-- 3 additions, 4 disposals, 5 annual depreciation, 6 revaluation, 7 accumulated depreciation).
+-- SourceTable 0 is FinancialValuation, 1 FinancialValuationStaging.
+CREATE VIEW [dbo].[V_VALUATION_REPORT2_POSTING] AS
+SELECT R.SourceTable, R.FinancialYear, R.Street_IDX, R.Block_IDX, R.FinancialLayerType_ID, R.SurfaceGroup_ID, P.ReportGroup_ID,
+       CASE P.N WHEN 1 THEN R.AdditionsItem_ID WHEN 2 THEN R.DisposalValueItem_ID WHEN 3 THEN R.AnnualDepreciationItem_ID
+                WHEN 4 THEN R.RevaluationItem_ID WHEN 5 THEN R.Revaluation2Item_ID ELSE R.AccumulatedDepreciationItem_ID END AS ReportItem_ID,
+       CASE P.N WHEN 1 THEN R.Additions2 WHEN 2 THEN R.DisposalValue2 WHEN 3 THEN R.AnnualDepreciation2
+                WHEN 4 THEN R.Revaluation2 WHEN 5 THEN R.Revaluation2_Part2 ELSE R.AccumulatedDepreciation2 END AS Amount
+  FROM (SELECT 0 AS SourceTable, FinancialYear, Street_IDX, Block_IDX, FinancialLayerType_ID, SurfaceGroup_ID, AdditionsItem_ID, Additions2,
+               DisposalValueItem_ID, DisposalValue2, AnnualDepreciationItem_ID, AnnualDepreciation2, RevaluationItem_ID, Revaluation2,
+               Revaluation2Item_ID, Revaluation2_Part2, AccumulatedDepreciationItem_ID, AccumulatedDepreciation2 FROM FinancialValuation
+        UNION ALL
+        SELECT 1, FinancialYear, Street_IDX, Block_IDX, FinancialLayerType_ID, SurfaceGroup_ID, AdditionsItem_ID, Additions2,
+               DisposalValueItem_ID, DisposalValue2, AnnualDepreciationItem_ID, AnnualDepreciation2, RevaluationItem_ID, Revaluation2,
+               Revaluation2Item_ID, Revaluation2_Part2, AccumulatedDepreciationItem_ID, AccumulatedDepreciation2 FROM FinancialValuationStaging) R
+ CROSS JOIN (SELECT 1 AS N, 3 AS ReportGroup_ID UNION ALL SELECT 2, 4 UNION ALL SELECT 3, 5 UNION ALL SELECT 4, 6 UNION ALL SELECT 5, 6 UNION ALL SELECT 6, 7) P;
+
+DROP PROCEDURE IF EXISTS [dbo].[ValuationReport2ValueFlat];
+
+-- Financial Analysis (frmPavementFinancialAnalysis): the year's report, one row per item posted to,
+-- its amounts split into the columns the form shows: surface by surface group (spray seal 1,
+-- asphalt 2), pavement by its segment's surface group, earthworks, and their total (other
+-- surfaces left out). Group and item are named by ValuationReport2Item where it holds the item.
+CREATE PROCEDURE [dbo].[ValuationReport2ValueFlat] @FinancialYear INT, @SourceTable INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT V.FinancialYear AS FinancialYear, V.ReportGroup_ID AS ReportGroup_ID,
+           CASE V.ReportGroup_ID WHEN 3 THEN 'Additions' WHEN 4 THEN 'Disposals' WHEN 5 THEN 'Annual Depreciation'
+                                 WHEN 6 THEN 'Revaluation' ELSE 'Accumulated Depreciation' END AS ReportGroup,
+           V.ReportItem_ID AS ReportItem_ID, ISNULL(MAX(I.DESCRIPTION), 'Item ' + CAST(V.ReportItem_ID AS VARCHAR(10))) AS ReportItem,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 12 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS SurfaceAspRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 11 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS SurfaceSSRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 21 AND V.SurfaceGroup_ID = 2 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS PavementAspRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 21 AND ISNULL(V.SurfaceGroup_ID, 0) <> 2 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS PavementSSRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 31 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS EarthworksRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID IN (11, 12, 21, 31) THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS TotalRepl
+      FROM V_VALUATION_REPORT2_POSTING V
+      LEFT JOIN ValuationReport2Item I ON I.ID = V.ReportItem_ID AND I.ITEMGROUP_ID = V.ReportGroup_ID
+     WHERE V.SourceTable = @SourceTable AND V.FinancialYear = @FinancialYear
+       AND V.ReportItem_ID IS NOT NULL AND V.ReportItem_ID <> 0 AND V.Amount IS NOT NULL
+     GROUP BY V.FinancialYear, V.ReportGroup_ID, V.ReportItem_ID
+     ORDER BY V.ReportGroup_ID, V.ReportItem_ID;
+END
+GO
+
+DROP PROCEDURE IF EXISTS [dbo].[ValuationReport2ValueFlatDetail];
+
+-- An item of that report expanded: its segments with their amounts in the same columns, other
+-- surfaces and the total with them, and the segment's surface group, in the order and types the
+-- form reads them by position (no column null).
+CREATE PROCEDURE [dbo].[ValuationReport2ValueFlatDetail] @FinancialYear INT, @SourceTable INT, @ReportGroup_ID INT, @ReportItem_ID INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT V.FinancialYear AS FinancialYear, V.ReportItem_ID AS ReportItem_ID, V.Street_IDX AS Street_IDX, V.Block_IDX AS Block_IDX, ISNULL(MAX(R.STR_NAME), '') AS StreetName,
+           ISNULL(MAX(B.BLK_FRM_STR), '') + ' - ' + ISNULL(MAX(B.BLK_TO_STR), '') AS Segment,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 12 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS SurfaceAspRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 11 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS SurfaceSSRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 21 AND V.SurfaceGroup_ID = 2 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS PavementAspRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 21 AND ISNULL(V.SurfaceGroup_ID, 0) <> 2 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS PavementSSRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 31 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS EarthworksRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 99 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS OtherRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID IN (11, 12, 21, 31) THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS TotalRepl,
+           CAST(SUM(V.Amount) AS DECIMAL(19,2)) AS TotalReplWithOther,
+           ISNULL(MAX(V.SurfaceGroup_ID), 0) AS SurfaceGroup_ID,
+           CASE ISNULL(MAX(V.SurfaceGroup_ID), 0) WHEN 1 THEN 'Spray seal' WHEN 2 THEN 'Asphalt' ELSE 'Other' END AS SurfaceGroup
+      FROM V_VALUATION_REPORT2_POSTING V
+      LEFT JOIN ROAD R ON R.STR_IDX = V.Street_IDX
+      LEFT JOIN BLOCK B ON B.STR_IDX = V.Street_IDX AND B.BLK_IDX = V.Block_IDX
+     WHERE V.SourceTable = @SourceTable AND V.FinancialYear = @FinancialYear AND V.ReportGroup_ID = @ReportGroup_ID
+       AND V.ReportItem_ID = @ReportItem_ID AND V.Amount IS NOT NULL
+     GROUP BY V.FinancialYear, V.ReportItem_ID, V.Street_IDX, V.Block_IDX
+     ORDER BY V.Street_IDX, V.Block_IDX;
+END
+GO

@@ -180,7 +180,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 try { l = ListBindingHelper.GetList(dataSource, dataMember ?? ""); }
                 catch (ArgumentException) when (dataSource is DataSet) { l = null; }
                 list = l as IList ?? (l is IListSource ls ? ls.GetList() : l is IEnumerable e ? e.Cast<object>().ToList() : null);
-                props = list != null ? ListBindingHelper.GetListItemProperties(list) : new PropertyDescriptorCollection(null);
+                // the rows of a plain enumerable (a data reader's records) are described by the
+                // first row itself, as .NET's ListBindingHelper describes an untyped list (Mono's
+                // gives the record type's own properties)
+                props = list == null ? new PropertyDescriptorCollection(null)
+                      : !(l is IList) && !(l is IListSource) && list.Count > 0 ? TypeDescriptor.GetProperties(list[0])
+                      : ListBindingHelper.GetListItemProperties(list);
             }
             else props = new PropertyDescriptorCollection(null);
             if (list is IBindingList bl) bl.ListChanged += OnListChanged;
