@@ -2419,7 +2419,10 @@ namespace PMS
             }
             try
             {
-                LoadChildTables();
+                // Mono's currency manager reports a position change when an empty list is reset,
+                // where .NET's reports none: with no section there is nothing to load.
+                if (((BindingManagerBase)sender).Count > 0)
+                    LoadChildTables();
             }
             catch (Exception Exc)
             {

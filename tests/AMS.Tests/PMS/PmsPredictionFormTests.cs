@@ -10,7 +10,7 @@ namespace AMS.Tests.PMS
 {
     /// <summary>
     /// The prediction screens: a segment's predictions (J22, opened from the section data screen
-    /// through WinFormTools.ActivateForm and ShowSegment) and the network predictions analysis
+    /// through WinFormTools.ActivateForm and ShowSegment, and View Predictions) and the network predictions analysis
     /// (J27, PMS > Modules > Predictions), on predictions put in the PMS database.
     /// </summary>
     [Collection("PMS forms")]
@@ -50,6 +50,21 @@ namespace AMS.Tests.PMS
                 Assert.Equal(3.5m, Convert.ToDecimal(view.GetRowCellValue(1, "ROUGH")));
             }
             finally { form.Close(); form.Dispose(); }
+
+            // View Predictions (PMS > Modules): a road without sections is reported as such, and
+            // no section's predictions are looked for.
+            _db.Sql("DELETE FROM BLOCK WHERE STR_IDX = 770; DELETE FROM ROAD WHERE STR_IDX = 770; INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (770, 'Empty Road')");
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            {
+                var viewer = (System.Windows.Forms.Form)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmViewPredictions_2));
+                try
+                {
+                    Field<TextEdit>(viewer, "tbRoadNumber").Text = "770";
+                    Click(viewer, "btnQueryMain_Click");
+                    Assert.Equal(new[] { "No records were found for this query." }, dialogs.Unexpected.Select(m => m.Split(new[] { " OK " }, StringSplitOptions.None)[1].Split('[')[0].Trim()));
+                }
+                finally { viewer.Close(); }
+            }
         }
 
         [Fact]
