@@ -765,6 +765,12 @@ sealed class Session
                 Exec($"CREATE FUNCTION {Translator.Ident(fname)}({string.Join(", ", args.Select(a => a.Type))}) RETURNS {Translator.PgType(srt.DataType, false)} LANGUAGE sql STABLE AS $fn$ SELECT {body} $fn$");
                 return;
             }
+            case DropViewStatement dv:
+                // SQL Server drops a view other views select from (they fail until made again);
+                // PostgreSQL refuses unless they go with it, so they are dropped with it (a script
+                // re-creating the views in order makes them again).
+                foreach (var o in dv.Objects) Exec($"DROP VIEW {(dv.IsIfExists ? "IF EXISTS " : "")}{Translator.Ident(o.BaseIdentifier.Value)} CASCADE");
+                return;
             case DropProcedureStatement dp:
                 foreach (var o in dp.Objects)
                 {

@@ -3,6 +3,9 @@ using AMS.DAL;
 using AMS;
 using System.Windows.Forms;
 
+// The program's file version, which SystemConfiguration.ApplicationVersion reads from the executable.
+[assembly: System.Reflection.AssemblyFileVersion(AMS.CommonStrings.Version)]
+
 namespace AMS
 {
     //LORRANIX Branding

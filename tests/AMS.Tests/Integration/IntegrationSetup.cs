@@ -36,7 +36,7 @@ namespace AMS.Tests.Integration
                             scripts[entry.Name] = reader.ReadToEnd();
             PmsDatabaseTests.Sql("master", "IF DB_ID('" + PmsDatabase + "') IS NOT NULL DROP DATABASE [" + PmsDatabase + "]; CREATE DATABASE [" + PmsDatabase + "]");
             using (var c = PmsDatabaseTests.Open(PmsDatabase))
-                foreach (var file in new[] { "SQL/Template/PMS_CreateSchema.sql", "SQL/Template/PMS_LookupData.sql", "SQL/Objects/pms_views.sql", "SQL/Objects/pms_procedures.sql" })
+                foreach (var file in new[] { "SQL/Template/PMS_CreateSchema.sql", "SQL/Template/PMS_LookupData.sql", "SQL/objects/pms_views.sql", "SQL/objects/pms_procedures.sql" })
                     foreach (var statement in PmsDatabaseFixture.Statements(scripts[file]))
                         new SqlCommand(statement, c).ExecuteNonQuery();
 

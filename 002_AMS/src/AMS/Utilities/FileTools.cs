@@ -63,7 +63,7 @@ namespace AMS.Utilities
 
         /// <summary>
         /// The parts are joined with no separator, so WorkingDirectory must already end with one.
-        /// For example, "C:\Work\" gives "C:\Work\SQL\setup" followed directly by the upgrade part
+        /// For example, "C:\Work\" gives "C:\Work\SQL\Setup" followed directly by the upgrade part
         /// of the version.
         /// </summary>
         private static string SQLDirectory
@@ -72,7 +72,7 @@ namespace AMS.Utilities
             {
                 return string.Format("{0}{1}{2}",
                     SystemConfiguration.WorkingDirectory,
-                    @"SQL\setup",
+                    @"SQL\Setup",
                     SystemConfiguration.ApplicationVersion.Upgrade);
             }
         }

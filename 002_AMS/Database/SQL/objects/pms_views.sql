@@ -75,7 +75,7 @@ SELECT CASE WHEN EXISTS (SELECT 1 FROM PREDICTIONS P WHERE P.STR_IDX = B.STR_IDX
 
 DROP FUNCTION IF EXISTS [dbo].[F_MODELLED_OR_NOT_SUBNET];
 -- The same over one user's sub-network.
-CREATE FUNCTION [dbo].[F_MODELLED_OR_NOT_SUBNET] (@SystemUser_ID INT)
+CREATE FUNCTION dbo.F_MODELLED_OR_NOT_SUBNET (@SystemUser_ID INT)
 RETURNS TABLE
 AS
 RETURN (
@@ -91,7 +91,7 @@ GO
 DROP FUNCTION IF EXISTS [dbo].[GetEffectiveYear];
 -- The year a survey date counts for (CompositeIndexCalculator's survey year): the calendar year,
 -- or with SITE_DATA's YEAR_TYPE F the financial year, which ends in June.
-CREATE FUNCTION [dbo].[GetEffectiveYear] (@Date DATETIME)
+CREATE FUNCTION dbo.GetEffectiveYear (@Date DATETIME)
 RETURNS INT
 AS
 BEGIN

@@ -1,12 +1,13 @@
 -- PMS database: stored procedures the program calls by name (PMSDataConnector.ExecSQLProc, SqlClient
 -- procedure commands, EXEC text) and the SQLMACRO tasks. Worked out from each caller: its parameters
 -- (passed in order), what it reads back afterwards and what the form tells the user.
--- Re-created by the COMMON migration step: each procedure ends on a line holding only GO.
+-- Re-created by the COMMON migration step: each procedure ends on a line holding only GO and is
+-- named in its CREATE line without brackets (dbo.NAME), as the Migrator reads a statement's start.
 
 DROP PROCEDURE IF EXISTS [dbo].[DEL_BLOCK];
 
 -- Administration > PMS Tools > Tools, "delete segment": the segment and everything recorded against it.
-CREATE PROCEDURE [dbo].[DEL_BLOCK] @road NUMERIC(11,5), @segment NUMERIC(8,4)
+CREATE PROCEDURE dbo.DEL_BLOCK @road NUMERIC(11,5), @segment NUMERIC(8,4)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -49,7 +50,7 @@ GO
 DROP PROCEDURE IF EXISTS [dbo].[DEL_ROAD];
 
 -- "delete road": every segment of the road, then the road.
-CREATE PROCEDURE [dbo].[DEL_ROAD] @road NUMERIC(11,5)
+CREATE PROCEDURE dbo.DEL_ROAD @road NUMERIC(11,5)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -93,7 +94,7 @@ GO
 DROP PROCEDURE IF EXISTS [dbo].[CHNG_BLOCK];
 
 -- "renumber segment": road, current segment number, new segment number.
-CREATE PROCEDURE [dbo].[CHNG_BLOCK] @road NUMERIC(11,5), @segment NUMERIC(8,4), @new_segment NUMERIC(8,4)
+CREATE PROCEDURE dbo.CHNG_BLOCK @road NUMERIC(11,5), @segment NUMERIC(8,4), @new_segment NUMERIC(8,4)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -146,7 +147,7 @@ GO
 DROP PROCEDURE IF EXISTS [dbo].[CHNG_ROAD];
 
 -- "renumber road": current road number, new road number; the segments follow.
-CREATE PROCEDURE [dbo].[CHNG_ROAD] @road NUMERIC(11,5), @new_road NUMERIC(11,5)
+CREATE PROCEDURE dbo.CHNG_ROAD @road NUMERIC(11,5), @new_road NUMERIC(11,5)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -201,7 +202,7 @@ GO
 DROP PROCEDURE IF EXISTS [dbo].[CHNG_ROAD_BLOCK];
 
 -- "move segment to another road": road, segment, new road (the segment keeps its number).
-CREATE PROCEDURE [dbo].[CHNG_ROAD_BLOCK] @road NUMERIC(11,5), @segment NUMERIC(8,4), @new_road NUMERIC(11,5)
+CREATE PROCEDURE dbo.CHNG_ROAD_BLOCK @road NUMERIC(11,5), @segment NUMERIC(8,4), @new_road NUMERIC(11,5)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -255,7 +256,7 @@ DROP PROCEDURE IF EXISTS [dbo].[REVERSE_BLOCK];
 
 -- "reverse segment": the start and end descriptions and codes change places, and the inventory
 -- chainages are mirrored within the segment.
-CREATE PROCEDURE [dbo].[REVERSE_BLOCK] @road NUMERIC(11,5), @segment NUMERIC(8,4)
+CREATE PROCEDURE dbo.REVERSE_BLOCK @road NUMERIC(11,5), @segment NUMERIC(8,4)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -273,7 +274,7 @@ GO
 DROP PROCEDURE IF EXISTS [dbo].[REVERSE_ROAD];
 
 -- "reverse road": every segment of the road reversed.
-CREATE PROCEDURE [dbo].[REVERSE_ROAD] @road NUMERIC(11,5)
+CREATE PROCEDURE dbo.REVERSE_ROAD @road NUMERIC(11,5)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -295,7 +296,7 @@ DROP PROCEDURE IF EXISTS [dbo].[COPY_BLOCK];
 
 -- "copy segment": source road and segment, target road and segment; the segment row and its own
 -- data are copied, inventory included.
-CREATE PROCEDURE [dbo].[COPY_BLOCK] @road NUMERIC(11,5), @segment NUMERIC(8,4), @new_road NUMERIC(11,5), @new_segment NUMERIC(8,4)
+CREATE PROCEDURE dbo.COPY_BLOCK @road NUMERIC(11,5), @segment NUMERIC(8,4), @new_road NUMERIC(11,5), @new_segment NUMERIC(8,4)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -367,7 +368,7 @@ DROP PROCEDURE IF EXISTS [dbo].[SPLIT_BLOCK];
 -- the description names the cut on both sides. The segment's own data is copied to the new one
 -- (both parts share their history); with @MoveInventory = 1 the inventory that lies in the new
 -- part moves to it.
-CREATE PROCEDURE [dbo].[SPLIT_BLOCK] @current_road NUMERIC(11,5), @current_segment NUMERIC(8,4), @chainage FLOAT,
+CREATE PROCEDURE dbo.SPLIT_BLOCK @current_road NUMERIC(11,5), @current_segment NUMERIC(8,4), @chainage FLOAT,
     @description VARCHAR(255), @new_road NUMERIC(11,5), @new_segment NUMERIC(8,4), @first_or_second_section INT, @MoveInventory INT = 1
 AS
 BEGIN
@@ -465,7 +466,7 @@ END
 GO
 -- ------------------------------------------------------------------ pavement financial valuation
 DROP PROCEDURE IF EXISTS [dbo].[VALIDATE_FIN_DATA_PAV];
-CREATE PROCEDURE [dbo].[VALIDATE_FIN_DATA_PAV] @FIN_YEAR INT
+CREATE PROCEDURE dbo.VALIDATE_FIN_DATA_PAV @FIN_YEAR INT
 AS
 BEGIN
     -- PMS > Financial > Pavement, "calculate and lock": the log is emptied and one row written per
@@ -493,7 +494,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[VALIDATE_FinancialValuation];
-CREATE PROCEDURE [dbo].[VALIDATE_FinancialValuation] @FIN_YEAR INT
+CREATE PROCEDURE dbo.VALIDATE_FinancialValuation @FIN_YEAR INT
 AS
 BEGIN
     -- Run after VALIDATE_FIN_DATA_PAV: adds the faults of the year itself to the same log.
@@ -506,7 +507,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[VALUATION2INSERT];
-CREATE PROCEDURE [dbo].[VALUATION2INSERT] @FIN_YEAR INT
+CREATE PROCEDURE dbo.VALUATION2INSERT @FIN_YEAR INT
 AS
 BEGIN
     -- Values every segment's pavement for the year: the surface (latest treatment with a surface
@@ -567,7 +568,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[FINANCE_SUBNETWORK_PAV];
-CREATE PROCEDURE [dbo].[FINANCE_SUBNETWORK_PAV] @FIN_YEAR INT
+CREATE PROCEDURE dbo.FINANCE_SUBNETWORK_PAV @FIN_YEAR INT
 AS
 BEGIN
     -- "Regenerate sub-network": the year's pavement sub-network becomes every segment of the network.
@@ -580,7 +581,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[FINANCE_SUBNETWORK_PAV_EXIST];
-CREATE PROCEDURE [dbo].[FINANCE_SUBNETWORK_PAV_EXIST] @FIN_YEAR INT
+CREATE PROCEDURE dbo.FINANCE_SUBNETWORK_PAV_EXIST @FIN_YEAR INT
 AS
 BEGIN
     -- The year before has a sub-network: the year takes the same segments (those that still exist).
@@ -597,7 +598,7 @@ GO
 
 -- ------------------------------------------------------------------ inventory financial valuation
 DROP PROCEDURE IF EXISTS [dbo].[VALIDATE_FIN_DATA_INV];
-CREATE PROCEDURE [dbo].[VALIDATE_FIN_DATA_INV] @FIN_YEAR INT
+CREATE PROCEDURE dbo.VALIDATE_FIN_DATA_INV @FIN_YEAR INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -611,7 +612,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[VALUATION2INSERT_INV];
-CREATE PROCEDURE [dbo].[VALUATION2INSERT_INV] @FIN_YEAR INT
+CREATE PROCEDURE dbo.VALUATION2INSERT_INV @FIN_YEAR INT
 AS
 BEGIN
     -- Values each inventory item of the selected (CHECKED = 'Y') item types in service at the end of
@@ -651,7 +652,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[FINANCE_SUBNETWORK_INV];
-CREATE PROCEDURE [dbo].[FINANCE_SUBNETWORK_INV] @FIN_YEAR INT
+CREATE PROCEDURE dbo.FINANCE_SUBNETWORK_INV @FIN_YEAR INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -661,7 +662,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[FINANCE_SUBNETWORK_INV_EXIST];
-CREATE PROCEDURE [dbo].[FINANCE_SUBNETWORK_INV_EXIST] @FIN_YEAR INT
+CREATE PROCEDURE dbo.FINANCE_SUBNETWORK_INV_EXIST @FIN_YEAR INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -673,7 +674,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[PRODUCE_INVENTORY_PREDICTIONS];
-CREATE PROCEDURE [dbo].[PRODUCE_INVENTORY_PREDICTIONS]
+CREATE PROCEDURE dbo.PRODUCE_INVENTORY_PREDICTIONS
 AS
 BEGIN
     -- After an inventory valuation: each valued item's remaining life and health for the latest
@@ -696,7 +697,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[REFRESH_DISPOSAL_DATE];
-CREATE PROCEDURE [dbo].[REFRESH_DISPOSAL_DATE]
+CREATE PROCEDURE dbo.REFRESH_DISPOSAL_DATE
 AS
 BEGIN
     -- A treatment is disposed of on the date the next treatment of the same segment is laid.
@@ -708,7 +709,7 @@ GO
 
 -- ------------------------------------------------------------------ dashboards (per user lists)
 DROP PROCEDURE IF EXISTS [dbo].[POPULATE_ROAD_SORTER];
-CREATE PROCEDURE [dbo].[POPULATE_ROAD_SORTER] @YEAR INT, @SCENARIO INT, @USER_ID INT
+CREATE PROCEDURE dbo.POPULATE_ROAD_SORTER @YEAR INT, @SCENARIO INT, @USER_ID INT
 AS
 BEGIN
     -- PMS dashboard road summary: one row per segment of the network, kept under the user's ID
@@ -735,7 +736,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[POPULATE_INVENTORY_SORTER];
-CREATE PROCEDURE [dbo].[POPULATE_INVENTORY_SORTER] @YEAR INT, @USER_ID INT
+CREATE PROCEDURE dbo.POPULATE_INVENTORY_SORTER @YEAR INT, @USER_ID INT
 AS
 BEGIN
     -- PMS dashboard inventory summary: the inventory of the network still in service in the year,
@@ -762,7 +763,7 @@ GO
 
 -- ------------------------------------------------------------------ sub-networks (SQLMACRO, MACRO_TYPE 'A', names SUB...)
 DROP PROCEDURE IF EXISTS [dbo].[SUB_ALL];
-CREATE PROCEDURE [dbo].[SUB_ALL] @SystemUser_ID INT
+CREATE PROCEDURE dbo.SUB_ALL @SystemUser_ID INT
 AS
 BEGIN
     -- The user's sub-network becomes the whole network. USERAWARE: ExecSQLProcExtraParams passes
@@ -774,7 +775,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[ModellingExecuteProcedure];
-CREATE PROCEDURE [dbo].[ModellingExecuteProcedure] @ProcedureName VARCHAR(128), @CurrentUser_ID INT, @Scenario INT = 0, @ProcessOrder INT = 1, @Year INT = NULL
+CREATE PROCEDURE dbo.ModellingExecuteProcedure @ProcedureName VARCHAR(128), @CurrentUser_ID INT, @Scenario INT = 0, @ProcessOrder INT = 1, @Year INT = NULL
 AS
 BEGIN
     -- Modelling > Subnetwork: runs the chosen sub-network macro for the user.
@@ -790,7 +791,7 @@ GO
 
 -- ------------------------------------------------------------------ integration: asset id changes (frmSegmentSplitAnalysis)
 DROP PROCEDURE IF EXISTS [dbo].[Integration_AssetIDChangeProcess];
-CREATE PROCEDURE [dbo].[Integration_AssetIDChangeProcess]
+CREATE PROCEDURE dbo.Integration_AssetIDChangeProcess
 AS
 BEGIN
     -- Checks each change that is not yet processed against the segments: the segment named by road
@@ -818,7 +819,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[Integration_AssetIDChangeSubmit];
-CREATE PROCEDURE [dbo].[Integration_AssetIDChangeSubmit]
+CREATE PROCEDURE dbo.Integration_AssetIDChangeSubmit
 AS
 BEGIN
     -- Applies the changes that can be processed: the segment takes the new asset id.
@@ -833,7 +834,7 @@ GO
 
 -- ------------------------------------------------------------------ integration: segment split input (frmSegmentSplitAnalysis)
 DROP PROCEDURE IF EXISTS [dbo].[Integration_SegmentSplitInputProcess];
-CREATE PROCEDURE [dbo].[Integration_SegmentSplitInputProcess]
+CREATE PROCEDURE dbo.Integration_SegmentSplitInputProcess
 AS
 BEGIN
     -- Analyses the imported split rows (a PMS segment FromAssetID split into the source segments
@@ -872,7 +873,7 @@ GO
 
 -- ------------------------------------------------------------------ valuation archives (frmFinancialYearArchivePrompt_2)
 DROP PROCEDURE IF EXISTS [dbo].[VALUE_PAV_ARCHIVE_PROCESS];
-CREATE PROCEDURE [dbo].[VALUE_PAV_ARCHIVE_PROCESS] @FIN_YEAR INT, @COMMENT VARCHAR(4000)
+CREATE PROCEDURE dbo.VALUE_PAV_ARCHIVE_PROCESS @FIN_YEAR INT, @COMMENT VARCHAR(4000)
 AS
 BEGIN
     -- A copy of the year's pavement valuation under a new archive key, listed with the time and
@@ -887,7 +888,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[VALUE_INV_ARCHIVE_PROCESS];
-CREATE PROCEDURE [dbo].[VALUE_INV_ARCHIVE_PROCESS] @FIN_YEAR INT, @COMMENT VARCHAR(4000)
+CREATE PROCEDURE dbo.VALUE_INV_ARCHIVE_PROCESS @FIN_YEAR INT, @COMMENT VARCHAR(4000)
 AS
 BEGIN
     -- The same for the year's inventory valuation.
@@ -908,7 +909,7 @@ GO
 -- ModellingCommitChanges and closes the batch with ModellingFinalise. ProcessCache reads every result
 -- set by position and unboxes numbers by type, so the order and types below are those it reads.
 DROP PROCEDURE IF EXISTS [dbo].[ModellingInitialise];
-CREATE PROCEDURE [dbo].[ModellingInitialise] @UserId INT, @Scenario INT, @ModellingYear INT, @ModellingType INT, @BatchSize INT
+CREATE PROCEDURE dbo.ModellingInitialise @UserId INT, @Scenario INT, @ModellingYear INT, @ModellingType INT, @BatchSize INT
 AS
 BEGIN
     -- Opens a request for the user's sub-network: its segments are numbered into batches of
@@ -991,7 +992,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[ModellingRetrieveSegmentData];
-CREATE PROCEDURE [dbo].[ModellingRetrieveSegmentData] @ModellingRequest_ID INT, @BatchNumber INT, @Scenario INT
+CREATE PROCEDURE dbo.ModellingRetrieveSegmentData @ModellingRequest_ID INT, @BatchNumber INT, @Scenario INT
 AS
 BEGIN
     -- The records of the batch's segments that ModellingRetrieveData and
@@ -1097,7 +1098,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[ModellingRetrieveData];
-CREATE PROCEDURE [dbo].[ModellingRetrieveData] @ModellingRequest_ID INT, @BatchNumber INT
+CREATE PROCEDURE dbo.ModellingRetrieveData @ModellingRequest_ID INT, @BatchNumber INT
 AS
 BEGIN
     -- Initialisation: opens the batch and returns its id, the batch's segments (for the request's
@@ -1124,7 +1125,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[ModellingRetrieveDataForScenario];
-CREATE PROCEDURE [dbo].[ModellingRetrieveDataForScenario] @ModellingRequest_ID INT, @BatchNumber INT, @ModellingYear INT, @ProcessOrder INT,
+CREATE PROCEDURE dbo.ModellingRetrieveDataForScenario @ModellingRequest_ID INT, @BatchNumber INT, @ModellingYear INT, @ProcessOrder INT,
     @SubnetworkProcedure VARCHAR(128), @RulebaseProcedure VARCHAR(128), @SelectionMethod INT, @SelectionParameter INT
 AS
 BEGIN
@@ -1169,7 +1170,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[ModellingCommitChanges];
-CREATE PROCEDURE [dbo].[ModellingCommitChanges] @ModellingBatch_ID INT, @DeleteTemporary INT
+CREATE PROCEDURE dbo.ModellingCommitChanges @ModellingBatch_ID INT, @DeleteTemporary INT
 AS
 BEGIN
     -- Applies the predictions the batch uploaded: each replaces the segment's prediction for that
@@ -1205,7 +1206,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[ModellingFinalise];
-CREATE PROCEDURE [dbo].[ModellingFinalise] @Modelling_ID INT, @CompletionCode INT
+CREATE PROCEDURE dbo.ModellingFinalise @Modelling_ID INT, @CompletionCode INT
 AS
 BEGIN
     -- Closes the request with its completion code (ModellingStatus: 1 completed, 2 failed). A
@@ -1242,7 +1243,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[AAS27_METHOD1];
-CREATE PROCEDURE [dbo].[AAS27_METHOD1] @VAL_DATE VARCHAR(20), @COMP_DATE VARCHAR(20)
+CREATE PROCEDURE dbo.AAS27_METHOD1 @VAL_DATE VARCHAR(20), @COMP_DATE VARCHAR(20)
 AS
 BEGIN
     -- Report prompt "AAS27_METHOD1" (after its sub-network macro): values the pavement of each
@@ -1293,7 +1294,7 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS [dbo].[AAS27_PAV_ST_LINE_V4];
-CREATE PROCEDURE [dbo].[AAS27_PAV_ST_LINE_V4]
+CREATE PROCEDURE dbo.AAS27_PAV_ST_LINE_V4
 AS
 BEGIN
     -- Report prompt "straight line valuation" (after its sub-network macro): values the pavement of

@@ -1,7 +1,8 @@
 -- PMS database: the procedures of the pavement valuation (FinancialValuationBase and
 -- FinancialValuationRAVP, the financial dashboard and the financial reports), worked out from their
 -- callers: the parameters they pass, the tables they read back afterwards and what they do with them.
--- Re-created by the COMMON migration step: each procedure ends on a line holding only GO.
+-- Re-created by the COMMON migration step: each procedure ends on a line holding only GO and is
+-- named in its CREATE line without brackets (dbo.NAME), as the Migrator reads a statement's start.
 
 DROP VIEW IF EXISTS [dbo].[V_ASSET_FINANCIAL_VALUATION_SOURCE];
 
@@ -43,7 +44,7 @@ DROP PROCEDURE IF EXISTS [dbo].[AssetFinancialValuationInitialise];
 -- FinancialValuation made anew from the network, before the valuation reads and values them.
 -- A surface whose material code differs from last year's surface of the segment has a surface
 -- type change; a segment whose stereotype differs from last year's has a hierarchy change.
-CREATE PROCEDURE [dbo].[AssetFinancialValuationInitialise] @FinancialYear INT
+CREATE PROCEDURE dbo.AssetFinancialValuationInitialise @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -79,7 +80,7 @@ DROP PROCEDURE IF EXISTS [dbo].[AssetFinancialValuationInitialiseStaging];
 
 -- Data source 1: the same rows in FinancialValuationStaging, where a trial valuation runs
 -- without touching the year's valuation; the changes compare with last year's staging rows.
-CREATE PROCEDURE [dbo].[AssetFinancialValuationInitialiseStaging] @FinancialYear INT
+CREATE PROCEDURE dbo.AssetFinancialValuationInitialiseStaging @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -115,7 +116,7 @@ DROP PROCEDURE IF EXISTS [dbo].[AssetFinancialValuationInitialiseSubnetwork];
 
 -- Data source 2 (PopulateSubnetwork has put the segment in SUB_NETWORK for the user): the staging
 -- rows of the year for the user's sub-network segments only.
-CREATE PROCEDURE [dbo].[AssetFinancialValuationInitialiseSubnetwork] @FinancialYear INT, @CurrentUser_ID INT
+CREATE PROCEDURE dbo.AssetFinancialValuationInitialiseSubnetwork @FinancialYear INT, @CurrentUser_ID INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -134,7 +135,7 @@ DROP PROCEDURE IF EXISTS [dbo].[CreateValuationReport2];
 -- item that the rows are posted to (their *Item_ID columns; 0 is none), holding the sum of that figure:
 -- annual depreciation, accumulated depreciation, additions, revaluation, the second revaluation
 -- and disposals.
-CREATE PROCEDURE [dbo].[CreateValuationReport2] @FinancialYear INT
+CREATE PROCEDURE dbo.CreateValuationReport2 @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -160,7 +161,7 @@ GO
 DROP PROCEDURE IF EXISTS [dbo].[CreateValuationReport2_v2];
 
 -- The newer report run (RunOriginalReports off): the same report of the year.
-CREATE PROCEDURE [dbo].[CreateValuationReport2_v2] @FinancialYear INT
+CREATE PROCEDURE dbo.CreateValuationReport2_v2 @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -172,7 +173,7 @@ DROP PROCEDURE IF EXISTS [dbo].[CreateValuationReport2FromStaging];
 
 -- The report of a staging or sub-network run: sourced from 1 = FinancialValuationStaging (the rows
 -- PopulateSubnetwork clears before a sub-network run).
-CREATE PROCEDURE [dbo].[CreateValuationReport2FromStaging] @FinancialYear INT
+CREATE PROCEDURE dbo.CreateValuationReport2FromStaging @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -197,7 +198,7 @@ GO
 
 DROP PROCEDURE IF EXISTS [dbo].[CreateValuationReport2FromStaging_v2];
 
-CREATE PROCEDURE [dbo].[CreateValuationReport2FromStaging_v2] @FinancialYear INT
+CREATE PROCEDURE dbo.CreateValuationReport2FromStaging_v2 @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -212,7 +213,7 @@ DROP PROCEDURE IF EXISTS [dbo].[ValuationReport2UnitTestVerify];
 -- each row's replacement cost is location factor x unit x unit rate, its written-down value lies
 -- between its residual value and its replacement cost, and each report detail equals the sum of
 -- the figures posted to its item.
-CREATE PROCEDURE [dbo].[ValuationReport2UnitTestVerify] @Scenario VARCHAR(50)
+CREATE PROCEDURE dbo.ValuationReport2UnitTestVerify @Scenario VARCHAR(50)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -257,7 +258,7 @@ DROP PROCEDURE IF EXISTS [dbo].[POPULATE_FIN_REP_TABLE_ROAD];
 -- DSP assets disposed of in the year, RUR assets whose cost basis reverted. Each section has its
 -- heading (line 0, the text the reports read as the band name) and lines 1 to 4: replacement
 -- cost, accumulated depreciation, written-down value and annual depreciation, split by layer.
-CREATE PROCEDURE [dbo].[POPULATE_FIN_REP_TABLE_ROAD] @FIN_YEAR NUMERIC(4,0), @STR_IDX NUMERIC(11,5)
+CREATE PROCEDURE dbo.POPULATE_FIN_REP_TABLE_ROAD @FIN_YEAR NUMERIC(4,0), @STR_IDX NUMERIC(11,5)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -296,7 +297,7 @@ DROP PROCEDURE IF EXISTS [dbo].[POPULATE_FIN_REP_TABLE];
 
 -- The financial dashboard and rptFinancialReport: the report table of the year for the whole
 -- network. The user is the one the report runs for; the figures are the network's.
-CREATE PROCEDURE [dbo].[POPULATE_FIN_REP_TABLE] @FIN_YEAR NUMERIC(4,0), @USER_ID VARCHAR(20)
+CREATE PROCEDURE dbo.POPULATE_FIN_REP_TABLE @FIN_YEAR NUMERIC(4,0), @USER_ID VARCHAR(20)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -331,7 +332,7 @@ DROP PROCEDURE IF EXISTS [dbo].[ValuationReport2ValueFlat];
 -- its amounts split into the columns the form shows: surface by surface group (spray seal 1,
 -- asphalt 2), pavement by its segment's surface group, earthworks, and their total (other
 -- surfaces left out). Group and item are named by ValuationReport2Item where it holds the item.
-CREATE PROCEDURE [dbo].[ValuationReport2ValueFlat] @FinancialYear INT, @SourceTable INT
+CREATE PROCEDURE dbo.ValuationReport2ValueFlat @FinancialYear INT, @SourceTable INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -359,7 +360,7 @@ DROP PROCEDURE IF EXISTS [dbo].[ValuationReport2ValueFlatDetail];
 -- An item of that report expanded: its segments with their amounts in the same columns, other
 -- surfaces and the total with them, and the segment's surface group, in the order and types the
 -- form reads them by position (no column null).
-CREATE PROCEDURE [dbo].[ValuationReport2ValueFlatDetail] @FinancialYear INT, @SourceTable INT, @ReportGroup_ID INT, @ReportItem_ID INT
+CREATE PROCEDURE dbo.ValuationReport2ValueFlatDetail @FinancialYear INT, @SourceTable INT, @ReportGroup_ID INT, @ReportItem_ID INT
 AS
 BEGIN
     SET NOCOUNT ON;
