@@ -251,7 +251,7 @@ namespace AMS.Tests.PMS
                     Assert.Equal(2024, Convert.ToInt32(Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView_FinancialYear").GetFocusedRowCellValue("Year")));
                     var basecourse = _db.Rows("SELECT AnnualDepreciationItem_ID, AnnualDepreciation2 FROM FinancialValuation WHERE FinancialYear = 2024 AND LayerType_ID = 21").Rows[0];
                     var report = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView_Results");
-                    int row = Enumerable.Range(0, report.RowCount).Single(i => Equals(report.GetRowCellValue(i, "ReportItem_ID"), basecourse[0]));
+                    int row = Enumerable.Range(0, report.RowCount).Single(i => Equals(report.GetRowCellValue(i, "ReportItem_ID"), basecourse[0]) && Equals(report.GetRowCellValue(i, "ReportGroup_ID"), 5));
                     Assert.Equal(new[] { "ReportGroup", "ReportItem", "PavementSSRepl" }, new[] { "ReportGroup", "ReportItem", "PavementSSRepl" }.Where(c => report.Columns[c]?.Visible == true));
                     Assert.Equal("Annual Depreciation", report.GetRowCellValue(row, "ReportGroup"));
                     Assert.Equal(Convert.ToDecimal(basecourse[1]), Convert.ToDecimal(report.GetRowCellValue(row, "PavementSSRepl")), 2);
