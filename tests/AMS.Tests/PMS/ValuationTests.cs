@@ -9,6 +9,7 @@ using System.Text.RegularExpressions;
 using AMS.Tests.Database;
 using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
+using static AMS.Tests.PMS.FormDriver;
 
 namespace AMS.Tests.PMS
 {
@@ -229,6 +230,75 @@ namespace AMS.Tests.PMS
                     Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
                 }
                 finally { form.Close(); }
+            }
+        }
+
+        [Fact]
+        public void FinancialAnalysisListsTheYearsReportByItemAndItsSegments()
+        {
+            InsertNetwork();
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            {
+                _db.Use();
+                Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "C:", "temp"));
+                new AMS.Valuation.FinancialValuationRAVP(2024, 0, 1, false, true);
+                // J29, PMS > Financial > Financial Analysis: the latest year is focused and its
+                // report lists each item posted to, split by layer; an item expands to its segments.
+                var form = (System.Windows.Forms.Form)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmPavementFinancialAnalysis));
+                try
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal(2024, Convert.ToInt32(Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView_FinancialYear").GetFocusedRowCellValue("Year")));
+                    var basecourse = _db.Rows("SELECT AnnualDepreciationItem_ID, AnnualDepreciation2 FROM FinancialValuation WHERE FinancialYear = 2024 AND LayerType_ID = 21").Rows[0];
+                    var report = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView_Results");
+                    int row = Enumerable.Range(0, report.RowCount).Single(i => Equals(report.GetRowCellValue(i, "ReportItem_ID"), basecourse[0]) && Equals(report.GetRowCellValue(i, "ReportGroup_ID"), 5));
+                    Assert.Equal(new[] { "ReportGroup", "ReportItem", "PavementSSRepl" }, new[] { "ReportGroup", "ReportItem", "PavementSSRepl" }.Where(c => report.Columns[c]?.Visible == true));
+                    Assert.Equal("Annual Depreciation", report.GetRowCellValue(row, "ReportGroup"));
+                    Assert.Equal(Convert.ToDecimal(basecourse[1]), Convert.ToDecimal(report.GetRowCellValue(row, "PavementSSRepl")), 2);
+                    report.SetMasterRowExpanded(row, true);
+                    var segments = (DevExpress.XtraGrid.Views.Grid.GridView)report.GetDetailView(row, 0);
+                    Assert.Equal(301m, Convert.ToDecimal(segments.GetRowCellValue(0, "Street_IDX")));
+                    Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+                }
+                finally { form.Close(); }
+            }
+        }
+
+        [Fact]
+        public void ValuationDashboardsListTheYearsSectionsWithTotalsAndArchiveThem()
+        {
+            _db.Sql("DELETE FROM VALUATION2; DELETE FROM VALUATION2_INV; DELETE FROM VALUE_ARCHIVE_LIST; DELETE FROM VALUE_PAV_ARCHIVE; DELETE FROM VALUE_ARCHIVE_LIST_INV; DELETE FROM VALUE_INV_ARCHIVE;" +
+                    "INSERT INTO VALUATION2 (FIN_YEAR, STR_IDX, BLK_IDX, ROAD_NAME, LAYER_TYPE, REPLACEMENT_COST, WDV_AT_EOFY, ANNUAL_DEPRECIATION) VALUES " +
+                    "(2024, 301, 1, 'Val Road', 'SURFACE', 7000, 4000, 400), (2024, 301, 2, 'Val Road', 'SURFACE', 3000, 2000, 100), (2023, 301, 1, 'Val Road', 'SURFACE', 6000, 3000, 300);" +
+                    "INSERT INTO VALUATION2_INV (FIN_YEAR, STR_IDX, BLK_IDX, ITEM_IDX, ROAD_NAME, REPLACEMENT_COST, WDV_AT_EOFY, ANNUAL_DEPRECIATION) VALUES " +
+                    "(2024, 301, 1, 1, 'Val Road', 500, 250, 25), (2024, 301, 2, 2, 'Val Road', 700, 350, 35), (2023, 301, 1, 1, 'Val Road', 400, 300, 20)");
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            {
+                _db.Use();
+                // J29 and J30, PMS > Financial: each dashboard and its archive, opened through ActivateForm.
+                foreach (var (dashboard, archive, total) in new[] { (typeof(global::PMS.frmDashBoardFinancialValuation_2), typeof(global::PMS.frmDashBoardFinancialValuationPavArchive_2), 10000m),
+                                                                    (typeof(global::PMS.frmDashBoardFinancialValuationInv_2), typeof(global::PMS.frmDashBoardFinancialValuationInvArchive_2), 1200m) })
+                {
+                    foreach (var type in new[] { dashboard, archive })
+                    {
+                        var form = (System.Windows.Forms.Form)AMS.WinFormTools.ActivateForm(null, type);
+                        try
+                        {
+                            System.Windows.Forms.Application.DoEvents();
+                            // The dashboard opens on the latest year, the archive on its one archive.
+                            var years = Field<System.Windows.Forms.ComboBox>(form, "cbFinYear");
+                            Assert.Equal(type == dashboard ? "2024" : "1", Convert.ToString(type == dashboard ? years.Text : years.SelectedValue));
+                            Assert.Equal(2, Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvFinDash").RowCount);
+                            Assert.Equal(total, Convert.ToDecimal(Field<DevExpress.XtraEditors.TextEdit>(form, "txtRepCst").EditValue));
+                            if (type == dashboard)
+                            {
+                                dialogs.Answer("Please Enter Your Achive Comments", f => f.BeginInvoke((System.Windows.Forms.MethodInvoker)(() => Click(f, "btnOk_Click"))));
+                                Click(form, "btnArchiveValuationYear_Click");
+                            }
+                        }
+                        finally { form.Close(); }
+                    }
+                }
             }
         }
 

@@ -1,7 +1,8 @@
 -- PMS database: the procedures of the pavement valuation (FinancialValuationBase and
 -- FinancialValuationRAVP, the financial dashboard and the financial reports), worked out from their
 -- callers: the parameters they pass, the tables they read back afterwards and what they do with them.
--- Re-created by the COMMON migration step: each procedure ends on a line holding only GO.
+-- Re-created by the COMMON migration step: each procedure ends on a line holding only GO and is
+-- named in its CREATE line without brackets (dbo.NAME), as the Migrator reads a statement's start.
 
 DROP VIEW IF EXISTS [dbo].[V_ASSET_FINANCIAL_VALUATION_SOURCE];
 
@@ -43,7 +44,7 @@ DROP PROCEDURE IF EXISTS [dbo].[AssetFinancialValuationInitialise];
 -- FinancialValuation made anew from the network, before the valuation reads and values them.
 -- A surface whose material code differs from last year's surface of the segment has a surface
 -- type change; a segment whose stereotype differs from last year's has a hierarchy change.
-CREATE PROCEDURE [dbo].[AssetFinancialValuationInitialise] @FinancialYear INT
+CREATE PROCEDURE dbo.AssetFinancialValuationInitialise @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -79,7 +80,7 @@ DROP PROCEDURE IF EXISTS [dbo].[AssetFinancialValuationInitialiseStaging];
 
 -- Data source 1: the same rows in FinancialValuationStaging, where a trial valuation runs
 -- without touching the year's valuation; the changes compare with last year's staging rows.
-CREATE PROCEDURE [dbo].[AssetFinancialValuationInitialiseStaging] @FinancialYear INT
+CREATE PROCEDURE dbo.AssetFinancialValuationInitialiseStaging @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -115,7 +116,7 @@ DROP PROCEDURE IF EXISTS [dbo].[AssetFinancialValuationInitialiseSubnetwork];
 
 -- Data source 2 (PopulateSubnetwork has put the segment in SUB_NETWORK for the user): the staging
 -- rows of the year for the user's sub-network segments only.
-CREATE PROCEDURE [dbo].[AssetFinancialValuationInitialiseSubnetwork] @FinancialYear INT, @CurrentUser_ID INT
+CREATE PROCEDURE dbo.AssetFinancialValuationInitialiseSubnetwork @FinancialYear INT, @CurrentUser_ID INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -134,7 +135,7 @@ DROP PROCEDURE IF EXISTS [dbo].[CreateValuationReport2];
 -- item that the rows are posted to (their *Item_ID columns; 0 is none), holding the sum of that figure:
 -- annual depreciation, accumulated depreciation, additions, revaluation, the second revaluation
 -- and disposals.
-CREATE PROCEDURE [dbo].[CreateValuationReport2] @FinancialYear INT
+CREATE PROCEDURE dbo.CreateValuationReport2 @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -160,7 +161,7 @@ GO
 DROP PROCEDURE IF EXISTS [dbo].[CreateValuationReport2_v2];
 
 -- The newer report run (RunOriginalReports off): the same report of the year.
-CREATE PROCEDURE [dbo].[CreateValuationReport2_v2] @FinancialYear INT
+CREATE PROCEDURE dbo.CreateValuationReport2_v2 @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -172,7 +173,7 @@ DROP PROCEDURE IF EXISTS [dbo].[CreateValuationReport2FromStaging];
 
 -- The report of a staging or sub-network run: sourced from 1 = FinancialValuationStaging (the rows
 -- PopulateSubnetwork clears before a sub-network run).
-CREATE PROCEDURE [dbo].[CreateValuationReport2FromStaging] @FinancialYear INT
+CREATE PROCEDURE dbo.CreateValuationReport2FromStaging @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -197,7 +198,7 @@ GO
 
 DROP PROCEDURE IF EXISTS [dbo].[CreateValuationReport2FromStaging_v2];
 
-CREATE PROCEDURE [dbo].[CreateValuationReport2FromStaging_v2] @FinancialYear INT
+CREATE PROCEDURE dbo.CreateValuationReport2FromStaging_v2 @FinancialYear INT
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -212,7 +213,7 @@ DROP PROCEDURE IF EXISTS [dbo].[ValuationReport2UnitTestVerify];
 -- each row's replacement cost is location factor x unit x unit rate, its written-down value lies
 -- between its residual value and its replacement cost, and each report detail equals the sum of
 -- the figures posted to its item.
-CREATE PROCEDURE [dbo].[ValuationReport2UnitTestVerify] @Scenario VARCHAR(50)
+CREATE PROCEDURE dbo.ValuationReport2UnitTestVerify @Scenario VARCHAR(50)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -257,7 +258,7 @@ DROP PROCEDURE IF EXISTS [dbo].[POPULATE_FIN_REP_TABLE_ROAD];
 -- DSP assets disposed of in the year, RUR assets whose cost basis reverted. Each section has its
 -- heading (line 0, the text the reports read as the band name) and lines 1 to 4: replacement
 -- cost, accumulated depreciation, written-down value and annual depreciation, split by layer.
-CREATE PROCEDURE [dbo].[POPULATE_FIN_REP_TABLE_ROAD] @FIN_YEAR NUMERIC(4,0), @STR_IDX NUMERIC(11,5)
+CREATE PROCEDURE dbo.POPULATE_FIN_REP_TABLE_ROAD @FIN_YEAR NUMERIC(4,0), @STR_IDX NUMERIC(11,5)
 AS
 BEGIN
     SET NOCOUNT ON;
@@ -296,10 +297,91 @@ DROP PROCEDURE IF EXISTS [dbo].[POPULATE_FIN_REP_TABLE];
 
 -- The financial dashboard and rptFinancialReport: the report table of the year for the whole
 -- network. The user is the one the report runs for; the figures are the network's.
-CREATE PROCEDURE [dbo].[POPULATE_FIN_REP_TABLE] @FIN_YEAR NUMERIC(4,0), @USER_ID VARCHAR(20)
+CREATE PROCEDURE dbo.POPULATE_FIN_REP_TABLE @FIN_YEAR NUMERIC(4,0), @USER_ID VARCHAR(20)
 AS
 BEGIN
     SET NOCOUNT ON;
     EXEC POPULATE_FIN_REP_TABLE_ROAD @FIN_YEAR = @FIN_YEAR, @STR_IDX = NULL;
+END
+GO
+
+DROP VIEW IF EXISTS [dbo].[V_VALUATION_REPORT2_POSTING];
+
+-- What each valuation row posts to the report items (as CreateValuationReport2 sums them), one
+-- row per amount: the item group is that of the item column (the accounting change map's groups:
+-- 3 additions, 4 disposals, 5 annual depreciation, 6 revaluation, 7 accumulated depreciation).
+-- SourceTable 0 is FinancialValuation, 1 FinancialValuationStaging.
+CREATE VIEW [dbo].[V_VALUATION_REPORT2_POSTING] AS
+SELECT R.SourceTable, R.FinancialYear, R.Street_IDX, R.Block_IDX, R.FinancialLayerType_ID, R.SurfaceGroup_ID, P.ReportGroup_ID,
+       CASE P.N WHEN 1 THEN R.AdditionsItem_ID WHEN 2 THEN R.DisposalValueItem_ID WHEN 3 THEN R.AnnualDepreciationItem_ID
+                WHEN 4 THEN R.RevaluationItem_ID WHEN 5 THEN R.Revaluation2Item_ID ELSE R.AccumulatedDepreciationItem_ID END AS ReportItem_ID,
+       CASE P.N WHEN 1 THEN R.Additions2 WHEN 2 THEN R.DisposalValue2 WHEN 3 THEN R.AnnualDepreciation2
+                WHEN 4 THEN R.Revaluation2 WHEN 5 THEN R.Revaluation2_Part2 ELSE R.AccumulatedDepreciation2 END AS Amount
+  FROM (SELECT 0 AS SourceTable, FinancialYear, Street_IDX, Block_IDX, FinancialLayerType_ID, SurfaceGroup_ID, AdditionsItem_ID, Additions2,
+               DisposalValueItem_ID, DisposalValue2, AnnualDepreciationItem_ID, AnnualDepreciation2, RevaluationItem_ID, Revaluation2,
+               Revaluation2Item_ID, Revaluation2_Part2, AccumulatedDepreciationItem_ID, AccumulatedDepreciation2 FROM FinancialValuation
+        UNION ALL
+        SELECT 1, FinancialYear, Street_IDX, Block_IDX, FinancialLayerType_ID, SurfaceGroup_ID, AdditionsItem_ID, Additions2,
+               DisposalValueItem_ID, DisposalValue2, AnnualDepreciationItem_ID, AnnualDepreciation2, RevaluationItem_ID, Revaluation2,
+               Revaluation2Item_ID, Revaluation2_Part2, AccumulatedDepreciationItem_ID, AccumulatedDepreciation2 FROM FinancialValuationStaging) R
+ CROSS JOIN (SELECT 1 AS N, 3 AS ReportGroup_ID UNION ALL SELECT 2, 4 UNION ALL SELECT 3, 5 UNION ALL SELECT 4, 6 UNION ALL SELECT 5, 6 UNION ALL SELECT 6, 7) P;
+
+DROP PROCEDURE IF EXISTS [dbo].[ValuationReport2ValueFlat];
+
+-- Financial Analysis (frmPavementFinancialAnalysis): the year's report, one row per item posted to,
+-- its amounts split into the columns the form shows: surface by surface group (spray seal 1,
+-- asphalt 2), pavement by its segment's surface group, earthworks, and their total (other
+-- surfaces left out). Group and item are named by ValuationReport2Item where it holds the item.
+CREATE PROCEDURE dbo.ValuationReport2ValueFlat @FinancialYear INT, @SourceTable INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT V.FinancialYear AS FinancialYear, V.ReportGroup_ID AS ReportGroup_ID,
+           CASE V.ReportGroup_ID WHEN 3 THEN 'Additions' WHEN 4 THEN 'Disposals' WHEN 5 THEN 'Annual Depreciation'
+                                 WHEN 6 THEN 'Revaluation' ELSE 'Accumulated Depreciation' END AS ReportGroup,
+           V.ReportItem_ID AS ReportItem_ID, ISNULL(MAX(I.DESCRIPTION), 'Item ' + CAST(V.ReportItem_ID AS VARCHAR(10))) AS ReportItem,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 12 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS SurfaceAspRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 11 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS SurfaceSSRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 21 AND V.SurfaceGroup_ID = 2 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS PavementAspRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 21 AND ISNULL(V.SurfaceGroup_ID, 0) <> 2 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS PavementSSRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 31 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS EarthworksRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID IN (11, 12, 21, 31) THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS TotalRepl
+      FROM V_VALUATION_REPORT2_POSTING V
+      LEFT JOIN ValuationReport2Item I ON I.ID = V.ReportItem_ID AND I.ITEMGROUP_ID = V.ReportGroup_ID
+     WHERE V.SourceTable = @SourceTable AND V.FinancialYear = @FinancialYear
+       AND V.ReportItem_ID IS NOT NULL AND V.ReportItem_ID <> 0 AND V.Amount IS NOT NULL
+     GROUP BY V.FinancialYear, V.ReportGroup_ID, V.ReportItem_ID
+     ORDER BY V.ReportGroup_ID, V.ReportItem_ID;
+END
+GO
+
+DROP PROCEDURE IF EXISTS [dbo].[ValuationReport2ValueFlatDetail];
+
+-- An item of that report expanded: its segments with their amounts in the same columns, other
+-- surfaces and the total with them, and the segment's surface group, in the order and types the
+-- form reads them by position (no column null).
+CREATE PROCEDURE dbo.ValuationReport2ValueFlatDetail @FinancialYear INT, @SourceTable INT, @ReportGroup_ID INT, @ReportItem_ID INT
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT V.FinancialYear AS FinancialYear, V.ReportItem_ID AS ReportItem_ID, V.Street_IDX AS Street_IDX, V.Block_IDX AS Block_IDX, ISNULL(MAX(R.STR_NAME), '') AS StreetName,
+           ISNULL(MAX(B.BLK_FRM_STR), '') + ' - ' + ISNULL(MAX(B.BLK_TO_STR), '') AS Segment,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 12 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS SurfaceAspRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 11 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS SurfaceSSRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 21 AND V.SurfaceGroup_ID = 2 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS PavementAspRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 21 AND ISNULL(V.SurfaceGroup_ID, 0) <> 2 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS PavementSSRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 31 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS EarthworksRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID = 99 THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS OtherRepl,
+           CAST(SUM(CASE WHEN V.FinancialLayerType_ID IN (11, 12, 21, 31) THEN V.Amount ELSE 0 END) AS DECIMAL(19,2)) AS TotalRepl,
+           CAST(SUM(V.Amount) AS DECIMAL(19,2)) AS TotalReplWithOther,
+           ISNULL(MAX(V.SurfaceGroup_ID), 0) AS SurfaceGroup_ID,
+           CASE ISNULL(MAX(V.SurfaceGroup_ID), 0) WHEN 1 THEN 'Spray seal' WHEN 2 THEN 'Asphalt' ELSE 'Other' END AS SurfaceGroup
+      FROM V_VALUATION_REPORT2_POSTING V
+      LEFT JOIN ROAD R ON R.STR_IDX = V.Street_IDX
+      LEFT JOIN BLOCK B ON B.STR_IDX = V.Street_IDX AND B.BLK_IDX = V.Block_IDX
+     WHERE V.SourceTable = @SourceTable AND V.FinancialYear = @FinancialYear AND V.ReportGroup_ID = @ReportGroup_ID
+       AND V.ReportItem_ID = @ReportItem_ID AND V.Amount IS NOT NULL
+     GROUP BY V.FinancialYear, V.ReportItem_ID, V.Street_IDX, V.Block_IDX
+     ORDER BY V.Street_IDX, V.Block_IDX;
 END
 GO
