@@ -670,7 +670,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!OptionsSelection.MultiSelect) return IsValidRowHandle(focused) ? new[] { focused } : new int[0];
             var r = new List<int>();
-            for (int h = 0; h < rows.Count; h++) if (selected.Contains(list[rows[h]])) r.Add(h);
+            // a list that changed before the view heard of it has no rows beyond its end
+            for (int h = 0; h < rows.Count; h++) if (rows[h] < list.Count && selected.Contains(list[rows[h]])) r.Add(h);
             return r.ToArray();
         }
         public int SelectedRowsCount => GetSelectedRows().Length;
