@@ -209,22 +209,14 @@ namespace AMS.Tests.Ams
             int id;
             using (UnitOfWork uow = AmsDatabase.Read())
             {
-                // the administrators' group as the program defines it (its users are left out)
-                if (uow.GetObjectByKey<SystemUserGroup>((int)SystemUserGroups.Administrator) == null)
-                    new SystemUserGroup(uow) { ID = (int)SystemUserGroups.Administrator }.SetPropertiesFrom(PermissionMaintenance._SystemDefaultGroupAndUserArray.Single(g => g.ID == (int)SystemUserGroups.Administrator));
                 var group = new SystemUserGroup(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.SystemUserGroup), Code = "ROADS", Description = "Road crew", Password = AMS.Utility.RijndaelEnhanced.EncryptWord("Roads#1", 1) };
                 var user = new SystemUser(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.SystemUser), Code = "mbrown", Description = "M Brown", Password = AMS.Utility.RijndaelEnhanced.EncryptWord("Old#Pass1", 1), Disabled = false, SystemUserGroup_ID = group };
                 uow.CommitChanges();
                 id = user.ID;
             }
-            // the logins the installer makes: the service account and the administrators' group (by the configuration's name)
+            // the service login the installer makes (the administrators' group's login is the fixture's)
             AmsStore.Sql("master", "ALTER LOGIN [JalteRo_Service] WITH PASSWORD = '" + SystemConfiguration.ServiceAccount_Password + "'");
             typeof(DataConnector).GetField("_ServiceAccountConnectionString", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, "");
-            string adminPassword;
-            using (UnitOfWork uow = AmsDatabase.Read())
-                adminPassword = AMS.Utility.RijndaelEnhanced.DecryptWord(uow.GetObjectByKey<SystemUserGroup>((int)SystemUserGroups.Administrator).Password, 1);
-            try { AmsStore.Sql("master", "CREATE LOGIN [" + SystemConfiguration.AdminAccount_UserCode + "] WITH PASSWORD = '" + adminPassword + "'"); }
-            catch (System.Data.SqlClient.SqlException e) when (e.Number == 15025) { }
 
             AMS_User signedIn = SystemConfiguration.CurrentUser;
             var mbrown = new AMS_User("mbrown", "Old#Pass1");

@@ -13,7 +13,8 @@ namespace AMS.Tests.Ams
     /// One AMS database for the asset register tests on the SQL Server stand-in, made the way the
     /// program makes it: the connection the user check sets (DataConnector), the database and schema
     /// from the persistent classes (PersistenceTools.CreateDatabase), the dictionary every screen's
-    /// unit of work shares, then the seeding of Database Maintenance's "populate" (Create_AllCode).
+    /// unit of work shares, then the seeding of Database Maintenance's "populate" (Create_AllCode);
+    /// with the administrators' group and its login, which the program's administrator account uses.
     /// </summary>
     static class AmsDatabase
     {
@@ -47,6 +48,9 @@ namespace AMS.Tests.Ams
             SystemConfiguration.AMS_Database = Database;
             // the AMS connection string the program keeps is made again for this database
             typeof(DataConnector).GetField("_MSSQLConnectionString", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
+            // the administrator's account as the start reads it: its login, and the password in its group's row
+            SystemConfiguration.AdminAccount_UserCode = Administrators.Code;
+            SystemConfiguration.AdminAccount_Password = AMS.Utility.RijndaelEnhanced.DecryptWord(Administrators.Password, 1);
             if (_ConnectionString != null && XpoDefault.ConnectionString == _ConnectionString && PersistenceTools.CurrentDictionary != null)
                 return;
             bool created = _ConnectionString != null;
@@ -61,7 +65,20 @@ namespace AMS.Tests.Ams
                 throw new InvalidOperationException("schema differs from the persistent classes: " + string.Join("\n | ", Messages));
             if (!created && !CodeMaintenance.Create_AllCode())
                 throw new InvalidOperationException("Create_AllCode failed: " + string.Join("\n | ", Messages));
+            if (created) return;
+            // what the upgrade and the installer leave besides: the administrators' group (its users
+            // left out) and its login
+            using (UnitOfWork uow = Read())
+            {
+                new SystemUserGroup(uow) { ID = Administrators.ID }.SetPropertiesFrom(Administrators);
+                uow.CommitChanges();
+            }
+            try { Sql("CREATE LOGIN [" + Administrators.Code + "] WITH PASSWORD = '" + SystemConfiguration.AdminAccount_Password + "'"); }
+            catch (SqlException e) when (e.Number == 15025) { Sql("ALTER LOGIN [" + Administrators.Code + "] WITH PASSWORD = '" + SystemConfiguration.AdminAccount_Password + "'"); }
         }
+
+        /// <summary>The administrators' group as the program's upgrade makes it.</summary>
+        static SystemUserGroup Administrators => PermissionMaintenance._SystemDefaultGroupAndUserArray.Single(g => g.ID == (int)SystemUserGroups.Administrator);
 
         /// <summary>Text of each message box shown since the last call, closed with Answer.</summary>
         public static readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();

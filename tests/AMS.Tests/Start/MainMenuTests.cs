@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AMS.DAL;
+using AMS.Integration;
 using AMS.Tests.Ams;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -87,14 +88,22 @@ namespace AMS.Tests.Start
             typeof(DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
             PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
             PMSDataConnector.OpenPrimaryConnection(true);
+            // the validated ArcGIS server a user defines first (ArcGIS closes without one)
+            using (var uow = AmsDatabase.Read())
+            {
+                new RESTServer(uow) { Name = "Council GIS", ServerType = RESTServerType.ArcGIS, URI = "http://127.0.0.1/arcgis/rest/services" }.SetValidated();
+                uow.CommitChanges();
+            }
 
             // The program starts with no screen open: forms earlier tests opened are forgotten.
             WinFormTools.ActiveFormsList.Clear();
+            // the fixture answers no message box: the dialog watch sees each one, from the main window's start
+            AmsDatabase.StopWatching();
             var failures = new List<string>();
             var screens = new HashSet<string>();
-            var menu = new frmMainMenu();
             using (var watch = new DialogWatch())
             {
+                var menu = new frmMainMenu();
                 menu.Show();
                 Application.DoEvents();
                 var names = AmsDatabase.Field<RibbonControl>(menu, "ribbonControl_MainMenu").Items.Cast<BarItem>()
