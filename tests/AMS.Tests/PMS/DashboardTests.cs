@@ -21,15 +21,15 @@ namespace AMS.Tests.PMS
         public void DashboardOpensOnTheRoadSummaryOfTheConfiguredScenarioForThisYear()
         {
             int year = DateTime.Now.Year;
-            AMS.DAL.SystemConfiguration.ModellingMethod = (AMS.DAL.ModellingMethods)1;
+            AMS.DAL.SystemConfiguration.ModellingMethod = AMS.DAL.ModellingMethods.HDM35;
             _db.Sql("DELETE FROM SCENARIO; DELETE FROM PREDICTIONS; DELETE FROM BLOCK WHERE STR_IDX = 760; DELETE FROM ROAD WHERE STR_IDX = 760");
-            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (0, 'Base scenario', 1)");
-            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (1, 'Budget', 1)");
+            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (0, 'Base scenario', 0)");
+            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (1, 'Budget', 0)");
             _db.Sql("INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (760, 'Dash Road')");
             _db.Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO) VALUES (760, 1, 0, 400)");
             _db.Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO) VALUES (760, 2, 400, 1000)");
-            // The configured method's scenario (1) is the one summarised; the base scenario differs.
-            foreach (var r in new[] { "1, 760, 1, " + year + ", 3.1, 76", "1, 760, 2, " + year + ", 4.4, 58", "0, 760, 1, " + year + ", 2.9, 81", "0, 760, 2, " + year + ", 4.0, 62" })
+            // The configured method's scenario (0) is the one summarised; the budget scenario differs.
+            foreach (var r in new[] { "0, 760, 1, " + year + ", 3.1, 76", "0, 760, 2, " + year + ", 4.4, 58", "1, 760, 1, " + year + ", 2.9, 81", "1, 760, 2, " + year + ", 4.0, 62" })
                 _db.Sql("INSERT INTO PREDICTIONS (scenario, str_idx, blk_idx, HDM_YR, rough, PCI) VALUES (" + r + ")");
 
             global::PMS.frmMain_Dashboard form = null;
@@ -46,7 +46,7 @@ namespace AMS.Tests.PMS
                                  .Select(b => Field<DevExpress.XtraEditors.SimpleButton>(form, b).Text));
 
                     Assert.Equal("Year Displayed: " + year, Field<DevExpress.XtraEditors.LabelControl>(form, "textYearDisplayed").Text);
-                    Assert.Equal("Scenario Displayed: 1", Field<DevExpress.XtraEditors.LabelControl>(form, "textScenarioDisplayed").Text);
+                    Assert.Equal("Scenario Displayed: 0", Field<DevExpress.XtraEditors.LabelControl>(form, "textScenarioDisplayed").Text);
                     var view = Field<GridView>(form, "gvRoadSummary");
                     Assert.Equal(2, view.RowCount);
                     var rows = Enumerable.Range(0, 2).Select(i => new

@@ -23,8 +23,8 @@ namespace AMS.Tests.PMS
         void Predictions(params string[] rows)
         {
             _db.Sql("DELETE FROM SCENARIO; DELETE FROM PREDICTIONS");
-            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (0, 'Base scenario', 1)");
-            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (1, 'Budget', 1)");
+            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (0, 'Base scenario', 0)");
+            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (1, 'Budget', 0)");
             foreach (var r in rows)
                 _db.Sql("INSERT INTO PREDICTIONS (scenario, str_idx, blk_idx, HDM_YR, rough, PCI) VALUES (" + r + ")");
         }
@@ -32,9 +32,9 @@ namespace AMS.Tests.PMS
         [Fact]
         public void SegmentPredictionsShowTheSegmentsYearsOfTheConfiguredScenario()
         {
-            // The configured modelling method's number is the scenario shown.
-            AMS.DAL.SystemConfiguration.ModellingMethod = (AMS.DAL.ModellingMethods)1;
-            Predictions("1, 10, 1, 2025, 3.2, 80", "1, 10, 1, 2026, 3.5, 76", "0, 10, 1, 2025, 3.0, 81", "1, 10, 2, 2025, 4.0, 60");
+            // The configured modelling method's number (SITE_DATA's, as the program reads it) is the scenario shown.
+            AMS.DAL.SystemConfiguration.ModellingMethod = (AMS.DAL.ModellingMethods)Convert.ToInt32(_db.Scalar("SELECT ModellingMethod FROM SITE_DATA"));
+            Predictions("0, 10, 1, 2025, 3.2, 80", "0, 10, 1, 2026, 3.5, 76", "1, 10, 1, 2025, 3.0, 81", "0, 10, 2, 2025, 4.0, 60");
             var form = (global::PMS.frmSegmentPredictions)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmSegmentPredictions),
                 AMS.DAL.EntityGroups.Undefined, AMS.DAL.TableDefinitionFilters.Undefined);
             try

@@ -3,10 +3,12 @@
 -- the PMS_OBJECTS list RecreateDatabaseGrants and RecreatePrimaryAndForeignKeys read, and the
 -- code lists whose values the code itself names. No network data.
 -- The version is the program's own (CommonStrings.Version), so a new database needs no upgrade step.
+-- The modelling method is HDM-III (ModellingMethods.HDM35, 0), whose number names the scenario the
+-- prediction screens open on: the base scenario.
 
-INSERT INTO SITE_DATA (SITE_KEY, AUTHORITY, REPORT_LOGO, VERSION, ROUGH_UNIT, YEAR_TYPE, NUM_PREDICT_YRS, DISCOUNT, MODELLINGMETHOD, TrafficUnclassifiedDefault) VALUES (1, '', '', '24.11.01.00', 'IR', 'F', 20, 6, 1, 0);
+INSERT INTO SITE_DATA (SITE_KEY, AUTHORITY, REPORT_LOGO, VERSION, ROUGH_UNIT, YEAR_TYPE, NUM_PREDICT_YRS, DISCOUNT, MODELLINGMETHOD, TrafficUnclassifiedDefault) VALUES (1, '', '', '24.11.01.00', 'IR', 'F', 20, 6, 0, 0);
 
-INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, DATE_ENTERED, MODELLINGMETHOD) VALUES (0, 'Base scenario', GETDATE(), 1);
+INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, DATE_ENTERED, MODELLINGMETHOD) VALUES (0, 'Base scenario', GETDATE(), 0);
 
 INSERT INTO LUP_MACROS (MACRO_TYPE, DESCRIP) VALUES
     ('X', 'Road and segment changes'),
