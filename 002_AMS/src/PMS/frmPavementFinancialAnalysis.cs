@@ -371,9 +371,9 @@ namespace PMS
                 GridViewInfo _GridInfo = gridView_FinancialYear.GetViewInfo() as GridViewInfo;
                 // Spare width is given to the last column so the grid has no blank strip on the
                 // right. For example, a 300 px panel with 260 px of columns widens the last column
-                // by 40.
+                // by 40. A database without financial years gives the list no columns.
                 int _Space = _GridInfo.ViewRects.ColumnPanelWidth - _GridInfo.ViewRects.ColumnTotalWidth;
-                if (_Space > 0)
+                if (_Space > 0 && gridView_FinancialYear.VisibleColumns.Count > 0)
                 {
                     gridView_FinancialYear.VisibleColumns[gridView_FinancialYear.VisibleColumns.Count - 1].Width += _Space;
                 }

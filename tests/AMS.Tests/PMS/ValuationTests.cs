@@ -236,10 +236,16 @@ namespace AMS.Tests.PMS
         [Fact]
         public void FinancialAnalysisListsTheYearsReportByItemAndItsSegments()
         {
-            InsertNetwork();
             using (var dialogs = new AMS.Tests.Ams.DialogWatch())
             {
                 _db.Use();
+                // A database without financial years opens the screen on an empty year list.
+                _db.Sql("DELETE FROM FINANCIAL_SETTINGS_PAV");
+                var empty = (System.Windows.Forms.Form)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmPavementFinancialAnalysis));
+                System.Windows.Forms.Application.DoEvents();
+                empty.Close();
+                Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+                InsertNetwork();
                 Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "C:", "temp"));
                 new AMS.Valuation.FinancialValuationRAVP(2024, 0, 1, false, true);
                 // J29, PMS > Financial > Financial Analysis: the latest year is focused and its
