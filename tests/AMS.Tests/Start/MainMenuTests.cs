@@ -88,11 +88,15 @@ namespace AMS.Tests.Start
             typeof(DataConnector).GetField("_MSSQLConnectionString_PMS", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, "");
             PMSDataConnector.ConnectionString = DataConnector.GetOLEDBConnectionString(SystemPersistenceStores.PMS_Main);
             PMSDataConnector.OpenPrimaryConnection(true);
-            // the validated ArcGIS server a user defines first (ArcGIS closes without one)
+            // the validated ArcGIS server a user defines first (ArcGIS closes without one), and the
+            // signed-in user's record, as the login leaves it
             using (var uow = AmsDatabase.Read())
             {
                 new RESTServer(uow) { Name = "Council GIS", ServerType = RESTServerType.ArcGIS, URI = "http://127.0.0.1/arcgis/rest/services" }.SetValidated();
+                var user = new SystemUser(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.SystemUser), Code = "menu", Name = "Menu User" };
                 uow.CommitChanges();
+                SystemConfiguration.CurrentUser.ID = user.ID;
+                SystemConfiguration.CurrentUser.SystemUserRecord = user;
             }
 
             // The program starts with no screen open: forms earlier tests opened are forgotten.
