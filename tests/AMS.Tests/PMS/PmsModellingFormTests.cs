@@ -24,7 +24,7 @@ namespace AMS.Tests.PMS
         /// <summary>Road 10 section 1 in suburb Central, treatment RS, predictions of scenario 0.</summary>
         void Network(params string[] predictions)
         {
-            _db.Sql("DELETE FROM SCENARIO; DELETE FROM PREDICTIONS; DELETE FROM ROAD; DELETE FROM BLOCK; DELETE FROM LUP_SUBURB_TYPE; DELETE FROM TREATMENTS; DELETE FROM ROUGHNESS; DELETE FROM RUTTING; DELETE FROM DATA_ACCURACY");
+            _db.Sql("DELETE FROM SCENARIO; DELETE FROM PREDICTIONS; DELETE FROM ROAD; DELETE FROM BLOCK; DELETE FROM LUP_SUBURB_TYPE; DELETE FROM TREATMENTS; DELETE FROM ROUGHNESS; DELETE FROM RUTTING; DELETE FROM DATA_ACCURACY; DELETE FROM FINALIZED_WORKS_PROG");
             _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION) VALUES (0, 'Base scenario')");
             _db.Sql("INSERT INTO LUP_SUBURB_TYPE (SUB_TYPE_IDX, SUB_TYPE) VALUES (1, 'Central')");
             _db.Sql("INSERT INTO ROAD (STR_IDX, STR_NAME, STR_TYPE_IDX) VALUES (10, 'Main', 1)");
@@ -115,6 +115,22 @@ namespace AMS.Tests.PMS
                     .Select(r => Convert.ToInt32(r["blk_idx"]) + " " + r["blk_name"] + " " + r["rec_t_code"] + " " + r["rec_t_code_desc"] + " " + Convert.ToDouble(r["est_area"]) + " " + Convert.ToDouble(r["est_cost"]));
                 Assert.Equal(new[] { "2 B TO C RSL Reseal 3500 3500", "3 C TO D AOL Asphalt overlay 3500 7000" }, works);
                 Assert.Equal("WORKS PROGRAM FOR YEAR COMMENCING JUNE " + year, Field<Control>(form, "label1").Text);
+                // Save replaces the year's saved programme, after a warning.
+                seen = Answering(() => Click(form, "btnSave_Click"), f => f.DialogResult = DialogResult.Yes);
+                Assert.Equal(2, seen.Count);
+                Assert.Contains("Finalised works program saved successfully", seen[1]);
+            }
+            Assert.Equal(new[] { year + " 2 RSL 3500", year + " 3 AOL 7000" }, _db.Rows("SELECT TREAT_YEAR, BLK_IDX, T_CODE_RECOMMENDED, EST_COST FROM FINALIZED_WORKS_PROG ORDER BY BLK_IDX")
+                .Rows.Cast<DataRow>().Select(r => r[0] + " " + Convert.ToInt32(r[1]) + " " + r[2] + " " + Convert.ToDouble(r[3])));
+            // Review lists the saved years and loads the chosen one again.
+            using (var form = new global::PMS.frmFinalWorksProgram_2())
+            {
+                Open(form);
+                Answering(() => Click(form, "btnReview_Click"), f => Click(f, "btnOK_Click"));
+                var view = Field<GridView>(form, "gvFinalWorksProg");
+                Assert.Equal(new[] { "2 RSL 3500", "3 AOL 7000" }, Enumerable.Range(0, view.RowCount).Select(view.GetDataRow)
+                    .Select(r => Convert.ToInt32(r["blk_idx"]) + " " + r["rec_t_code"] + " " + Convert.ToDouble(r["est_cost"])));
+                Assert.Equal("WORKS PROGRAM FOR YEAR COMMENCING JUNE " + year, Field<Control>(form, "label1").Text);
             }
         }
 
@@ -130,6 +146,13 @@ namespace AMS.Tests.PMS
                 Assert.Equal(2, seen.Count);
                 Assert.Contains("Can not create or modify historical finalised works program", seen[1]);
                 Assert.Equal(0, Field<GridView>(form, "gvFinalWorksProg").RowCount);
+                // A saved programme of that year is reviewed but not saved again.
+                _db.Sql("INSERT INTO FINALIZED_WORKS_PROG (STR_IDX, BLK_IDX, TREAT_YEAR, T_CODE_RECOMMENDED, EST_COST) VALUES (10, 1, " + year + ", 'RS', 45)");
+                Answering(() => Click(form, "btnReview_Click"), f => Click(f, "btnOK_Click"));
+                Assert.Equal(1, Field<GridView>(form, "gvFinalWorksProg").RowCount);
+                seen = Answering(() => Click(form, "btnSave_Click"), f => f.DialogResult = DialogResult.OK);
+                Assert.Contains("Can not create or modify historical finalised works program", Assert.Single(seen));
+                Assert.Equal(1, Convert.ToInt32(_db.Scalar("SELECT COUNT(*) FROM FINALIZED_WORKS_PROG")));
             }
         }
 
