@@ -114,5 +114,69 @@ namespace AMS.Tests.Integration
                 Assert.Null(service.ValidatedOn);
             }
         }
+
+        [Fact]
+        public void ServiceNameButtonPicksAnArcGISLayerIntoTheNewRowAndAnUnnamedRowIsRefused()
+        {
+            const string root = "/arcgis/rest/services";
+            using (var remote = new LocalRestServer(new Dictionary<string, string>
+            {
+                { root, "{\"currentVersion\": 10.91, \"folders\": [], \"services\": [{\"name\": \"Parks\", \"type\": \"FeatureServer\"}]}" },
+                { root + "/Parks/FeatureServer", "{\"capabilities\": \"Query\", \"layers\": [{\"id\": 0, \"name\": \"Picnic areas\"}]}" },
+                { root + "/Parks/FeatureServer/0", "{\"id\": 0, \"name\": \"Picnic areas\", \"type\": \"Feature Layer\", \"geometryType\": \"esriGeometryPoint\", \"capabilities\": \"Query\", \"maxRecordCount\": 1000, "
+                    + "\"extent\": {\"xmin\": 0, \"ymin\": 0, \"xmax\": 1, \"ymax\": 1, \"spatialReference\": {\"wkid\": 4326}}, "
+                    + "\"fields\": [{\"name\": \"OBJECTID\", \"type\": \"esriFieldTypeOID\"}, {\"name\": \"Tables\", \"type\": \"esriFieldTypeInteger\", \"nullable\": true}]}" },
+            }))
+            {
+                Guid serverId = StoreServer(_fixture, "Regional GIS", RESTServerType.ArcGIS, remote.Url + root, true);
+
+                // Integration > Definitions > Service (frmMainMenu), the server chosen, a new row.
+                var form = (frmServiceDefinition)WinFormTools.ActivateForm(null, typeof(frmServiceDefinition), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard, null, null, -1, null, true);
+                using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+                    try
+                    {
+                        Field<DevExpress.XtraEditors.GridLookUpEdit>(form, "lookupServer").EditValue = serverId;
+                        var services = Field<GridView>(form, "gridRESTService_View");
+                        services.AddNewRow();
+
+                        // The name cell's button opens the layer picker on that server.
+                        form.GetType().GetMethod("btnEdit_ServerName_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                        System.Windows.Forms.Application.DoEvents();
+                        var picker = System.Windows.Forms.Application.OpenForms.OfType<AMS.Integration.ArcGIS.frmRESTLayer>().Single();
+                        var tree = Field<System.Windows.Forms.TreeView>(picker, "treeArcGIS");
+                        tree.Nodes[0].Expand();
+                        var parks = tree.Nodes[0].Nodes.Cast<System.Windows.Forms.TreeNode>().Single(n => n.Text == "Parks (FeatureServer)");
+                        parks.Expand();
+                        tree.SelectedNode = parks.Nodes.Cast<System.Windows.Forms.TreeNode>().Single(n => n.Text == "Picnic areas");
+                        Assert.Equal("Integration service", Field<DevExpress.XtraEditors.ComboBoxEdit>(picker, "lstOperation").Text);
+                        Assert.True(Field<DevExpress.XtraEditors.SimpleButton>(picker, "btnClose").Visible);
+                        dialogs.Answer("Close form", f => f.DialogResult = System.Windows.Forms.DialogResult.Yes);
+                        picker.GetType().GetMethod("btnClose_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { null, EventArgs.Empty });
+
+                        var row = (RESTService)services.GetFocusedRow();
+                        Assert.Equal("/Parks/FeatureServer", row.Name);
+                        Assert.Equal("Picnic areas", row.Description);
+                        Assert.Equal("Layer#: 0, WKID: 4326", row.UUID);
+                        Assert.True(form.Enabled);
+                        Assert.True(services.UpdateCurrentRow());
+
+                        // A row without a name is refused.
+                        services.AddNewRow();
+                        Assert.False(services.UpdateCurrentRow());
+                        Assert.Equal("Service name is mandatory", services.GetColumnError(services.Columns["Name"]));
+                        services.CancelUpdateCurrentRow();
+                        Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+                    }
+                    finally { form.Close(); }
+
+                using (var uow = _fixture.Read())
+                {
+                    var saved = new DevExpress.Xpo.XPCollection<RESTService>(uow).Single(s => s.RESTServer_ID.ID == serverId);
+                    Assert.Equal("/Parks/FeatureServer", saved.Name);
+                    Assert.Equal("Layer#: 0, WKID: 4326", saved.UUID);
+                    Assert.Equal("Picnic areas", saved.Description);
+                }
+            }
+        }
     }
 }

@@ -1617,6 +1617,9 @@ namespace AMS.Integration.ArcGIS
           case "img":
             lstOperation.Properties.Items.Add("Imagery");
             break;
+          case "int":
+            lstOperation.Properties.Items.Add("Integration service");
+            break;
         }
         lstOperation.SelectedIndex = 0;
       }
