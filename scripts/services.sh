@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Starts (or stops) what the program and the tests reach: a PostgreSQL cluster of this project's
-# own (data under /tmp/ams-pg, 127.0.0.1:5433, trust on this machine only, 400 connections: the stand-in holds one for each pooled client connection) and the SQL Server
-# stand-in (stubs/SqlServer) on 127.0.0.1:1433, each only when it is not already running.
+# own (data under /tmp/ams-pg, 127.0.0.1:5433, trust on this machine only, 400 connections: the
+# stand-in holds one for each pooled client connection) and the SQL Server stand-in
+# (stubs/SqlServer) on 127.0.0.1:1433, each only when it is not already running.
 # TDS_PORT and PG_PORT give a second pair of its own (data under /tmp/ams-pg-$PG_PORT).
 set -u
 cd "$(dirname "$0")/.."

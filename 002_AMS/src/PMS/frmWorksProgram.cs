@@ -43,7 +43,8 @@ namespace PMS
 
             gvMustDoProjects.BeforeLeaveRow += new RowAllowEventHandler(gvMustDoProjects_BeforeLeaveRow);
             gvScenario.FocusedRowChanged += new FocusedRowChangedEventHandler(gvScenario_FocusedRowChanged);
-            // The setup grid saves when its focused row changes and when it loses focus (its LostFocus is attached in the designer).
+            // The setup grid saves when its focused row changes and when it loses focus (its
+            // LostFocus is attached in the designer).
             gvScenarioSetup.BeforeLeaveRow += new RowAllowEventHandler(this.gvScenarioSetup_BeforeLeaveRow);
             gcScenarioSetup.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(gcScenarioSetup_EmbeddedNavigator_ButtonClick);
         }

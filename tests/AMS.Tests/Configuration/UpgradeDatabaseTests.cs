@@ -48,7 +48,7 @@ namespace AMS.Tests.Configuration
                 Application.DoEvents();
                 // The "Upgrade Databases" operation, behind the licence check.
                 dialogs.Answer("Confirm", f => f.DialogResult = DialogResult.Yes);
-                form.GetType().GetMethod("UpgradeDatabases", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, null);
+                AMS.Tests.Ams.AmsDatabase.Call(form, "UpgradeDatabases");
                 Assert.Contains(dialogs.Unexpected, m => m.Contains("upgraded successfully"));
                 Assert.Equal("24.11.01.00", AMS.Tests.PMS.FormDriver.Field<Control>(form, "lblPMSDatabaseVersion").Text);
             }

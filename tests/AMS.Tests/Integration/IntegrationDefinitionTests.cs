@@ -140,7 +140,7 @@ namespace AMS.Tests.Integration
                         services.AddNewRow();
 
                         // The name cell's button opens the layer picker on that server.
-                        form.GetType().GetMethod("btnEdit_ServerName_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                        AMS.Tests.Ams.AmsDatabase.Call(form, "btnEdit_ServerName_ButtonClick", null, null);
                         System.Windows.Forms.Application.DoEvents();
                         var picker = System.Windows.Forms.Application.OpenForms.OfType<AMS.Integration.ArcGIS.frmRESTLayer>().Single();
                         var tree = Field<System.Windows.Forms.TreeView>(picker, "treeArcGIS");
@@ -151,7 +151,7 @@ namespace AMS.Tests.Integration
                         Assert.Equal("Integration service", Field<DevExpress.XtraEditors.ComboBoxEdit>(picker, "lstOperation").Text);
                         Assert.True(Field<DevExpress.XtraEditors.SimpleButton>(picker, "btnClose").Visible);
                         dialogs.Answer("Close form", f => f.DialogResult = System.Windows.Forms.DialogResult.Yes);
-                        picker.GetType().GetMethod("btnClose_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(picker, new object[] { null, EventArgs.Empty });
+                        AMS.Tests.Ams.AmsDatabase.Call(picker, "btnClose_Click", null, EventArgs.Empty);
 
                         var row = (RESTService)services.GetFocusedRow();
                         Assert.Equal("/Parks/FeatureServer", row.Name);

@@ -1,8 +1,8 @@
 // Stand-in for DevExpress XtraTreeList (not obtainable here): a tree list over a Windows Forms
 // TreeView. Nodes keep one value per column; they come from AppendNode (unbound) or from the
-// DataSource through KeyFieldName/ParentFieldName/RootValue (a dotted field name follows its path), whose changes the tree follows (bound,
-// AppendNode adds a record; editors bound to the source follow the focused node's record). A node
-// shows its visible columns' text.
+// DataSource through KeyFieldName/ParentFieldName/RootValue (a dotted field name follows its
+// path), whose changes the tree follows (bound, AppendNode adds a record; editors bound to the
+// source follow the focused node's record). A node shows its visible columns' text.
 // Focus, drawing, validation and drag events are raised as the TreeView reports them.
 using System;
 using System.Collections;
