@@ -177,7 +177,7 @@ namespace AMS
         /// </summary>
         internal static void ShowProgressPanel()
         {
-            if (_Owner != null)
+            if (_Owner != null && !_Owner.IsDisposed)
                 ShowProgressPanel(_Owner);
 
             if (SplashScreenCounter.IsFormHidden)
