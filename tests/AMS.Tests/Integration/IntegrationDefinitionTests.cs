@@ -160,6 +160,10 @@ namespace AMS.Tests.Integration
                         Assert.True(form.Enabled);
                         Assert.True(services.UpdateCurrentRow());
 
+                        // A message shown after the picker closed (the progress overlay's last owner)
+                        dialogs.Answer("Internal Error", f => f.DialogResult = System.Windows.Forms.DialogResult.No);
+                        WinFormTools.ShowInternalError("After the picker");
+
                         // A row without a name is refused.
                         services.AddNewRow();
                         Assert.False(services.UpdateCurrentRow());
