@@ -52,7 +52,7 @@ namespace AMS
             sFileName = _CurrentFileInfo.Name.ToLower();
             iPos = sFileName.LastIndexOf('_');
 
-            _CurrentTimeStamp = sFileName.Substring(0, iPos);
+            _CurrentTimeStamp = iPos < 0 ? Path.GetFileNameWithoutExtension(sFileName) : sFileName.Substring(0, iPos);
             lblTimeStamp.Text = sFileName + " (" + _CurrentTimeStamp  + ")";
             return true;
         }
@@ -290,9 +290,11 @@ namespace AMS
                                 WinFormTools.ShowMessage("Invalid year:", "Parse error", MessageBoxIcon.Asterisk);
                             }
 
-                            for (int i = 0; i < fields.Length-1; i++)
+                            bool isFixedWidth = loopLine.Length == 5 + 13 * d.Length;
+                            for (int i = 0; i < (isFixedWidth ? d.Length : fields.Length - 1); i++)
                             {
-                                if ( double.TryParse(fields[i + 1], out double temp)) 
+                                string field = isFixedWidth ? loopLine.Substring(5 + 13 * i, 13) : fields[i + 1];
+                                if ( double.TryParse(field, out double temp)) 
                                 {
                                     d[i] = temp;
                                 }

@@ -337,10 +337,13 @@ namespace AMS
                             WinFormTools.ShowMessage("Invalid year:", "Parse error", MessageBoxIcon.Information);
                         }
                         // A value row holds the year and at most five numbers. A sixth number runs
-                        // past the array, and unreadable numbers stay null.
-                        for (var i = 0; i < row.Length - 1; i++)
+                        // past the array, and unreadable numbers stay null. A row in the columns
+                        // that the input image writes is read by column, so a blank value stays null.
+                        var isFixedWidth = line.Length == 5 + 13 * values.Length;
+                        for (var i = 0; i < (isFixedWidth ? values.Length : row.Length - 1); i++)
                         {
-                            if (double.TryParse(row[i + 1], out var n))
+                            var field = isFixedWidth ? line.Substring(5 + 13 * i, 13) : row[i + 1];
+                            if (double.TryParse(field, out var n))
                             {
                                 values[i] = n;
                             }

@@ -40,6 +40,12 @@ namespace AMS.Tests.Ams
                         "PROJECT R12 MAINTENANCE\r\nALTERNATIVE SEAL\r\nANNUAL VALUES\r\n" +
                         " 2026       1500.5         4200       1500.5                          \r\n",
                         QueryGridTests.Field<MemoEdit>(form, "memoOutput").Text.Replace("\r\n", "\n").Replace("\n", "\r\n"));
+                    // A blank cost is read back blank, and the benefit stays in its own column.
+                    reseal.AnnualValues[0].Costs = null;
+                    QueryGridTests.Field<MemoEdit>(form, "memoInput").Text = form.CreateInputFileImage();
+                    AmsDatabase.Call(form, "ParseInputData");
+                    var read = form._Projects[0].Alternatives[0].AnnualValues[0];
+                    Assert.Equal("/4200", read.Costs + "/" + read.Benefits);
                 }
                 finally
                 {
