@@ -35,11 +35,12 @@ namespace AMS
             sqlDataSource.Fill("ScenarioList");
             sqlDataSource.Fill("MinMaxYears");
             // MinMaxYears returns one row with the MIN and MAX of HDM_YR for scenario 0. If there
-            // are no such rows, both values are NULL and Convert.ToInt32 throws.
+            // are no such rows, both values are NULL and the same range around today as in
+            // ShowCurrentScenario is used.
             foreach (DevExpress.DataAccess.Sql.DataApi.IRow row in sqlDataSource.Result["MinMaxYears"])
             {
-                _FromYear = Convert.ToInt32(row["FromYear"]);
-                _ToYear = Convert.ToInt32(row["ToYear"]);
+                _FromYear = Convert.IsDBNull(row["FromYear"]) ? DateTime.Now.Year - 5 : Convert.ToInt32(row["FromYear"]);
+                _ToYear = Convert.IsDBNull(row["ToYear"]) ? DateTime.Now.Year + 10 : Convert.ToInt32(row["ToYear"]);
             }
 
             // Maximum is set before Minimum, so Minimum is never above Maximum while both move
@@ -192,7 +193,10 @@ namespace AMS
             dialog.FileName = string.Format("Scenario_{0}_{1}_to_{2}@{3:yyyyMMdd_HHmm}", _CurrentScenario, _FromYear, _ToYear, DateTime.Now);
 
             if (dialog.ShowDialog() != DialogResult.OK) return;
-            pivotGridPredictions.ExportToXlsx(dialog.FileName);
+            if (dialog.FilterIndex == 2)
+                pivotGridPredictions.ExportToXls(dialog.FileName);
+            else
+                pivotGridPredictions.ExportToXlsx(dialog.FileName);
 
             if (XtraMessageBox.Show("Do you want to view the exported file now?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 System.Diagnostics.Process.Start(dialog.FileName);

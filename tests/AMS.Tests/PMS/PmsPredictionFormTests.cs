@@ -104,6 +104,13 @@ namespace AMS.Tests.PMS
                 Assert.Equal(new[] { year.ToString() }, result.ColumnKeys.Select(k => Convert.ToString(k[0])));
                 Assert.Equal(new[] { "1: 81", "2: 62", "3: 43" }, result.RowKeys.Select((k, r) => Convert.ToInt32(k[1]) + ": " + Convert.ToDouble(result.Cells[(r, 0, 0)])));
             }
+            // Without base scenario predictions the pivot still opens, on a range around today.
+            _db.Sql("DELETE FROM PREDICTIONS WHERE scenario = 0");
+            using (var pivot = new AMS.frmPavementPredictionsPivot())
+            {
+                Open(pivot);
+                Assert.Equal(DateTime.Now.Year + 10, Field<RangeTrackBarControl>(pivot, "rangeTrackBar").Properties.Maximum);
+            }
         }
 
         [Fact]

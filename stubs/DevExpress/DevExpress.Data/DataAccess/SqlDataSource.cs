@@ -89,9 +89,9 @@ namespace DevExpress.DataAccess.Native.Sql
         {
             readonly DataRow row;
             public Row(DataRow r) { row = r; }
-            public object this[int index] { get { var v = row[index]; return v is DBNull ? null : v; } }
-            public object this[string name] { get { var v = row[name]; return v is DBNull ? null : v; } }
-            public T GetValue<T>(string name) { var v = this[name]; return v == null ? default(T) : (T)Convert.ChangeType(v, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T)); }
+            public object this[int index] { get { return row[index]; } }
+            public object this[string name] { get { return row[name]; } }
+            public T GetValue<T>(string name) { var v = this[name]; return v == null || v is DBNull ? default(T) : (T)Convert.ChangeType(v, Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T)); }
         }
 
         readonly DataTable table;

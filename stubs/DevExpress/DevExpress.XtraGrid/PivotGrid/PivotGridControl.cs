@@ -245,6 +245,7 @@ namespace DevExpress.XtraPivotGrid
 
         public void ExportToXlsx(string path) => XtraGrid.Export.ViewExport.ToXlsx(ToTable(), path, string.IsNullOrEmpty(Name) ? "Pivot" : Name);
         public void ExportToXlsx(string path, object options) => ExportToXlsx(path);
+        public void ExportToXls(string path) => ExportToXlsx(path);
 
         public void SaveLayoutToStream(Stream stream)
         {
