@@ -29,7 +29,7 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J05: a work order entered in the grid, its contact chosen by name in the Assigned To
+        /// A work order entered in the grid, its contact chosen by name in the Assigned To
         /// column, gets its ID from the counter and is saved with that contact.
         /// </summary>
         [Fact]
@@ -69,7 +69,7 @@ namespace AMS.Tests.Ams
             }
         }
 
-        /// <summary>J05 rule: a work order without a number is refused and not saved.</summary>
+        /// <summary>A work order without a number is refused and not saved.</summary>
         [Fact]
         public void WorkOrderWithoutNumberIsRefused()
         {
@@ -88,7 +88,7 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J40 (counters): a table's counter set in the grid is saved, and the next record ID the
+        /// A table's counter set in the grid is saved, and the next record ID the
         /// program hands out for that table follows it.
         /// </summary>
         [Fact]
@@ -112,7 +112,7 @@ namespace AMS.Tests.Ams
             Assert.Equal(next + 1, PersistenceTools.GetNextRecordID(table));
         }
 
-        /// <summary>J45: an error written to the log is listed by the error log screen.</summary>
+        /// <summary>An error written to the log is listed by the error log screen.</summary>
         [Fact]
         public void ErrorLogListsLoggedErrors()
         {
@@ -132,7 +132,7 @@ namespace AMS.Tests.Ams
             }
         }
 
-        /// <summary>J46: the about screen shows the running version and the licensed customer.</summary>
+        /// <summary>The about screen shows the running version and the licensed customer.</summary>
         [Fact]
         public void AboutShowsVersion()
         {
@@ -150,7 +150,7 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J44: a user group added in the grid asks for its password and is saved with it and with
+        /// A user group added in the grid asks for its password and is saved with it and with
         /// the default group's permissions as its own, which its permission tree shows by name
         /// under their parents.
         /// </summary>
@@ -199,7 +199,7 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J44: a user outside the administrators changes their own password on the Change Password
+        /// A user outside the administrators changes their own password on the Change Password
         /// screen; the program writes it through the administrators' group login the installer makes.
         /// </summary>
         [Fact]
@@ -239,7 +239,7 @@ namespace AMS.Tests.Ams
                 Assert.Equal("New#Pass2", AMS.Utility.RijndaelEnhanced.DecryptWord(uow.GetObjectByKey<SystemUser>(id).Password, 1));
         }
 
-        /// <summary>J44 rule: a password that differs from its confirmation is refused and not given back.</summary>
+        /// <summary>A password that differs from its confirmation is refused and not given back.</summary>
         [Fact]
         public void PasswordDifferingFromItsConfirmationIsRefused()
         {
@@ -257,7 +257,7 @@ namespace AMS.Tests.Ams
             }
         }
 
-        /// <summary>J44 rule: a group that users are joined to cannot be removed.</summary>
+        /// <summary>A group that users are joined to cannot be removed.</summary>
         [Fact]
         public void GroupWithUsersRefusesRemoval()
         {
@@ -302,7 +302,7 @@ namespace AMS.Tests.Ams
             .GetMethod("IsEnabled", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { form.Handle });
 
         /// <summary>
-        /// J06: each system report Database Maintenance seeds, picked on the System Reports screen
+        /// Each system report Database Maintenance seeds, picked on the System Reports screen
         /// (from the main window), runs into its preview over data made for it; after the Financial
         /// Year and Financial Time Span dialogs the main window takes input again.
         /// </summary>
@@ -371,7 +371,7 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J17: a report defined in the grid on a layout file is saved as a customer report, and run
+        /// A report defined in the grid on a layout file is saved as a customer report, and run
         /// from the Custom Reports screen it lists the rows its data adapter selects.
         /// </summary>
         [Fact]
@@ -423,7 +423,7 @@ namespace AMS.Tests.Ams
             System.IO.File.Delete(layout);
         }
 
-        /// <summary>J40 (entity types): an entity type added in the grid gets its ID from the counter and is saved.</summary>
+        /// <summary>An entity type added in the grid gets its ID from the counter and is saved.</summary>
         [Fact]
         public void EntityTypeAddedInTheGridIsSaved()
         {
@@ -444,7 +444,7 @@ namespace AMS.Tests.Ams
                     new XPQuery<EntityType>(uow).Single(t => t.ShortName == "Pump station").ID);
         }
 
-        /// <summary>J40 rule: a user whose permission on entity types is read only gets a grid that cannot be edited.</summary>
+        /// <summary>A user whose permission on entity types is read only gets a grid that cannot be edited.</summary>
         [Fact]
         public void EntityTypesAreReadOnlyWithoutWritePermission()
         {
@@ -467,7 +467,7 @@ namespace AMS.Tests.Ams
             finally { SystemConfiguration.CurrentUser = signedIn; }
         }
 
-        /// <summary>J40 (system modules): a module renamed in the grid is saved when its row is left.</summary>
+        /// <summary>A system module renamed in the grid is saved when its row is left.</summary>
         [Fact]
         public void SystemModuleRenamedInTheGridIsSaved()
         {
@@ -487,7 +487,7 @@ namespace AMS.Tests.Ams
                 Assert.Equal("Water network", uow.GetObjectByKey<SystemModule>(id).Name);
         }
 
-        /// <summary>J47 (risk ranges): a risk range added in the grid takes the ID after the highest and is saved.</summary>
+        /// <summary>A risk range added in the grid takes the ID after the highest and is saved.</summary>
         [Fact]
         public void RiskRangeAddedInTheGridTakesTheNextID()
         {
@@ -507,7 +507,7 @@ namespace AMS.Tests.Ams
                 Assert.Equal(highest + 1, new XPQuery<RiskRange>(uow).Single(r => r.Name == "Pipe failure").ID);
         }
 
-        /// <summary>J47 (zones): the zone screen lists the coordinate systems and selects the one given by its SRID.</summary>
+        /// <summary>The zone screen lists the coordinate systems and selects the one given by its SRID.</summary>
         [Fact]
         public void ZoneSelectListsCoordinateSystemsAndSelectsBySRID()
         {
@@ -531,7 +531,7 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J41: Database Tools' "set definition search names" gives each asset definition the path
+        /// Database Tools' "set definition search names" gives each asset definition the path
         /// of its parents as its full name.
         /// </summary>
         [Fact]
@@ -553,7 +553,7 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J43: the data wizard lists the tables of the chosen database; a table written to a file
+        /// The data wizard lists the tables of the chosen database; a table written to a file
         /// and imported back into the emptied table gives the same rows.
         /// </summary>
         [Fact]
@@ -586,7 +586,7 @@ namespace AMS.Tests.Ams
             }
         }
 
-        /// <summary>J45 (change log): a change the program logs is listed by the change log screen with its table and record.</summary>
+        /// <summary>A change the program logs is listed by the change log screen with its table and record.</summary>
         [Fact]
         public void ChangeLogListsLoggedChanges()
         {
@@ -603,7 +603,7 @@ namespace AMS.Tests.Ams
             }
         }
 
-        /// <summary>J44 rule: a user who signs on through Windows is refused a password.</summary>
+        /// <summary>A user who signs on through Windows is refused a password.</summary>
         [Fact]
         public void SingleSignOnUserIsRefusedAPassword()
         {
@@ -628,7 +628,7 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J15: on a database Database Maintenance made and filled, the settings screen shows the
+        /// On a database Database Maintenance made and filled, the settings screen shows the
         /// settings the program reads, and the start month saved there is the one the financial
         /// year follows.
         /// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace AMS.Tests.Ams
 {
     /// <summary>
-    /// The asset register side (J01 register, J02 subsets, J08 definitions), each form opened as
+    /// The asset register side (register, subsets, definitions), each form opened as
     /// the main menu opens it, over assets of one definition stored in the AMS database.
     /// </summary>
     [Collection("Registry")]
@@ -53,7 +53,7 @@ namespace AMS.Tests.Ams
             return form;
         }
 
-        /// <summary>J01: the register shows the asset chosen and keeps the facility it is placed under.</summary>
+        /// <summary>The register shows the asset chosen and keeps the facility it is placed under.</summary>
         [Fact]
         public void RegisterShowsTheAssetAndSavesTheFacilityItIsPlacedUnder()
         {
@@ -69,7 +69,7 @@ namespace AMS.Tests.Ams
                 Assert.Equal(facility, uow.GetObjectByKey<Asset>(assets[0]).ParentID.ID);
         }
 
-        /// <summary>J02: a subset picked from the subset list loads the assets its filter on a definition
+        /// <summary>A subset picked from the subset list loads the assets its filter on a definition
         /// names; "Save criteria and layout" saves it, and the function button repeats that save.</summary>
         [Fact]
         public void SubsetPickedFromTheListLoadsItsAssetsAndIsSaved()

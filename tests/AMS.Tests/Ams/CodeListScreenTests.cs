@@ -24,7 +24,7 @@ namespace AMS.Tests.Ams
             return form;
         }
 
-        /// <summary>J11: a new curve takes the straight-line defaults, its ID from the record counter, and is saved.</summary>
+        /// <summary>A new curve takes the straight-line defaults, its ID from the record counter, and is saved.</summary>
         [Fact]
         public void DeteriorationCurveAddedInTheGridIsSavedWithItsDefaults()
         {
@@ -45,7 +45,7 @@ namespace AMS.Tests.Ams
             }
         }
 
-        /// <summary>J13: a player renamed in the grid is saved when its row is left.</summary>
+        /// <summary>A player renamed in the grid is saved when its row is left.</summary>
         [Fact]
         public void MultimediaPlayerRenamedInTheGridIsSaved()
         {
@@ -66,8 +66,8 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J10 (process states): the states of the internal group that Create_AllCode seeds cannot
-        /// be edited; the others can.
+        /// The process states of the internal group that Create_AllCode seeds cannot be edited; the
+        /// others can.
         /// </summary>
         [Fact]
         public void ProcessStateOfTheInternalGroupRefusesTheEditor()
@@ -95,7 +95,7 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J10 (units of measurement, asset attributes): two rows typed in each screen's grid are
+        /// Units of measurement and asset attributes: two rows typed in each screen's grid are
         /// saved, each with an ID of its own from the record counter.
         /// </summary>
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 namespace AMS.Tests.Ams
 {
     /// <summary>
-    /// Code tables (J14): Definitions > System > Code Tables opens the table definition screen
+    /// Code tables: Definitions > System > Code Tables opens the table definition screen
     /// filtered to code tables, as the main window's handler opens it.
     /// </summary>
     [Collection("Registry")]

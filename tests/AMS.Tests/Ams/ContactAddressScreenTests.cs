@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AMS.Tests.Ams
 {
-    /// <summary>J09: Definitions > Companies &amp; Contacts, opened as the main menu opens it.</summary>
+    /// <summary>Definitions > Companies &amp; Contacts, opened as the main menu opens it.</summary>
     [Collection("Registry")]
     public class ContactAddressScreenTests : System.IDisposable
     {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace AMS.Tests.Ams
 {
-    /// <summary>Analysis graphs (J28): the dashboard browser opened as PMS > Modules > Analysis Graphs opens it.</summary>
+    /// <summary>Analysis graphs: the dashboard browser opened as PMS > Modules > Analysis Graphs opens it.</summary>
     [Collection("Registry")]
     public class DashboardBrowserTests : IClassFixture<AmsStore>
     {
@@ -81,7 +81,7 @@ namespace AMS.Tests.Ams
         static IEnumerable<Control> Controls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
 
         /// <summary>
-        /// J16: on the dashboard definition screen a dashboard is built in the designer (a table of a
+        /// On the dashboard definition screen a dashboard is built in the designer (a table of a
         /// pavement query offered to dashboards), saved as the designer closes and with its group, and
         /// the dashboard browser lists it.
         /// </summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace AMS.Tests.Ams
 {
     /// <summary>
-    /// J39: Administration > Database > Database Maintenance fills the AMS database with the
+    /// Administration > Database > Database Maintenance fills the AMS database with the
     /// system codes through CodeMaintenance.Create_AllCode ("Populate all").
     /// </summary>
     [Collection("Registry")]

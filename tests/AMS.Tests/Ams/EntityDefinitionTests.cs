@@ -11,7 +11,7 @@ using Xunit;
 namespace AMS.Tests.Ams
 {
     /// <summary>
-    /// J08 Definitions > Facility/Asset Definition: frmEntityDefinition_v2 opened as the main menu
+    /// Definitions > Facility/Asset Definition: frmEntityDefinition_v2 opened as the main menu
     /// opens it, its hierarchy edited through the tree, the type list and the editors.
     /// </summary>
     [Collection("Registry")]

@@ -58,7 +58,7 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J04: a request raised in the grid is saved in the Raised state, numbered from the
+        /// A request raised in the grid is saved in the Raised state, numbered from the
         /// record counter, and its creation is written to the data change log.
         /// </summary>
         [Fact]
@@ -81,7 +81,7 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
-        /// J04 rule: the state editor offers a raised request only the states its process allows
+        /// The state editor offers a raised request only the states its process allows
         /// next (approval, not yet work); each move is logged, and starting work stamps the start date.
         /// </summary>
         [Fact]

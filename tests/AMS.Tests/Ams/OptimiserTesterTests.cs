@@ -8,7 +8,7 @@ using Xunit;
 
 namespace AMS.Tests.Ams
 {
-    /// <summary>The optimiser tester of the modelling diagnostics (J35), opened as the main window's "Optimiser Tester" opens it.</summary>
+    /// <summary>The optimiser tester of the modelling diagnostics, opened as the main window's "Optimiser Tester" opens it.</summary>
     [Collection("Registry")]
     public class OptimiserTesterTests
     {

@@ -16,7 +16,7 @@ using Xunit;
 namespace AMS.Tests.Ams
 {
     /// <summary>
-    /// The query grid (J07) and the query definitions it runs (J16), opened as the main window's
+    /// The query grid and the query definitions it runs, opened as the main window's
     /// handlers open them, against the AMS and PMS databases on the SQL Server stand-in.
     /// </summary>
     [Collection("Registry")]

@@ -29,7 +29,7 @@ namespace AMS.Tests.Ams
         }
     }
 
-    /// <summary>The personal sub-network (J20), opened as PMS > Modelling > Subnetwork opens it.</summary>
+    /// <summary>The personal sub-network, opened as PMS > Modelling > Subnetwork opens it.</summary>
     [Collection("Registry")]
     public class SubnetworkTests : IClassFixture<PmsNetworkStore>
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace AMS.Tests.Configuration
 {
     /// <summary>
-    /// J42: when a database upgrade step fails, Migrator asks through frmMigrationErrorResponse
+    /// When a database upgrade step fails, Migrator asks through frmMigrationErrorResponse
     /// (shown modally) whether to go on. Continue gives OK, or Ignore when "don't ask again" is
     /// ticked (the box is offered only when ShowIgnore is set); Cancel stops the upgrade.
     /// </summary>

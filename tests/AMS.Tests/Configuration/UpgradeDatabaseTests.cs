@@ -9,7 +9,7 @@ using Xunit;
 namespace AMS.Tests.Configuration
 {
     /// <summary>
-    /// J42, Administration > Database > Configuration: the upgrade run on a new AMS database and a
+    /// Administration > Database > Configuration: the upgrade run on a new AMS database and a
     /// PMS database made from the templates at an earlier build of the program's version; the
     /// program's own Migrator takes the PMS database through its steps and the COMMON step.
     /// </summary>

@@ -24,7 +24,7 @@ namespace AMS.Tests.Data
     }
 
     /// <summary>
-    /// The road and segment DataSets of Roads and Sections (J18, frmRoadsAndSegments) filled from
+    /// The road and segment DataSets of Roads and Sections (frmRoadsAndSegments) filled from
     /// the PMS database through their TableAdapters, and the row rules the window rests on.
     /// </summary>
     [Collection("Registry")]

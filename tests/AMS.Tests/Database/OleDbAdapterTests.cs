@@ -9,7 +9,7 @@ using Xunit;
 namespace AMS.Tests.Database
 {
     /// <summary>
-    /// The PMS screens read and write their lookup tables (here the macro types of J33's
+    /// The PMS screens read and write their lookup tables (here the macro types of
     /// frmAlterRoadSegments_2) through designer OleDb adapters (select,
     /// insert, update and delete commands with `?` markers and SourceColumn/SourceVersion parameters)
     /// over the connection string DataConnector.GetOLEDBConnectionString builds; here they run

@@ -141,9 +141,9 @@ namespace AMS.Tests.Database
     }
 
     /// <summary>
-    /// The stored procedures that the jobs in the build run, called as their callers call them:
-    /// Run Stored Proc (J32) with the prompts SQLMACRO gives, the pavement valuation's sub-network
-    /// button (J29) and the PMS dashboard's inventory summary (J26).
+    /// Stored procedures called as their callers call them: Run Stored Proc with the prompts
+    /// SQLMACRO gives, the pavement valuation's sub-network button and the PMS dashboard's
+    /// inventory summary.
     /// </summary>
     [Collection("Registry")]
     public class PmsProcedureTests : IClassFixture<ProcedureDatabaseFixture>

@@ -5,8 +5,8 @@ using Xunit;
 
 namespace AMS.Tests.Forms
 {
-    /// <summary>Quick-info screens opened from the main menu (J47) and the asset valuation
-    /// progress form of the database tools (J41), through the forms' own code.</summary>
+    /// <summary>Quick-info screens opened from the main menu and the asset valuation
+    /// progress form of the database tools, through the forms' own code.</summary>
     public class QuickInfoFormTests
     {
         static string TextOf(Form form, string name) => form.Controls[name].Text;

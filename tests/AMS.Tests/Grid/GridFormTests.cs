@@ -8,8 +8,8 @@ using Xunit;
 
 namespace AMS.Tests.Grid
 {
-    /// <summary>Grid set-ups of the PMS lookup screens (J31) and the saved grid layouts of the
-    /// prediction and financial analysis screens (J27, J29).</summary>
+    /// <summary>Grid set-ups of the PMS lookup screens and the saved grid layouts of the
+    /// prediction and financial analysis screens.</summary>
     public class GridFormTests
     {
         static DataTable Codes()

@@ -13,7 +13,7 @@ using Xunit;
 namespace AMS.Tests.Installer
 {
     /// <summary>
-    /// I3: the installer reads the package versions from the download site and downloads a package
+    /// The installer reads the package versions from the download site and downloads a package
     /// from it. The site is a listener on this machine that serves files the test gives it; the
     /// DownloadSite setting points at it. (Initialise asks the site only for an online licence: these
     /// calls begin behind that check.)

@@ -13,7 +13,7 @@ namespace AMS.Tests.Integration
     [CollectionDefinition("Integration")]
     public class IntegrationCollection : ICollectionFixture<IntegrationFixture> { }
 
-    /// <summary>Integration definitions (J38): the REST server window and the service definitions it holds.</summary>
+    /// <summary>Integration definitions: the REST server window and the service definitions it holds.</summary>
     [Collection("Integration")]
     public class IntegrationDefinitionTests
     {

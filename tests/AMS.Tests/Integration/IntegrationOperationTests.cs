@@ -12,7 +12,7 @@ using Xunit;
 namespace AMS.Tests.Integration
 {
     /// <summary>
-    /// Integration operations (J37): the segment split analysis with its input procedure
+    /// Integration operations: the segment split analysis with its input procedure
     /// Integration_SegmentSplitInputProcess.
     /// </summary>
     [Collection("Integration")]

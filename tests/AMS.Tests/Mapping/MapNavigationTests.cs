@@ -10,7 +10,7 @@ using Xunit;
 namespace AMS.Tests.Mapping
 {
     /// <summary>
-    /// The GIS map (J03): moving the view with the mouse as the map window sets it up, and which
+    /// The GIS map: moving the view with the mouse as the map window sets it up, and which
     /// layers count as the background whose projection the feature layers follow.
     /// </summary>
     public class MapNavigationTests

@@ -148,9 +148,9 @@ namespace AMS.Tests.Mapping
     }
 
     /// <summary>
-    /// The GIS map (J03) opened as the main menu opens it: the segment layer built from the PMS
+    /// The GIS map opened as the main menu opens it: the segment layer built from the PMS
     /// segments, a surface theme coloured from each segment's value, and a selection by extent;
-    /// and a layer and a theme definition (J12) saved through their maintenance windows.
+    /// and a layer and a theme definition saved through their maintenance windows.
     /// </summary>
     [Collection("Registry")]
     public class MapWindowTests : IClassFixture<MapDatabaseFixture>
@@ -266,7 +266,7 @@ namespace AMS.Tests.Mapping
         }
 
         /// <summary>
-        /// J03 and J01: the asset layer shows the assets placed on it, and a pick on that layer with the
+        /// The asset layer shows the assets placed on it, and a pick on that layer with the
         /// register open loads the asset picked into the register.
         /// </summary>
         [Fact]

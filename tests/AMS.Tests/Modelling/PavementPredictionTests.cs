@@ -73,7 +73,7 @@ namespace AMS.Tests.Modelling
     }
 
     /// <summary>
-    /// J21, run pavement predictions: frmInitialisePredictions starts ModellerHDM("INI") and calls
+    /// Run pavement predictions: frmInitialisePredictions starts ModellerHDM("INI") and calls
     /// Initialise(start year, force, use predictions) for the user's sub-network; the predictions
     /// land in PREDICTIONS through the Modelling* procedures.
     /// </summary>

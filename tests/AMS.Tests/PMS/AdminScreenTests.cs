@@ -38,7 +38,7 @@ namespace AMS.Tests.PMS
         [Fact]
         public void PmsSettingIsSavedToSiteDataAndReadBack()
         {
-            // J34: Administration > PMS Tools > Settings (frmLocal_2), Save.
+            // Administration > PMS Tools > Settings (frmLocal_2), Save.
             var form = OpenLocalSettings();
             Field<TextEdit>(form, "txtCurrency").Text = "NZD";
             Field<SpinEdit>(form, "spnDiscount").Value = 6.5m;
@@ -55,7 +55,7 @@ namespace AMS.Tests.PMS
         [Fact]
         public void ApplicationSettingsSaveTheReportFolderOnClose()
         {
-            // J34: Administration > PMS Tools > Application settings (frmApplnSettings); its Close saves.
+            // Administration > PMS Tools > Application settings (frmApplnSettings); its Close saves.
             var form = AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmApplnSettings));
             Field<Control>(form, "txtRptFolder").Text = "/tmp/pms'reports";
             Field<Control>(form, "txtJournalFile").Text = "";
@@ -80,7 +80,7 @@ namespace AMS.Tests.PMS
                                      "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, BLK_FRM_STR, BLK_TO_STR) VALUES (721, 1, 0, 200, 'West', 'East');" +
                                      "INSERT INTO TREAT_HIST (STR_IDX, BLK_IDX, T_CODE, T_DATE) VALUES (721, 1, 'PTC', '2015-03-01')");
 
-            // J33: Administration > PMS Tools > Tools (frmAlterRoadSegments_2), "split a segment", Execute.
+            // Administration > PMS Tools > Tools (frmAlterRoadSegments_2), "split a segment", Execute.
             var form = AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmAlterRoadSegments_2));
             try
             {
@@ -114,7 +114,7 @@ namespace AMS.Tests.PMS
             Assert.Equal(80d, Scalar("SELECT BLK_TO_NO FROM BLOCK WHERE STR_IDX = 721 AND BLK_IDX = 1"));
             Assert.Equal("Bridge", Scalar("SELECT BLK_FRM_STR FROM BLOCK WHERE STR_IDX = 721 AND BLK_IDX = 2"));
 
-            // J33: Tools > Journal (frmJournal_2) lists what the procedure wrote.
+            // Tools > Journal (frmJournal_2) lists what the procedure wrote.
             var journal = AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmJournal_2));
             try
             {
@@ -130,7 +130,7 @@ namespace AMS.Tests.PMS
         public void TaldelorLookupEditedInTheGridIsSavedAndReadBack()
         {
             PmsDatabaseTests.Sql(Db, "DELETE FROM ModellingSetting");
-            // J36: Definitions > Taldelor > Lookups, as frmMainMenu opens it; the first load stores the defaults.
+            // Definitions > Taldelor > Lookups, as frmMainMenu opens it; the first load stores the defaults.
             var form = AMS.WinFormTools.ActivateForm(null, typeof(global::Modelling.Taldelor.frmEditLookups), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard, null, null, -1, null, true);
             try
             {
@@ -160,7 +160,7 @@ namespace AMS.Tests.PMS
                 "INSERT INTO ConditionSurvey (STR_IDX, BLK_IDX, SurveyDate, Hierarchy, StrCrack, Rutting, Roughness, RemainLife, NonStrCrack, Potholes, Patches, Ravelling)" +
                 " VALUES (731, 1, '2023-09-01', 1, 12, 12.5, 3, 50, 5, 5, 20, 8), (731, 2, '2023-10-01', 1, 5, 2, NULL, 50, 1, 1, 1, 1), (731, 3, '2023-03-01', 1, 12, 12.5, 3, 50, 5, 5, 20, 8)");
 
-            // J36: PMS > Calculate Indexes, as frmMainMenu opens it, for the financial year 2024.
+            // PMS > Calculate Indexes, as frmMainMenu opens it, for the financial year 2024.
             var form = new global::PMS.frmCalculateIndexes();
             form.Show();
             Field<SpinEdit>(form, "spinEffectiveYear").Value = 2024;

@@ -7,7 +7,7 @@ using static AMS.Tests.PMS.FormDriver;
 namespace AMS.Tests.PMS
 {
     /// <summary>
-    /// The dashboard (J26, PMS > Modules > DashBoard), opened as frmMainMenu's btnDashBd handler
+    /// The dashboard (PMS > Modules > DashBoard), opened as frmMainMenu's btnDashBd handler
     /// opens it, on a network and its predictions put in the PMS database.
     /// </summary>
     [Collection("PMS forms")]

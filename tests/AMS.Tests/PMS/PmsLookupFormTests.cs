@@ -7,7 +7,7 @@ using static AMS.Tests.PMS.FormDriver;
 namespace AMS.Tests.PMS
 {
     /// <summary>
-    /// The PMS customisation lookups (J31, Administration > PMS Tools > Customisation), opened as
+    /// The PMS customisation lookups (Administration > PMS Tools > Customisation), opened as
     /// frmMainMenu opens them, editing the PMS database through their own adapters.
     /// </summary>
     [Collection("PMS forms")]

@@ -11,7 +11,7 @@ namespace AMS.Tests.PMS
 {
     /// <summary>
     /// The PMS modelling screens (PMS > Modelling): the life-cycle run and the finalised works
-    /// programme (J23) and the data accuracy information (J24), opened as frmMainMenu opens them,
+    /// programme and the data accuracy information, opened as frmMainMenu opens them,
     /// on data put in the PMS database.
     /// </summary>
     [Collection("PMS forms")]

@@ -9,9 +9,9 @@ using static AMS.Tests.PMS.FormDriver;
 namespace AMS.Tests.PMS
 {
     /// <summary>
-    /// The prediction screens: a segment's predictions (J22, opened from the section data screen
+    /// The prediction screens: a segment's predictions (opened from the section data screen
     /// through WinFormTools.ActivateForm and ShowSegment, and View Predictions) and the network predictions analysis
-    /// (J27, PMS > Modules > Predictions), on predictions put in the PMS database.
+    /// (PMS > Modules > Predictions), on predictions put in the PMS database.
     /// </summary>
     [Collection("PMS forms")]
     public class PmsPredictionFormTests

@@ -22,7 +22,7 @@ namespace AMS.Tests.PMS
     }
 
     /// <summary>
-    /// The report prompts of J25 (Works Analysis) and J29 (pavement financial report, straight line valuation), as the
+    /// The report prompts of Works Analysis, the pavement financial report and the straight line valuation, as the
     /// report loader opens them with a closed connection and reads their answers.
     /// </summary>
     public class ReportPromptTests : IClassFixture<PromptDatabaseFixture>

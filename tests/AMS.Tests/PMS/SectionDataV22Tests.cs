@@ -11,7 +11,7 @@ using static AMS.Tests.PMS.FormDriver;
 namespace AMS.Tests.PMS
 {
     /// <summary>
-    /// Section data entry (J19, PMS > Data Entry > Sections): frmSectionDataV22 as the ribbon
+    /// Section data entry (PMS > Data Entry > Sections): frmSectionDataV22 as the ribbon
     /// opens it, with its ucSectionDataV22, on a PMS database made by the program's scripts.
     /// </summary>
     [Collection("PMS forms")]

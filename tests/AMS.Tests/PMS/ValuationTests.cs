@@ -111,7 +111,7 @@ namespace AMS.Tests.PMS
     }
 
     /// <summary>
-    /// J29 pavement financial valuation: FinancialValuationRAVP run for a year as
+    /// Pavement financial valuation: FinancialValuationRAVP run for a year as
     /// frmFinancialYearValuation.CreateFinancialValuation runs it, on segments inserted here, and
     /// the procedures it and the financial reports rest on.
     /// </summary>
@@ -218,7 +218,7 @@ namespace AMS.Tests.PMS
             using (var dialogs = new AMS.Tests.Ams.DialogWatch())
             {
                 _db.Use();
-                // J30, PMS > Financial > Inventory.
+                // PMS > Financial > Inventory.
                 var form = (global::PMS.frmFinancialYearValuationRatesInv_2)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmFinancialYearValuationRatesInv_2));
                 try
                 {
@@ -248,7 +248,7 @@ namespace AMS.Tests.PMS
                 InsertNetwork();
                 Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "C:", "temp"));
                 new AMS.Valuation.FinancialValuationRAVP(2024, 0, 1, false, true);
-                // J29, PMS > Financial > Financial Analysis: the latest year is focused and its
+                // PMS > Financial > Financial Analysis: the latest year is focused and its
                 // report lists each item posted to, split by layer; an item expands to its segments.
                 var form = (System.Windows.Forms.Form)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmPavementFinancialAnalysis));
                 try
@@ -281,7 +281,7 @@ namespace AMS.Tests.PMS
             using (var dialogs = new AMS.Tests.Ams.DialogWatch())
             {
                 _db.Use();
-                // J29 and J30, PMS > Financial: each dashboard and its archive, opened through ActivateForm.
+                // PMS > Financial: each dashboard and its archive, opened through ActivateForm.
                 foreach (var (dashboard, archive, total) in new[] { (typeof(global::PMS.frmDashBoardFinancialValuation_2), typeof(global::PMS.frmDashBoardFinancialValuationPavArchive_2), 10000m),
                                                                     (typeof(global::PMS.frmDashBoardFinancialValuationInv_2), typeof(global::PMS.frmDashBoardFinancialValuationInvArchive_2), 1200m) })
                 {

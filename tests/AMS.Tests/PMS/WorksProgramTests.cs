@@ -8,7 +8,7 @@ using static AMS.Tests.PMS.FormDriver;
 namespace AMS.Tests.PMS
 {
     /// <summary>
-    /// The draft works programme (J23, PMS > Modelling > Works Program, frmWorksProgram): its
+    /// The draft works programme (PMS > Modelling > Works Program, frmWorksProgram): its
     /// scenarios and their yearly budget setup, and the checks on the setup rows.
     /// </summary>
     [Collection("PMS forms")]

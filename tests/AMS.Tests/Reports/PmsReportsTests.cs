@@ -76,7 +76,7 @@ namespace AMS.Tests.Reports
     }
 
     /// <summary>
-    /// J25, PMS > Reports: the report list opened as the main window opens it, a built-in report
+    /// PMS > Reports: the report list opened as the main window opens it, a built-in report
     /// picked and run, and the report loader's rules.
     /// </summary>
     public class PmsReportsTests : IClassFixture<ReportsDatabaseFixture>

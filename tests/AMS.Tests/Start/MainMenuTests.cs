@@ -55,7 +55,7 @@ namespace AMS.Tests.Start
         }
 
         /// <summary>
-        /// J42: Select Database starts the installer the build leaves beside the program, under the
+        /// Select Database starts the installer the build leaves beside the program, under the
         /// name it copies itself as, from its own folder; the main window closes.
         /// </summary>
         [Fact]

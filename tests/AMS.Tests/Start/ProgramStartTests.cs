@@ -13,7 +13,7 @@ using Xunit;
 namespace AMS.Tests.Start
 {
     /// <summary>
-    /// S1 and S2: the program's start (Program.Main: licence, configuration, user, main window) and a
+    /// The program's start (Program.Main: licence, configuration, user, main window) and a
     /// second launch handed to the running main window (frmMainMenu.NewInstance).
     /// </summary>
     [Collection("Registry")]
@@ -22,7 +22,7 @@ namespace AMS.Tests.Start
         public void Dispose() => AmsDatabase.StopWatching();
 
         /// <summary>
-        /// S1: without an installed licence the start stops before the configuration is read, also
+        /// Without an installed licence the start stops before the configuration is read, also
         /// after the settings were saved and are read again at the next start.
         /// </summary>
         [Fact]
@@ -36,7 +36,7 @@ namespace AMS.Tests.Start
         }
 
         /// <summary>
-        /// S1: behind the licence check, the main window built for the signed-in user on the AMS
+        /// Behind the licence check, the main window built for the signed-in user on the AMS
         /// database: the asset pages stay hidden without a licence for generic assets, the pavement
         /// pages follow the user's permissions, and every button with a handler carries the tag the
         /// permission code reads.
@@ -58,7 +58,7 @@ namespace AMS.Tests.Start
         }
 
         /// <summary>
-        /// J46: a skin picked in the main window's skin gallery is saved, and the next start makes the
+        /// A skin picked in the main window's skin gallery is saved, and the next start makes the
         /// main window under it, its gallery showing that skin as the current one.
         /// </summary>
         [Fact]
@@ -85,7 +85,7 @@ namespace AMS.Tests.Start
             finally { lookAndFeel.SkinName = ""; }
         }
 
-        /// <summary>S2: a second launch with -e closes the running main window.</summary>
+        /// <summary>A second launch with -e closes the running main window.</summary>
         [Fact]
         public void SecondLaunchWithExitClosesTheMainWindow()
         {
