@@ -104,8 +104,8 @@ namespace AMS
             // These are the furthest right and lowest positions that still leave the minimum size
             // on the primary screen. For a 1920x1080 screen and a 400x300 minimum size, Left is
             // capped at 1520 and Top at 780.
-            int maxRightSideRestorePosition = (int)(Screen.PrimaryScreen.Bounds.Width - CurrentForm.MinimumSize.Width);
-            int maxBottomSideRestorePosition = (int)(Screen.PrimaryScreen.Bounds.Height - CurrentForm.MinimumSize.Height);
+            int maxRightSideRestorePosition = Screen.PrimaryScreen.Bounds.Width - CurrentForm.MinimumSize.Width;
+            int maxBottomSideRestorePosition = Screen.PrimaryScreen.Bounds.Height - CurrentForm.MinimumSize.Height;
 
             try
             {

@@ -105,7 +105,7 @@ namespace AMS
             {
                 // A negative ID marks a row not yet saved; it gets the next record number before
                 // the commit so it is stored under a real ID.
-                if (rec.ID < 0) rec.ID = (int)PersistenceTools.GetNextRecordID(KnownTables.AssetSiteClass);
+                if (rec.ID < 0) rec.ID = PersistenceTools.GetNextRecordID(KnownTables.AssetSiteClass);
                 // Forced because a row edit never sets _HasChangesToSave, so each valid row is
                 // written at once.
                 CommitChanges(true);
@@ -141,7 +141,7 @@ namespace AMS
             else View.SetColumnError(colSite_Code, null);
             if (e.Valid)
             {
-                if (rec.ID < 0) rec.ID = (int)PersistenceTools.GetNextRecordID(KnownTables.AssetSite);
+                if (rec.ID < 0) rec.ID = PersistenceTools.GetNextRecordID(KnownTables.AssetSite);
                 CommitChanges(true);
             }
 

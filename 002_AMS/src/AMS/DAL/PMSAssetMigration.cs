@@ -77,7 +77,7 @@ namespace AMS.DAL
                 // first. Leaves exist only for definitions with no staging children.
                 _InventoryAssetList.Add(new Asset()
                 {
-                    ID = (int)PersistenceTools.GetNextRecordID(KnownTables.Asset),
+                    ID = PersistenceTools.GetNextRecordID(KnownTables.Asset),
                     LogicalParentID = staging_ast.AssetDefinition_ID == null ? -1 : (int)_AssetHash[staging_ast.AssetDefinition_ID.ID],
                     LogicalAssetDefinition_ID = (int)_AssetToAssetDefinitionHash[(int)_AssetDefinitionHash[staging_ast.AssetDefinition_ID.ID]],
                     Name = staging_ast.Name,
@@ -146,7 +146,7 @@ namespace AMS.DAL
                 // Element.
                 if (children.Count() == 0)
                 {
-                    NewChildID = (int)PersistenceTools.GetNextRecordID(KnownTables.AssetDefinition);
+                    NewChildID = PersistenceTools.GetNextRecordID(KnownTables.AssetDefinition);
                     _AssetDefinitionHash[NewChildID] = NewChildID;
                     // Keyed by the new Element ID, not the staging ID.
                     _AssetToAssetDefinitionHash[(int)_AssetDefinitionHash[staging_astdfn.ID]] = NewChildID;
@@ -317,7 +317,7 @@ namespace AMS.DAL
                 assetDefn_ID = query.FirstOrDefault();
             else
             {
-                assetDefn_ID = (int)PersistenceTools.GetNextRecordID(KnownTables.AssetDefinition);
+                assetDefn_ID = PersistenceTools.GetNextRecordID(KnownTables.AssetDefinition);
 
                 LstAssetDefns.Add(new AssetDefinition()
                 {
@@ -348,7 +348,7 @@ namespace AMS.DAL
                 assetID = query.FirstOrDefault();
             else
             {
-                assetID = (int)PersistenceTools.GetNextRecordID(KnownTables.Asset);
+                assetID = PersistenceTools.GetNextRecordID(KnownTables.Asset);
 
                 LstAssets.Add(new Asset()
                 {
@@ -398,7 +398,7 @@ namespace AMS.DAL
                 var AssetList = new List<Asset>();
                 foreach (Staging_PMS_Asset staging_ast in objectcoll)
                 {
-                    NewChildID = (int)PersistenceTools.GetNextRecordID(KnownTables.Asset);
+                    NewChildID = PersistenceTools.GetNextRecordID(KnownTables.Asset);
                     // Maps the staging road ID to the new asset ID. MigrateBlockAssets uses it to
                     // parent blocks, so roads must be migrated first.
                     _RoadsHash[staging_ast.ID] = NewChildID;
@@ -461,7 +461,7 @@ namespace AMS.DAL
                 var AssetList = new List<Asset>();
                 foreach (Staging_PMS_Asset staging_ast in objectcoll)
                 {
-                    NewChildID = (int)PersistenceTools.GetNextRecordID(KnownTables.Asset);
+                    NewChildID = PersistenceTools.GetNextRecordID(KnownTables.Asset);
                     // A block without a staging parent becomes a root (-1). A parent road missing
                     // from _RoadsHash gives null and the int cast throws, which
                     // MigrateRoadsSections catches.

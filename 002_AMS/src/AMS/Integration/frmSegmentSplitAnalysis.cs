@@ -170,7 +170,7 @@ namespace AMS.Integration
         // GetSplitInputRecords. If a conversion fails, the error is shown and the partly filled
         // object is still returned.
         int col = 0;
-        ro.RowID = (int)Convert.ToInt32(InputRow[col]);
+        ro.RowID = Convert.ToInt32(InputRow[col]);
         col++;
         ro.FromAssetId = (InputRow.IsNull(col) == true) ? null : (string)Convert.ToString(InputRow[col]);
         col++;

@@ -247,7 +247,7 @@ namespace AMS.Pavement
             if (!String.IsNullOrEmpty(Segment.TreatmentCode))
             {
                 _MustDoProjects.Add(Segment);
-                Segment.CandidateTreatments.Add(new CandidateTreatment(Segment.TreatmentCode,(int)PavementTreatmentOptions.MustDoTreatment, 1));
+                Segment.CandidateTreatments.Add(new CandidateTreatment(Segment.TreatmentCode,PavementTreatmentOptions.MustDoTreatment, 1));
             }
 
             return true;

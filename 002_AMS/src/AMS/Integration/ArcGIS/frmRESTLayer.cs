@@ -223,7 +223,7 @@ namespace AMS.Integration.ArcGIS
       TreeNode tn = ParentNode.Nodes.Add(MapLayer.name ?? "");
       tn.Tag = MapLayer;
       int iconIndex = ArcGISTools.GeometryTypeToIcon(MapLayer.type, MapLayer.geometryType);
-      tn.ImageIndex = tn.SelectedImageIndex = (int)iconIndex;
+      tn.ImageIndex = tn.SelectedImageIndex = iconIndex;
 
       return tn;
     }
@@ -244,7 +244,7 @@ namespace AMS.Integration.ArcGIS
       TreeNode tn = ParentNode.Nodes.Add(LayerDefinition.name ?? "");
       tn.Tag = LayerDefinition;
       int iconIndex = ArcGISTools.GeometryTypeToIcon("LayerDefinition", "-");
-      tn.ImageIndex = tn.SelectedImageIndex = (int)iconIndex;
+      tn.ImageIndex = tn.SelectedImageIndex = iconIndex;
 
       return tn;
     }
@@ -265,7 +265,7 @@ namespace AMS.Integration.ArcGIS
       TreeNode tn = ParentNode.Nodes.Add(LayerDefinition.name ?? "");
       tn.Tag = LayerDefinition;
       int iconIndex = ArcGISTools.GeometryTypeToIcon("LayerDefinition", "-");
-      tn.ImageIndex = tn.SelectedImageIndex = (int)iconIndex;
+      tn.ImageIndex = tn.SelectedImageIndex = iconIndex;
 
       return tn;
     }
@@ -284,7 +284,7 @@ namespace AMS.Integration.ArcGIS
       TreeNode tn = ParentNode.Nodes.Add(TableDefinition.name ?? "");
       tn.Tag = TableDefinition;
       int iconIndex = ArcGISTools.GeometryTypeToIcon("tabledefinition", "-");
-      tn.ImageIndex = tn.SelectedImageIndex = (int)iconIndex;
+      tn.ImageIndex = tn.SelectedImageIndex = iconIndex;
 
       return tn;
     }
