@@ -182,8 +182,8 @@ namespace AMS.Integration
                 // (normally only strings). Scale is always 0 and Key is always false here.
                 MetadataField CurrentField = new MetadataField()
                 {
-                    Name =          (string)Column.ColumnName,
-                    Alias =         (string)Column.Caption,
+                    Name =          Column.ColumnName,
+                    Alias =         Column.Caption,
                     Key =           false,
                     DisplayOrder =  DisplayOrder,
                     DataType =      IntegrationTools.SystemTypeToDataType(Column.DataType),

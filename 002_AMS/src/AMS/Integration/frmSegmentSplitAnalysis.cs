@@ -172,11 +172,11 @@ namespace AMS.Integration
         int col = 0;
         ro.RowID = Convert.ToInt32(InputRow[col]);
         col++;
-        ro.FromAssetId = (InputRow.IsNull(col) == true) ? null : (string)Convert.ToString(InputRow[col]);
+        ro.FromAssetId = (InputRow.IsNull(col) == true) ? null : Convert.ToString(InputRow[col]);
         col++;
         ro.IsFromInTarget = (InputRow.IsNull(col) == true) ? null : (bool?)Convert.ToBoolean(InputRow[col]);
         col++;
-        ro.ToAssetId = (InputRow.IsNull(col) == true) ? null : (string)Convert.ToString(InputRow[col]);
+        ro.ToAssetId = (InputRow.IsNull(col) == true) ? null : Convert.ToString(InputRow[col]);
         col++;
         ro.IsToInSource = (InputRow.IsNull(col) == true) ? null : (bool?)Convert.ToBoolean(InputRow[col]);
         col++;
@@ -186,7 +186,7 @@ namespace AMS.Integration
         col++;
         ro.ProcessCode = (InputRow.IsNull(col) == true) ? null : (int?)Convert.ToInt32(InputRow[col]);
         col++;
-        ro.Remarks = (InputRow.IsNull(col) == true) ? null : (string)Convert.ToString(InputRow[col]);
+        ro.Remarks = (InputRow.IsNull(col) == true) ? null : Convert.ToString(InputRow[col]);
         col++;
         ro.NumberOfSegments = (InputRow.IsNull(col) == true) ? null : (int?)Convert.ToInt32(InputRow[col]);
         col++;

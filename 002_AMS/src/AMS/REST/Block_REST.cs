@@ -325,7 +325,7 @@ namespace AMS.REST
                         SetField(_FieldDef.MethodName, _DecimalValue);
                         break;
                     case TypeCode.String:
-                        string _StringValue = _Field.GetType() == typeof(DBNull) ? null : (string)Convert.ToString(_Field);
+                        string _StringValue = _Field.GetType() == typeof(DBNull) ? null : Convert.ToString(_Field);
                         SetField(_FieldDef.MethodName, _StringValue);
                         break;
                     case TypeCode.DateTime:
@@ -372,7 +372,7 @@ namespace AMS.REST
                             SetField(_FieldDef.MethodName, _DecimalValue);
                             break;
                         case TypeCode.String:
-                            sourceString = _Field.GetType() == typeof(DBNull) ? null : (string)Convert.ToString(_Field);
+                            sourceString = _Field.GetType() == typeof(DBNull) ? null : Convert.ToString(_Field);
                             SetField(_FieldDef.MethodName, sourceString);
                             break;
                         case TypeCode.DateTime:
@@ -439,7 +439,7 @@ namespace AMS.REST
                                 sourceDecimal = (decimal?)Convert.ToDecimal(_Field);
                                 break;
                             case TypeCode.String:
-                                sourceString = (string)Convert.ToString(_Field);
+                                sourceString = Convert.ToString(_Field);
                                 break;
                             case TypeCode.DateTime:
                                 sourceDateTime = (DateTime?)Convert.ToDateTime(_Field);
@@ -493,7 +493,7 @@ namespace AMS.REST
                                 }
                                 break;
                             case TypeCode.String:
-                                targetString = (string)Convert.ToString(_TargetField);
+                                targetString = Convert.ToString(_TargetField);
                                 // Strings compare without regard to case, so "abc" imported over a
                                 // stored "ABC" is not treated as a change.
                                 if (!targetString.Equals(sourceString, StringComparison.InvariantCultureIgnoreCase))

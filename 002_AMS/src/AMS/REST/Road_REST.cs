@@ -147,10 +147,10 @@ rec.ErrorDescription
 			switch (FieldName) 
 			{
 				case "StreetID":	
-					_CurrentRecord.StreetID = (Nullable<decimal>)Value;
+					_CurrentRecord.StreetID = Value;
 					break;
 				case "StreetTypeId":	
-					_CurrentRecord.StreetTypeId = (Nullable<decimal>)Value;
+					_CurrentRecord.StreetTypeId = Value;
 					break;
 			}
 		}
@@ -163,10 +163,10 @@ rec.ErrorDescription
 			switch (FieldName) 
 			{
 				case "StreetName":	
-					_CurrentRecord.StreetName = (string)Value;
+					_CurrentRecord.StreetName = Value;
 					break;
 				case "Origin":	
-					_CurrentRecord.Origin = (string)Value;
+					_CurrentRecord.Origin = Value;
 					break;
 			}
 		}

@@ -414,25 +414,25 @@ namespace AMS.REST
             switch (FieldName)
             {
                 case "StreetID":
-                    this._CurrentRecord.StreetID = (decimal?)Value;
+                    this._CurrentRecord.StreetID = Value;
                     break;
                 case "BlockID":
-                    this._CurrentRecord.BlockID = (decimal?)Value;
+                    this._CurrentRecord.BlockID = Value;
                     break;
                 case "SurfaceThickness":
-                    this._CurrentRecord.SurfaceThickness = (decimal?)Value;
+                    this._CurrentRecord.SurfaceThickness = Value;
                     break;
                 case "SealedWidth":
-                    this._CurrentRecord.SealedWidth = (decimal?)Value;
+                    this._CurrentRecord.SealedWidth = Value;
                     break;
                 case "BaseThickness":
-                    this._CurrentRecord.BaseThickness = (decimal?)Value;
+                    this._CurrentRecord.BaseThickness = Value;
                     break;
                 case "SubbaseThickness":
-                    this._CurrentRecord.SubbaseThickness = (decimal?)Value;
+                    this._CurrentRecord.SubbaseThickness = Value;
                     break;
                 case "ADTCBR":
-                    this._CurrentRecord.ADTCBR = (decimal?)Value;
+                    this._CurrentRecord.ADTCBR = Value;
                     break;
                 default:
                     break;
@@ -462,7 +462,7 @@ namespace AMS.REST
             switch (FieldName)
             {
                 case "YearConstructed":
-                    this._CurrentRecord.YearConstructed = (DateTime?)Value;
+                    this._CurrentRecord.YearConstructed = Value;
                     break;
                 default:
                     break;
