@@ -179,7 +179,7 @@ namespace AMS
                 DAL.Logger.log("\n");
                 DAL.Logger.log(message);
                 // A row of dashes as long as the message, 29 for the text above.
-                DAL.Logger.log(((char)'-').ToString().PadLeft(message.Length, '-'));
+                DAL.Logger.log('-'.ToString().PadLeft(message.Length, '-'));
             }
 
             return result;

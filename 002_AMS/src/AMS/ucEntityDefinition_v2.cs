@@ -1158,7 +1158,7 @@ namespace AMS
                     else
                     {
                         allactionsdone = false;
-                        switch ((SelectedCheckBox)CheckBoxSelection)
+                        switch (CheckBoxSelection)
                         {
                             case SelectedCheckBox.NotApplicable:
                                 this._AssetDefinition.FinancialInfo_ID = null;
@@ -1204,7 +1204,7 @@ namespace AMS
                     else
                     {
                         allactionsdone = false;
-                        switch ((SelectedCheckBox)CheckBoxSelection)
+                        switch (CheckBoxSelection)
                         {
                             case SelectedCheckBox.NotApplicable:
                                 this.ctrlDefects.DefectType_ID = -1;
@@ -1284,7 +1284,7 @@ namespace AMS
                     else
                     {
                         allactionsdone = false;
-                        switch ((SelectedCheckBox)CheckBoxSelection)
+                        switch (CheckBoxSelection)
                         {
                             case SelectedCheckBox.NotApplicable:
                                 this._AssetDefinition.InspectionType_ID = null;

@@ -338,7 +338,7 @@ namespace AMS
             for (int x = 0; x <= 100; x++)
             {
                 int toX = (int)(_MinX + _CurrentWidth * ((double)x / 100));
-                double unscaledY = (double)_Points[x] / 100;
+                double unscaledY = _Points[x] / 100;
                 
                 if (unscaledY < 0) unscaledY = 0;
                 if (unscaledY > 1) unscaledY = 1;
@@ -386,7 +386,7 @@ namespace AMS
             for (int x = 0; x <= 100; x++)
             {
                 int toX = (int)(_MinX + leftOffset + rangeWidth * ((double)x / 100));
-                double unscaledY = (double)_Points[x] / 100;
+                double unscaledY = _Points[x] / 100;
 
                 if (unscaledY < 0) unscaledY = 0;
                 if (unscaledY > 1) unscaledY = 1;

@@ -26,7 +26,7 @@ namespace PMS
     public frmModelRecordedTreatments()
     {
       this.InitializeComponent();
-      this.IconOptions.Icon = (System.Drawing.Icon) AMS.CommonResources.Application_Icon;
+      this.IconOptions.Icon = AMS.CommonResources.Application_Icon;
       // Must run after InitializeComponent, which sets the Tag used as the permission key.
       this.SetPermissions();
     }

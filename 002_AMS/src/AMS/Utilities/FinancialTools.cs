@@ -792,7 +792,7 @@ namespace AMS.Utilities
             }
 
             CurrentValuationRecord.FinancialYear = _CurrentEoM.Year;
-            CurrentValuationRecord.NominalLife = ((Decimal)_NominalLife);
+            CurrentValuationRecord.NominalLife = _NominalLife;
 
             //Record Type Related Date
             switch (CurrentValuationRecord.RecordType)
