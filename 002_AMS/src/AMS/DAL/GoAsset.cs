@@ -520,8 +520,7 @@ namespace AMS.DAL
             // Null means no metadata was ever stored.
             if (HasNoMetadata())
                 return null;
-            AMS.Integration.Metadata MD = TextTools.GetObject<AMS.Integration.Metadata>(_Properties);
-            return MD;
+            return TextTools.GetObject<AMS.Integration.Metadata>(_Properties);
         }
         /// <summary>
         /// Writes the serialized metadata and the audit stamps straight to the fields, skipping

@@ -281,8 +281,7 @@ namespace AMS.DAL
             // A CommandTimeout of 0 means the command waits without limit. Every helper that sets
             // it shares this behaviour.
             _commandlocal.CommandTimeout = 0;
-            OleDbDataReader _resultsetlocal = _commandlocal.ExecuteReader();
-            return _resultsetlocal;
+            return _commandlocal.ExecuteReader();
         }
         /// <summary>
         /// With ThrowException set, a failed query is wrapped and rethrown. Otherwise it is logged,
