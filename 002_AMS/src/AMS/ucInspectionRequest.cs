@@ -278,7 +278,7 @@ namespace AMS
                     // commit, and the "-" placeholder becomes a number from that key. For example,
                     // ID 1234 gives "IR001234", and ID 1234567 gives "IR1234567" because the
                     // format does not truncate.
-                    nr.ID = PersistenceTools.GetNextRecordID((KnownTables)39);
+                    nr.ID = PersistenceTools.GetNextRecordID(KnownTables.InspectionRequest);
                     // This dummy text placed from the grid_initnewrow() function.
                     if (nr.InspectionRequestNumber == "-")
                         nr.InspectionRequestNumber = String.Format("IR{0:000000}", nr.ID);
@@ -312,9 +312,9 @@ namespace AMS
 
                 // Any new changes from this point will generate a log to the DELTA table
                 if (newRecord)
-                    DataChangeLogger.WriteLine((KnownTables)39, DataOperationTypes.Add, nr.ID);
+                    DataChangeLogger.WriteLine(KnownTables.InspectionRequest, DataOperationTypes.Add, nr.ID);
                 else
-                    DataChangeLogger.WriteLine((KnownTables)39, DataOperationTypes.Modify, nr.ID);
+                    DataChangeLogger.WriteLine(KnownTables.InspectionRequest, DataOperationTypes.Modify, nr.ID);
 
                 // Refresh embedded navigator if process change requires permission level change.
                 if (processRecord)
