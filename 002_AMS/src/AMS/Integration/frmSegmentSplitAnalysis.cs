@@ -170,13 +170,13 @@ namespace AMS.Integration
         // GetSplitInputRecords. If a conversion fails, the error is shown and the partly filled
         // object is still returned.
         int col = 0;
-        ro.RowID = (int)Convert.ToInt32(InputRow[col]);
+        ro.RowID = Convert.ToInt32(InputRow[col]);
         col++;
-        ro.FromAssetId = (InputRow.IsNull(col) == true) ? null : (string)Convert.ToString(InputRow[col]);
+        ro.FromAssetId = (InputRow.IsNull(col) == true) ? null : Convert.ToString(InputRow[col]);
         col++;
         ro.IsFromInTarget = (InputRow.IsNull(col) == true) ? null : (bool?)Convert.ToBoolean(InputRow[col]);
         col++;
-        ro.ToAssetId = (InputRow.IsNull(col) == true) ? null : (string)Convert.ToString(InputRow[col]);
+        ro.ToAssetId = (InputRow.IsNull(col) == true) ? null : Convert.ToString(InputRow[col]);
         col++;
         ro.IsToInSource = (InputRow.IsNull(col) == true) ? null : (bool?)Convert.ToBoolean(InputRow[col]);
         col++;
@@ -186,7 +186,7 @@ namespace AMS.Integration
         col++;
         ro.ProcessCode = (InputRow.IsNull(col) == true) ? null : (int?)Convert.ToInt32(InputRow[col]);
         col++;
-        ro.Remarks = (InputRow.IsNull(col) == true) ? null : (string)Convert.ToString(InputRow[col]);
+        ro.Remarks = (InputRow.IsNull(col) == true) ? null : Convert.ToString(InputRow[col]);
         col++;
         ro.NumberOfSegments = (InputRow.IsNull(col) == true) ? null : (int?)Convert.ToInt32(InputRow[col]);
         col++;
