@@ -170,7 +170,7 @@ namespace AMS.Installer
 
         internal void CheckSqlConnection()
         {
-            Version version_numeric = null;
+            Version version_numeric = new Version();
             var isIdentified = false;
 
             try
@@ -1446,6 +1446,7 @@ namespace AMS.Installer
                 x.StartInfo = xInfo;
                 x.Start();
                 x.WaitForExit();
+                if (!File.Exists(executable)) throw new Exception("Installer package could not be extracted.");
                 DeletePreviousInstallerVersion();
                 File.Move(System.Windows.Forms.Application.ExecutablePath, System.Windows.Forms.Application.ExecutablePath + ".bak");
                 File.Copy(executable, System.Windows.Forms.Application.ExecutablePath, true);
