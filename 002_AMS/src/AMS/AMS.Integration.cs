@@ -396,6 +396,7 @@ namespace AMS
             Version = SystemConfiguration.ApplicationVersion.Comparable;
             CreatedOn = System.DateTime.Now;
             CreatedBy = SystemConfiguration.CurrentUserName;
+            Messages = new StringBuilder();
 
             _ArrayList = new Dictionary<System.Type, List<string>>()
             {
@@ -407,7 +408,7 @@ namespace AMS
             };
         }
         /// <summary>
-        /// Only this constructor creates Messages, which the Load methods write to when a section
+        /// Both constructors create Messages, which the Load methods write to when a section
         /// is missing.
         /// </summary>
         public IntegrationPackage() : 
