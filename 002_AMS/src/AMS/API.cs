@@ -137,7 +137,7 @@ namespace AMS
             {
                 OleDbDataReader reader = PMSDataConnector.executeQueryForAPI("SELECT STR_IDX, BLK_IDX FROM BLOCK WHERE ID = " + ID);
                 reader.Read();
-                MessageBox.Show(reader.GetValue(0).GetType().ToString());
+                Debug.WriteLine(reader.GetValue(0).GetType().ToString());
                 // Convert.ToDecimal accepts whatever numeric type the provider returns, where
                 // GetDecimal needs an exact decimal.
                 STR_IDX = Convert.ToDecimal(reader.GetValue(0));
