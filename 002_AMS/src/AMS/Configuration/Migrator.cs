@@ -494,6 +494,7 @@ namespace AMS.Configuration
                 {
                     LogMessage(Ex.Message);
                     MigrationFailed = true;
+                    MigrationToolSettings.MigrationFailed = true;
                 }
 
                 return MigrationFailed;
@@ -860,11 +861,9 @@ namespace AMS.Configuration
             try
             {
 
-                ConnectToDatabase();
+                MigrationToolSettings.MigrationFailed = !ConnectToDatabase();
 
-                MigrationToolSettings.MigrationFailed = false;
-
-                while (!MigrateFromVersion(_CurrentVersionMigration))
+                while (!MigrationToolSettings.MigrationFailed && !MigrateFromVersion(_CurrentVersionMigration))
                     MigrationToolSettings.AskConfirmation = true;
 
 
