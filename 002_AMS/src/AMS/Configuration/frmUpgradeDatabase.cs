@@ -407,7 +407,7 @@ namespace AMS.Configuration
 				}
 				else
 				{
-					upgradeFromVersion = SystemConfiguration.PMS_DatabaseVersion.Migration;
+					upgradeFromVersion = SystemConfiguration.AMS_DatabaseVersion.Migration;
 				}
 
 				bool migrate = false;
