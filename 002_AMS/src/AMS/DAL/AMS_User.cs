@@ -231,6 +231,18 @@ namespace AMS.DAL
                 UserPermissionRecord.SetPropertiesFrom(PermissionRecord);
                 NewSeciurityUserRecord.UserPermissionList.Add(UserPermissionRecord);
             }
+            if (CurrentSession == null)
+            {
+                try
+                {
+                    uow.CommitChanges();
+                }
+                catch (Exception ex)
+                {
+                    WinFormTools.ShowInternalError(ex);
+                }
+                PersistenceTools.DisposeUnitOfWork(uow);
+            }
         }
 
 
