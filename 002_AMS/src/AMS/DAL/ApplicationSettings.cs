@@ -54,9 +54,11 @@ namespace AMS.DAL
                     SqlConn.Open();
                     SqlCommand SqlCmd = new SqlCommand(@"SELECT REPORT_LOGO, AUTHORITY FROM SITE_DATA", SqlConn);
                     SqlDataReader Dr = SqlCmd.ExecuteReader();
-                    Dr.Read();
-                    _CouncilLogo = Dr.GetString(0);
-                    _CouncilName = Dr.GetString(1);
+                    if (Dr.Read())
+                    {
+                        _CouncilLogo = Dr.IsDBNull(0) ? "" : Dr.GetString(0);
+                        _CouncilName = Dr.IsDBNull(1) ? "" : Dr.GetString(1);
+                    }
                     _SiteDataPresent = true;
                     Dr.Close();
                     SqlConn.Close();
