@@ -40,6 +40,34 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
+        /// A state the user adds on the Process States screen (numbered from the record counter, as
+        /// ucStateCode numbers it) is kept when the system codes are populated again.
+        /// </summary>
+        [Fact]
+        public void ProcessStateAddedByTheUserIsKeptWhenPopulatingAgain()
+        {
+            AmsDatabase.Open();
+            int id;
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var state = new ProcessState(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.ProcessState), DisplayOrder = 555,
+                    ProcessStateGroup = ProcessStateGroups.Closed, Code = "Archived", Name = "Archived", Description = "Task is archived" };
+                uow.CommitChanges();
+                id = state.ID;
+            }
+
+            Assert.True(CodeMaintenance.Create_AllCode());
+
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var state = uow.GetObjectByKey<ProcessState>(id);
+                Assert.True(state != null && state.Name == "Archived", "the user's state " + id + " is gone");
+                uow.Delete(state);
+                uow.CommitChanges();
+            }
+        }
+
+        /// <summary>
         /// Database Maintenance's "reset permissions" (PermissionMaintenance.Create_AllCode over the
         /// main menu's ribbon): each tagged menu item becomes a security descriptor under its
         /// group's, and the default user (0) gets a permission on it.

@@ -294,7 +294,7 @@ namespace AMS.DAL
                     minimumCounter = 20;
                     break;
                 case KnownTables.ProcessState:
-                    minimumCounter = 100;
+                    minimumCounter = 30000;
                     break;
                 case KnownTables.ProcessStateTransition:
                     minimumCounter = 10000;
