@@ -453,22 +453,26 @@ namespace AMS.DAL
 
             if (_WhenDefined)
             {
-                // Starts true, and every defined test must also pass. Tests with a negative
-                // operator are skipped.
-                WhenReady = true;
+                // With AND (0) every defined test must pass; with OR (1) any one suffices. Tests
+                // with a negative operator are skipped.
+                bool OrTests = WhenConditionOperator == 1;
+                WhenReady = !OrTests;
                 if (ConditionOperator >= 0)
                 {
-                    WhenReady &= Compare(CurrentPair.ConditionScale, ConditionScale, ConditionOperator);
+                    bool Test = Compare(CurrentPair.ConditionScale, ConditionScale, ConditionOperator);
+                    WhenReady = OrTests ? (WhenReady || Test) : (WhenReady && Test);
                 }
 
                 if (AgeOperator >= 0)
                 {
-                    WhenReady &= Compare(AgeInMonth, Age, AgeOperator);
+                    bool Test = Compare(AgeInMonth, Age, AgeOperator);
+                    WhenReady = OrTests ? (WhenReady || Test) : (WhenReady && Test);
                 }
 
                 if (RemainingLifeOperator >=0)
                 {
-                    WhenReady &= Compare(CurrentPair.RemainingLife, RemainingLifePercentage, RemainingLifeOperator);
+                    bool Test = Compare(CurrentPair.RemainingLife, RemainingLifePercentage, RemainingLifeOperator);
+                    WhenReady = OrTests ? (WhenReady || Test) : (WhenReady && Test);
                 }
             }
 
