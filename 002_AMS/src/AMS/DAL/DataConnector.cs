@@ -328,7 +328,7 @@ namespace AMS.DAL
         //
         private static string CreateOLEDBConnectionString(string OledbProvider, string ServerName, string DatabaseName = null, bool UseIntegratedSecurity = false, string UserCode = null, string Password = null)
         {
-            return "Provider=" + OledbProvider + ";Server=" + ServerName + ";Database=" + DatabaseName + ";User ID=" + UserCode.DBFN() + ";Password=" + Password + ";Persist Security Info=True;TrustServerCertificate=True;Use Encryption for Data=False" + _DefaultTimeout;
+            return "Provider=" + OledbProvider + ";Server=" + ServerName + ";Database=" + DatabaseName + (UseIntegratedSecurity ? ";Integrated Security=SSPI" : ";User ID=" + UserCode.DBFN() + ";Password=" + Password) + ";Persist Security Info=True;TrustServerCertificate=True;Use Encryption for Data=False" + _DefaultTimeout;
         }
 
         public static string GetOLEDBConnectionString(SystemPersistenceStores PersistanceStore)
