@@ -385,7 +385,7 @@ namespace AMS.DAL {
                 return _ParentID;
             }
             set {
-                SetPropertyValue<Asset>("Parent", ref _ParentID, value);
+                SetPropertyValue<Asset>("ParentID", ref _ParentID, value);
             }
         }
 

@@ -33,7 +33,7 @@ namespace AMS.DAL
         public Staging_PMS_Asset ParentID
         {
             get { return _ParentID; }
-            set { SetPropertyValue("Parent", ref _ParentID, value); }
+            set { SetPropertyValue("ParentID", ref _ParentID, value); }
         }
 
         private AMS.DAL.Staging_PMS_AssetDefinition _AssetDefinition_ID;

@@ -21,7 +21,7 @@ namespace AMS.DAL
 		public SystemModule Parent_ID
 		{
 			get { return _Parent_ID; }
-			set { SetPropertyValue("Parent", ref _Parent_ID, value); }
+			set { SetPropertyValue("Parent_ID", ref _Parent_ID, value); }
 		}
 		private string _Name;
 		[Size(30)]
