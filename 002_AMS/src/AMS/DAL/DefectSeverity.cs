@@ -100,7 +100,7 @@ namespace AMS.DAL
 
         public DefectSeverity() { }
         public DefectSeverity(DevExpress.Xpo.Session session) : base(session) { }
-        protected new void OnDeleting()
+        protected override void OnDeleting()
         {
             base.OnDeleting();
             if (this.Session.CollectReferencingObjects(this).Count > 0)
