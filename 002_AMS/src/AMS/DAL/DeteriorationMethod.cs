@@ -78,7 +78,7 @@ namespace AMS.DAL
         public bool LimitedLifeAfterFailedStatus
         {
             get { return _LimitedLifeAfterFailedStatus; }
-            set { SetPropertyValue("LimitedLifeAfterFailStatus", ref _LimitedLifeAfterFailedStatus, value); }
+            set { SetPropertyValue("LimitedLifeAfterFailedStatus", ref _LimitedLifeAfterFailedStatus, value); }
         }
 
         int _LifeAfterFailedStatus;
@@ -160,7 +160,7 @@ namespace AMS.DAL
             SetPropertyValue("RegressionGraphType", ref _RegressionGraphType, SourceRecord.RegressionGraphType);
             SetPropertyValue("ConditionRating", ref _ConditionRating, SourceRecord.ConditionRating);
             SetPropertyValue("ReducedNewAssetLife", ref _ReducedNewAssetLife, SourceRecord.ReducedNewAssetLife);
-            SetPropertyValue("LimitedLifeAfterFailStatus", ref _LimitedLifeAfterFailedStatus, SourceRecord.LimitedLifeAfterFailedStatus);
+            SetPropertyValue("LimitedLifeAfterFailedStatus", ref _LimitedLifeAfterFailedStatus, SourceRecord.LimitedLifeAfterFailedStatus);
             SetPropertyValue("LifeAfterFailedStatus", ref _LifeAfterFailedStatus, SourceRecord.LifeAfterFailedStatus);
             SetPropertyValue("LifeAfterFailedTimeUnit_ID", ref _LifeAfterFailedTimeUnit_ID, SourceRecord.LifeAfterFailedTimeUnit_ID);
             SetPropertyValue("ControlPoint1_X", ref _ControlPoint1_X, SourceRecord.ControlPoint1_X);
