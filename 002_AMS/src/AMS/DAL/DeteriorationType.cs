@@ -55,7 +55,7 @@ namespace AMS.DAL
         public bool UsedInDeterioration
         {
             get { return _UsedInDeterioration; }
-            set { SetPropertyValue("_UsedInDeterioration", ref _UsedInDeterioration, value); }
+            set { SetPropertyValue("UsedInDeterioration", ref _UsedInDeterioration, value); }
         }
 
         public DeteriorationType()
