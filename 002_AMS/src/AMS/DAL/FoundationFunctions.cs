@@ -910,12 +910,12 @@ namespace AMS.DAL
 	internal enum SeverityScales
 	{
 		[EnumElementInfo("Not Defined")] NotDefined = 0,
-		[EnumElementInfo("None")] Minor = 1,
-		[EnumElementInfo("Minor")] Moderate = 2,
-		[EnumElementInfo("Moderate")] Serious = 3,
-		[EnumElementInfo("Serious")] Severe = 4,
-		[EnumElementInfo("Severe")] Critical = 5,
-		[EnumElementInfo("Critical")] Maximal = 6,
+		[EnumElementInfo("Minor")] Minor = 1,
+		[EnumElementInfo("Moderate")] Moderate = 2,
+		[EnumElementInfo("Serious")] Serious = 3,
+		[EnumElementInfo("Severe")] Severe = 4,
+		[EnumElementInfo("Critical")] Critical = 5,
+		[EnumElementInfo("Maximal")] Maximal = 6,
 		[EnumElementInfo("Not further specified")] NFS = 9,
 	}
 
