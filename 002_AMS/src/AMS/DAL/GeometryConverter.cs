@@ -16,7 +16,7 @@ namespace AMS.DAL
         public override object ConvertFromStorageType(object value)
         {
             // A value that is not a string passes through unchanged.
-            if (value is string) return SqlGeography.Parse((SqlString)(string)value);
+            if (value is string) return SqlGeometry.Parse((SqlString)(string)value);
             return value;
         }
         public override object ConvertToStorageType(object value)
