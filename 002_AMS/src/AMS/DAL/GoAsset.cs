@@ -468,15 +468,15 @@ namespace AMS.DAL
         public TreatmentRule() : base(){}
         public TreatmentRule(Session session) : base(session){}
         /// <summary>
-        /// Reads the source's stored module number rather than SystemModuleID, so a source that
-        /// only carries a module reference resolves to that raw field. Throws when no module with
+        /// Reads the source's SystemModuleID, so a source that only carries a module reference
+        /// resolves to that module's ID. Throws when no module with
         /// that key exists in this session. ID is not copied.
         /// </summary>
         public TreatmentRule Populate(TreatmentRule Source)
         {         
-            SystemModule_ID = base.Session.GetObjectByKey<SystemModule>(Source._SystemModuleID);
+            SystemModule_ID = base.Session.GetObjectByKey<SystemModule>(Source.SystemModuleID);
             if(SystemModule_ID == null)
-                throw new Exception(String.Format("Undefined System Module [{0}] referenced.", Source._SystemModuleID));
+                throw new Exception(String.Format("Undefined System Module [{0}] referenced.", Source.SystemModuleID));
 
             Name = Source.Name;
             Description = Source.Description;
