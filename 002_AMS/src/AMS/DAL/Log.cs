@@ -226,7 +226,8 @@ namespace AMS.DAL
             DateTime CurrentDateTime = DateTime.Now;
             // Day and month are not zero-padded, so day 5 of month 3 gives GoAsset_5_3_<year>.log.
             // The file is opened for append and closed on every call.
-            var writer = new StreamWriter($@"{LogFileDir}\GoAsset_{CurrentDateTime.Day}_{CurrentDateTime.Month}_{CurrentDateTime.Year}.log", true);
+            string Dir = Directory.Exists(LogFileDir) ? LogFileDir : Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+            var writer = new StreamWriter($@"{Dir}\GoAsset_{CurrentDateTime.Day}_{CurrentDateTime.Month}_{CurrentDateTime.Year}.log", true);
             if (NewLine)
             {
                 writer.WriteLine(Message);
