@@ -21,8 +21,7 @@ namespace AMS.DAL
 		/// Thematics collection on Map_Theme, or XPO cannot pair the two ends.
 		/// </summary>
 		Map_Theme _Map_Theme_ID;
-		[Aggregated,
-		Association("Theme_Thematics_Association")]
+		[Association("Theme_Thematics_Association")]
 		public Map_Theme Map_Theme_ID
 		{
 			get{return _Map_Theme_ID;}
