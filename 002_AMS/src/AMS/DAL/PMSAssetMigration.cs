@@ -65,9 +65,9 @@ namespace AMS.DAL
             // A top count of 0 means no row limit.
             ICollection objectcoll = UnitOfWork.GetObjects(classinfo, crit, null, 0, true, true);
 
-            if (objectcoll == null || objectcoll.Count <= 0) return true;
-
             _InventoryAssetList = new List<Asset>();
+
+            if (objectcoll == null || objectcoll.Count <= 0) return true;
 
             foreach (Staging_PMS_Asset staging_ast in objectcoll)
             {
@@ -79,7 +79,7 @@ namespace AMS.DAL
                 {
                     ID = PersistenceTools.GetNextRecordID(KnownTables.Asset),
                     LogicalParentID = staging_ast.AssetDefinition_ID == null ? -1 : (int)_AssetHash[staging_ast.AssetDefinition_ID.ID],
-                    LogicalAssetDefinition_ID = (int)_AssetToAssetDefinitionHash[(int)_AssetDefinitionHash[staging_ast.AssetDefinition_ID.ID]],
+                    LogicalAssetDefinition_ID = staging_ast.AssetDefinition_ID == null ? -1 : (int)_AssetToAssetDefinitionHash[(int)_AssetDefinitionHash[staging_ast.AssetDefinition_ID.ID]],
                     Name = staging_ast.Name,
                     ExternalSystem_ID = staging_ast.ExternalSystem_ID
                 });
@@ -147,7 +147,7 @@ namespace AMS.DAL
                 if (children.Count() == 0)
                 {
                     NewChildID = PersistenceTools.GetNextRecordID(KnownTables.AssetDefinition);
-                    _AssetDefinitionHash[NewChildID] = NewChildID;
+                    if (!_AssetDefinitionHash.ContainsKey(NewChildID)) _AssetDefinitionHash[NewChildID] = NewChildID;
                     // Keyed by the new Element ID, not the staging ID.
                     _AssetToAssetDefinitionHash[(int)_AssetDefinitionHash[staging_astdfn.ID]] = NewChildID;
                     _InventoryAssetDefnLst.Add(new AssetDefinition()
@@ -215,7 +215,8 @@ namespace AMS.DAL
         }
 
         /// <summary>
-        /// Deletes the record and commits, then repeats on its parent, up to the root. A null
+        /// Deletes the record and commits, then repeats on its parent while that parent is unused,
+        /// up to the root. A null
         /// argument ends the recursion. The parent is loaded before the delete.
         /// </summary>
         static void DeleteAssetDefinition(Staging_PMS_AssetDefinition DeleteAssetDefn, UnitOfWork UnitOfWork)
@@ -225,6 +226,7 @@ namespace AMS.DAL
             if (DeleteAssetDefn.ParentID != null) Parent = UnitOfWork.GetObjectByKey<Staging_PMS_AssetDefinition>(DeleteAssetDefn.ParentID.ID);
             UnitOfWork.Delete(DeleteAssetDefn);
             UnitOfWork.CommitChanges();
+            if (Parent != null && (new XPQuery<Staging_PMS_AssetDefinition>(UnitOfWork).Any(s => s.ParentID.ID == Parent.ID) || new XPQuery<Staging_PMS_Asset>(UnitOfWork).Any(s => s.AssetDefinition_ID.ID == Parent.ID))) return;
             DeleteAssetDefinition(Parent, UnitOfWork);
         }
 
