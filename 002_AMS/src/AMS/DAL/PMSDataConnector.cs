@@ -490,10 +490,11 @@ namespace AMS.DAL
         public static int executeUpdate(string QueryString)
         {
             int retval = 0;
+            OleDbConnection connLocal = null;
 
             try
             {
-                OleDbConnection connLocal = new OleDbConnection(ConnectionString);
+                connLocal = new OleDbConnection(ConnectionString);
                 OleDbCommand commandLocal = new OleDbCommand(QueryString, connLocal);
                 commandLocal.CommandTimeout = 0;
                 connLocal.Open();
@@ -522,10 +523,17 @@ namespace AMS.DAL
                         MessageBoxIcon.Hand, 
                         MessageBoxDefaultButton.Button1);
 
-                if(_Command != null && _Command.Connection != null && _Command.Connection.State == ConnectionState.Open)
+                if(connLocal != null && connLocal.State == ConnectionState.Open)
                 {
-                    _Command.CommandText = "ROLLBACK";
-                    retval = _Command.ExecuteNonQuery();
+                    OleDbCommand rollbackLocal = new OleDbCommand("ROLLBACK", connLocal);
+                    try
+                    {
+                        retval = rollbackLocal.ExecuteNonQuery();
+                    }
+                    catch (OleDbException rollbackError)
+                    {
+                        Logger.log(rollbackError);
+                    }
                 }
 
                 return 2;
@@ -626,8 +634,15 @@ namespace AMS.DAL
                 ExceptionHandler.RaiseError(eo, "PMSDataConnector:executeUpdate query=" + QueryString, 0);
                 retval = 0;
                 MessageBox.Show(" Error in execute Query : " + QueryString + ", Please refer to the error log");
-                _Command.CommandText = "ROLLBACK";
-                retval = _Command.ExecuteNonQuery();
+                try
+                {
+                    _Command.CommandText = "ROLLBACK";
+                    retval = _Command.ExecuteNonQuery();
+                }
+                catch (OleDbException rollbackError)
+                {
+                    Logger.log(rollbackError);
+                }
                 return 2;
             }
             catch (Exception ex)
@@ -1513,14 +1528,16 @@ namespace AMS.DAL
             int retVal = -100;
             try
             {
-                SqlConnection localConnection = new SqlConnection(DataConnector.SQLConnectionString_PMS);
-                localConnection.Open();
+                using (SqlConnection localConnection = new SqlConnection(DataConnector.SQLConnectionString_PMS))
+                {
+                    localConnection.Open();
 
-                SqlCommand localCommand = new SqlCommand(SQLquery, localConnection);
-                var readerValue = localCommand.ExecuteScalar();
+                    SqlCommand localCommand = new SqlCommand(SQLquery, localConnection);
+                    var readerValue = localCommand.ExecuteScalar();
 
 
-                retVal = Convert.ToInt32(readerValue);
+                    retVal = Convert.ToInt32(readerValue);
+                }
             }
             catch (System.Exception E)
             {
