@@ -107,6 +107,10 @@ namespace AMS.DAL
                 // see if schema update needed
                 CurrentUnitOfWork.UpdateSchema(CustomObjectTypes);
             }
+            catch (UnableToOpenDatabaseException)
+            {
+                throw;
+            }
             catch (SchemaCorrectionNeededException)
             {
                 _SchemaUpdateRequired = true;
@@ -817,6 +821,8 @@ namespace AMS.DAL
                 catch (Exception)
                 {
                     // Any failure, including a failed commit, is retried after a pause.
+                    if (ILocalUoW)
+                        GetIdUow.Dispose();
                     Thread.Sleep(100);
 
                     continue;
