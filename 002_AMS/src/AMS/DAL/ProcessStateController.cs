@@ -215,8 +215,9 @@ namespace AMS.DAL
             // and owns its DisplayOrder slot.
             _CurrentProcessStateList.Add(CurrentProcessState.DisplayOrder, CurrentProcessState);
 
-            // Requires an enabled state in the current group, otherwise the group lookup throws.
-            if (CurrentProcessState.CanMoveSideways)
+            // Skipped when the current group has no enabled state.
+            if (CurrentProcessState.CanMoveSideways &&
+                _ProcessGroupProcessList.ContainsKey(CurrentProcessState.ProcessStateGroup))
             {
                 foreach (ProcessState PotentialState in _ProcessGroupProcessList[CurrentProcessState.ProcessStateGroup])
                 {
@@ -344,7 +345,7 @@ namespace AMS.DAL
 
             // If several UnitOfWork components exist, the last one wins; with none, _UnitOfWork
             // stays null.
-            foreach (Component ToolboxObject in Container.Components)
+            foreach (IComponent ToolboxObject in Container.Components)
             {
                 if (ToolboxObject is UnitOfWork)
                 {
