@@ -33,7 +33,7 @@ namespace AMS.DAL
             ReadChanges();
             if (autoEvent != null && _MaxCount > 0)
             {
-                if (_InvokeCount == _MaxCount)
+                if (++_InvokeCount == _MaxCount)
                 {
                     _InvokeCount = 0;
                     autoEvent.Set();
@@ -52,7 +52,7 @@ namespace AMS.DAL
             _MaxCount = _Count;
             _UnitOfWork = PersistenceTools.GetUnitOfWork(DataConnector.ServiceAccountConnectionString);
             _DataChangeLogQuery = new XPQuery<DataChangeLog>(_UnitOfWork);
-            _LastRecordID = _DataChangeLogQuery.Max(x => x.ID);
+            _LastRecordID = _DataChangeLogQuery.Any() ? _DataChangeLogQuery.Max(x => x.ID) : 0;
         }
 
     }
