@@ -869,6 +869,7 @@ namespace AMS.DAL
 					}
 					catch (Exception Ex)
 					{
+						ResetValidated();
 						WinFormTools.ShowInternalError(Ex);
 					}
 				}
