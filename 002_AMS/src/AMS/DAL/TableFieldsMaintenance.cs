@@ -64,6 +64,7 @@ namespace AMS.DAL
             }
             catch (Exception exp)
             {
+                _UnitOfWork.DropChanges();
                 XtraMessageBox.Show(string.Format("Error in deleting the dangling table field definitions\n\n{0}",exp.Message),
                     "Delete Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
@@ -124,6 +125,7 @@ namespace AMS.DAL
             }
             catch (Exception exp)
             {
+                _UnitOfWork.DropChanges();
                 XtraMessageBox.Show(string.Format("Error in inserting the missing table field definitions\n\n{0}", exp.Message),
                     "Insert Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
