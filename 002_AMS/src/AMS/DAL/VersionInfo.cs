@@ -132,10 +132,10 @@ namespace AMS.DAL
         {
             SqlConnection Connection = new SqlConnection(DataConnector.CreateSqlConnectionString(SystemPersistenceStores.AMS_Core, SystemConfiguration.ServiceAccount_UserCode, SystemConfiguration.ServiceAccount_Password));
 
-            Connection.Open();
             SqlCommand Command = new SqlCommand("SELECT BackendVersion FROM SystemDefault WHERE ID = 0", Connection);
             try
             {
+                Connection.Open();
                 object VersionValue = Command.ExecuteScalar();
                 if (VersionValue is int)
                     ParseVersionValue((int)VersionValue);
@@ -145,6 +145,11 @@ namespace AMS.DAL
             catch
             {
                 ResetVersionData();
+            }
+            finally
+            {
+                Command.Dispose();
+                Connection.Dispose();
             }
         }
 
