@@ -283,6 +283,31 @@ namespace AMS.Tests.Ams
                 Assert.NotNull(uow.GetObjectByKey<SystemUserGroup>(id));
         }
 
+        /// <summary>A group without users or default-permission user is removed and the removal saved on close.</summary>
+        [Fact]
+        public void GroupWithoutUsersIsRemoved()
+        {
+            AmsDatabase.Open();
+            int id;
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var group = new SystemUserGroup(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.SystemUserGroup), Code = "SPARE", Description = "Spare crew", Password = AMS.Utility.RijndaelEnhanced.EncryptWord("Spare#1") };
+                uow.CommitChanges();
+                id = group.ID;
+            }
+            using (var form = Open<frmGroupPermissions>())
+            {
+                var view = AmsDatabase.Field<GridView>(form, "gridView_UserGroup");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => ((SystemUserGroup)view.GetRow(h)).ID == id);
+                var grid = AmsDatabase.Field<DevExpress.XtraGrid.GridControl>(form, "grid_UserGroup");
+                AmsDatabase.Answer = DialogResult.Yes;
+                grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.Remove);
+                form.Close();
+            }
+            using (UnitOfWork uow = AmsDatabase.Read())
+                Assert.Null(uow.GetObjectByKey<SystemUserGroup>(id));
+        }
+
         /// <summary>The text of the preview window opened since <paramref name="before"/>, by its Export to CSV; the window is closed.</summary>
         static string PreviewText(System.Collections.Generic.HashSet<Form> before)
         {

@@ -312,12 +312,15 @@ namespace AMS.DAL
         public bool DeleteSecurityDescriptors(UnitOfWork CurrentUnitOfWork = null)
         {
             UnitOfWork UseUnitOfWork = PersistenceTools.GetUnitOfWork(CurrentUnitOfWork);
-            SystemUser SourceSystemUser = UseUnitOfWork.GetObjectByKey<SystemUser>(ID);
-            foreach (UserPermission SecurityDescriptorRecord in SourceSystemUser.UserPermissionList.ToArray())
+            SystemUser SourceSystemUser = new XPQuery<SystemUser>(UseUnitOfWork).FirstOrDefault(systemUserRecord => systemUserRecord.SystemUserGroup_ID.ID == ID && systemUserRecord.Type == 11);
+            if (SourceSystemUser != null)
             {
-                SecurityDescriptorRecord.Delete();
+                foreach (UserPermission SecurityDescriptorRecord in SourceSystemUser.UserPermissionList.ToArray())
+                {
+                    SecurityDescriptorRecord.Delete();
+                }
+                SourceSystemUser.Delete();
             }
-            SourceSystemUser.Delete();
             if (CurrentUnitOfWork == null) UseUnitOfWork.CommitChanges();
             if (CurrentUnitOfWork == null) PersistenceTools.DisposeUnitOfWork(UseUnitOfWork);
 
