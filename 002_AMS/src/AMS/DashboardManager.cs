@@ -42,7 +42,7 @@ namespace AMS
         public void Modified()
         {
             ModifiedBy = SystemConfiguration.CurrentUserName;
-            LastChangeDate = DateTime.MinValue;
+            LastChangeDate = DateTime.Now;
             Revision += 1;
         }
 
