@@ -787,6 +787,11 @@ namespace AMS
                         CurrentGrid.MainView.ExportToXlsx(fdlg.FileName, new DevExpress.XtraPrinting.XlsxExportOptions(DevExpress.XtraPrinting.TextExportMode.Text, false));
                         break;
                     }
+                case ".rtf":
+                    {
+                        CurrentGrid.MainView.ExportToRtf(fdlg.FileName);
+                        break;
+                    }
                 case ".txt":
                     {
                         CurrentGrid.MainView.ExportToText(fdlg.FileName);
@@ -795,6 +800,7 @@ namespace AMS
                 default:
                     {
                         WinFormTools.ShowInternalError("Invalid file extension: " + fileInfo.Extension);
+                        SaveResult = DataMoveResult.Fail;
                         break;
                     }
             }
@@ -1378,7 +1384,7 @@ namespace AMS
         {
             int ItemCount;
             int AlternateRowCount;
-            CurrentLookUpEdit.DataSource = AMS.DAL.EnumHelper.SetFlag(EnumerationType, out ItemCount, out AlternateRowCount, FlagOn, FlagOff, ConvertToUnderlyingType, false);
+            CurrentLookUpEdit.DataSource = AMS.DAL.EnumHelper.SetFlag(EnumerationType, out ItemCount, out AlternateRowCount, FlagOn, FlagOff, null, ConvertToUnderlyingType);
             // Unlike the GridLookUpEdit overload, this one binds by ID, so the edit value is the
             // element's ID.
             CurrentLookUpEdit.ValueMember = "ID";

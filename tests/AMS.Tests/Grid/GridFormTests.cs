@@ -41,6 +41,18 @@ namespace AMS.Tests.Grid
             Assert.True(grid.UseEmbeddedNavigator);
         }
 
+        /// <summary>An enum list asked for the underlying values (the parameter grid's drop-downs)
+        /// gives each member its number as the value the grid stores.</summary>
+        [Fact]
+        public void EnumLookupGivesTheUnderlyingValues()
+        {
+            var lookup = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            AMS.Extension.SetEnumDataSource(lookup, typeof(AMS.DAL.ModellingMethods), true);
+
+            var items = ((System.Collections.IEnumerable)lookup.DataSource).Cast<AMS.DAL.EnumElementInfo>().ToList();
+            Assert.Equal(new object[] { 0, -1 }, items.Select(i => i.ID).ToArray());
+        }
+
         [Fact]
         public void SavedLayoutStringBringsBackHiddenAndReorderedColumns()
         {

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraGrid (not obtainable here): exporting a view's visible rows and columns.
-// Xlsx through ClosedXML; CSV/text, HTML and a plain one-font PDF written here.
+// Xlsx through ClosedXML; CSV/text, HTML, a plain RTF table and a plain one-font PDF written here.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -87,6 +87,36 @@ namespace DevExpress.XtraGrid.Export
             foreach (var r in t.Texts) { sb.Append("<tr>"); foreach (var c in r) sb.Append("<td>").Append(E(c)).Append("</td>"); sb.Append("</tr>\n"); }
             sb.Append("</table></body></html>");
             File.WriteAllText(path, sb.ToString(), Encoding.UTF8);
+        }
+
+        public static void ToRtf(ColumnView view, string path)
+        {
+            var t = ExportTable.From(view);
+            // RTF is 7-bit: other characters as \uN? escapes
+            string E(string s)
+            {
+                var e = new StringBuilder();
+                foreach (char ch in s ?? "")
+                    if (ch == '\\' || ch == '{' || ch == '}') e.Append('\\').Append(ch);
+                    else if (ch == '\n') e.Append("\\line ");
+                    else if (ch == '\r') { }
+                    else if (ch > 127) e.Append("\\u").Append((short)ch).Append('?');
+                    else e.Append(ch);
+                return e.ToString();
+            }
+            void Row(StringBuilder sb, IList<string> cells, bool bold)
+            {
+                sb.Append("\\trowd\\trgaph108");
+                for (int c = 0; c < cells.Count; c++) sb.Append("\\clbrdrt\\brdrs\\clbrdrl\\brdrs\\clbrdrb\\brdrs\\clbrdrr\\brdrs\\cellx").Append((c + 1) * 2000);
+                sb.Append('\n');
+                foreach (var c in cells) sb.Append("\\pard\\intbl").Append(bold ? "\\b " : " ").Append(E(c)).Append(bold ? "\\b0\\cell " : "\\cell ");
+                sb.Append("\\row\n");
+            }
+            var rtf = new StringBuilder("{\\rtf1\\ansi\\deff0{\\fonttbl{\\f0 Arial;}}\\f0\\fs18\n");
+            Row(rtf, t.Captions, true);
+            foreach (var r in t.Texts) Row(rtf, r, false);
+            rtf.Append("}");
+            File.WriteAllText(path, rtf.ToString(), Encoding.ASCII);
         }
 
         public static void ToPdf(ColumnView view, string path)

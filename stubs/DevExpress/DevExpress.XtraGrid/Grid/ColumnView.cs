@@ -69,6 +69,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void ExportToText(string path) => DevExpress.XtraGrid.Export.ViewExport.ToText(AsColumnView, path, "\t");
         public void ExportToHtml(string path) => DevExpress.XtraGrid.Export.ViewExport.ToHtml(AsColumnView, path);
         public void ExportToPdf(string path) => DevExpress.XtraGrid.Export.ViewExport.ToPdf(AsColumnView, path);
+        public void ExportToRtf(string path) => DevExpress.XtraGrid.Export.ViewExport.ToRtf(AsColumnView, path);
         /// <summary>Export by target name (Xlsx, Xls, Csv, Text, Html, Pdf); the printing system's target enum and options are taken as they come.</summary>
         public void Export(Enum target, string path) => Export(target, path, null);
         public void Export(Enum target, string path, object options)
