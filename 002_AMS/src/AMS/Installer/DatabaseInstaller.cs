@@ -1052,7 +1052,7 @@ namespace AMS.Installer
       // database, database-scope permissions are read.
       String permission_lookup = DatabaseName.ToLower() == "master" ? "SERVER" : "DATABASE";
 
-      SqlConnection Connection = new SqlConnection(GetConnectionString(CurrentDatabase.ServerName, DatabaseName, UserCode, Password, 5));
+      SqlConnection Connection = new SqlConnection(GetConnectionString(CurrentDatabase.CorrectedServerName, DatabaseName, UserCode, Password, 5));
 
       try
       {
@@ -1161,11 +1161,11 @@ namespace AMS.Installer
         String sqlConnectionString;
         if ( CallerUserCode.IntegratedSecurity )
         {
-          sqlConnectionString = GetConnectionString(CurrentDatabase.ServerName, CurrentDatabase.AMS_Database, null, null, 5);
+          sqlConnectionString = GetConnectionString(CurrentDatabase.CorrectedServerName, CurrentDatabase.AMS_Database, null, null, 5);
         }
         else
         {
-          sqlConnectionString = GetConnectionString(CurrentDatabase.ServerName, CurrentDatabase.AMS_Database, CallerUserCode.Code, CallerUserCode.Password, 5);
+          sqlConnectionString = GetConnectionString(CurrentDatabase.CorrectedServerName, CurrentDatabase.AMS_Database, CallerUserCode.Code, CallerUserCode.Password, 5);
         }
         SqlConnection Connection = new SqlConnection(sqlConnectionString);
         Connection.Open();
@@ -1213,11 +1213,11 @@ namespace AMS.Installer
         String sqlConnectionString;
         if ( CallerUserCode.IntegratedSecurity )
         {
-          sqlConnectionString = GetConnectionString(CurrentDatabase.ServerName, CurrentDatabase.AMS_Database, null, null, 5);
+          sqlConnectionString = GetConnectionString(CurrentDatabase.CorrectedServerName, CurrentDatabase.AMS_Database, null, null, 5);
         }
         else
         {
-          sqlConnectionString = GetConnectionString(CurrentDatabase.ServerName, CurrentDatabase.AMS_Database, CallerUserCode.Code, CallerUserCode.Password, 5);
+          sqlConnectionString = GetConnectionString(CurrentDatabase.CorrectedServerName, CurrentDatabase.AMS_Database, CallerUserCode.Code, CallerUserCode.Password, 5);
         }
 
         using ( SqlConnection Connection = new SqlConnection(sqlConnectionString) )
@@ -1264,11 +1264,11 @@ namespace AMS.Installer
         String sqlConnectionString;
         if ( CallerUserCode.IntegratedSecurity )
         {
-          sqlConnectionString = GetConnectionString(CurrentDatabase.ServerName, "master", null, null, 5);
+          sqlConnectionString = GetConnectionString(CurrentDatabase.CorrectedServerName, "master", null, null, 5);
         }
         else
         {
-          sqlConnectionString = GetConnectionString(CurrentDatabase.ServerName, "master", CallerUserCode.Code, CallerUserCode.Password, 5);
+          sqlConnectionString = GetConnectionString(CurrentDatabase.CorrectedServerName, "master", CallerUserCode.Code, CallerUserCode.Password, 5);
         }
 
         using ( SqlConnection Connection = new SqlConnection(sqlConnectionString) )
