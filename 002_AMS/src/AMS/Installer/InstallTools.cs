@@ -604,6 +604,7 @@ namespace AMS.Installer
                     File.Copy(System.Windows.Forms.Application.ExecutablePath, NewExecutable, true);
                     CreateShortcut();
                 }
+                Success = true;
             }
             catch (Exception ex)
             {
@@ -710,7 +711,10 @@ namespace AMS.Installer
                 }
 
                 RaiseInstallerEvent("Installing library");
-                File.Delete(BinaryDirectory);
+                if (Directory.Exists(BinaryDirectory))
+                {
+                    Directory.Delete(BinaryDirectory, true);
+                }
 
                 // 7-Zip is extended (run with the -x option) in the root directory which conains the files in the archive
 
