@@ -7,5 +7,6 @@ namespace Microsoft.SqlServer.Types
         Point = 1,
         LineString = 2,
         Polygon = 3,
+        MultiLineString = 5,
     }
 }

@@ -110,6 +110,17 @@ namespace AMS.Tests.Integration
             }
         }
 
+        [Fact]
+        public void ArcGISFeatureGeometriesConvertAsTheServerWritesThem()
+        {
+            // A feature's geometry as ArcGIS returns it: a point with its spatial reference last,
+            // a polyline of two paths.
+            var point = AMS.Integration.ArcGIS.ArcGISTools.JTokenToGeometry(Newtonsoft.Json.Linq.JToken.Parse("{\"x\": 150.5, \"y\": -33.25, \"spatialReference\": {\"wkid\": 4326}}"), 4326);
+            Assert.Equal("POINT (150.5 -33.25)", point.ToString());
+            var line = AMS.Integration.ArcGIS.ArcGISTools.JTokenToGeometry(Newtonsoft.Json.Linq.JToken.Parse("{\"paths\": [[[0, 0], [1, 1]], [[2, 2], [3, 3], [4, 2]]], \"spatialReference\": {\"wkid\": 4326}}"), 4326);
+            Assert.Equal("MULTILINESTRING ((0 0, 1 1), (2 2, 3 3, 4 2))", line.ToString());
+        }
+
         static object[] Row(DataRow row, params string[] columns) =>
             columns.Select(c => row[c] is DBNull ? null : row[c]).ToArray();
     }

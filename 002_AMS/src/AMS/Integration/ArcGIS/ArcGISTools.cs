@@ -89,9 +89,9 @@ namespace AMS.Integration.ArcGIS
         {
             // The service name is appended directly to the server URI with no separator added.
             Uri ServiceUri = new Uri(Service.RESTServer_ID.URI + Service.Name);
-            // Only the scheme and host are kept here, so a port in the URI is not carried into
+            // The scheme, host and any non-default port are kept here and carried into
             // URL.
-            string BaseURL = ServiceUri.Scheme + "://" + ServiceUri.Host;
+            string BaseURL = ServiceUri.Scheme + "://" + ServiceUri.Authority;
             string RelativePath;
 
             // The leading slash is dropped: "/arcgis/rest/services/Roads/MapServer" becomes
@@ -137,15 +137,16 @@ namespace AMS.Integration.ArcGIS
             double X = Double.NaN;
             double Y = Double.NaN;
             string Key = "";
+            bool PointKey = false;
+            bool GeometryBegun = false;
 
             SqlGeometryBuilder builder = new SqlGeometryBuilder();
             // The SRID is cast to int, so it must fit the Int32 range.
             builder.SetSrid((int)SRID);
 
             // Properties are read in their JSON order, and Key keeps the name of the last one
-            // read. The point branch below runs only when that last name is x or y, so for
-            // {"y":2,"x":1} a point is built, but with any other property last no point geometry
-            // is begun here.
+            // read. The point branch below runs when x or y was read and no rings or paths began
+            // a geometry, whatever the order of the properties.
             foreach (JProperty esriGeometryType in GeometryDefinition.ToObject<JObject>().Properties())
             {
                 Key = esriGeometryType.Name.ToLower();
@@ -154,8 +155,13 @@ namespace AMS.Integration.ArcGIS
                 {
                     case ("rings"):
                     case ("paths"):
+                        // Several paths make a MultiLineString with one LineString per path.
+                        bool MultiPath = Key == "paths" && ((JArray)esriGeometryType.Value).Count > 1;
+                        GeometryBegun = true;
                         if (Key == "rings")
                             builder.BeginGeometry(OpenGisGeometryType.Polygon);
+                        else if (MultiPath)
+                            builder.BeginGeometry(OpenGisGeometryType.MultiLineString);
                         else
                             builder.BeginGeometry(OpenGisGeometryType.LineString);
 
@@ -164,6 +170,8 @@ namespace AMS.Integration.ArcGIS
                         foreach (JToken coordinates in (JArray)esriGeometryType.Value)
                         {
                             JArray Array = (JArray)coordinates;
+                            if (MultiPath)
+                                builder.BeginGeometry(OpenGisGeometryType.LineString);
                             bool BeginFigure = true;
                             foreach (JToken innerCoordinates in Array)
                             {
@@ -183,21 +191,29 @@ namespace AMS.Integration.ArcGIS
                                 builder.AddLine(X, Y);
                             }
                             builder.EndFigure();
+                            if (MultiPath)
+                                builder.EndGeometry();
                         }
                         continue;
 
                     case ("x"):
                         X = esriGeometryType.Value.ToObject<double>();
+                        PointKey = true;
                         continue;
 
                     case ("y"):
                         Y = esriGeometryType.Value.ToObject<double>();
+                        PointKey = true;
                         continue;
                 }
             }
 
-            if (Key == "x" || Key == "y")
+            if (!GeometryBegun)
             {
+                // An object with no rings, paths, x or y gives a null result.
+                if (!PointKey)
+                    return Geometry;
+
                 builder.BeginGeometry(OpenGisGeometryType.Point);
 
                 // If x or y is missing, an empty point is built.
@@ -448,7 +464,7 @@ namespace AMS.Integration.ArcGIS
                             ;
 
                         }
-                        break;
+                        return false;
 
                     case ("geometryProperties"):
                         break;
