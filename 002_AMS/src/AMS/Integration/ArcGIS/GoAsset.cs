@@ -78,6 +78,7 @@ namespace AMS.Integration.ArcGIS
                         // Only string fields carry a length.
                         metadataField.Length = field.length;
                         break;
+                    case "esriFieldTypeDate":
                     case "system.datetime":
                         uDataType = DataType.Datetime;
                         break;
@@ -85,7 +86,7 @@ namespace AMS.Integration.ArcGIS
                         uDataType = DataType.Numeric;
                         break;
                     default:
-                        uDataType = DataType.Numeric;
+                        uDataType = DataType.String;
                         uDescription = "Invalid type " + field.type + " detected. String assumed";
                         break;
                 }
