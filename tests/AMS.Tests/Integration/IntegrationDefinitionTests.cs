@@ -116,6 +116,40 @@ namespace AMS.Tests.Integration
         }
 
         [Fact]
+        public void ValidatingAnArcGISServiceReadsItsFieldsFromItsServersPort()
+        {
+            const string root = "/arcgis/rest/services";
+            using (var remote = new LocalRestServer(new Dictionary<string, string>
+            {
+                { root + "/Roads/FeatureServer/0", "{\"id\": 0, \"name\": \"Roads\", \"type\": \"Feature Layer\", \"geometryType\": \"esriGeometryPolyline\", \"capabilities\": \"Query\", "
+                    + "\"fields\": [{\"name\": \"OBJECTID\", \"alias\": \"OBJECTID\", \"type\": \"esriFieldTypeOID\"}, {\"name\": \"Asset_Id\", \"alias\": \"Asset_Id\", \"type\": \"esriFieldTypeString\", \"length\": 20}, "
+                    + "{\"name\": \"Inspected\", \"alias\": \"Inspected\", \"type\": \"esriFieldTypeDate\", \"nullable\": true}]}" },
+            }))
+            {
+                Guid serverId = StoreServer(_fixture, "Roads GIS", RESTServerType.ArcGIS, remote.Url + root, true);
+                Guid serviceId;
+                using (var uow = _fixture.Read())
+                {
+                    var service = new RESTService(uow) { Name = "/Roads/FeatureServer", RESTServer_ID = uow.GetObjectByKey<RESTServer>(serverId), CallOrder = 1 };
+                    uow.CommitChanges();
+                    serviceId = service.ID;
+                }
+
+                using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+                using (var uow = _fixture.Read())
+                {
+                    var service = uow.GetObjectByKey<RESTService>(serviceId);
+                    // The service's validation (frmServiceDefinition): the layer's fields from the server at its port.
+                    Assert.True(service.ValidateArcGISRESTServiceDataStructure(), string.Join("\n", dialogs.Unexpected));
+                    Assert.Contains(root + "/Roads/FeatureServer/0", remote.Requests);
+                    var fields = service.GetMetadata().Fields;
+                    Assert.Equal(DataType.String, fields.Single(f => f.InternalName == "Asset_Id").DataType);
+                    Assert.Equal(DataType.Datetime, fields.Single(f => f.InternalName == "Inspected").DataType);
+                }
+            }
+        }
+
+        [Fact]
         public void ServiceNameButtonPicksAnArcGISLayerIntoTheNewRowAndAnUnnamedRowIsRefused()
         {
             const string root = "/arcgis/rest/services";

@@ -561,7 +561,7 @@ namespace AMS.Integration.ArcGIS
 
                 PageCounter = PageCounter + 1;
                 // Counted before the rows are cleared below. Otherwise every page would add zero.
-                RecordCount = RecordCount + this.LayerDataTable.Rows.Count;
+                RecordCount = BypassStagingTable ? RecordCount + this.LayerDataTable.Rows.Count : this.LayerDataTable.Rows.Count;
 
                 if (BypassStagingTable)
                 {
@@ -692,7 +692,7 @@ namespace AMS.Integration.ArcGIS
             //URL is the prefix
 
             Uri ServiceURLDefn = new Uri(Service.RESTServer_ID.URI + Service.Name);
-            this.URL = ServiceURLDefn.Scheme + "://" + ServiceURLDefn.Host;
+            this.URL = ServiceURLDefn.Scheme + "://" + ServiceURLDefn.Authority;
             if (ServiceURLDefn.LocalPath.Length > 1 && ServiceURLDefn.LocalPath.StartsWith("/"))
             {
                 this.URI = ServiceURLDefn.LocalPath.Substring(1);
