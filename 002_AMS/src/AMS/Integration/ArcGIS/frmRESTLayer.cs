@@ -438,15 +438,21 @@ namespace AMS.Integration.ArcGIS
       }
       catch (Exception ex)
       {
-        // On a serialisation failure the browser shows the error, and both a property dump and the
-        // exception are written to fixed files.
+        // On a serialisation failure the browser shows the error, and, where the folder allows it,
+        // both a property dump and the exception are written to fixed files.
         webBrowser1.DocumentText = "<html><body>" +
           "Type: " + type.Name +
           "</br>Exception:" + ex.ToString() +
           "</body></html>";
-        DumpProperties(_SelectedNodeTag, 0);
-        file = string.Format(@"c:\tmp\MapLayer_{0}_Error.txt", Counter);
-        File.WriteAllText(file, ex.ToString());
+        try
+        {
+          DumpProperties(_SelectedNodeTag, 0);
+          file = string.Format(@"c:\tmp\MapLayer_{0}_Error.txt", Counter);
+          File.WriteAllText(file, ex.ToString());
+        }
+        catch (Exception)
+        {
+        }
         isOk = false;
       }
 
@@ -1740,7 +1746,7 @@ namespace AMS.Integration.ArcGIS
             lstField2.Properties.Items.Add(seperator);
           }
         }
-        else if (lstTarget.SelectedIndex == 4)
+        else if (lstTarget.SelectedIndex == 4 && _CurrentLayerBase.LayerDataTable != null)
         {
           foreach (DataColumn column in _CurrentLayerBase.LayerDataTable.Columns)
           {
@@ -1969,7 +1975,7 @@ namespace AMS.Integration.ArcGIS
           // StreetIndex 12 and BlockIndex 3. A value that does not split into exactly two parts,
           // or has a part that does not parse as a double, leaves both index columns null for that
           // row.
-          string segment = ((string)record[CombinedKeyField]);
+          string segment = record[CombinedKeyField] as string;
           if (!string.IsNullOrEmpty(segment))
           {
             string[] s = segment.Split(Concatenator);
@@ -2032,7 +2038,10 @@ namespace AMS.Integration.ArcGIS
               DropTargetTable(targetName, con);
             }
           }
-          CreateTargetTable(targetName, TargetTable, con);
+          if (!VerifyTargetTable(targetName, con))
+          {
+            CreateTargetTable(targetName, TargetTable, con);
+          }
 
           // TableLock takes a bulk-update lock for the copy. BatchSize 0 sends all rows as a
           // single batch. The timeout is 300 seconds, against the 30-second default.
@@ -2214,7 +2223,9 @@ UPDATE b
       // DataTable's TableName. MakeValid therefore reaches the uploaded table only when the two
       // names agree, and it touches only rows whose geometry fails STIsValid().
       this.UploadTable(
+        "*",
         !string.IsNullOrEmpty(_CurrentLayerBase.GeometryFieldName),
+        false,
         "UPDATE " + QuoteName(this.GetArcGISTableName(_CurrentLayerBase.Name))
           + " SET " + QuoteName(_CurrentLayerBase.GeometryFieldName)
           + " = " + QuoteName(_CurrentLayerBase.GeometryFieldName)
