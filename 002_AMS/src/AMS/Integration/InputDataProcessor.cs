@@ -73,7 +73,7 @@ namespace AMS.Integration
                 {
                     // Example: "Smith Street" against the value "street" gives NewValue "Smith"
                     // and that entry's code.
-                    NewValue = SearchString.Substring(0, SearchString.Length - Pair.Value.Length).Trim();
+                    NewValue = SearchString.TrimEnd().Substring(0, SearchString.TrimEnd().Length - Pair.Value.Length).Trim();
                     return Pair.Code;
                 }
             }
