@@ -334,9 +334,9 @@ namespace AMS.Integration
                 DateTime DTmin = new DateTime(1900, 1, 1);
                 DateTime DTmax = new DateTime(2200, 1, 1);
 
-                // Data begins on the row after the header. Every row up to the used range's row
-                // count is added, even one with no mapped cells.
-                for (Int32 i = (DataStartsRow + 1); i < Range.RowCount; i++) // HD Rows
+                // Data begins on the row after the header. Every row up to the used range's last
+                // row is added, even one with no mapped cells.
+                for (Int32 i = (DataStartsRow + 1); i <= Range.BottomRowIndex; i++) // HD Rows
                 {
                     Row = TargetWorksheet.Rows[i];
                     DataRow DR = DataStore.NewRow();

@@ -60,6 +60,7 @@ namespace DevExpress.Spreadsheet
         public int RowCount => Range.RowCount();
         public int ColumnCount => Range.ColumnCount();
         public int TopRowIndex => Range.FirstRow().RowNumber() - 1;
+        public int BottomRowIndex => Range.LastRow().RowNumber() - 1;
         public int LeftColumnIndex => Range.FirstColumn().ColumnNumber() - 1;
         public bool HasData => Range.CellsUsed(XLCellsUsedOptions.Contents).Any();
         public CellValue Value => new CellValue(Range.FirstCell().Value);
