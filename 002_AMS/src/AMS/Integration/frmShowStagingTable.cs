@@ -160,6 +160,7 @@ namespace AMS.Integration
             if (!DataConnector.TableExists(SystemPersistenceStores.PMS_Main, stagingTableName))
                 {
                     WinFormTools.ShowInternalError("Staging table has not been created and populated", false);
+                    WinFormTools.CloseProgressPanel();
                     this.Close();
                     return;
                 }
@@ -322,6 +323,11 @@ namespace AMS.Integration
                 case "excel":
                     // The file name carries the export time to the minute, as yyyyMMdd_HHmm.
                     gridStaging.Export(RecordType.AssetMart, -1, "xls", $"Service data {DateTime.Now:yyyyMMdd_HHmm}");
+                    break;
+                case "group1":
+                case "group2":
+                case "group3":
+                case "placeholder":
                     break;
                 default:
                     throw new Exception("Undefined request received: " + button.Tag.ToString());
