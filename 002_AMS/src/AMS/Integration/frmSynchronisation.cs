@@ -345,6 +345,8 @@ IF EXISTS(SELECT 1 FROM sys.columns WHERE OBJECT_ID = OBJECT_ID('_{0}', 'U') AND
 
                 WinFormTools.ShowProgressPanel(this);
                 this.treeList.BeginUpdate();
+                try
+                {
                 foreach (RESTServer Server in _ServerCollection)
                 {
                     // A server with no services gets no tree row, so it cannot be focused or acted
@@ -425,7 +427,11 @@ IF EXISTS(SELECT 1 FROM sys.columns WHERE OBJECT_ID = OBJECT_ID('_{0}', 'U') AND
                 treeList.DataSource = data;
                 treeList.RefreshDataSource();
                 treeList.ExpandAll();
-                this.treeList.EndUpdate();
+                }
+                finally
+                {
+                    this.treeList.EndUpdate();
+                }
             }
             catch (Exception)
             {
@@ -859,13 +865,13 @@ IF EXISTS(SELECT 1 FROM sys.columns WHERE OBJECT_ID = OBJECT_ID('_{0}', 'U') AND
             {
                 if (_Service != null)
                 {
-                    PopulateStagingTableFromDataService(_Service);
+                    PopulateStagingTableFromDataService(_Service, true, true, false);
                 }
                 else if (_Server != null)
                 {
                     foreach (RESTService Service in _Server.RESTServiceList.OrderBy(s => s.CallOrder))
                     {
-                        PopulateStagingTableFromDataService(Service);
+                        PopulateStagingTableFromDataService(Service, true, true, false);
                         if (SplashScreenCounter.CancelProcess) { break; }
                     }
                 }
