@@ -168,7 +168,7 @@ namespace AMS.Library
                 if (!string.IsNullOrEmpty(item.DataMember))
                 {
                     string QueryGUID = GetGUID(item.DataMember);
-                    if (QueryToQuery.ContainsKey(QueryGUID))
+                    if (QueryGUID != null && QueryToQuery.ContainsKey(QueryGUID))
                     {
                         DashboardSqlDataSource ds = QueryToDataSource[QueryGUID];
                         SqlQuery sq = QueryToQuery[QueryGUID];
@@ -211,7 +211,7 @@ namespace AMS.Library
                         DevExpress.DashboardCommon.DynamicListLookUpSettings db = (DevExpress.DashboardCommon.DynamicListLookUpSettings)lu;
                         string GUID = GetGUID(db.DataMember);
                         si += " DataSource: Name: " + db.DataSource.Name + " \n       DataMember (Query): " + db.DataMember + "  GUID: " + GUID;
-                        if (QueryToDataSource.ContainsKey(GUID))
+                        if (GUID != null && QueryToDataSource.ContainsKey(GUID))
                         {
                             db.DataSource = QueryToDataSource[GUID];
                         }
@@ -282,6 +282,10 @@ namespace AMS.Library
                 {
                     DataDashboardItem di = (DataDashboardItem)item;
                     IDashboardDataSource dds = di.DataSource;
+                    if (dds == null || string.IsNullOrEmpty(di.DataMember))
+                    {
+                        continue;
+                    }
                     string DataSourceGUID = GetGUID(dds.Name);
                     string QueryGUID = GetGUID(di.DataMember);
                     AddSourceQuery(DataSourceGUID, QueryGUID);
