@@ -86,9 +86,10 @@ namespace AMS.Mapping
                     Feature f;
                     if (doFollowUp)
                     {
-                        // The columns are built from the first feature only on first use; later
-                        // selections reuse them, so each feature's column keys must be among them.
-                        if (_InfoTable == null)
+                        // The columns are built from the first feature, and rebuilt when its
+                        // column keys differ from the existing ones, so each feature's column keys must be among them.
+                        if (_InfoTable == null || _InfoTable.Columns.Count != featureList[0].ColumnValues.Count
+                            || !featureList[0].ColumnValues.Keys.All(k => _InfoTable.Columns.Contains(k)))
                         {
                             _InfoTable = new System.Data.DataTable();
                             f = featureList[0];
@@ -538,9 +539,8 @@ namespace AMS.Mapping
                 if (_CurrentTheme.ThemeType == MapThemeTypes.CodeValue)
                 {
                     // Only codes present in the loaded data are listed. The lookup uses the
-                    // trimmed upper-case code, while _UniqueCodeValues keys are stored as read, so
-                    // a match needs the data value in that form.
-                    string themeKey = thm.Code.Trim().ToUpper();
+                    // code as stored, the same form as the _UniqueCodeValues keys.
+                    string themeKey = thm.Code;
                     if (_UniqueCodeValues.ContainsKey(themeKey))
                         theme_Code = thm.Name + " (" + thm.Code + ")";
                 }
@@ -640,9 +640,11 @@ namespace AMS.Mapping
 
             if (this._CurrentTheme.ThemeType == MapThemeTypes.CodeValue)
             {
-                // DisplayOrder is numbered from 1 in the collection's current order. Codes A, B, C
+                // DisplayOrder is numbered from 1 in code order, the order the legend also uses. Codes A, B, C
                 // become 1, 2, 3. These numbers are the values the custom column returns and the
                 // class-break values built in DoThematicMapping.
+                this._CurrentTheme.Thematics.Sorting = new DevExpress.Xpo.SortingCollection(
+                    new DevExpress.Xpo.SortProperty("Code", DevExpress.Xpo.DB.SortingDirection.Ascending));
                 int code_value = 1;
                 //Sync the DB Value with index order from the treelist
                 foreach (Map_Thematic th in this._CurrentTheme.Thematics)
