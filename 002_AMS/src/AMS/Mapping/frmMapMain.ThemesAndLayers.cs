@@ -627,6 +627,10 @@ namespace AMS.Mapping
 			{
 				// Create another feature layer for the cluster layer and load all of the features of that were returned by the spatial query
 				SqlServerFeatureLayer sqlServerFeatureLayer1 = new SqlServerFeatureLayer(sqlServerConnection, tableName, "ID", LayerInfo.SRID);
+				if (LayerInfo.SystemTableID == MapSystemTables.FacilityAsset)
+				{
+					sqlServerFeatureLayer1.WhereClause = $"AND MapLayer_ID = {LayerInfo.ID}";
+				}
 				LoadFeatureLayerCluster(sqlServerFeatureLayer1, LayerInfo);
 			}
 		}
