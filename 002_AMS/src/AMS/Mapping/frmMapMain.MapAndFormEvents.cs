@@ -747,6 +747,8 @@ namespace AMS.Mapping
             // Pushes the check box value into the row before it is read and committed.
             treeList_MapLayer.PostEditor();
             Enabled = false;
+            try
+            {
             //
             DevExpress.XtraTreeList.Nodes.TreeListNode node = treeList_MapLayer.FocusedNode;
             bool layerVisible = (bool)node.GetValue(colLayer_IsVisible);
@@ -789,7 +791,11 @@ namespace AMS.Mapping
                 WinFormTools.ShowInternalError(ex);
             }
             //
-            Enabled = true;
+            }
+            finally
+            {
+                Enabled = true;
+            }
         }
 
         private void viewLayers_CustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
