@@ -591,6 +591,9 @@ namespace AMS.Mapping
                 case "png":
                     Format = ImageFormat.Png;
                     break;
+                default:
+                    Format = ImageFormat.Png;
+                    break;
             }
 
             Bitmap BimMap = new Bitmap(mapControl.Width, mapControl.Height);
@@ -758,6 +761,7 @@ namespace AMS.Mapping
             catch (Exception ex)
             {
                 WinFormTools.ShowInternalError(ex, false);
+                if (!FormActivationMode) { Cursor = Cursors.Default; Enabled = true; }
                 return;
             }
 
@@ -776,6 +780,7 @@ namespace AMS.Mapping
             catch (Exception ex)
             {
                 WinFormTools.ShowInternalError(ex, false);
+                if (!FormActivationMode) { Cursor = Cursors.Default; Enabled = true; }
                 return;
             }
 
