@@ -494,7 +494,7 @@ namespace AMS.Mapping
 				}
 				// Single quotes are doubled so the ID stays inside the SQL string literal. A null
 				// ID becomes an empty string.
-				string assetId = (this._TargetAsset.AssetID ?? string.Empty).Replace("'", "''");
+				string assetId = (item.Id ?? string.Empty).Replace("'", "''");
 				featureLayer.FeatureSource.ExecuteNonQuery(string.Format("UPDATE {0} SET Location=null WHERE ID='{1}'", value, assetId));
 			}
 			this._FeatureCount = 0;
