@@ -142,11 +142,12 @@ namespace AMS.Mapping
             try
             {
                 // Layers are taken from each overlay's Layers. An overlay that is not a
-                // LayerOverlay ends this loop through the catch below, and any layers added before
-                // it stay on the print.
+                // LayerOverlay is skipped.
                 foreach (var overlay in _CurrentMap.Overlays)
                 {
-                    foreach (var simpleOverlay in (overlay as LayerOverlay).Layers)
+                    var layerOverlay = overlay as LayerOverlay;
+                    if (layerOverlay == null) { continue; }
+                    foreach (var simpleOverlay in layerOverlay.Layers)
                     {
                         var tempLayer = simpleOverlay as Layer;
                         mapPrinterLayer.Layers.Add(tempLayer);
