@@ -304,12 +304,14 @@ namespace AMS.Mapping
             // Any first-chance exception in the AppDomain, from any code or thread and even one
             // that is caught, sets this flag. A test that draws successfully is still reported as
             // failed.
-            AppDomain.CurrentDomain.FirstChanceException +=
+            EventHandler<FirstChanceExceptionEventArgs> firstChanceHandler =
                 (object source, FirstChanceExceptionEventArgs e) =>
                 {
                     _FirstChanceExceptionThrown = true;
                     AsyncLogger.ShowMessage(String.Format("*** FirstChanceException : {0}\n", e.Exception.Message));
                 };
+            AppDomain.CurrentDomain.FirstChanceException += firstChanceHandler;
+            this.FormClosed += (s, args) => AppDomain.CurrentDomain.FirstChanceException -= firstChanceHandler;
         }
     }
 }
