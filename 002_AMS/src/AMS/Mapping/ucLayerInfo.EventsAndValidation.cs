@@ -135,12 +135,12 @@ namespace AMS.Mapping
                     if (!string.IsNullOrEmpty(ColumnName))
                     {
                         // Takes the most common SRID among rows that have one. For example, 900
-                        // rows in 28355 and 100 in 4326 give 28355. The column name is bracketed
+                        // rows in 28355 and 100 in 4326 give 28355. The column and table names are bracketed
                         // with any ']' doubled, and ExecuteScalar returns the first column of the
                         // first row, which is the SRID.
                         ShortMessageKey = string.Format(
                             "SELECT TOP 1 {0}.STSrid, COUNT(*) FROM {1} WHERE {0}.STSrid is NOT NULL GROUP BY {0}.STSrid ORDER BY COUNT(*) DESC",
-                                "[" + ColumnName.Replace("]", "]]") + "]", TableName);
+                                "[" + ColumnName.Replace("]", "]]") + "]", "[" + TableName.Replace("]", "]]") + "]");
                         object Result = DataConnector.ExecuteScalar(ServerName, DatabaseName, ShortMessageKey);
 
                         if (Result is DBNull)
