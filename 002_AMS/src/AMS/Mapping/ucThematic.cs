@@ -623,6 +623,9 @@ namespace AMS.Mapping
                 // The control stays disabled with a wait cursor until the commit finishes.
                 Enabled = false;
                 Cursor = Cursors.WaitCursor;
+                OleDbDataReader DR = null;
+                try
+                {
 
                 // Existing thematics are overwritten in collection order, new ones are added when
                 // the sample has more rows, and the surplus is removed. At most
@@ -630,7 +633,7 @@ namespace AMS.Mapping
                 // own position.
                 int ExistingThematicCount = theme.Thematics.Count;
                 int UsedThematicCount = 0;
-                OleDbDataReader DR = PMSDataConnector.executeThematicQuery(SQL);
+                DR = PMSDataConnector.executeThematicQuery(SQL);
                 while (DR.Read())
                 {
                     if (UsedThematicCount >= MappingTool.ThematicColours.Length)
@@ -685,9 +688,16 @@ namespace AMS.Mapping
                 theme.Save();
                 // Forced because this path never sets the pending flag.
                 CommitChanges(true);
-
-                Cursor = Cursors.Default;
-                Enabled = true;
+                }
+                finally
+                {
+                    if (DR != null)
+                    {
+                        DR.Close();
+                    }
+                    Cursor = Cursors.Default;
+                    Enabled = true;
+                }
             }
         }
 
