@@ -256,7 +256,7 @@ namespace AMS.Pavement.Modelling
                         else if (((Command_Index == 3) && (Fields[4] == SERIES_TYPE)) || (Command_Index == 8))
                         {
                             // reports over a period of years
-                            if (NumberOfCommands > Report_MAXIMUM_NUMBER_OF_REPORTS)
+                            if (NumberOfCommands >= Report_MAXIMUM_NUMBER_OF_REPORTS)
                             {
                                 NumberOfFatalErrors = NumberOfFatalErrors + 1;
                                 OutputStream.WriteLine("0**** FATAL ERROR (9.1) :");
@@ -371,7 +371,7 @@ namespace AMS.Pavement.Modelling
                         }
                         else if (doWe_Have_DCd.Value && Command_Index >= 5 && Command_Index <= 7)
                         {
-                            NumberOfFatalErrors = NumberOfFatalErrors + 1;
+                            NumberOfWarnings = NumberOfWarnings + 1;
                             if ((Command_Index == 5) || (Command_Index == 7))
                             {
                                 OutputStream.WriteLine("0**** WARNING (9.4) ON CARD I-105 OR I-107 :");
