@@ -436,14 +436,14 @@ namespace AMS.Pavement.Modelling
             for (int I = 1; I <= _MaintenanceActivityConstructionIndex; I++)
                 _CurrentSegment.SEGMNT_ICONSW[I] = 0;
 
-            // These returns also skip the capital-works costs at the end. Those costs are
-            // therefore added only when there are projects and the alternative has construction
-            // entries.
+            // These jumps skip the project steps but still reach the capital-works costs at the
+            // end. Those costs are therefore added whether or not there are projects or
+            // construction entries.
             if (PROJ_NPROJ == 0)
-                return;
+                goto CapitalWorks;
 
             if (LNKALT_NCSTST[Modelling_LinkAlternativeIdx] == 0)
-                return;
+                goto CapitalWorks;
 
             //// '.... Any projects to start in this year?
             int IBCST = LNKALT_LCSTST[Modelling_LinkAlternativeIdx];
@@ -522,6 +522,7 @@ namespace AMS.Pavement.Modelling
                     }
                 } // Project in progress
             }
+        CapitalWorks:
             if (LNKALT_NCAPST[Modelling_LinkAlternativeIdx] != 0)
             {
                 int IBCAPI = LNKALT_LCAPST[Modelling_LinkAlternativeIdx];
