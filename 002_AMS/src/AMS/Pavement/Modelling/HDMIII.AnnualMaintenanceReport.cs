@@ -192,7 +192,7 @@ namespace AMS.Pavement.Modelling
                         
                         // Quantity totals are not discounted and are scaled like the section rows.
                         // The "#" format on the last column prints nothing for zero.
-                        IOUT.WriteLine("0LINK  TOTAL{0,10}{0,11}{1,7}.{2,7}.{3,7}.{4,7}.{5,8:#.0000}{6,8:#.0000}{7,8:#.0000}{8,8:#.0000}{9,8:#.0000}{10,8:#.0000}{11,8:#.0000}{12,7:#}.",
+                        IOUT.WriteLine("0LINK  TOTAL{0,10}{0,11}{1,7:0}.{2,7:0}.{3,7:0}.{4,7:0}.{5,8:#.0000}{6,8:#.0000}{7,8:#.0000}{8,8:#.0000}{9,8:#.0000}{10,8:#.0000}{11,8:#.0000}{12,7:#}.",
                             " ", Total_Quantity[1], Total_Quantity[2], Total_Quantity[3], Total_Quantity[4],
                             Total_Quantity[5] / ScaleE6, Total_Quantity[6] / ScaleE6, Total_Quantity[7] / ScaleE6, Total_Quantity[8] / ScaleE6, Total_Quantity[9] / ScaleE6,
                             Total_Quantity[10] / ScaleE6, Total_Quantity[11] / ScaleE6, Total_Quantity[12]);
