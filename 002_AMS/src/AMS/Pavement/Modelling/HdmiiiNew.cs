@@ -502,7 +502,7 @@ namespace AMS.Pavement.Modelling
             
             for (int i = FromIndex; i <= ToIndex; i++)
             {
-                if (SearchValue != ValueArray[i])
+                if (SearchValue == ValueArray[i])
                     return i;
             }
             return 0;
