@@ -21,7 +21,7 @@ namespace AMS.Pavement.Modelling
             // IndexOutOfRangeException.
             string[,] BLANK = new string[_MaintenanceActivityConstructionIndex, 3];
             double[] DCAX = new double[_MaintenanceActivityConstructionIndex];
-            double[] PSYIND = new double[6];
+            double[] PSYIND = new double[6] { 0, 0, 1, 2, 3, 4 };
             // Row 0 is null so fuel code 0 prints nothing. Codes 1 and 2 print the two halves of
             // the label. Any code above 2 throws IndexOutOfRangeException.
             string[,] FUELS = new string[3, 3] { { null, null, null }, { null, "PETR", "OL" }, { null, "DIES", "EL" } };
