@@ -228,7 +228,7 @@ namespace AMS.Pavement.Modelling
                     RoadConditionChangeWithCost RATimeSeries = r.GetDataFor(Year);
                     // The Surface column prints REGRV and Construction prints
                     // ConstructionLapseYear. With "#.00", zero prints as ".00" and 0.5 as ".50".
-                    model.AppendLine(String.Format("  Year: {0}  ADT (bef): {1,6:0:0} (aft): {2,6:0:0}  ESA (bef): {3,6:#.00} (aft): {4,6:#.00}  Surface: {5,6:#.00}   Construction: {6}",
+                    model.AppendLine(String.Format("  Year: {0}  ADT (bef): {1,6:0} (aft): {2,6:0}  ESA (bef): {3,6:#.00} (aft): {4,6:#.00}  Surface: {5,6:#.00}   Construction: {6}",
                         RATimeSeries.Year,RATimeSeries.Before.AverageDailyTraffic,RATimeSeries.After.AverageDailyTraffic,RATimeSeries.Before.EquivalentStandardAxels,
                         RATimeSeries.After.EquivalentStandardAxels,RATimeSeries.REGRV,RATimeSeries.ConstructionLapseYear));
                     RoadCondition Rc = RATimeSeries.Before;
