@@ -26,7 +26,7 @@ namespace AMS.Pavement.Modelling
             return t;
         }
         /// <summary>
-        /// Writes by position: 0 batch, 1 segment, 2 modelling flag, 3 record date. The segment
+        /// Writes by position: 0 batch, 1 segment, 2 modelling flag, 3 record date, 4 sub-record type. The segment
         /// defaults to 0 when not given.
         /// </summary>
         internal void AddToOutput(DataTable ModellingSourceRecords, int TargetSegment_ID=0)
@@ -42,6 +42,8 @@ namespace AMS.Pavement.Modelling
             Row[iCol] = ModellingFlag;
             iCol++;
             Row[iCol] = RecordDate;
+            iCol++;
+            Row[iCol] = SubRecordType;
             
             ModellingSourceRecords.Rows.Add(Row);
         }
