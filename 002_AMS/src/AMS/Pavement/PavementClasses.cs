@@ -388,11 +388,12 @@ namespace AMS.Pavement {
         }
 
         /// <summary>
-        /// FirstErrorYear and LastErrorYear only ever move outward from their current values.
+        /// The first error sets FirstErrorYear; after that FirstErrorYear and LastErrorYear only
+        /// ever move outward from their current values.
         /// </summary>
         public void InsertError(int EffectiveYear, PavementModellingSource SourceIndex, PavementModellingError MessageIndex, string Values = "") {
             this.ErrorList.Add(new SegmentError(EffectiveYear, SourceIndex, MessageIndex, Values));
-            if (EffectiveYear < this.FirstErrorYear)
+            if (this.ErrorList.Count == 1 || EffectiveYear < this.FirstErrorYear)
                 this.FirstErrorYear = EffectiveYear;
             if (EffectiveYear > this.LastErrorYear)
                 this.LastErrorYear = EffectiveYear;
