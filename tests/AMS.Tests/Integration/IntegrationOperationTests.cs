@@ -111,6 +111,25 @@ namespace AMS.Tests.Integration
         }
 
         [Fact]
+        public void RoadSegmentAnalysisSeesAValueClearedInCysalix()
+        {
+            // CysalixAMSIntegration.RoadSegmentAnalyse over two segments of a street: the second's
+            // "To" street was cleared in Cysalix; the stored segment still names it.
+            var segments = new AMS.REST.Block_REST(DataConnector.CreateSqlConnectionString(SystemPersistenceStores.PMS_Main), false);
+            var table = Table("To", "BLOCK.BLK_TO_STR");
+            var fields = new List<AMS.REST.FieldComparePair> { new AMS.REST.FieldComparePair("To", "BLOCK.BLK_TO_STR") };
+            Assert.Equal(0, segments.Compare(fields, table.Rows.Add("High Street", "High Street")));
+            Assert.Equal(2, segments.Compare(fields, table.Rows.Add(DBNull.Value, "High Street")));
+        }
+
+        static DataTable Table(params string[] columns)
+        {
+            var table = new DataTable();
+            foreach (string column in columns) table.Columns.Add(column, typeof(object));
+            return table;
+        }
+
+        [Fact]
         public void ArcGISFeatureGeometriesConvertAsTheServerWritesThem()
         {
             // A feature's geometry as ArcGIS returns it: a point with its spatial reference last,

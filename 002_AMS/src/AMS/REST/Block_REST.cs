@@ -421,6 +421,7 @@ namespace AMS.REST
                 if (_Field.GetType() == typeof(DBNull))
                 {
                     sourceNull = true;
+                    sourceInteger = null; sourceDecimal = null; sourceString = null; sourceDateTime = null;
                     if (fieldDefinition.IsIndex)
                     {
                         indexMissing = true;
@@ -902,6 +903,8 @@ namespace AMS.REST
             _SqlDataAdapter.Fill(_DataSet);
             _DataStore = _DataSet.Tables[0];
             _DataStore.TableName = "Results";
+            _SqlDataAdapter.Dispose();
+            _Connection.Close();
             return true;
         }
     }
