@@ -138,14 +138,14 @@ namespace AMS.REST
         }
                
         /// <summary>
-        /// PageNumber is not placed in the path, so the reply depends only on the profile and the
-        /// page size. These defaults apply only to calls made through this class type.
+        /// PageNumber is placed in the path, so the reply depends on the profile, the page number
+        /// and the page size. These defaults apply only to calls made through this class type.
         /// CysalixService.Get always passes all three values, so the page size comes from its
         /// caller.
         /// </summary>
         internal override string RequestPath(string ProfileID, int PageNumber = 1, int RecordCount = 10000)
         {
-            return $"api/v2/search?requestParams.id={ProfileID}&requestParams.pageSize={RecordCount}";
+            return $"api/v2/search?requestParams.id={ProfileID}&requestParams.page={PageNumber}&requestParams.pageSize={RecordCount}";
         }
     }
 }

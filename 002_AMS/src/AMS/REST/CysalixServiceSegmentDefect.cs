@@ -34,11 +34,11 @@ namespace AMS.REST
             throw new NotImplementedException("CysalixServiceSegmentDefects.RequestPath: Not implemented.");
         }
         /// <summary>
-        /// PageNumber is not put in the path. It has no default here, so direct calls must pass it.
+        /// PageNumber is put in the path. It has no default here, so direct calls must pass it.
         /// </summary>
         internal override string RequestPath(string ProfileID, int PageNumber, int RecordCount = 10000)
         {
-            return $"api/v2/search?requestParams.id={ProfileID}&requestParams.pageSize={RecordCount}";
+            return $"api/v2/search?requestParams.id={ProfileID}&requestParams.page={PageNumber}&requestParams.pageSize={RecordCount}";
         }
     }
 }
