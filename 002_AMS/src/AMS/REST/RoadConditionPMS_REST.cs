@@ -57,10 +57,13 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
     AND t.blk_idx = ru.BLK_IDX
     AND t.survey_date = ru.RUT_DATE
 ";
-            cnn1.Open();
-            System.Data.SqlClient.SqlDataAdapter dataReader = new System.Data.SqlClient.SqlDataAdapter(SQLString, cnn1);
             System.Data.DataSet b = new System.Data.DataSet("temp");
-            dataReader.Fill(b);
+            using (cnn1)
+            using (System.Data.SqlClient.SqlDataAdapter dataReader = new System.Data.SqlClient.SqlDataAdapter(SQLString, cnn1))
+            {
+                cnn1.Open();
+                dataReader.Fill(b);
+            }
 
 
             // The rename gives this table the same name as the tables built by ReadXML and
