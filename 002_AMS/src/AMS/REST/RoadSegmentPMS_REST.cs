@@ -77,10 +77,13 @@ SELECT b.ASSET_ID1 'BLOCK.ASSET_ID1', r.STR_IDX 'ROAD.STR_IDX', b.BLK_IDX 'BLOCK
          LEFT JOIN LUP_BASE_TYPES bt2 ON bt2.BASE_CODE = s.SBSE_CODE_C
   WHERE r.STR_IDX = b.STR_IDX
 ";
-            cnn1.Open();
-            System.Data.SqlClient.SqlDataAdapter dataReader = new System.Data.SqlClient.SqlDataAdapter(SQLString, cnn1);
             System.Data.DataSet b = new System.Data.DataSet("temp");
-            dataReader.Fill(b);
+            using (cnn1)
+            using (System.Data.SqlClient.SqlDataAdapter dataReader = new System.Data.SqlClient.SqlDataAdapter(SQLString, cnn1))
+            {
+                cnn1.Open();
+                dataReader.Fill(b);
+            }
 
 
             _DataStore = b.Tables[0];
