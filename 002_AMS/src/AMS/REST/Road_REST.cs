@@ -271,6 +271,7 @@ rec.ErrorDescription
                 if (fromValue.GetType() == typeof(DBNull))
                 {
                     isSourceNull = true;
+                    sourceInteger = null; sourceDecimal = null; sourceString = null; sourceDateTime = null;
                     if (targetFld.IsIndex)
                     {
                         hasNull = true;
@@ -649,6 +650,7 @@ rec.ErrorDescription
 			DataSet ds = new DataSet("temp");
 
 			adapter.Fill(ds);
+			pmsConn.Close();
 
 			// Fill puts the single SELECT result in Tables[0]. It is renamed "Results" for
 			// callers.
