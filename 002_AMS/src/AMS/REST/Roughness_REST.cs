@@ -258,6 +258,7 @@ namespace AMS.REST
             if (sourceValue.GetType() == typeof(DBNull))
             {
                sourceIsNull = true;
+               sourceInteger = null; sourceDecimal = null; sourceString = null; sourceDateTime = null;
                if (fieldDefinition.IsIndex)
                   NullIndexField = true;
             }
@@ -616,6 +617,8 @@ namespace AMS.REST
          SqlDataAdapter da = new SqlDataAdapter(_RetrieveCommand.CommandText, myConnection);
          DataSet ds = new DataSet("temp");
          da.Fill(ds);
+         da.Dispose();
+         myConnection.Close();
          _DataStore = ds.Tables[0];
          _DataStore.TableName = "Results";
          return true;
