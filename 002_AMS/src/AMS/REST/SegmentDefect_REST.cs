@@ -243,6 +243,7 @@ namespace AMS.REST
 				if (sourceVal.GetType() == typeof(DBNull))
 				{
 					sourceValueNull = true;
+					sourceInteger = null; sourceDecimal = null; sourceString = null; sourceDateTime = null;
 					if (F.IsIndex) IndexOrigin = true;
 				}
 				else
@@ -669,6 +670,7 @@ namespace AMS.REST
 			System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter(_RetrieveCommand.CommandText, MasterConnection);
 			DataSet dsTemp = new DataSet("temp");
 			da.Fill(dsTemp);
+			MasterConnection.Close();
 			// The retrieve text yields one result set, so the table is at index 0.
 			_DataStore = dsTemp.Tables[0];
 			_DataStore.TableName = "Results";
