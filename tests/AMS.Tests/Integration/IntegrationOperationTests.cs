@@ -122,6 +122,28 @@ namespace AMS.Tests.Integration
             Assert.Equal(2, segments.Compare(fields, table.Rows.Add(DBNull.Value, "High Street")));
         }
 
+        [Fact]
+        public void RoadSegmentAnalysisInsertsAStructureOfANewConstructionDate()
+        {
+            // CysalixAMSIntegration.RoadSegmentAnalyse on a matched segment whose latest stored
+            // structure is of 2010, Cysalix's of 2020 with the same layers; and one without any.
+            var integration = new AMS.REST.CysalixAMSIntegration();
+            var structures = new AMS.REST.Structures_REST(DataConnector.CreateSqlConnectionString(SystemPersistenceStores.PMS_Main), false);
+            var fields = integration.structureIndexFields.Concat(integration.structureDataFields).ToList();
+            var table = Table(fields.SelectMany(f => new[] { f.SourceField, f.TargetField }).ToArray());
+            var newer = table.Rows.Add(fields.SelectMany(f => new object[] { DBNull.Value, DBNull.Value }).ToArray());
+            var none = table.Rows.Add(fields.SelectMany(f => new object[] { DBNull.Value, DBNull.Value }).ToArray());
+            foreach (var r in new[] { newer, none })
+            {
+                r["Segment or Group Name"] = 12m; r["Segment Number"] = 1m; r["Date of Construction"] = new DateTime(2020, 3, 1);
+                r["Surface Type"] = "AC";
+            }
+            newer["STRUCTURES.STR_IDX"] = 12m; newer["STRUCTURES.BLK_IDX"] = 1m; newer["STRUCTURES.YEAR_CONS"] = new DateTime(2010, 3, 1);
+            newer["STRUCTURES.OWC_CODE_C"] = "AC";
+            Assert.Equal(1, structures.Compare(fields, newer));
+            Assert.Equal(1, structures.Compare(fields, none));
+        }
+
         static DataTable Table(params string[] columns)
         {
             var table = new DataTable();

@@ -7,6 +7,7 @@ using AMS.DAL;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 
 namespace AMS.REST
@@ -1560,7 +1561,6 @@ namespace AMS.REST
                             {
                                 decimal STR_IDX = Convert.ToDecimal(row["ROAD.STR_IDX"]);
                                 decimal BLK_IDX = Convert.ToDecimal(row["BLOCK.BLK_IDX"]);
-                                DateTime CONSTRUCTED_DATE = Convert.ToDateTime(row["STRUCTURES.YEAR_CONS"]);
 
                                 // For matched assets the road fields are compared only on segment
                                 // 1, so each street's road record is checked once rather than once
@@ -1586,7 +1586,7 @@ namespace AMS.REST
                                     row["opError"] = SegmentRecords.ErrorMessage;
                                 }
 
-                                rowStructureCode = StructureRecords.Compare(structureDataFields, row);
+                                rowStructureCode = StructureRecords.Compare(structureIndexFields.Concat(structureDataFields).ToList(), row);
                                 if (rowStructureCode == 9)
                                 {
                                     row["opError"] = StructureRecords.ErrorMessage;

@@ -715,6 +715,11 @@ namespace AMS.REST
                     }
                 }
 
+                // A differing or missing key means no stored structure matches this row (the
+                // update is keyed on STR_IDX, BLK_IDX and YEAR_CONS), so it must be inserted.
+                if (recordHasChange && field.IsIndex)
+                    recordIsNew = true;
+
                 // The first difference is enough to queue an update, so the remaining pairs are
                 // skipped.
                 if (recordHasChange)
