@@ -238,6 +238,7 @@ namespace AMS.REST
                 if (input.GetType() == typeof(System.DBNull))
                 {
                     nullFlag = true;
+                    sourceInteger = null; sourceDecimal = null; sourceString = null; sourceDateTime = null;
                     if (field.IsIndex)
                         indexError = true;
                 }
