@@ -693,6 +693,10 @@ namespace AMS.REST
                 if (srcValue.GetType() == typeof(DBNull))
                 {
                     sourceNull = true;
+                    sourceInteger = null;
+                    sourceDecimal = null;
+                    sourceString = null;
+                    sourceDateTime = null;
                     // A null in any of the three key fields (street, block, date) rejects the
                     // whole row. These are the columns the update's WHERE clause matches on.
                     if (fieldDef.IsIndex)
@@ -1160,6 +1164,7 @@ namespace AMS.REST
             SqlDataAdapter adapter = new SqlDataAdapter(_RetrieveCommand.CommandText, conn);
             DataSet ds = new DataSet("temp");
             adapter.Fill(ds);
+            conn.Close();
 
             _DataStore = ds.Tables[0];
             // Renamed to "Results" so a table filled from the database and one loaded by LoadData
