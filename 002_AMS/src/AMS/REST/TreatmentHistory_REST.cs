@@ -348,6 +348,7 @@ namespace AMS.REST
                 if (SourceValue.GetType() == typeof(DBNull))
                 {
                     sourceIsNull = true;
+                    sourceInteger = null; sourceDecimal = null; sourceString = null; sourceDateTime = null;
 
                     if (TargetField.IsIndex)
                         IndexFail = true;
@@ -811,10 +812,17 @@ namespace AMS.REST
             // Read directly from the source table, not through transaction
 
             SqlConnection Connection = new SqlConnection(DataConnector.CreateSqlConnectionString(SystemPersistenceStores.PMS_Main));
-            Connection.Open();
-            SqlDataAdapter Adapter = new SqlDataAdapter(_RetrieveCommand.CommandText, Connection);
             DataSet TableDataSource = new DataSet("temp");
-            Adapter.Fill(TableDataSource);
+            try
+            {
+                Connection.Open();
+                SqlDataAdapter Adapter = new SqlDataAdapter(_RetrieveCommand.CommandText, Connection);
+                Adapter.Fill(TableDataSource);
+            }
+            finally
+            {
+                Connection.Dispose();
+            }
             // The retrieve query returns a single result set, so the first table holds all rows.
             _DataStore = TableDataSource.Tables[0];
             _DataStore.TableName = "Results";
