@@ -565,37 +565,43 @@ namespace AMS.REST
                 {
                     AMS.Integrator.RoadSegmentPMSGet();
                 }
+                gridPMS.ShowGridData(AMS.Integrator.RoadSegmentPMS.DataStore);
+                gridPMS.SetColumnColours(AMS.Integrator.RoadSegmentGeneratedColumns, null, null);
+
+                this.tabControl.SelectedTabPage = this.tabPageResponsePMS;
+
+                // This call is inside the try, as in the Cysalix handlers. A failed PMS fetch
+                // therefore does not mark the step as done, and Analysis stays disabled.
+                SetButtons(sender);
             }
             catch (Exception ex)
             {
                 WinFormTools.ShowInternalError(ex);
             }
-            gridPMS.ShowGridData(AMS.Integrator.RoadSegmentPMS.DataStore);
-            gridPMS.SetColumnColours(AMS.Integrator.RoadSegmentGeneratedColumns, null, null);
-
-            this.tabControl.SelectedTabPage = this.tabPageResponsePMS;
-
-            // This runs after the catch, unlike in the Cysalix handlers. A failed PMS fetch still
-            // counts as done, and the grid shows whatever the data store already held.
-            SetButtons(sender);
             WinFormTools.CloseProgressPanel();
             this.Enabled = true;
         }
         private void BtnRoadSegmentAnalysis_Click(object sender, EventArgs e)
         {
             WinFormTools.ShowProgressPanel(this);
-
-            if (AMS.Integrator.RoadSegmentAnalyse())
+            try
             {
-                gridAnalysis.ShowGridData(AMS.Integrator.RoadSegmentAnalysis);
-                gridAnalysis.SetColumnColours(AMS.Integrator.RoadSegmentGeneratedColumns, AMS.Integrator.RoadSegmentIndexPair, AMS.Integrator.RoadSegmentComparePair, true);
-                gridAnalysis.SetColumnOrder(AMS.Integrator.RoadSegmentSortOrder);
+                if (AMS.Integrator.RoadSegmentAnalyse())
+                {
+                    gridAnalysis.ShowGridData(AMS.Integrator.RoadSegmentAnalysis);
+                    gridAnalysis.SetColumnColours(AMS.Integrator.RoadSegmentGeneratedColumns, AMS.Integrator.RoadSegmentIndexPair, AMS.Integrator.RoadSegmentComparePair, true);
+                    gridAnalysis.SetColumnOrder(AMS.Integrator.RoadSegmentSortOrder);
 
-                this.tabControl.SelectedTabPage = this.tabPageAnalysis;
+                    this.tabControl.SelectedTabPage = this.tabPageAnalysis;
+                    // This runs only when Analyse succeeds, so the Analysis flag is set and
+                    // Submit is enabled only after a valid analysis.
+                    SetButtons(sender);
+                }
             }
-            // This runs whatever Analyse returns. The Analysis flag is set and Submit is enabled
-            // even when no analysis grid was shown.
-            SetButtons(sender);
+            catch (Exception ex)
+            {
+                WinFormTools.ShowInternalError(ex);
+            }
             WinFormTools.CloseProgressPanel();
         }
         private void BtnRoadSegmentSubmit_Click(object sender, EventArgs e)
@@ -611,7 +617,14 @@ namespace AMS.REST
 
                 WinFormTools.ShowProgressPanel(this);
 
-                AMS.Integrator.RoadSegmentCommitChanges();
+                try
+                {
+                    AMS.Integrator.RoadSegmentCommitChanges();
+                }
+                catch (Exception ex)
+                {
+                    WinFormTools.ShowInternalError(ex);
+                }
 
                 WinFormTools.CloseProgressPanel();
             }
@@ -682,17 +695,17 @@ namespace AMS.REST
                 {
                     AMS.Integrator.RoadConditionPMSGet();
                 }
+                gridPMS.ShowGridData(AMS.Integrator.RoadConditionPMS.DataStore);
+                gridPMS.SetColumnColours(AMS.Integrator.RoadConditionGeneratedColumns, null, null);
+
+                this.tabControl.SelectedTabPage = this.tabPageResponsePMS;
+
+                SetButtons(sender);
             }
             catch (Exception ex)
             {
                 WinFormTools.ShowInternalError(ex);
             }
-            gridPMS.ShowGridData(AMS.Integrator.RoadConditionPMS.DataStore);
-            gridPMS.SetColumnColours(AMS.Integrator.RoadConditionGeneratedColumns, null, null);
-
-            this.tabControl.SelectedTabPage = this.tabPageResponsePMS;
-
-            SetButtons(sender);
             WinFormTools.CloseProgressPanel();
             this.Enabled = true;
         }
@@ -700,16 +713,22 @@ namespace AMS.REST
         private void BtnConditionAnalysis_Click(object sender, EventArgs e)
         {
             WinFormTools.ShowProgressPanel(this);
-
-            if (AMS.Integrator.RoadConditionAnalyse())
+            try
             {
-                gridAnalysis.ShowGridData(AMS.Integrator.RoadConditionAnalysis);
-                gridAnalysis.SetColumnColours(AMS.Integrator.RoadConditionGeneratedColumns, AMS.Integrator.RoadConditionIndexPair, AMS.Integrator.RoadConditionComparePair, true);
-                gridAnalysis.SetColumnOrder(AMS.Integrator.RoadConditionSortOrder);
+                if (AMS.Integrator.RoadConditionAnalyse())
+                {
+                    gridAnalysis.ShowGridData(AMS.Integrator.RoadConditionAnalysis);
+                    gridAnalysis.SetColumnColours(AMS.Integrator.RoadConditionGeneratedColumns, AMS.Integrator.RoadConditionIndexPair, AMS.Integrator.RoadConditionComparePair, true);
+                    gridAnalysis.SetColumnOrder(AMS.Integrator.RoadConditionSortOrder);
 
-                this.tabControl.SelectedTabPage = this.tabPageAnalysis;
+                    this.tabControl.SelectedTabPage = this.tabPageAnalysis;
+                    SetButtons(sender);
+                }
             }
-            SetButtons(sender);
+            catch (Exception ex)
+            {
+                WinFormTools.ShowInternalError(ex);
+            }
             WinFormTools.CloseProgressPanel();
         }
         private void BtnConditionSubmit_Click(object sender, EventArgs e)
@@ -721,7 +740,14 @@ namespace AMS.REST
 
                 WinFormTools.ShowProgressPanel(this);
 
-                AMS.Integrator.RoadConditionCommitChanges();
+                try
+                {
+                    AMS.Integrator.RoadConditionCommitChanges();
+                }
+                catch (Exception ex)
+                {
+                    WinFormTools.ShowInternalError(ex);
+                }
 
                 WinFormTools.CloseProgressPanel();
             }
@@ -791,17 +817,17 @@ namespace AMS.REST
                 {
                     AMS.Integrator.SegmentDefectPMSGet();
                 }
+                gridPMS.ShowGridData(AMS.Integrator.SegmentDefectPMS.DataStore);
+                gridPMS.SetColumnColours(AMS.Integrator.SegmentDefectsGeneratedColumns, null, null);
+
+                this.tabControl.SelectedTabPage = this.tabPageResponsePMS;
+
+                SetButtons(sender);
             }
             catch (Exception ex)
             {
                 WinFormTools.ShowInternalError(ex);
             }
-            gridPMS.ShowGridData(AMS.Integrator.SegmentDefectPMS.DataStore);
-            gridPMS.SetColumnColours(AMS.Integrator.SegmentDefectsGeneratedColumns, null, null);
-
-            this.tabControl.SelectedTabPage = this.tabPageResponsePMS;
-
-            SetButtons(sender);
             WinFormTools.CloseProgressPanel();
             this.Enabled = true;
         }
@@ -809,16 +835,22 @@ namespace AMS.REST
         private void BtnSegmentDefectAnalysis_Click(object sender, EventArgs e)
         {
             WinFormTools.ShowProgressPanel(this);
-
-            if (AMS.Integrator.SegmentDefectAnalyse())
+            try
             {
-                gridAnalysis.ShowGridData(AMS.Integrator.SegmentDefectsAnalysis);
-                gridAnalysis.SetColumnColours(AMS.Integrator.SegmentDefectsGeneratedColumns, AMS.Integrator.SegmentDefectsIndexPair, AMS.Integrator.SegmentDefectsComparePair, true);
-                gridAnalysis.SetColumnOrder(AMS.Integrator.SegmentDefectsSortOrder);
+                if (AMS.Integrator.SegmentDefectAnalyse())
+                {
+                    gridAnalysis.ShowGridData(AMS.Integrator.SegmentDefectsAnalysis);
+                    gridAnalysis.SetColumnColours(AMS.Integrator.SegmentDefectsGeneratedColumns, AMS.Integrator.SegmentDefectsIndexPair, AMS.Integrator.SegmentDefectsComparePair, true);
+                    gridAnalysis.SetColumnOrder(AMS.Integrator.SegmentDefectsSortOrder);
 
-                this.tabControl.SelectedTabPage = this.tabPageAnalysis;
+                    this.tabControl.SelectedTabPage = this.tabPageAnalysis;
+                    SetButtons(sender);
+                }
             }
-            SetButtons(sender);
+            catch (Exception ex)
+            {
+                WinFormTools.ShowInternalError(ex);
+            }
             WinFormTools.CloseProgressPanel();
         }
         private void BtnSegmentDefectSubmit_Click(object sender, EventArgs e)
@@ -830,7 +862,14 @@ namespace AMS.REST
 
                 WinFormTools.ShowProgressPanel(this);
 
-                AMS.Integrator.SegmentDefectCommitChanges();
+                try
+                {
+                    AMS.Integrator.SegmentDefectCommitChanges();
+                }
+                catch (Exception ex)
+                {
+                    WinFormTools.ShowInternalError(ex);
+                }
 
                 WinFormTools.CloseProgressPanel();
             }
@@ -912,33 +951,39 @@ namespace AMS.REST
                 {
                     AMS.Integrator.TrafficCountPMSGet();
                 }
+                gridPMS.ShowGridData(AMS.Integrator.TrafficCountPMS.DataStore);
+                gridPMS.SetColumnColours(AMS.Integrator.TrafficCountGeneratedColumns, null, null);
+
+                this.tabControl.SelectedTabPage = this.tabPageResponsePMS;
+
+                SetButtons(sender);
             }
             catch (Exception ex)
             {
                 WinFormTools.ShowInternalError(ex);
             }
-            gridPMS.ShowGridData(AMS.Integrator.TrafficCountPMS.DataStore);
-            gridPMS.SetColumnColours(AMS.Integrator.TrafficCountGeneratedColumns, null, null);
-
-            this.tabControl.SelectedTabPage = this.tabPageResponsePMS;
-
-            SetButtons(sender);
             WinFormTools.CloseProgressPanel();
             this.Enabled = true;
         }
         private void BtnTrafficCountAnalysis_Click(object sender, EventArgs e)
         {
             WinFormTools.ShowProgressPanel(this);
-
-            if (AMS.Integrator.TrafficCountAnalyse())
+            try
             {
-                gridAnalysis.ShowGridData(AMS.Integrator.TrafficCountAnalysis);
-                gridAnalysis.SetColumnColours(AMS.Integrator.TrafficCountGeneratedColumns, AMS.Integrator.TrafficCountIndexPair, AMS.Integrator.TrafficCountComparePair, true);
-                gridAnalysis.SetColumnOrder(AMS.Integrator.TrafficCountSortOrder);
+                if (AMS.Integrator.TrafficCountAnalyse())
+                {
+                    gridAnalysis.ShowGridData(AMS.Integrator.TrafficCountAnalysis);
+                    gridAnalysis.SetColumnColours(AMS.Integrator.TrafficCountGeneratedColumns, AMS.Integrator.TrafficCountIndexPair, AMS.Integrator.TrafficCountComparePair, true);
+                    gridAnalysis.SetColumnOrder(AMS.Integrator.TrafficCountSortOrder);
 
-                this.tabControl.SelectedTabPage = this.tabPageAnalysis;
+                    this.tabControl.SelectedTabPage = this.tabPageAnalysis;
+                    SetButtons(sender);
+                }
             }
-            SetButtons(sender);
+            catch (Exception ex)
+            {
+                WinFormTools.ShowInternalError(ex);
+            }
             WinFormTools.CloseProgressPanel();
         }
         private void BtnTrafficCountSubmit_Click(object sender, EventArgs e)
@@ -950,7 +995,14 @@ namespace AMS.REST
 
                 WinFormTools.ShowProgressPanel(this);
 
-                AMS.Integrator.TrafficCountCommitChanges();
+                try
+                {
+                    AMS.Integrator.TrafficCountCommitChanges();
+                }
+                catch (Exception ex)
+                {
+                    WinFormTools.ShowInternalError(ex);
+                }
 
                 WinFormTools.CloseProgressPanel();
             }
@@ -1044,6 +1096,12 @@ namespace AMS.REST
                 {
                     AMS.Integrator.TreatmentHistoryPMSGet();
                 }
+                gridPMS.ShowGridData(AMS.Integrator.TreatmentHistoryPMS.DataStore);
+                gridPMS.SetColumnColours(AMS.Integrator.TreatmentHistoryGeneratedColumns, null, null);
+
+                this.tabControl.SelectedTabPage = this.tabPageResponsePMS;
+
+                SetButtons(sender);
             }
             catch (Exception ex)
             {
@@ -1053,12 +1111,6 @@ namespace AMS.REST
                 AMS.Integrator.ErrorLogger.AddMessage("-", 12, 8, errorMessage);
                 AMS.Integrator.ErrorLogger.CommitChanges();
             }
-            gridPMS.ShowGridData(AMS.Integrator.TreatmentHistoryPMS.DataStore);
-            gridPMS.SetColumnColours(AMS.Integrator.TreatmentHistoryGeneratedColumns, null, null);
-
-            this.tabControl.SelectedTabPage = this.tabPageResponsePMS;
-
-            SetButtons(sender);
             WinFormTools.CloseProgressPanel();
             this.Enabled = true;
         }
@@ -1066,16 +1118,22 @@ namespace AMS.REST
         private void BtnTreatmentAnalysis_Click(object sender, EventArgs e)
         {
             WinFormTools.ShowProgressPanel(this);
-
-            if (AMS.Integrator.TreatmentHistoryAnalyse())
+            try
             {
-                gridAnalysis.ShowGridData(AMS.Integrator.TreatmentHistoryAnalysis);
-                gridAnalysis.SetColumnColours(AMS.Integrator.TreatmentHistoryGeneratedColumns, AMS.Integrator.TreatmentHistoryIndexPair, AMS.Integrator.TreatmentHistoryComparePair, true);
-                gridAnalysis.SetColumnOrder(AMS.Integrator.TreatmentHistorySortOrder);
+                if (AMS.Integrator.TreatmentHistoryAnalyse())
+                {
+                    gridAnalysis.ShowGridData(AMS.Integrator.TreatmentHistoryAnalysis);
+                    gridAnalysis.SetColumnColours(AMS.Integrator.TreatmentHistoryGeneratedColumns, AMS.Integrator.TreatmentHistoryIndexPair, AMS.Integrator.TreatmentHistoryComparePair, true);
+                    gridAnalysis.SetColumnOrder(AMS.Integrator.TreatmentHistorySortOrder);
 
-                this.tabControl.SelectedTabPage = this.tabPageAnalysis;
+                    this.tabControl.SelectedTabPage = this.tabPageAnalysis;
+                    SetButtons(sender);
+                }
             }
-            SetButtons(sender);
+            catch (Exception ex)
+            {
+                WinFormTools.ShowInternalError(ex);
+            }
             WinFormTools.CloseProgressPanel();
         }
         private void BtnTreatmentSubmit_Click(object sender, EventArgs e)
@@ -1087,7 +1145,14 @@ namespace AMS.REST
 
                 WinFormTools.ShowProgressPanel(this);
 
-                AMS.Integrator.TreatmentHistoryCommitChanges();
+                try
+                {
+                    AMS.Integrator.TreatmentHistoryCommitChanges();
+                }
+                catch (Exception ex)
+                {
+                    WinFormTools.ShowInternalError(ex);
+                }
 
                 WinFormTools.CloseProgressPanel();
             }
