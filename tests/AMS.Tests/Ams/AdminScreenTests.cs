@@ -396,6 +396,29 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
+        /// Asset Financials' changes-in-actual-cost block totals each item from its own column: the
+        /// record count, the previous and end written-down values and the depreciation of the year.
+        /// </summary>
+        [Fact]
+        public void AssetFinancialsChangesInActualCostTotalEachItem()
+        {
+            AmsDatabase.Open();
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var asset = new Asset(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.Asset), Name = "Pump 9",
+                    AssetDefinition_ID = new AssetDefinition(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.AssetDefinition), Name = "Bores" } };
+                new AssetValuation(uow) { ID = PersistenceTools.GetNextRecordID(KnownTables.AssetValuation), Asset_ID = asset, FinancialYear = 2037,
+                    WrittenDownValue_Previous = 100m, AnnualDepreciation = 7m, WrittenDownValue = 93m };
+                uow.CommitChanges();
+            }
+            var rows = AMS.Reports.ReportFinancials.LoadFinancials(2037, -1).Where(r => r.Category == (int)FinancialRptCategory.ChngActualCost).ToDictionary(r => r.Name, r => r.Total);
+            Assert.Equal(1m, rows[nameof(ChangedActualCostFinancialRptItems.ChangedCostRecordCount)]);
+            Assert.Equal(100m, rows[nameof(ChangedActualCostFinancialRptItems.ChangedCostWDVPrev)]);
+            Assert.Equal(7m, rows[nameof(ChangedActualCostFinancialRptItems.ChangedCostDepreciation)]);
+            Assert.Equal(93m, rows[nameof(ChangedActualCostFinancialRptItems.ChangedCostWDVEnd)]);
+        }
+
+        /// <summary>
         /// A report defined in the grid on a layout file is saved as a customer report, and run
         /// from the Custom Reports screen it lists the rows its data adapter selects.
         /// </summary>

@@ -295,17 +295,17 @@ namespace AMS.Reports
         /// </summary>
         private static void ComputeTotalsForChangesInActualCost()
         {
-            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostRecordCount.ToString(), "Sum(WrittenDownValue_Previous)");
+            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostRecordCount.ToString(), CriteriaOperator.Parse("Sum(iif(Asset_ID.DateDecommissioned >= ? and Asset_ID.DateDecommissioned <= ?, 0, 1))", _StartFinYear, _EndFinYear));
             _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostWDVPrev.ToString(), "Sum(WrittenDownValue_Previous)");
-            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostInitialChng.ToString(), "Sum(WrittenDownValue_Previous)");
-            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostWDVStart.ToString(), "Sum(WrittenDownValue_Previous)");
-            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostDepreciation.ToString(), "Sum(WrittenDownValue_Previous)");
-            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostConditionAdjustment.ToString(), "Sum(WrittenDownValue_Previous)");
-            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostDisposals.ToString(), "Sum(WrittenDownValue_Previous)");
-            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostWDVEnd.ToString(), "Sum(WrittenDownValue_Previous)");
-            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostReplacement.ToString(), "Sum(WrittenDownValue_Previous)");
-            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostAccumulatedDepreciation.ToString(), "Sum(WrittenDownValue_Previous)");
-            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostRecoveredResidual.ToString(), "Sum(WrittenDownValue_Previous)");
+            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostInitialChng.ToString(), "Sum(WrittenDownValueNetValueChange)");
+            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostWDVStart.ToString(), "Sum(WrittenDownValue_WithNewRates)");
+            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostDepreciation.ToString(), "Sum(AnnualDepreciation)");
+            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostConditionAdjustment.ToString(), "Sum(ConditionAdjustment)");
+            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostDisposals.ToString(), CriteriaOperator.Parse("Sum(iif(Asset_ID.DateDecommissioned >= ? and Asset_ID.DateDecommissioned <= ? , WrittenDownValue, 0))", _StartFinYear, _EndFinYear));
+            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostWDVEnd.ToString(), "Sum(WrittenDownValue)");
+            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostReplacement.ToString(), CriteriaOperator.Parse("Sum(iif(Asset_ID.DateDecommissioned >= ? and Asset_ID.DateDecommissioned <= ?, 0, ReplacementCost))", _StartFinYear, _EndFinYear));
+            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostAccumulatedDepreciation.ToString(), CriteriaOperator.Parse("Sum(iif(Asset_ID.DateDecommissioned >= ? and Asset_ID.DateDecommissioned <= ? , 0, AccumulatedDepreciation))", _StartFinYear, _EndFinYear));
+            _ViewChangesinActualCost.AddProperty(ChangedActualCostFinancialRptItems.ChangedCostRecoveredResidual.ToString(), "Sum(ResidualValue)");
         }
         /// <summary>
         /// Populate the final report data source
