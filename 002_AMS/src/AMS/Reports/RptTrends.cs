@@ -71,7 +71,7 @@ namespace AMS.Reports
                 lblCompanyVersion.Text = string.Format("{0} (v{1})", AMS.Installer.RegistrySettings.UserLicence.CustomerName, DAL.SystemConfiguration.ApplicationVersion.Report);
                 // Replaces the design-time source; the returned items must expose AssetDefinition
                 // and LstSubTrend with the field names the labels bind to.
-                DataSource = ReportFinancialTrendTools.LoadFinancials(exportStartYear, exploreEndYear);
+                bindingSource.DataSource = ReportFinancialTrendTools.LoadFinancials(exportStartYear, exploreEndYear);
 
 
             }
