@@ -102,6 +102,11 @@ namespace AMS.Reports
 		{
 			if( disposing && components != null )
 				components.Dispose();
+			if( disposing && _UnitOfWork != null )
+			{
+				_UnitOfWork.Dispose();
+				_UnitOfWork = null;
+			}
 			base.Dispose( disposing );
 		}
 
