@@ -68,7 +68,7 @@ namespace AMS.Reports
             }
 
             xmlelement = (XmlElement)reportparams.AppendChild(Parameters.CreateElement("AssetSubset"));
-            if (this.lueAssetSubset.EditValue == null)
+            if (!this.rbSelectSubset.Checked || this.lueAssetSubset.EditValue == null)
             {
                 // -1 marks that no subset was chosen.
                 xmlelement.InnerText = "-1";
