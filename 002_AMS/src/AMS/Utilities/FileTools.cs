@@ -615,6 +615,13 @@ namespace AMS.Utilities
                     string tempName = worksheet.Name.ToLower();
                     CellRange usedWorksheetRange = worksheet.GetUsedRange();
 
+                    // Without a sheet name the first sheet is used, starting at row and column 0.
+                    if (WorksheetName == null)
+                    {
+                        dataWorksheet = worksheet;
+                        break;
+                    }
+
                     // Matching is a case-insensitive substring test, so "data" matches "Raw Data
                     // 1". The first matching sheet in workbook order wins.
                     if (tempName.Contains(WorksheetName))
@@ -693,6 +700,7 @@ namespace AMS.Utilities
             if (locateStartPosition)
             {
                 WinFormTools.ShowInternalError("This should not happen: locateStartPosition");
+                return null;
             }
             else
             {
@@ -788,7 +796,11 @@ namespace AMS.Utilities
                 /***************************************************************************************************
                     Checks if the field associated with this column has EMPTY cell values
                 ***************************************************************************************************/
-                if (cellIndex != dataWorksheetRange.ColumnCount)
+                if (currentField == null)
+                {
+                    continue;
+                }
+                if (cellIndex + 1 != dataWorksheetRange.RowCount)
                 {
                     currentField.IsNullable = true;
                 }
