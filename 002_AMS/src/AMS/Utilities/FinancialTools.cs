@@ -300,7 +300,7 @@ namespace AMS.Utilities
             DateTime CurrentFYStart = FinancialLib.GetFinancialYearFirstDay(_SystemFinancialYear);
             // Accounting starts on the first day of the system financial year when the install
             // date is before it, otherwise on the as-at date.
-            if (_CurrentInstallDate < CurrentFYStart)
+            if (_DateInitialisation < CurrentFYStart)
             {
                 _AccountingStartDate = CurrentFYStart;
             }
@@ -740,7 +740,7 @@ namespace AMS.Utilities
                     case DeteriorationTypes.ConditionTable: 
                         _ConditionLifePair = ConditionLifePair.FromString(_DeteriorationMethod.Formula, false);
                         _ConditionLifePair = ConditionLifePair.Elongate(_ConditionLifePair, ConditionMonthTarget);
-                        Invalid = true;
+                        Invalid = false;
                         break;
                     case DeteriorationTypes.BezierCurve: 
                         _ConditionLifePair = ConditionLifePair.FromBezierPoints(_DeteriorationMethod, ConditionMonthTarget);
@@ -1322,16 +1322,25 @@ namespace AMS.Utilities
                 // This is set after the commit, so the commit above does not persist it; it is for
                 // display only. If there is no current record, this dereference throws and is
                 // logged by the catch below as a system error.
+                var StoredAssesmentDate = this._CurrentStatusRecord.AssesmentDate;
                 this._CurrentStatusRecord.AssesmentDate = this._AccountingStartDate;
-                if (AssetFinancialCalculationComplete != null)
+                try
                 {
-                    AssetFinancialCalculationComplete(this, new AssetFinancialCalculationCompleteEventArgs(_CurrentStatusRecord, _ExecutionResult));
+                    if (AssetFinancialCalculationComplete != null)
+                    {
+                        AssetFinancialCalculationComplete(this, new AssetFinancialCalculationCompleteEventArgs(_CurrentStatusRecord, _ExecutionResult));
+                    }
+                }
+                finally
+                {
+                    this._CurrentStatusRecord.AssesmentDate = StoredAssesmentDate;
                 }
                 #endregion
             }
             catch (Exception Ex)
             {
                 ReportSystemError(_AssetID, Ex.Message);
+                _ExecutionResult = FunctionExecutionResults.Failed;
             }
 
             return _ExecutionResult;
