@@ -35,7 +35,7 @@ namespace AMS.Utilities
 
             string selectSQL = string.Format("select Location from Asset where ID={0}", AssetID);
             SqlCommand cmd = new SqlCommand(selectSQL, conn);
-            using (SqlDataReader reader = cmd.ExecuteReader())
+            using (SqlDataReader reader = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection))
             {
                 while (reader.Read())
                 {
