@@ -256,8 +256,13 @@ namespace AMS.Utility
 
             SegmentPosition uPosition = SegmentPosition.Before;
 
-             // This throws when there are no segments, because Values[0] does not exist on an
-             // empty sorted list.
+             // There is nothing to position when there are no segments, because Values[0] does
+             // not exist on an empty sorted list.
+             if (Segments.Count == 0)
+             {
+                 Warnings.Add("No segments found");
+                 return false;
+             }
              decimal uLastStartingPoint = Segments.Values[0].StartPoint;
             foreach (Segment uSegment in Segments.Values)
             {
