@@ -145,6 +145,7 @@ namespace AMS.Valuation
         /// </summary>
         internal bool _SaveInternalProcessFlags = true;
         internal bool _RunOriginalReports = true;   //  For testing and comparing original report output and new style reports from ValuationReport2Detail.
+        internal bool _WriteOutputTableXml = false;   //  For testing. Writes the output table and its schema to C:\temp before the bulk copy.
 
         public FinancialValuationBase()
         {
@@ -265,6 +266,7 @@ namespace AMS.Valuation
 
                 if (match)
                 {
+                    CurrentMapRecord = Map;
                     return true;
                 }
 
@@ -835,8 +837,11 @@ hasConditionAdjustment bit
             updater.DestinationTableName = "#Temp";
             updater.BatchSize = 0;      //  0 = whole table sent as a single batch
 
-            _OutputTable.WriteXmlSchema(@"C:\temp\FinancialValuationSchema.xml");
-            _OutputTable.WriteXml(@"C:\temp\FinancialValuation.xml");
+            if (_WriteOutputTableXml)
+            {
+                _OutputTable.WriteXmlSchema(@"C:\temp\FinancialValuationSchema.xml");
+                _OutputTable.WriteXml(@"C:\temp\FinancialValuation.xml");
+            }
             updater.WriteToServer(_OutputTable);
 
             updater.Close();
