@@ -182,6 +182,23 @@ namespace AMS.Tests.PMS
             Assert.Empty(Verify("2024"));
         }
 
+        [Fact]
+        public void RavpReportsASegmentOfTheSameRoadWithoutSurfaceAndLeavesItUnvalued()
+        {
+            // Segment 2 of road 301 has a base but no surface layer; it follows segment 1's surface.
+            InsertNetwork();
+            _db.Sql("DELETE FROM TREATMENTS WHERE T_CODE = 'BASE';" +
+                    "INSERT INTO TREATMENTS (T_CODE, BASE_CODE, BASE_THICK) VALUES ('BASE', 'GRAN', 200);" +
+                    "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, PAV_WIDTH, Stereotype_ID) VALUES (301, 2, 100, 200, 7, 1);" +
+                    "INSERT INTO TREAT_HIST (STR_IDX, BLK_IDX, T_CODE, T_DATE) VALUES (301, 2, 'BASE', '2010-03-01')");
+            _db.Use();
+            Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "C:", "temp"));
+            var valuer = new AMS.Valuation.FinancialValuationRAVP(2024, 0, 1, false, true);
+
+            Assert.Contains(valuer.ValuationErrorList, e => decimal.Parse(e.Block_IDX, System.Globalization.CultureInfo.InvariantCulture) == 2 && e.Message == "Missing surface layer");
+            Assert.Equal(DBNull.Value, _db.Rows("SELECT ReplacementCost2 FROM FinancialValuation WHERE FinancialYear = 2024 AND Block_IDX = 2").Rows[0][0]);
+        }
+
         static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
 
         [Fact]

@@ -365,7 +365,7 @@ namespace AMS.Valuation
 			}
 			else
 			{
-				if (_Street_IDX != _Last_Street_IDX && _Block_IDX != _Last_Block_IDX)
+				if (_Street_IDX != _Last_Street_IDX || _Block_IDX != _Last_Block_IDX)
 				{
 					ReportDataIntegrityError("Missing surface layer", "Layer will be ignored");
 					_PreviousSurfaceGroup_ID = 0;
