@@ -112,10 +112,10 @@ SELECT STR_IDX, BLK_IDX, SUM(SHCI) SHCI, SUM(SHTI) SHTI, SUM(PHNI) PHNI, SUM(PHR
        SUM(SHCI_Next) SHCI_Next, SUM(SHTI_Next) SHTI_Next, SUM(PHNI_Next) PHNI_Next, SUM(PHRI_Next) PHRI_Next
   FROM
     (   SELECT STR_IDX, BLK_IDX, SHCI, SHTI, PHNI, PHRI, 0 SHCI_Next, 0 SHTI_Next, 0 PHNI_Next, 0 PHRI_Next
-          FROM Predictions WHERE HDM_YR = @HDM_YR AND SCENARIO=0 
+          FROM Predictions WHERE HDM_YR = @HDM_YR AND SCENARIO=@SCENARIO 
       UNION
         SELECT STR_IDX, BLK_IDX, 0, 0, 0, 0, SHCI, SHTI, PHNI, PHRI 
-          FROM Predictions WHERE HDM_YR = @HDM_YR_Next AND SCENARIO=0 
+          FROM Predictions WHERE HDM_YR = @HDM_YR_Next AND SCENARIO=@SCENARIO 
     ) Tmp
   GROUP BY STR_IDX, BLK_IDX";
 
@@ -124,6 +124,7 @@ SELECT STR_IDX, BLK_IDX, SUM(SHCI) SHCI, SUM(SHTI) SHTI, SUM(PHNI) PHNI, SUM(PHR
             // The next year is derived as HDM_YR + 1 (e.g. 2020 gives 2021). A null HDM_YR makes
             // both parameters null.
             _Command.Parameters.AddWithValue("@HDM_YR_Next", HDM_YR + 1);
+            _Command.Parameters.AddWithValue("@SCENARIO", SCENARIO);
             _Reader = _Command.ExecuteReader();
         }
         #endregion
