@@ -162,7 +162,7 @@ SELECT Street_IDX,Block_IDX,LayerType_ID,ConstructionDate,
         {
             DateTime st = DateTime.Now;
 
-            ReadRecords(FinancialYear, true);
+            ReadRecords(FinancialYear, !_UseStagingTable);
 
             List = new Dictionary<string, Record>();
             while (_Reader.Read())
