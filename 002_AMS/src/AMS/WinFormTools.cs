@@ -489,7 +489,7 @@ namespace AMS
                     _grdMain.EmbeddedNavigator.Buttons.Remove.Visible = Permission.CanDelete;
                     foreach (object _objView in _grdMain.ViewCollection)
                     {
-                        ((DevExpress.XtraGrid.Views.Grid.GridView)_objView).OptionsBehavior.ReadOnly = Permission.IsReadOnly;
+                        ((DevExpress.XtraGrid.Views.Base.ColumnView)_objView).OptionsBehavior.ReadOnly = Permission.IsReadOnly;
                     }
                 }
             }
