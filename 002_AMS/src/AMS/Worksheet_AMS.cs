@@ -216,6 +216,7 @@ namespace AMS
                         int ID = (int)HeaderNode.DataRecord[Column.ColumnName];
 
                         TableRecord[Column.ColumnName] = Parent.GetName(Reference.ReferenceTo, ID);
+                        TableRecord[string.Format("_{0}_ID", Column.ColumnName)] = ID;
                     }
                 }
                 else
@@ -241,7 +242,7 @@ namespace AMS
 
             // Depth-first, so each record's children are added right after it and the sheet rows
             // follow tree order.
-            if (_RecordHierarchy.ContainsKey(HeaderNode.ID))
+            if (HeaderNode.ID != -1 && _RecordHierarchy.ContainsKey(HeaderNode.ID))
                 foreach (int ID in _RecordHierarchy[HeaderNode.ID])
                     InsertRecordToDataTable(_RecordList[ID]);
         }
@@ -280,7 +281,7 @@ namespace AMS
             _SystemIDandNameArray.Push(ID, Code);
             HeaderRecord.ParentIDandNames = _SystemIDandNameArray.Clone();
 
-            if (_RecordHierarchy.ContainsKey(HeaderRecord.ID))
+            if (HeaderRecord.ID != -1 && _RecordHierarchy.ContainsKey(HeaderRecord.ID))
                 foreach (int ChildRecordID in _RecordHierarchy[HeaderRecord.ID])
                     GetChildRecords(_RecordList[ChildRecordID]);
 
