@@ -15,12 +15,14 @@ namespace AMS
         public void ShowMessage(string Message)
         {
             // Only queues the text; the text box is written on the timer tick, on the UI thread.
-            _MyStack.Enqueue(Message);
+            lock (_MyStack)
+                _MyStack.Enqueue(Message);
         }
 
 
         void _Timer_Tick(object sender, EventArgs e)
         {
+            lock (_MyStack)
             while (_MyStack.Count > 0)
             {
                 // Each piece gets its own line ending, so a message ending in '\n' adds an empty
