@@ -153,7 +153,7 @@ namespace AMS
                 if (!VerifyPassword())
                  {
                     e.Cancel = true;
-                    _SaveButtonClicked = true;
+                    _SaveButtonClicked = false;
                 }
             }
             DialogResult = DialogResult.OK;
