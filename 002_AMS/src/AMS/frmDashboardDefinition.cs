@@ -263,20 +263,20 @@ namespace AMS
             if (InputFile.ToLower().EndsWith(".sdd")) { IsPlainXML = true; }
 
             string dashboardDefinition=null;
-            if (IsPlainXML)
-            {
-                dashboardDefinition = System.IO.File.ReadAllText(InputFile);
-            }
-            else
-            {
-                dashboardDefinition = TextTools.UnzipText(System.IO.File.ReadAllBytes(InputFile));
-            }
-
             DashboardSource dashboardSource = null;
             // A file that does not deserialise is reported, and nothing is added to the
             // collection.
             try
             {
+                if (IsPlainXML)
+                {
+                    dashboardDefinition = System.IO.File.ReadAllText(InputFile);
+                }
+                else
+                {
+                    dashboardDefinition = TextTools.UnzipText(System.IO.File.ReadAllBytes(InputFile));
+                }
+
                 XmlSerializer serializer = new XmlSerializer(typeof(DashboardSource));
                 System.IO.StringReader reader = new System.IO.StringReader(dashboardDefinition);
                 dashboardSource = (DashboardSource)serializer.Deserialize(reader);
@@ -679,7 +679,7 @@ namespace AMS
         private void gridDashboardView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             DashboardInfo currentDashboard = (DashboardInfo)gridDashboardView.GetFocusedRow();
-            SetFormContext(FormContext.DashboardAvailable);
+            SetFormContext(currentDashboard != null ? FormContext.DashboardAvailable : FormContext.DashboardGroupPresent);
         }
         private void rtfDashboardDefinitionNotes_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
