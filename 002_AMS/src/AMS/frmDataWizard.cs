@@ -38,8 +38,15 @@ namespace AMS
             if (openFileDialog1.ShowDialog() != DialogResult.OK)
                 return;
 
-            // Always read as OpenXml, whatever the chosen file's extension.
-            spreadsheetControl1.LoadDocument(openFileDialog1.FileName, DocumentFormat.OpenXml);
+            // Read in the format that matches the chosen file's extension.
+            try
+            {
+                spreadsheetControl1.LoadDocument(openFileDialog1.FileName);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion Button Events
 
