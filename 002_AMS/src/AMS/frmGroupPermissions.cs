@@ -71,7 +71,7 @@ namespace AMS {
         {
             var userGroup = (SystemUserGroup)grid_UserGroup.DefaultView.GetRow(e.FocusedRowHandle);
             // Rows without a code are skipped, and the tree keeps showing the previous group.
-            if (userGroup.Code is null)
+            if (userGroup?.Code is null)
                 return;
 
             // Groups with an ID below 20 are treated as built-in and cannot be removed.
