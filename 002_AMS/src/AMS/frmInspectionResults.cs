@@ -130,12 +130,16 @@ namespace AMS
         }
 
         /// <summary>
-        /// Level must be 0..7, because the name array has exactly MAX_HIERARCHY_COLUMN slots. The
+        /// Levels beyond 7 are ignored, because the name array has exactly MAX_HIERARCHY_COLUMN slots. The
         /// caption for a level is whichever definition name was written there last, across all
         /// rows.
         /// </summary>
         void SetHierarchyColumnValue(InspectionResult Row, int Level, string Name, string Value)
         {
+            if (Level >= MAX_HIERARCHY_COLUMN)
+            {
+                return;
+            }
             switch (Level)
             {
                 case 0:
@@ -197,9 +201,13 @@ namespace AMS
             }
 
             // The name was not found, so it takes the next free slot. A fourth distinct defect
-            // name in one request would step past the 3-slot array.
+            // name in one request has no slot and is not shown.
             if(ip >= MAX_INSPECTION_COLUMN)
             {
+                if(_InspectionMaxItem >= MAX_INSPECTION_COLUMN - 1)
+                {
+                    return;
+                }
                 _InspectionMaxItem++;
                 ip = _InspectionMaxItem;
                 _InspectionColumnValues[ip] = Name; 
@@ -245,13 +253,13 @@ namespace AMS
             {
                 Asset a = insp.Asset_ID; 
                 InspectionResult rw = new InspectionResult();
+                rw.Notes = insp.Notes;
                 
                 idx = 0;
                 SetHierarchyColumnValue(rw, idx, a.AssetDefinition_ID.Name, a.Name);
 
                 // Walks up ParentID. When an ancestor has a Facility_ID, the walk jumps to that
-                // facility and continues from the facility's parent. Each jump adds a level and
-                // appends the inspection notes again.
+                // facility and continues from the facility's parent. Each jump adds a level.
                 while(a.ParentID != null)
                 {
                     a = a.ParentID;
@@ -263,8 +271,6 @@ namespace AMS
                         a = a.Facility_ID;
                         idx++;
                         SetHierarchyColumnValue(rw, idx, a.AssetDefinition_ID.Name, a.Name);
-
-                        rw.Notes = string.IsNullOrEmpty(rw.Notes) ? insp.Notes : (rw.Notes + "/" + insp.Notes);
                     }
                 }
 

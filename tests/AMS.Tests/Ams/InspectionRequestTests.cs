@@ -126,5 +126,45 @@ namespace AMS.Tests.Ams
                 Assert.Equal(new[] { "Raised to Approved [-]", "Approved to Active [-]" }, moves);
             }
         }
+
+        /// <summary>
+        /// View Inspection Request Results lists each inspection with its asset under the asset
+        /// definition's caption, the inspection's notes first and then its defects' remarks; the
+        /// first three defect names of the request get a column each, a fourth is left out.
+        /// </summary>
+        [Fact]
+        public void InspectionResultsListNotesAndTheFirstThreeDefects()
+        {
+            int id;
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                int Id(KnownTables table) => PersistenceTools.GetNextRecordID(table);
+                var definition = new AssetDefinition(uow) { ID = Id(KnownTables.AssetDefinition), Name = "Pumps" };
+                var state = uow.GetObjectByKey<ProcessState>((int)ProcessStates.Raised);
+                var request = new InspectionRequest(uow) { ID = Id(KnownTables.InspectionRequest), InspectionRequestNumber = "IR-RESULTS", Name = "Pump results", ProcessState_ID = state };
+                var severity = new DefectSeverity(uow) { ID = Id(KnownTables.DefectSeverity), Name = "Severe" };
+                void Inspect(string asset, string notes, params (string defect, string remarks)[] defects)
+                {
+                    var inspection = new AssetInspection(uow) { ID = Id(KnownTables.AssetInspection), InspectionRequest_ID = request, Notes = notes,
+                        Asset_ID = new Asset(uow) { ID = Id(KnownTables.Asset), Name = asset, AssetDefinition_ID = definition } };
+                    foreach (var (defect, remarks) in defects)
+                        new AssetDefect(uow) { ID = Id(KnownTables.AssetDefect), AssetInspection_ID = inspection, Remarks = remarks, DefectSeverity_ID = severity,
+                            Defect_ID = new Defect(uow) { ID = Id(KnownTables.Defect), Name = defect } };
+                }
+                Inspect("Pump 9", "Casing cracked", ("Crack", "north"), ("Rust", "east"), ("Leak", "south"));
+                Inspect("Pump 10", null, ("Noise", "loud"));
+                uow.CommitChanges();
+                id = request.ID;
+            }
+            using (var form = new frmInspectionResults(id))
+            {
+                var view = AmsDatabase.Field<GridView>(form, "gridView_Inspection");
+                var shown = view.Columns.Cast<GridColumn>().Where(c => c.Visible && c.FieldName.StartsWith("Level")).ToList();
+                Assert.Equal(new[] { "Pumps" }, shown.Select(c => c.Caption));
+                Assert.Equal(new[] { "Pump 9", "Pump 10" }, Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, shown[0])));
+                Assert.Equal(new[] { "Casing cracked/north/east/south", "loud" }, Enumerable.Range(0, view.RowCount).Select(h => view.GetRowCellValue(h, "Notes")));
+                Assert.Equal(new[] { "Crack", "Rust", "Leak" }, view.Columns.Cast<GridColumn>().Where(c => c.Visible && c.FieldName.StartsWith("Inspection")).Select(c => c.Caption));
+            }
+        }
     }
 }
