@@ -171,7 +171,8 @@ namespace AMS
             {
                 // With no name in the spreadsheet, "Plan A.pdf" gives the document name "Plan A".
                 DocumentName = fileInfo.Name;
-                DocumentName = DocumentName.Replace(ext, "");
+                if (!String.IsNullOrEmpty(ext))
+                    DocumentName = DocumentName.Replace(ext, "");
             }
             else
                 DocumentName = _DocumentName;
@@ -413,11 +414,11 @@ VALUES
                 // Column order is fixed: batch, asset code, asset name, document name, document
                 // type, file name.
                 _BatchNumber = (int)ws[row, 0].Value.NumericValue;
-                _AssetCode = ws[row, 1].Value.TextValue;
-                _AssetName = ws[row, 2].Value.TextValue;
-                _DocumentName = ws[row, 3].Value.TextValue;
-                _DocumentType = ws[row, 4].Value.TextValue;
-                _FileName = ws[row, 5].Value.TextValue;
+                _AssetCode = ws[row, 1].Value.IsNumeric ? ws[row, 1].Value.NumericValue.ToString() : (ws[row, 1].Value.TextValue ?? "");
+                _AssetName = ws[row, 2].Value.TextValue ?? "";
+                _DocumentName = ws[row, 3].Value.TextValue ?? "";
+                _DocumentType = ws[row, 4].Value.TextValue ?? "";
+                _FileName = ws[row, 5].Value.TextValue ?? "";
 
                 string fileSpec = string.Format("{0}\\{1}", _DocumentDirectory, _FileName);
 
@@ -495,7 +496,10 @@ VALUES
 
                     // attempt to detect asset ID
                     int assetID = GetAssetID(_AssetCode);
-                    InsertUpdateDocument(assetID, groupType, isMainPhoto, fileSpec);
+                    if (assetID < 0)
+                        ShowMessage(string.Format("Line #{0} ERROR: Asset code {1} not found; document {2} ignored.", _LineCounter, _AssetCode, fileSpec), true);
+                    else
+                        InsertUpdateDocument(assetID, groupType, isMainPhoto, fileSpec);
 
 
                     // terminate in the event of excessive errors

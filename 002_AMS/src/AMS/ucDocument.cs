@@ -332,7 +332,7 @@ namespace AMS {
             Document.DocumentDate = fi.LastWriteTime;
             Document.Extension = fi.Extension;
             // For example, "report.v1.pdf" with extension ".pdf" becomes "report.v1".
-            Document.Name = fi.Name.Replace(fi.Extension, ""); // Set default name to be that of the new document
+            Document.Name = string.IsNullOrEmpty(fi.Extension) ? fi.Name : fi.Name.Replace(fi.Extension, ""); // Set default name to be that of the new document
             Document.Body = new byte[fi.Length];
             using (System.IO.FileStream reader = new System.IO.FileStream(Document.SourceFilePath, FileMode.Open, FileAccess.Read)) {
                 reader.Read(Document.Body, 0, (int)fi.Length);
