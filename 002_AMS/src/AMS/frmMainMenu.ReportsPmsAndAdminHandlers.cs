@@ -362,6 +362,7 @@ namespace AMS
                 foreach (XtraForm f in WinFormTools.ActiveFormsList.Values) { sb.AppendLine("\t" + f.Text); }
                 sb.AppendLine("\nDo you want to continue?");
                 if (WinFormTools.AskProcessConfirmation(sb.ToString(), true)) { if (!WinFormTools.CloseAllOpenForms()) { return; } }
+                else { return; }
             }
             WinFormTools.ActivateForm(this, typeof(PMS.frmAlterRoadSegments_2));
         }
