@@ -127,6 +127,8 @@ namespace AMS
 
             // Load optimisation data. If not an Excel file, it is plain text
             WinFormTools.ShowProgressPanel(this);
+            try
+            {
             // The EBM input file ends in ".txt" and takes this branch, while ".opt" takes the
             // other.
             if (_CurrentFileInfo.Extension == ".txt")
@@ -145,7 +147,11 @@ namespace AMS
                 WinFormTools.ShowMessage(this, "Yet to be implemented", "Warning", MessageBoxIcon.Information, MessageBoxButtons.OK);
             }
 
-            WinFormTools.CloseProgressPanel();
+            }
+            finally
+            {
+                WinFormTools.CloseProgressPanel();
+            }
             return true;
         }
 
@@ -296,7 +302,7 @@ namespace AMS
 
             foreach (var line in msg)
             {
-                if (string.IsNullOrEmpty(line))
+                if (string.IsNullOrWhiteSpace(line))
                 {
                     continue;
                 }
