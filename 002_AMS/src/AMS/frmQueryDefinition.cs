@@ -553,13 +553,21 @@ namespace AMS
 
             // Load file and unzip (if required)
             string data = null;
-            if (deprecatedDefinition)
+            try
             {
-                data = System.IO.File.ReadAllText(fileName);
+                if (deprecatedDefinition)
+                {
+                    data = System.IO.File.ReadAllText(fileName);
+                }
+                else
+                {
+                    data = TextTools.UnzipText(System.IO.File.ReadAllBytes(fileName));
+                }
             }
-            else
+            catch (Exception E)
             {
-                data = TextTools.UnzipText(System.IO.File.ReadAllBytes(fileName));
+                WinFormTools.ShowInternalError(this, "Invalid Query Definition Structure", E);
+                return;
             }
 
             StandardQueryDefinitionDescription newDefinition = null;
@@ -702,7 +710,7 @@ namespace AMS
             {
                 File.WriteAllBytes(saveFileDialog.FileName, TextTools.ZipText(xmlDefinition));
             }
-            AMS.Reports.ReportingTools.SetConnection(sqlDataSource, DAL.SystemPersistenceStores.PMS_Main);
+            AMS.Reports.ReportingTools.SetConnection(sqlDataSource, _QueryMapper.PersistenceStore);
         }
 
 
