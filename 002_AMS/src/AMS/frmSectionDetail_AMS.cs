@@ -20,6 +20,7 @@ namespace AMS
         {
             // EditValue holds STR_IDX, the ValueMember, and is cast to decimal to match the
             // StreetIndex parameter type.
+            if (lookUpEdit1.EditValue == null) return;
             decimal street_index =(decimal)lookUpEdit1.EditValue;
             // Parameters[0] is StreetIndex; it must be set before Fill, or the previous street's
             // segments are queried.
