@@ -597,6 +597,19 @@ namespace AMS
 						queries = null;
 						q = null;
                     }
+					else
+					{
+						// No matching query: the statement is dropped and reading restarts at the next header.
+						sb.Clear();
+						emptyLineFound = false;
+						invalidScript = false;
+						readingSource = true;
+						service = null;
+						metadata = null;
+						mapping = null;
+						mappingdata = null;
+						queries = null;
+					}
 
                     continue;
 				}
@@ -622,6 +635,8 @@ namespace AMS
 				sb.AppendLine(line);
 				emptyLineFound = false;
 			}
+
+			CommitChanges(ForceUpdate: true);
 		}
 
 		internal void ShowServerInfo()
