@@ -234,13 +234,11 @@ namespace AMS
                     StringReader reader = new StringReader(entry);
                     ServiceDatabaseMapping newMapping = (ServiceDatabaseMapping)deserializer.Deserialize(reader);
                     bool isDuplicate = false;
-                    foreach (ServiceDatabaseMapping sobj in collServiceDataMapping)
+                    ServiceDatabaseMapping sobj = collServiceDataMapping.Session.FindObject<ServiceDatabaseMapping>(PersistentCriteriaEvaluationBehavior.InTransaction, CriteriaOperator.Parse("[ID] = ?", newMapping.ID));
+                    if (sobj != null)
                     {
-                        if (sobj.ID == newMapping.ID)
-                        {
-                            WinFormTools.ShowMessage(this, string.Format("{0} ({1}) is already defined in the system", newMapping.Name, newMapping.ID), "Duplicate Record", System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxButtons.OK);
-                            isDuplicate = true;
-                        }
+                        WinFormTools.ShowMessage(this, string.Format("{0} ({1}) is already defined in the system", newMapping.Name, newMapping.ID), "Duplicate Record", System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxButtons.OK);
+                        isDuplicate = true;
                     }
 
                     if (!isDuplicate)

@@ -88,6 +88,9 @@ namespace DevExpress.Xpo
         public static IDataLayer GetDataLayer(IDataStore provider) { return new SimpleDataLayer(Dictionary, provider); }
     }
 
+    /// <summary>Whether a search sees the database only (BeforeTransaction) or also the session's unsaved new and deleted objects.</summary>
+    public enum PersistentCriteriaEvaluationBehavior { BeforeTransaction, InTransaction }
+
     public class Session : Component, ICriteriaJoinSource, ISupportInitialize
     {
         void ISupportInitialize.BeginInit() { }
@@ -495,6 +498,19 @@ namespace DevExpress.Xpo
         public object FindObject(XPClassInfo classInfo, CriteriaOperator criteria, bool selectDeleted) { return LoadObjects(classInfo, criteria, null, 1, selectDeleted, false).FirstOrDefault(); }
         public T FindObject<T>(CriteriaOperator criteria) { return (T)FindObject(GetClassInfo(typeof(T)), criteria, false); }
         public T FindObject<T>(CriteriaOperator criteria, bool selectDeleted) { return (T)FindObject(GetClassInfo(typeof(T)), criteria, selectDeleted); }
+        public object FindObject(PersistentCriteriaEvaluationBehavior behavior, Type classType, CriteriaOperator criteria) { return FindObject(behavior, GetClassInfo(classType), criteria, false); }
+        public T FindObject<T>(PersistentCriteriaEvaluationBehavior behavior, CriteriaOperator criteria) { return (T)FindObject(behavior, GetClassInfo(typeof(T)), criteria, false); }
+        public T FindObject<T>(PersistentCriteriaEvaluationBehavior behavior, CriteriaOperator criteria, bool selectDeleted) { return (T)FindObject(behavior, GetClassInfo(typeof(T)), criteria, selectDeleted); }
+        /// <summary>InTransaction also finds the session's new objects, not yet committed.</summary>
+        public object FindObject(PersistentCriteriaEvaluationBehavior behavior, XPClassInfo classInfo, CriteriaOperator criteria, bool selectDeleted)
+        {
+            if (behavior == PersistentCriteriaEvaluationBehavior.InTransaction)
+            {
+                var added = newObjects.FirstOrDefault(o => o.ClassInfo.IsAssignableTo(classInfo) && (criteria is null || CriteriaEvaluator.IsTrue(CriteriaEvaluator.Evaluate(criteria, o))));
+                if (added != null) return added;
+            }
+            return FindObject(classInfo, criteria, selectDeleted);
+        }
 
         public ICollection GetObjects(XPClassInfo classInfo, CriteriaOperator criteria, SortingCollection sorting, int topSelectedRecords, bool selectDeleted, bool force)
         {
