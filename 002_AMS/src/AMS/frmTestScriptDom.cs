@@ -55,7 +55,8 @@ namespace AMS
             }
 
             var visitor = new OwnVisitor();
-            fragment.Accept(visitor);
+            if (fragment != null)
+                fragment.Accept(visitor);
 
             Console.WriteLine("Done.");
         }
