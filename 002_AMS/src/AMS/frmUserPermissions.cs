@@ -419,6 +419,9 @@ namespace AMS
             {
                 //commit changes before closing
                 CommitChanges();
+
+                //cancel exit when the save failed
+                if (IsDirty) e.Cancel = true;
             }
             catch (Exception)
             {
