@@ -238,7 +238,7 @@ namespace AMS
             // These lines run after SetPermission, so they decide the final editable and button
             // state of both grids.
             gridView_AssetInspection.OptionsBehavior.Editable = (!_FormReadOnly && _FormPermissions.CanWrite);
-            grid_AssetInspection.EmbeddedNavigator.Buttons.Append.Enabled = (!_FormReadOnly && _FormPermissions.CanInsert);
+            grid_AssetInspection.EmbeddedNavigator.Buttons.Append.Enabled = (!_FormReadOnly && _FormPermissions.CanInsert && !_DisableAddingNewInspectionRecord);
             grid_AssetInspection.EmbeddedNavigator.Buttons.Remove.Enabled = (!_FormReadOnly && _FormPermissions.CanDelete);
 
             gridView_AssetDefects.OptionsBehavior.Editable = (!_FormReadOnly && _FormPermissions.CanWrite);
@@ -645,7 +645,13 @@ namespace AMS
                 //
                 // Commit the change
                 //
+                _HasChangesToSave = true;
                 CommitChanges(true);
+                if (_HasChangesToSave)
+                {
+                    e.Valid = false;
+                    return;
+                }
 
                 // Propagate the change, data change approval handled automatically
                 if (isNew)

@@ -118,8 +118,15 @@ namespace AMS
                 }
 
                 // Forced because editing grid cells never sets _HasChangesToSave, so the flag
-                // alone would skip this commit.
+                // alone would skip this commit. The flag is set first so that it stays set when
+                // the commit fails.
+                _HasChangesToSave = true;
                 CommitChanges(true);
+                if (_HasChangesToSave)
+                {
+                    e.Valid = false;
+                    return;
+                }
                 EventPublisher.RaiseDataChangedEvent(KnownTables.AssetSubset, operationType, -1, _AssetSubset.ID);
             }
         }
