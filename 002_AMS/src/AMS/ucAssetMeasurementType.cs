@@ -72,8 +72,8 @@ namespace AMS
       }
       catch (Exception e)
       {
-        // The error is shown, not rethrown, and the flags stay unchanged, so pending changes
-        // remain flagged for a later commit.
+        // The error is shown, not rethrown, and pending changes are flagged for a later commit.
+        _HasChangesToSave = true;
         WinFormTools.ShowInternalError(e, false);
       }
     }
