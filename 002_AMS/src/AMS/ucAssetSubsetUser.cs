@@ -85,7 +85,8 @@ namespace AMS
         {
             GridView view = (GridView)sender;
             //Default the User adding the row to the current User
-            view.SetRowCellValue(e.RowHandle, colAssetSubset_User_ID, SystemConfiguration.CurrentUser.ID);
+            if (SystemConfiguration.CurrentUser != null)
+                view.SetRowCellValue(e.RowHandle, colAssetSubset_User_ID, SystemConfiguration.CurrentUser.ID);
             view.SetRowCellValue(e.RowHandle, colAssetSubset_Scope, AssetSubsetScopes.Private);
         }
 
