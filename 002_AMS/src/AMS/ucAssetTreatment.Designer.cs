@@ -885,7 +885,7 @@ namespace AMS
             // colAssetDefect_Remarks
             // 
             this.colAssetDefect_Remarks.Caption = "Notes";
-            this.colAssetDefect_Remarks.FieldName = "Notes";
+            this.colAssetDefect_Remarks.FieldName = "Remarks";
             this.colAssetDefect_Remarks.MinWidth = 200;
             this.colAssetDefect_Remarks.Name = "colAssetDefect_Remarks";
             this.colAssetDefect_Remarks.Visible = true;
