@@ -218,9 +218,9 @@ namespace AMS
                 // Minimum and maximum are pinned to the same size so the panel cannot be resized
                 // by its container in any state.
                 _Size = Size.Round(new SizeF(_Size.Width * _Scale.Width, _Size.Height * _Scale.Height));
-                Size = _Size;
                 MinimumSize = _Size;
-                MaximumSize = Size;
+                MaximumSize = _Size;
+                Size = _Size;
 
                 trackBarControl.Left = left;
                 spinEdit_Condition.Left = left;
@@ -421,12 +421,12 @@ namespace AMS
                 return;
             }
 
-            decimal newValue;
-            bool parsed = decimal.TryParse(e.NewValue.ToString(), out newValue);
+            decimal newValue = 0;
+            bool parsed = e.NewValue != null && decimal.TryParse(e.NewValue.ToString(), out newValue);
 
             // Values outside 0..5 are not copied to _Condition or the slider, but the edit itself
             // is not cancelled. This runs on Changing, before the box commits its value.
-            if (newValue >= 0 && newValue <= 5)
+            if (parsed && newValue >= 0 && newValue <= 5)
             {
                 // Set before writing the slider so trackBarControl_EditValueChanged returns at
                 // once instead of recomputing the condition.
@@ -478,8 +478,8 @@ namespace AMS
             if (_DisableInterrups)
                 return;
 
-            // Clicks on score texts do nothing while the check box is cleared.
-            if (!Selected)
+            // Clicks on score texts do nothing while the check box is cleared or while ReadOnly.
+            if (!Selected || ReadOnly)
                 return;
 
             _DisableInterrups = true;
