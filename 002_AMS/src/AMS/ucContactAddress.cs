@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
@@ -29,6 +30,8 @@ namespace AMS
         #region Constructor
 
         int _PreviousSelectedNodeID = -1;
+
+        readonly Dictionary<string, Font> _NodeFonts = new Dictionary<string, Font>();
 
         public ucContactAddress()
         {
@@ -93,6 +96,11 @@ namespace AMS
                 PersistenceTools.DisposeUnitOfWork( _UnitOfWork );
 
                 components.Dispose();
+            }
+            if ( disposing )
+            {
+                foreach ( Font oFont in _NodeFonts.Values ) { oFont.Dispose(); }
+                _NodeFonts.Clear();
             }
             base.Dispose( disposing );
         }
@@ -270,7 +278,19 @@ namespace AMS
             // ColorCode is a packed ARGB value, so the alpha sits in the top byte. 0xFF0000FF
             // draws opaque blue, but 0x000000FF has alpha 0 and the text is invisible.
             e.Appearance.ForeColor = Color.FromArgb( oEntityType.ColorCode );
-            e.Appearance.Font = new Font( oEntityType.FontName, oEntityType.FontSize, fontStyle );
+            e.Appearance.Font = GetNodeFont( oEntityType.FontName, oEntityType.FontSize, fontStyle );
+        }
+
+        private Font GetNodeFont( string fontName, float fontSize, FontStyle fontStyle )
+        {
+            string key = fontName + "|" + fontSize + "|" + (int)fontStyle;
+            Font oFont;
+            if ( !_NodeFonts.TryGetValue( key, out oFont ) )
+            {
+                oFont = new Font( fontName, fontSize, fontStyle );
+                _NodeFonts[key] = oFont;
+            }
+            return oFont;
         }
 
         #endregion

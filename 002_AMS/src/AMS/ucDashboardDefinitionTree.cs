@@ -141,6 +141,8 @@ namespace AMS
             treeListDashboard.EndSort();
         }
 
+        private Font _StoreFont, _FunctionFont;
+
         private void treeListDashboard_NodeCellStyle(object sender, GetCustomNodeCellStyleEventArgs e)
         {
             var tl = sender as TreeList;
@@ -151,10 +153,10 @@ namespace AMS
             {
                 case 1: // Persistence Store
                         // The font grows by 10%, so 8.25pt becomes about 9.08pt bold.
-                        e.Appearance.Font = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size * 1.10f, FontStyle.Bold);
+                        e.Appearance.Font = _StoreFont ?? (_StoreFont = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size * 1.10f, FontStyle.Bold));
                         break;
                 case 2: // Function Type
-                        e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                        e.Appearance.Font = _FunctionFont ?? (_FunctionFont = new Font(e.Appearance.Font, FontStyle.Bold));
                         break;
                 case 3: // Report Folder - these are handled nicely by default
                         break;

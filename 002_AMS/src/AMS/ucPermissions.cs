@@ -184,6 +184,8 @@ namespace AMS
 
         }
 
+        private readonly Dictionary<FontStyle, Font> _CellFonts = new Dictionary<FontStyle, Font>();
+
         private void treeListPermissions_CustomDrawNodeCell(object sender, CustomDrawNodeCellEventArgs e)
         {
             UserPermission Child;
@@ -213,7 +215,10 @@ namespace AMS
             {
                 FStyle = FontStyle.Italic | FontStyle.Strikeout;
             }
-            e.Appearance.Font = new Font(e.Appearance.Font, FStyle);
+            Font cellFont;
+            if (!_CellFonts.TryGetValue(FStyle, out cellFont))
+                _CellFonts[FStyle] = cellFont = new Font(e.Appearance.Font, FStyle);
+            e.Appearance.Font = cellFont;
         }
 
         private void treeListPermissions_ShowingEditor(object sender, CancelEventArgs e)

@@ -166,16 +166,18 @@ namespace AMS
         /// Modules are drawn bold at 1.1 times the size, so 8.25pt becomes 9.075pt. Functions are
         /// bold at the same size. Groups and queries keep the default style.
         /// </summary>
+        private Font _ModuleFont, _FunctionFont;
+
         private void treeListReport_NodeCellStyle(object sender, GetCustomNodeCellStyleEventArgs e)
         {
             int indx = ((TreeList)sender).GetVisibleIndexByNode(e.Node);
             switch ((int)e.Node.GetValue("ItemType"))
             {
                 case 1:
-                    e.Appearance.Font = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size * 1.1F, FontStyle.Bold);
+                    e.Appearance.Font = _ModuleFont ?? (_ModuleFont = new Font(e.Appearance.Font.FontFamily, e.Appearance.Font.Size * 1.1F, FontStyle.Bold));
                     break;
                 case 2:
-                    e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                    e.Appearance.Font = _FunctionFont ?? (_FunctionFont = new Font(e.Appearance.Font, FontStyle.Bold));
                     break;
                 default:
                     break;
