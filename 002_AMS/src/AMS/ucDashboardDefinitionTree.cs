@@ -40,6 +40,7 @@ namespace AMS
         private void CreateNodes()
         {
             treeListDashboard.BeginUnboundLoad();
+            treeListDashboard.ClearNodes();
             TreeListNode TreeListNodeRoot = null;
             TreeListNode TreeListNodePersistenceStore = null;
             TreeListNode TreeListNodeFunction = null;
