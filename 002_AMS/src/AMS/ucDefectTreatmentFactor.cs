@@ -62,13 +62,15 @@ namespace AMS
 		{
 			set
 			{
+				// Pending changes of the previous type are saved before the new type loads.
+				_DataChanged = false;
+				CommitChanges();
 				_DefectTreatmentFactorType_ID = value;
 				collDefectTreatmentType.Criteria = new BinaryOperator("ID", _DefectTreatmentFactorType_ID, BinaryOperatorType.Equal);
 				collDefectTreatmentType.LoadingEnabled = true;
 				collDefectTreatmentType.Load();
 				if (!this.Enabled) this.Enabled = true;
-				// A newly loaded type starts with no pending changes and no saved changes.
-				_DataChanged = false;
+				// A newly loaded type starts with no pending changes.
 				_HasChangesToSave = false;
 				Invalidate();
 			}
