@@ -483,8 +483,8 @@ namespace AMS
         }
         private void ucDefects_EnabledChanged(object sender, EventArgs e)
         {
-            this.grid_Defects.UseEmbeddedNavigator = this.Enabled;
-            this.grid_Severity.UseEmbeddedNavigator = this.Enabled;
+            this.grid_Defects.UseEmbeddedNavigator = this.Enabled && !_IsReadOnly;
+            this.grid_Severity.UseEmbeddedNavigator = this.Enabled && !_IsReadOnly;
             this.grid_Defects.Visible = this.Enabled;
             this.grid_Severity.Visible = this.Enabled;
             this.ctrlDocument.Visible = this.Enabled;
