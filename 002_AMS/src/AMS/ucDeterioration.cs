@@ -153,7 +153,7 @@ namespace AMS
         /// </summary>
         private void grid_Condition_EmbeddedNavigator_ButtonClick(object sender, NavigatorButtonClickEventArgs e)
         {
-            if (e.Button.ButtonType == NavigatorButtonType.EndEdit)
+            if (e.Button.ButtonType == NavigatorButtonType.EndEdit && _ValuePairList != null)
                 ctrlRegressionGraph.Pairs = GetValuePairList();
         }
 
