@@ -337,6 +337,7 @@ namespace AMS
                         DevExpress.XtraTab.XtraTabPage newTab = tabAssetDataMain.TabPages.Add(tableDef.ShortName);
                         newTab.Tooltip = tableDef.Description;
                         ucFormDesign newCtrlFormDesign = new ucFormDesign(_UnitOfWork, tableDef, _CurrentEntity.ID);
+                        newCtrlFormDesign.isReadOnly = _IsReadOnly;
                         newTab.Controls.Add(newCtrlFormDesign);
                         newCtrlFormDesign.Show();
                     }
