@@ -993,7 +993,7 @@ namespace AMS
                         // Any existing local table definition is deleted first, even when Define
                         // is chosen again. The Define branch recreates one when
                         // GenericAssetTableDefinition() reports none (< 0).
-                        if (_AssetDefinition.CoreDataTypeFlag == 'D')
+                        if (_AssetDefinition.CoreDataTypeFlag == 'D' && (CheckBoxSelection != SelectedCheckBox.Inherit || FindParentAssetDefinition(AdditionalDataType) != null))
                         {
                             _AssetDefinition.DeleteGenericAssetTableDefinition(_UnitOfWork);
                         }
@@ -1112,7 +1112,10 @@ namespace AMS
                             ctrlLifeCycle.FinancialInfo_ID = _AssetDefinition.FinancialInfo_ID.ID;
                             ctrlLifeCycle.AssetDefinition_ID = _AssetDefinition.ID;
                         }
-                        _AssetDefinition.FinancialInfoFlag = c;
+                        if (flag7 || CheckBoxSelection == SelectedCheckBox.NotApplicable)
+                        {
+                            _AssetDefinition.FinancialInfoFlag = c;
+                        }
                     }
                     list.Add(tabPage_LifeCycle);
                     list2.Add(ctrlLifeCycle);
@@ -1138,13 +1141,18 @@ namespace AMS
                                 break;
                             case SelectedCheckBox.Inherit:
                                 // Defect, treatment and defect-treatment factor must all be found
-                                // on defining ancestors. Each lookup runs only after the previous
-                                // one succeeds, and flag7 is set only when all three are found.
+                                // on defining ancestors. The factor is checked before anything is
+                                // assigned, and flag7 is set only when all three are found.
                                 DefectType defectType = FindParentDefectID();
                                 if (defectType == null)
                                 {
                                     XtraMessageBox.Show("Unable to locate parent defect record.", "Invalid selection.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                     chkDefect.RestoreSelection();
+                                    chkDefectsAndTreatment.RestoreSelection();
+                                }
+                                else if (FindParentDefectTreatmentID() == null)
+                                {
+                                    XtraMessageBox.Show("Unable to locate parent defect-treatment record.", "Invalid selection.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                     chkDefectsAndTreatment.RestoreSelection();
                                 }
                                 else
@@ -1191,6 +1199,13 @@ namespace AMS
                             ctrlDefectTreatmentFactor.TreatmentType_ID = _AssetDefinition.TreatmentType_ID.ID;
                             ctrlDefectTreatmentFactor.DefectTreatmentFactorType_ID = _AssetDefinition.DefectTreatmentFactorType_ID.ID;
                         }
+                        if (CheckBoxSelection != SelectedCheckBox.Inherit)
+                        {
+                            _AssetDefinition.UnderlyingConditionTypeFlag = c;
+                            _AssetDefinition.DefectTypeFlag = c;
+                            _AssetDefinition.TreatmentTypeFlag = c;
+                            _AssetDefinition.DefectTreatmentFactorTypeFlag = c;
+                        }
                     }
                     // The four sub-feature checkboxes are disabled in the designer and always
                     // mirror the combined defects/treatment choice.
@@ -1225,6 +1240,11 @@ namespace AMS
                                     XtraMessageBox.Show("Unable to locate parent inspection record.", "Invalid selection.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                     chkSchedule.RestoreSelection();
                                 }
+                                else if (FindParentScheduleDefinitionTypeID() == null)
+                                {
+                                    XtraMessageBox.Show("No parent record defined for schedule information.", "Invalid selection.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                    chkSchedule.RestoreSelection();
+                                }
                                 else
                                 {
                                     _AssetDefinition.InspectionType_ID = inspectionType;
@@ -1254,8 +1274,11 @@ namespace AMS
                         }
                         // Inspection and schedule share one checkbox, so both flags always receive
                         // the same value.
-                        _AssetDefinition.InspectionTypeFlag = c;
-                        _AssetDefinition.ScheduleTypeFlag = c;
+                        if (flag7 || CheckBoxSelection == SelectedCheckBox.NotApplicable)
+                        {
+                            _AssetDefinition.InspectionTypeFlag = c;
+                            _AssetDefinition.ScheduleTypeFlag = c;
+                        }
                     }
                     list.Add(tabPage_Inspection);
                     list.Add(tabPage_Schedule);
