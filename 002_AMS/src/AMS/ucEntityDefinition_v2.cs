@@ -266,6 +266,8 @@ namespace AMS
                     }
                     // display as per list sort order in the drop down list
                     this.lstAssetDefinitionType.Properties.SmallImages = ResourceHandler.imageCollection_16x16;
+                    this.lstAssetDefinitionType.Properties.Items.Clear();
+                    this.barAddNew.ClearLinks();
                     foreach (EntityType assetType in this.collAssetDefinitionType)
                     {
                         // Entries with a non-positive ID are left out of both the drag list and
@@ -1181,6 +1183,10 @@ namespace AMS
                                 allactionsdone = true;
                                 break;
                         }
+                        if ((CheckBoxSelection == SelectedCheckBox.Inherit) && !allactionsdone)
+                        {
+                            break;
+                        }
                         if (allactionsdone)
                         {
                             // Reached for Inherit once an ancestor is found, and for Define. The
@@ -1211,6 +1217,7 @@ namespace AMS
                                 this.ctrlInspection.InspectionType_ID = -1;
                                 this.ctrlTreatment.TreatmentType_ID = -1;
                                 this.ctrlDefectTreatmentFactor.DefectTreatmentFactorType_ID = -1;
+                                this._AssetDefinition.DefectTypeFlag = Flag;
                                 break;
                             case SelectedCheckBox.Inherit:
                                 DefectType ParentDefectType = this.FindParentDefectID();
@@ -1254,6 +1261,7 @@ namespace AMS
                                 Extension.CreateDefectTypeRecord(this._AssetDefinition, this._UnitOfWork);
                                 Extension.CreateTreatmentTypeRecord(this._AssetDefinition, this._UnitOfWork);
                                 Extension.CreateDefectTreatmentTypeRecord(this._AssetDefinition, this._UnitOfWork);
+                                this._AssetDefinition.DefectTypeFlag = Flag;
                                 allactionsdone = true;
                                 break;
                         }
@@ -1301,7 +1309,6 @@ namespace AMS
                                 }
                                 else
                                 {
-                                    this._AssetDefinition.InspectionType_ID = ParentInspectionType;
                                     ScheduleDefinitionType ParentScheduleDefinitionType = this.FindParentScheduleDefinitionTypeID();
                                     if (ParentScheduleDefinitionType == null)
                                     {
@@ -1310,6 +1317,7 @@ namespace AMS
                                     }
                                     else
                                     {
+                                        this._AssetDefinition.InspectionType_ID = ParentInspectionType;
                                         this._AssetDefinition.ScheduleDefinitionType_ID = ParentScheduleDefinitionType;
                                         allactionsdone = true;
                                     }
@@ -1320,6 +1328,10 @@ namespace AMS
                                 Extension.CreateScheduleDefinitionTypeRecord(this._AssetDefinition, this._UnitOfWork);
                                 allactionsdone = true;
                                 break;
+                        }
+                        if ((CheckBoxSelection == SelectedCheckBox.Inherit) && !allactionsdone)
+                        {
+                            break;
                         }
                         if (allactionsdone)
                         {

@@ -126,5 +126,41 @@ namespace AMS.Tests.Ams
                 form.Close();
             }
         }
+
+        /// <summary>
+        /// Life cycle set to inherit on a top-level definition finds no ancestor to inherit from:
+        /// the choice is refused and the definition keeps its stored flag.
+        /// </summary>
+        [Fact]
+        public void LifeCycleInheritedWithoutAncestorIsNotStored()
+        {
+            AmsDatabase.Open();
+            int id;
+            char before;
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var definition = new AssetDefinition(uow)
+                {
+                    ID = PersistenceTools.GetNextRecordID(KnownTables.AssetDefinition),
+                    Name = "Reservoir",
+                    UnitOfAccount = 'N',
+                    AssetDefinitionType_ID = uow.GetObjectByKey<EntityType>(6)
+                };
+                uow.CommitChanges();
+                id = definition.ID;
+                before = definition.FinancialInfoFlag;
+            }
+            using (var form = Open(EntityGroups.Facility))
+            {
+                var control = AmsDatabase.Field<ucEntityDefinition_v2>(form, "ctrlEntityDefinition_v2");
+                var tree = AmsDatabase.Field<TreeList>(control, "treeAssetDefinition");
+                tree.FocusedNode = tree.FindNodeByFieldValue("ID", id);
+                AmsDatabase.Field<ucThreeCheckBox>(control, "chkLifeCycle").SetCheckBox(SelectedCheckBox.Inherit);
+                Assert.Contains(AmsDatabase.Messages, m => m.Contains("No parent record defined financial information found."));
+                form.Close();
+            }
+            using (UnitOfWork uow = AmsDatabase.Read())
+                Assert.Equal(before, uow.GetObjectByKey<AssetDefinition>(id).FinancialInfoFlag);
+        }
     }
 }

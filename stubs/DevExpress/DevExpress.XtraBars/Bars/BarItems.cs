@@ -185,6 +185,13 @@ namespace DevExpress.XtraBars
             return link;
         }
 
+        public void Clear()
+        {
+            foreach (BarItemLink link in _List) link.Item._Links.Remove(link);
+            _List.Clear();
+            _Holder.OnLinksChanged();
+        }
+
         public IEnumerator<BarItemLink> GetEnumerator() => _List.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => _List.GetEnumerator();
     }
@@ -364,6 +371,8 @@ namespace DevExpress.XtraBars
         {
             foreach (BarItem item in items) ItemLinks.Add(item);
         }
+
+        public void ClearLinks() => ItemLinks.Clear();
 
         void IBarLinkHolder.OnLinksChanged() => OnChanged();
     }
