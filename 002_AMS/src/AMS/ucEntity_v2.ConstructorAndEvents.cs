@@ -278,6 +278,8 @@ namespace AMS
         {
             // The control stays disabled while the definition form opens, so repeat clicks are
             // blocked.
+            if (!(popupAssetDefinition.EditValue is int))
+                return;
             Cursor = Cursors.WaitCursor;
             Enabled = false;
 
@@ -375,6 +377,8 @@ namespace AMS
             if (!_CalculationsEnabled)
                 return;
 
+            if (!(StartChainageTextEdit.EditValue is double) || !(EndChainageTextEdit.EditValue is double))
+                return;
             double start = (double)StartChainageTextEdit.EditValue;
             double end = (double)EndChainageTextEdit.EditValue;
             // Length is end minus start, for example 120.5 - 100.0 = 20.5. It is negative when end
