@@ -463,12 +463,12 @@ namespace AMS
                             if (_AssetDefinition.ID == _AssetDefinition.AdditionalData_AssetDefinition_ID.ID)
                                 definitionForMetadata = _AssetDefinition;
                             else
-                                definitionForMetadata = _UnitOfWork.GetLoadedObjectByKey<AssetDefinition>(_AssetDefinition.AdditionalData_AssetDefinition_ID.ID);
+                                definitionForMetadata = _UnitOfWork.GetObjectByKey<AssetDefinition>(_AssetDefinition.AdditionalData_AssetDefinition_ID.ID);
 
-                            // Tables come from this asset's own definition. The built-in Asset
+                            // Tables come from the additional data definition. The built-in Asset
                             // table is skipped, and so is any table whose DateCreated is
                             // DateTime.MinValue.
-                            foreach (TableDefinition tableDef in _AssetDefinition.CustomTables)
+                            foreach (TableDefinition tableDef in definitionForMetadata.CustomTables)
                             {
                                 // Show custom table entries. Hide entries "Built-in" table ie Asset table.
                                 if (tableDef.KnownTable_ID != KnownTables.Asset && tableDef.DateCreated != DateTime.MinValue)
