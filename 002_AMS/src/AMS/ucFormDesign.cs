@@ -363,14 +363,14 @@ namespace AMS
                             BaseEdit currentIntegerEdit = (BaseEdit)currentControl;
                             int currentInteger = int.MinValue;
                             // A value that does not parse as an int leaves the element empty.
-                            currentElement.InnerText = int.TryParse(currentIntegerEdit.EditValue.ToString(), out currentInteger) ? currentInteger.ToString() : "";
+                            currentElement.InnerText = int.TryParse(Convert.ToString(currentIntegerEdit.EditValue), out currentInteger) ? currentInteger.ToString() : "";
                             break;
                         case VariableTypes.RealNumber:
                         case VariableTypes.Money:
                             BaseEdit currentRealEdit = (BaseEdit)currentControl;
                             double currentReal = double.MinValue;
                             // A value that does not parse as a double leaves the element empty.
-                            if (double.TryParse(currentRealEdit.EditValue.ToString(), out currentReal))
+                            if (double.TryParse(Convert.ToString(currentRealEdit.EditValue), out currentReal))
                             {
                                 currentElement.InnerText = currentReal.ToString();
                             }
@@ -435,14 +435,15 @@ namespace AMS
                             {
                                 BaseEdit currentIntegerControl = (BaseEdit)currentControl;
                                 int currentObject = 0;
-                                if (currentField.IsMandatory && !int.TryParse(currentIntegerControl.EditValue.ToString(), out currentObject))
+                                bool hasInteger = int.TryParse(Convert.ToString(currentIntegerControl.EditValue), out currentObject);
+                                if (currentField.IsMandatory && !hasInteger)
                                 {
                                     currentIntegerControl.ErrorText = currentField.DisplayName + " is a mandatory field";
                                     result = false;
                                     break;
                                 }
 
-                                if (currentField.IsRange && (
+                                if (currentField.IsRange && hasInteger && (
                                     currentObject < currentField.MinimumIntegerValue ||
                                     currentObject > currentField.MaximumIntegerValue)
                                     )
@@ -457,14 +458,15 @@ namespace AMS
                             {
                                 BaseEdit currentDoubleControl = (BaseEdit)currentControl;
                                 double currentObject = 0;
-                                if (currentField.IsMandatory && !double.TryParse(currentDoubleControl.EditValue.ToString(), out currentObject))
+                                bool hasReal = double.TryParse(Convert.ToString(currentDoubleControl.EditValue), out currentObject);
+                                if (currentField.IsMandatory && !hasReal)
                                 {
                                     currentDoubleControl.ErrorText = currentField.DisplayName + " is a mandatory field";
                                     result = false;
                                     break;
                                 }
 
-                                if (currentField.IsRange && (
+                                if (currentField.IsRange && hasReal && (
                                 currentObject < currentField.MinimumRealValue ||
                                 currentObject > currentField.MaximumRealValue)
                                     )
@@ -1159,7 +1161,7 @@ namespace AMS
             GridLookUpEdit sendingControl = (GridLookUpEdit)sender;
             if (this.FieldValueChanged != null)
             {
-                this.FieldValueChanged(this, new FieldValueChangedEventArgs(sendingControl.Name, sendingControl.EditValue.ToString()));
+                this.FieldValueChanged(this, new FieldValueChangedEventArgs(sendingControl.Name, Convert.ToString(sendingControl.EditValue)));
             }
         }
 
@@ -1445,7 +1447,10 @@ namespace AMS
                     }
                 }
             }
-            this._UnitOfWork.CommitChanges();
+            if (e.Valid)
+            {
+                this._UnitOfWork.CommitChanges();
+            }
         }
 
         #endregion
