@@ -51,18 +51,19 @@ namespace AMS
                 // unchanged.
                 sb.AppendLine(string.Format("{0} Min: {1}, Max: {2}, Current: {3}, Best: {4}", c.Name, c.MinWidth, c.MaxWidth, c.Width, c.GetBestWidth()));
             }
+            DevExpress.XtraEditors.XtraMessageBox.Show(sb.ToString());
         }
 
         private void btnSetBestView_Click(object sender, EventArgs e)
         {
             foreach (GridColumn c in _CurrentView.Columns)
             {
-                // The width is set to the computed best width first, then both limits are cleared,
+                // Both limits are cleared first, then the width is set to the computed best width,
                 // so each column ends at its best width with no lower or upper bound.
                 int w = c.GetBestWidth();
-                c.Width = w;
                 c.MinWidth = 0;
                 c.MaxWidth = 0;
+                c.Width = w;
             }
         }
 
