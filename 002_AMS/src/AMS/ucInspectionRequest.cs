@@ -48,8 +48,8 @@ namespace AMS
         private bool _FormReadOnly;
         private bool _ForceReadOnly;
         /// <summary>
-        /// This flag gates CommitChanges. It is set by deletes and by the notes memo, and cleared
-        /// after each successful commit.
+        /// This flag gates CommitChanges. It is set by deletes, by the notes memo and by row
+        /// validation, and cleared after each successful commit.
         /// </summary>
         private bool _HasChangesToSave;  //Track any additions/deletions
         /// <summary>
@@ -307,8 +307,15 @@ namespace AMS
                     processRecord = true;
                 }
 
-                // Grid edits never set _HasChangesToSave, so the commit is forced here.
+                // Grid edits never set _HasChangesToSave, so the commit is forced here. The flag is
+                // set first so that it stays set when the commit fails.
+                _HasChangesToSave = true;
                 CommitChanges(true);
+                if (_HasChangesToSave)
+                {
+                    e.Valid = false;
+                    return;
+                }
 
                 // Any new changes from this point will generate a log to the DELTA table
                 if (newRecord)
