@@ -99,7 +99,10 @@ namespace AMS
 		private void gridViewPlayers_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
 		{
 			DetailDataEnabled(e.FocusedRowHandle != GridControl.InvalidRowHandle);
-			_UnitOfWork.CommitChanges();
+			if (e.FocusedRowHandle != GridControl.NewItemRowHandle)
+			{
+				_UnitOfWork.CommitChanges();
+			}
 		}
 
 		private void DetailDataEnabled(bool IsEnabled)

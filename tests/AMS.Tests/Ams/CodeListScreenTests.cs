@@ -65,6 +65,30 @@ namespace AMS.Tests.Ams
                 Assert.Equal("Renamed player", uow.GetObjectByKey<MultimediaPlayer>(id).Name);
         }
 
+        /// <summary>A player added in the grid is saved once its row is valid, with an ID from the record counter.</summary>
+        [Fact]
+        public void MultimediaPlayerAddedInTheGridIsSaved()
+        {
+            using (var form = Open<frmMultimediaPlayer>())
+            {
+                var players = AmsDatabase.Field<ucMultimediaPlayer>(form, "ctrlMultimediaPlayer");
+                var view = AmsDatabase.Field<GridView>(players, "gridViewPlayers");
+                view.AddNewRow();
+                view.SetRowCellValue(GridControlNewItem, AmsDatabase.Field<GridColumn>(players, "colCode"), "NEWPLAYER");
+                view.SetRowCellValue(GridControlNewItem, AmsDatabase.Field<GridColumn>(players, "colName"), "New player");
+                view.SetRowCellValue(GridControlNewItem, AmsDatabase.Field<GridColumn>(players, "colBaseOperation"), MultimediaBaseOperations.WebPage);
+                Assert.True(view.UpdateCurrentRow(), string.Join("\n", AmsDatabase.Messages));
+                form.Close();
+            }
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var saved = new XPQuery<MultimediaPlayer>(uow).Where(p => p.Code == "NEWPLAYER").ToList();
+                Assert.Single(saved);
+                Assert.Equal("New player", saved[0].Name);
+                Assert.True(saved[0].ID > 0);
+            }
+        }
+
         /// <summary>
         /// The process states of the internal group that Create_AllCode seeds cannot be edited; the
         /// others can.
