@@ -176,9 +176,11 @@ namespace AMS
             RepositoryItemTrackBar Trackbar = this.CreateTrackBar();
 
             // Both bounds come only from scenario 0, whatever scenario is picked in the grid.
-            int MinimumYear = Convert.ToInt32(DAL.DataConnector.ExecuteScalar(DAL.SystemPersistenceStores.PMS_Main, "SELECT MIN(HDM_YR) FROM PREDICTIONS WHERE Scenario = 0"));
+            object MinimumResult = DAL.DataConnector.ExecuteScalar(DAL.SystemPersistenceStores.PMS_Main, "SELECT MIN(HDM_YR) FROM PREDICTIONS WHERE Scenario = 0");
+            int MinimumYear = Convert.IsDBNull(MinimumResult) ? DateTime.Now.Year : Convert.ToInt32(MinimumResult);
 
-            int MaximumYear = Convert.ToInt32(DAL.DataConnector.ExecuteScalar(DAL.SystemPersistenceStores.PMS_Main, "SELECT MAX(HDM_YR) FROM PREDICTIONS WHERE Scenario = 0"));
+            object MaximumResult = DAL.DataConnector.ExecuteScalar(DAL.SystemPersistenceStores.PMS_Main, "SELECT MAX(HDM_YR) FROM PREDICTIONS WHERE Scenario = 0");
+            int MaximumYear = Convert.IsDBNull(MaximumResult) ? DateTime.Now.Year : Convert.ToInt32(MaximumResult);
 
             // Maximum is set before Minimum so the range stays ordered when moving up from the
             // small default range to year values.
