@@ -100,7 +100,7 @@ namespace AMS
         
         public AMS.DAL.SystemUser CurrentUser
         {
-            set { _CurrentUser = value; this.treeListPermissions.DataSource = _CurrentUser.UserPermissionList; }
+            set { _CurrentUser = value; this.SystemUser_ID = Convert.ToInt32(_CurrentUser.Session.GetKeyValue(_CurrentUser)); }
         }
         
         public UnitOfWork CurrentUnitOfWork
@@ -406,6 +406,7 @@ namespace AMS
                 PermissionDict.Add(UP.SecurityDescriptor_ID.Code, UP);
             }
 
+            List<KeyValuePair<UserPermission, byte[]>> pending = new List<KeyValuePair<UserPermission, byte[]>>();
             while ((line = rdr.ReadLine()) != null)
             {
                 // Lines are split on every comma, so codes must not contain commas. A row with
@@ -422,11 +423,8 @@ namespace AMS
                         // else becomes 0: " 50" gives 50, while "abc" and "300" give 0.
                         if (!byte.TryParse(elements[2 + i], out col_value[i])) col_value[i] = 0;
                     }
-                    //set new values here.
-                    PermissionDict[Code].ReadLevel = col_value[0];
-                    PermissionDict[Code].WriteLevel = col_value[1];
-                    PermissionDict[Code].CreateLevel = col_value[2];
-                    PermissionDict[Code].DeleteLevel = col_value[3];
+                    //queue new values here; they are set once every row has been read.
+                    pending.Add(new KeyValuePair<UserPermission, byte[]>(PermissionDict[Code], col_value));
                 }
                 else
                 {
@@ -436,6 +434,13 @@ namespace AMS
                 }
             }
             rdr.Close();
+            foreach (KeyValuePair<UserPermission, byte[]> p in pending)
+            {
+                p.Key.ReadLevel = p.Value[0];
+                p.Key.WriteLevel = p.Value[1];
+                p.Key.CreateLevel = p.Value[2];
+                p.Key.DeleteLevel = p.Value[3];
+            }
             // Loaded values are committed directly and do not pass through the ordering checks in
             // ValidateNode.
             _UnitOfWork.CommitChanges();

@@ -486,6 +486,8 @@ namespace DevExpress.Xpo
             return list.FirstOrDefault();
         }
 
+        public object GetKeyValue(object theObject) { return theObject == null ? null : GetClassInfo(theObject).KeyProperty?.GetValue(theObject); }
+
         public object GetLoadedObjectByKey(XPClassInfo classInfo, object id)
         {
             return id != null && identityMap.TryGetValue(MapKey(classInfo, id), out var o) ? o : null;
