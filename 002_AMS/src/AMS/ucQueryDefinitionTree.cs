@@ -33,6 +33,7 @@ namespace AMS
             set
             {
                 _CurrentPersistenceStore = value;
+                treeListDashboard.ClearNodes();
                 CreateNodes();
             }
         }
