@@ -839,8 +839,13 @@ namespace AMS
             _InProcess = false;
             this.Cursor = Cursors.Default;
 
+            if (_CurrentMethod == null || _CurrentMethod.DeteriorationType != DeteriorationTypes.BezierCurve)
+            {
+                return;
+            }
+
             // Inverse of the mapping in DrawBezier: pixels become 0..1 fractions, with Y flipped
-            // because screen Y grows downward. This runs on every mouse up, even without a drag,
+            // because screen Y grows downward. This runs on every mouse up over a Bezier curve, even without a drag,
             // so stored values are always rounded through whole pixels.
             _CurrentMethod.ControlPoint1_X = (_Control1.X - _MinX) / _CurrentWidth;
             _CurrentMethod.ControlPoint1_Y = 1 - (_Control1.Y - _MinY) / _CurrentHeight;
