@@ -945,7 +945,7 @@ namespace AMS
             this.propField_IsIndexed.Height = 18;
             this.propField_IsIndexed.Name = "propField_IsIndexed";
             this.propField_IsIndexed.Properties.Caption = "Create Index";
-            this.propField_IsIndexed.Properties.FieldName = "IsKey";
+            this.propField_IsIndexed.Properties.FieldName = "IsIndexed";
             this.propField_IsIndexed.Properties.RowEdit = this.checkEdit_YesNo;
             this.propField_IsIndexed.Properties.ToolTip = "Select if an index is required for the field.";
             // 
