@@ -44,8 +44,7 @@ namespace AMS.Configuration
 
         private void lstVersions_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Also reached when forcing selects index 0, which is how ForceFromVersion gets its
-            // starting value.
+            // Also reached when forcing selects index 0 while another index was selected.
             MigrationToolSettings.ForceFromVersion = lstVersions.Text;
         }
 
@@ -74,6 +73,7 @@ namespace AMS.Configuration
             if (chkForceUpgrade.Checked)
             {
                 lstVersions.SelectedIndex = 0;
+                MigrationToolSettings.ForceFromVersion = lstVersions.Text;
                 chkForceUpgrade.Text = "Force upgrade from";
             }
             else
