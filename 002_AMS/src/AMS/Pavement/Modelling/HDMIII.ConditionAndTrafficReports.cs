@@ -325,10 +325,10 @@ namespace AMS.Pavement.Modelling {
                     IOUT.WriteLine( "{0,8:#.0}", GENERATED );
                     IOUT.Write( "0{0,16}ADT (TWO-WAY) - TOTAL      {0,7}", " " );
                     for( int j = 1; j <= Vehicle_NumberOfGroups; j++ ) {
-                        IOUT.Write( "{0,10:#.N1}", P[j] );
+                        IOUT.Write( "{0,10:N1}", P[j] );
                     }
 
-                    IOUT.WriteLine( "{0,10:#.N1}", _AnnualReport.RADT );
+                    IOUT.WriteLine( "{0,10:N1}", _AnnualReport.RADT );
                     IOUT.WriteLine( "0{0,16}EQUIV STANDARD AXLES(LE=4.0)", " " );
                     IOUT.Write( "{0,19}PER DAY (TWO-WAY){0,15}", " " );
                     for( int j = 1; j <= Vehicle_NumberOfGroups; j++ ) {
@@ -356,7 +356,7 @@ namespace AMS.Pavement.Modelling {
             string key = string.Format( "{0}_{1}_{2}", MODELL_RLINK, MODELL_RALTR, JYEAR );
 
             if( _AnnualReportDictionary.ContainsKey( key ) ) {
-                _AnnualReportDictionary[key] = _AnnualReport;
+                _AnnualReportDictionary[key] = _AnnualReport.Clone();
             } else {
                 _AnnualReportDictionary.Add( key, _AnnualReport.Clone() );
             }
@@ -373,13 +373,13 @@ namespace AMS.Pavement.Modelling {
             string key = string.Format( "{0}_{1}", MODELL_RLINK, MODELL_RALTR );
 
             if( DATA30_STORE.ContainsKey( key ) ) {
-                DATA30_STORE[key] = DATA30;
+                DATA30_STORE[key] = DATA30.Clone();
             } else {
                 DATA30_STORE.Add( key, DATA30.Clone() );
             }
 
             if( CMPDAT_STORE.ContainsKey( key ) ) {
-                CMPDAT_STORE[key] = CMPDAT;
+                CMPDAT_STORE[key] = CMPDAT.Clone();
             } else {
                 CMPDAT_STORE.Add( key, CMPDAT.Clone() );
             }
@@ -392,7 +392,7 @@ namespace AMS.Pavement.Modelling {
         /// </summary>
         private void RTNLNK( string MODELL_RLINK, out int IERR ) {
             if( _SegmentDictionary.ContainsKey( MODELL_RLINK ) ) {
-                _SegmentDictionary[MODELL_RLINK] = _CurrentSegment;
+                _SegmentDictionary[MODELL_RLINK] = _CurrentSegment.Clone();
             } else {
                 _SegmentDictionary.Add( MODELL_RLINK, _CurrentSegment.Clone() );
             }
