@@ -610,6 +610,7 @@ namespace AMS.Pavement.Modelling{
                                             OutputStream.WriteLine(" {0,5}DO NOT HAVE THE SAME NORMAL TRAFFIC SET.", " ");
                                             _InError = false;
                                         }
+                                        _InError = false;
                                     }
                                 }
                             }
