@@ -1128,9 +1128,6 @@ namespace AMS.Pavement.Modelling
                         Maintenance_EconomicUnitCostByComponent[Maintenance_Operation_ID, UnitCostComponent_Index] > Scan_UpperValue[3])
                     {
                         _InError = true;
-                    }
-                    else
-                    {
                         Maintenance_PrintEconomicCostBreakdown = false;
                         MessageLenth = 1;
                     }
@@ -1521,7 +1518,7 @@ namespace AMS.Pavement.Modelling
                     {
 
                         MessageLenth = 0;
-                        if (MAINT_RMGRAD[Standard_Index, 2] == undefinedDouble)
+                        if (Maintenance_CostFactor[Standard_Index, 2] == undefinedDouble)
                         {
                             _InError = true;
                         }
@@ -1547,7 +1544,7 @@ namespace AMS.Pavement.Modelling
                         {
 
                             MessageLenth = 0;
-                            if (MAINT_RMGRAD[Standard_Index, 2] == undefinedDouble)
+                            if (MAINT_RMSPOT[Standard_Index, 2] == undefinedDouble)
                             {
                                 _InError = true;
                             }
@@ -3670,10 +3667,10 @@ namespace AMS.Pavement.Modelling
                         Maintenance_ResurfacingData[Standard_Index, CardIndex] = 0D;
                     }
 
-                    if (Maintenance_ResurfacingData[Standard_Index, CardIndex] == undefinedDouble)
+                    if (Maintenance_Reconstruction[Standard_Index, CardIndex] == undefinedDouble)
                     {
 
-                        Maintenance_ResurfacingData[Standard_Index, CardIndex] = 0D;
+                        Maintenance_Reconstruction[Standard_Index, CardIndex] = 0D;
                     }
                 }
             }
