@@ -142,8 +142,9 @@ namespace AMS.Pavement.Modelling
                     case 1:  // Name card
                         // The run ID is fields 4-7 (columns 13-28) and the region name is field 10
                         // (columns 37-40). The analysis years are taken from fields 14 and 15 only
-                        // when those columns are non-blank; int.Parse accepts the leading and
-                        // trailing spaces of the fixed-width field.
+                        // when those columns are non-blank; ParseInt accepts the leading and
+                        // trailing spaces of the fixed-width field and reads text the scanner
+                        // flags as 0.
                         int tmpI = 3;
                         for (int tmpJ = 1; tmpJ <= 4; tmpJ++)
                         {
@@ -153,11 +154,11 @@ namespace AMS.Pavement.Modelling
                         tmpSubsection = InputDataField[10];
                         if (SCAN_IHERE[1] != 0)
                         {
-                            Control_AnalysisPeriodBegin = int.Parse(InputDataField[14]);
+                            Control_AnalysisPeriodBegin = ParseInt(InputDataField[14]);
                         }
                         if (SCAN_IHERE[2] != 0)
                         {
-                            Control_AnalysisPeriodEnd = int.Parse(InputDataField[15]);
+                            Control_AnalysisPeriodEnd = ParseInt(InputDataField[15]);
                         }
                         break;
                     case 2:  // Date card
@@ -181,7 +182,7 @@ namespace AMS.Pavement.Modelling
                         }
                         if (SCAN_IHERE[2] != 0)
                         {
-                            InOut_OutputCurrencyMultiplier = double.Parse(InputDataField[15]);
+                            InOut_OutputCurrencyMultiplier = ParseDouble(InputDataField[15]);
                         }
                         break;
                     case 4:  // Roughness card
@@ -192,11 +193,11 @@ namespace AMS.Pavement.Modelling
                         tmpConversionRoughnessUnit = InputDataField[11];
                         if (SCAN_IHERE[2] != 0)
                         {
-                            Control_Intercept = double.Parse(InputDataField[15]);
+                            Control_Intercept = ParseDouble(InputDataField[15]);
                         }
                         if (SCAN_IHERE[3] != 0)
                         {
-                            Control_Slope = double.Parse(InputDataField[16]);
+                            Control_Slope = ParseDouble(InputDataField[16]);
                         }
                         break;
                     case 5:  // Budget card
@@ -342,7 +343,7 @@ namespace AMS.Pavement.Modelling
                                     }
                                     // The error print option is field 15 (columns 59-65), with
                                     // range 0-4 and default 0.
-                                    Modelling_ErrorPrintOption = int.Parse(InputDataField[15]);
+                                    Modelling_ErrorPrintOption = ParseInt(InputDataField[15]);
                                     if (SCAN_IHERE[2] == 0 || tmpMinimumIntValue[1] > Modelling_ErrorPrintOption || Modelling_ErrorPrintOption > tmpMaximumIntValue[1])
                                     {
                                         OutputStream.WriteLine("**** FATAL ERROR (0.1) ON CARD K-114 :\n     MODELLING ERROR PRINT OPTION");
