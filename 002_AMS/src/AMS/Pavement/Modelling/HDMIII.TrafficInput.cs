@@ -147,14 +147,14 @@ namespace AMS.Pavement.Modelling
                 switch (iSC)
                 {
                     case 20:
-                        if (Traffic_NumberOfRecords > Traffic_MAXIMUM_TRAFFIC_RECORDS)
+                        if (Traffic_NumberOfRecords >= Traffic_MAXIMUM_TRAFFIC_RECORDS)
                         {
                             NumberOfFatalErrors = NumberOfFatalErrors + 1;
                             OutputStream.WriteLine("**** FATAL ERROR (5.1) ON CARD E-101 : TOO MANY TRAFFIC SETS: MAXIMUM = 20.");
                             OutputStream.WriteLine(Scan_InputBuffer);
                             J = J - Traffic_NumberOfGrowthPeriods[Traffic_NumberOfRecords];
                             K = K - Traffic_NumberOfCongestionRecords[Traffic_NumberOfRecords];
-                            Traffic_NumberOfRecords = Traffic_NumberOfRecords + 1;
+                            Traffic_NumberOfRecords = Traffic_NumberOfRecords - 1;
                         }
                         // ==> INSURE THAT ID CODE IS NOT BLANK NOR A DUPLICATION OF AN
                         //      ID CODE ALREADY PRESENTED. 
@@ -512,7 +512,7 @@ namespace AMS.Pavement.Modelling
                 //---*---*---*---*---*---*---*---*---*---*---*---*---*---*---*
                 // INSURE THAT CONGESTION RECORDS ARE VALID                  
                 //---*---*---*---*---*---*---*---*---*---*---*---*---*---*---*
-                if (Traffic_NumberOfCongestionRecords[N6SET] == 0)
+                if (Traffic_NumberOfCongestionRecords[N6SET] != 0)
                 {
                     int ICON1 = TRAF_LTRCON[N6SET];
                     int ICON2 = TRAF_LTRCON[N6SET] + Traffic_NumberOfCongestionRecords[N6SET] - 1;
@@ -560,16 +560,16 @@ namespace AMS.Pavement.Modelling
                             TRAF_ITRNPH[ICON] = iDEFALT[6];
                         }
 
-                        if (TRAF_TRPFAC[ICON] != undefinedDouble)
+                        if (TRAF_TRPFAC[ICON] != undefinedDouble && (dFPLIM[5] > TRAF_TRPFAC[ICON] || TRAF_TRPFAC[ICON] > dFAILIM[5]))
                         {
                             NumberOfWarnings = NumberOfWarnings + 1;
                             OutputStream.WriteLine("0**** WARNING (0.2) ON CARD E-@ FOR TRAFFIC SET {0} : ", Traffic_ID[N6SET]);
                             OutputStream.WriteLine(" {0,5}P-FACTOR IS NOT WITHIN THE PROPER RANGE.", " ");
-                            OutputStream.WriteLine(" {0,5}INPUT={1,13:#.0};{0,5}RANGE IS FROM {2,13:#.000} TO {3,13:#.000}.", TRAF_TRPFAC[ICON], dFPLIM[5], dFAILIM[5]);
-                            OutputStream.WriteLine(" {0,5}DEFAULT = {1,13:#.000000}.", dDEFALT[5]);
+                            OutputStream.WriteLine(" {0,5}INPUT={1,13:#.0};{0,5}RANGE IS FROM {2,13:#.000} TO {3,13:#.000}.", " ", TRAF_TRPFAC[ICON], dFPLIM[5], dFAILIM[5]);
+                            OutputStream.WriteLine(" {0,5}DEFAULT = {1,13:#.000000}.", " ", dDEFALT[5]);
                         }
 
-                        TRAF_TRPFAC[ICON] = dDEFALT[5];
+                        if (TRAF_TRPFAC[ICON] == undefinedDouble || dFPLIM[5] > TRAF_TRPFAC[ICON] || TRAF_TRPFAC[ICON] > dFAILIM[5]) TRAF_TRPFAC[ICON] = dDEFALT[5];
                     };
 
                     if (Traffic_NumberOfCongestionRecords[N6SET] != 1)
