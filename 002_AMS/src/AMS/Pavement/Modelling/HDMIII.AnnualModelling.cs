@@ -538,7 +538,7 @@ namespace AMS.Pavement.Modelling
                     //    Add up Vehicle Operating and Time Costs	
                     MLOCAL_RLVOCF[JVEH] += (UNTOUT[NumberOfMaintenanceOperations, 1] * _CurrentSegment.Length[Modelling_SectionIdx]);
                     MLOCAL_RLVTCF[JVEH] += (UNTOUT[13, 1] * _CurrentSegment.Length[Modelling_SectionIdx]);
-                    MLOCAL_RLVOCE[JVEH] += (UNTOUT[14, 1] * _CurrentSegment.Length[Modelling_SectionIdx]);
+                    MLOCAL_RLVOCE[JVEH] += (UNTOUT[NumberOfMaintenanceOperations, 2] * _CurrentSegment.Length[Modelling_SectionIdx]);
                     MLOCAL_RLVTCE[JVEH] += (UNTOUT[13, 2] * _CurrentSegment.Length[Modelling_SectionIdx]);
                     MLOCAL_RLVOCX[JVEH] += (UNTOUT[NumberOfMaintenanceOperations, 3] * _CurrentSegment.Length[Modelling_SectionIdx]);
                     MLOCAL_RLVTCX[JVEH] += (UNTOUT[13, 3] * _CurrentSegment.Length[Modelling_SectionIdx]);
