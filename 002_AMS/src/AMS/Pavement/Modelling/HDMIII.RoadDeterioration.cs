@@ -905,7 +905,7 @@ namespace AMS.Pavement.Modelling
                             }
                             else
                             {
-                                double YRC = Math.Max(13, BEST_QI + 4.91 * DAPOTM);
+                                double YRC = Math.Max(13, BEST_QI - 4.91 * APOTB);
                                 if (Maintenance_OverlayData[MS, 7] <= 2)
                                 {
                                     // DQIM is clamped to at most 0, so this branch never raises
@@ -1075,11 +1075,10 @@ namespace AMS.Pavement.Modelling
                         double TREAT2 = Model_ThicknessOfNewLayers[Modelling_SectionIdx, IS];
                         Model_ThicknessOfOldLayers[Modelling_SectionIdx, IS] = Model_ThicknessOfOldLayers[Modelling_SectionIdx, IS] + Model_ThicknessOfNewLayers[Modelling_SectionIdx, IS];
                         Model_ThicknessOfNewLayers[Modelling_SectionIdx, IS] = Maintenance_Resealing[MS, 9];
-                        // This weight is never below 1, so the stored previous cracking never
-                        // exceeds the current cracked area. RRTRES is set only for reseal types 1
-                        // and 2. For other types the weight is exactly 1 and the current area is
-                        // copied.
-                        double DWCA = Math.Max(0.7 + 0.1 * RRTRES, 1);
+                        // This weight is never above 1, so the stored previous cracking stays
+                        // between the current and the previous cracked area. RRTRES is set only
+                        // for reseal types 1 and 2. For other types the weight is 0.7.
+                        double DWCA = Math.Min(0.7 + 0.1 * RRTRES, 1);
                         if (ACRA < Model_CrackedAreaBefore[Modelling_SectionIdx, IS])
                         {
                             Model_CrackedAreaBefore[Modelling_SectionIdx, IS] = DWCA * ACRA + (1 - DWCA) * Model_CrackedAreaBefore[Modelling_SectionIdx, IS];
