@@ -688,6 +688,7 @@ namespace AMS.Pavement.Modelling
                     {
                         IOUT.WriteLine("0**** FATAL ERROR (0.1) ON CARD G-104 FOR LINK-ALT {0,4}-{1,4} AND CAPITAL INJECTION IN YEAR{2,5} : ", LINKS_RLALNK[L0], LINKS_RLAALT[L0], LNKALT_ICAPYR[I9]);
                         IOUT.WriteLine("      ECONOMIC  COST");
+                        LNKALT_SCAPCE[I9] = CheckFloatingNumberError(IOUT, 1, ref IFATAL, KCHECK, LNKALT_SCAPCE[I9], 0d, undefinedDouble, 0d);
                         _InError = false;
                     }
 
