@@ -202,6 +202,40 @@ namespace AMS.Tests.Modelling
         }
 
         /// <summary>
+        /// Series E as ModellerHDM.Model writes it for segment 52/1 with 10 % of its traffic
+        /// unclassified: 4000 vehicles a day on 2 lanes give 40 vehicles a percent, so the
+        /// unclassified share adds 400 to the class SITE_DATA names for it, as each classified share
+        /// adds its own percent times 40.
+        /// </summary>
+        [Fact]
+        public void UnclassifiedTrafficIsCountedLikeTheClassifiedShares()
+        {
+            UseDatabase();
+            ProcessCache.Initialise(PavementPredictionFixture.UserId, ModellingTypes.Initialisation, 0, 2020);
+            ProcessCache.RetrieveData(ProcessCache.ModellingRequest.FromBatchNumber);
+            Assert.True(ProcessCache.SetActiveSegment(52m, 1m));
+            var traffic = ProcessCache.CurrentSegment.GetTrafficDataOnOrBefore(2020);
+            traffic.S2_PCENT = 75;
+            traffic.OV_PCENT = 10;
+            var unclassified = SystemConfiguration.TrafficUnclassifiedDefault;
+            SystemConfiguration.TrafficUnclassifiedDefault = VehicleClassification.Cars;
+            try
+            {
+                var modeller = new ModellerHDM("INI");
+                Assert.True(modeller.CreateInitialPredictionRecord(0, 2020, null, false, true, false));
+                Assert.True(modeller.Model(2020, ModellerHDM.PatchTreatmentCode));
+                string series = ProcessCache.Modeller.GetInputFileContent(InputFiles.Traffic);
+                // Cars 75 % + 10 % unclassified, medium 2 and 3 axle 5 % each, medium 4-5 axle none,
+                // long 5 %.
+                Assert.Matches(@"NEW ADT\s+2020\s+1\s+3400\.000\s+200\.000\s+200\.000\s+0\.000\s+200\.000", series);
+            }
+            finally
+            {
+                SystemConfiguration.TrafficUnclassifiedDefault = unclassified;
+            }
+        }
+
+        /// <summary>
         /// ModellingCommitChanges, as ProcessCache.Upload runs it after the bulk copy: an uploaded
         /// prediction replaces the segment's prediction of that year in the request's scenario (no
         /// second row), other years stay, and with @DeleteTemporary 1 the uploaded rows go.

@@ -1383,19 +1383,19 @@ namespace AMS.Pavement.Modelling
             {
                 case VehicleClassification.Cars:
                 case VehicleClassification.CarsWithTrailer:
-                    VC1 += _CurrentTrafficRecord.OV_PCENT;
+                    VC1 += _CurrentTrafficRecord.OV_PCENT * d1;
                     break;
                 case VehicleClassification.Medium2Axle:
-                    VC2 += _CurrentTrafficRecord.OV_PCENT;
+                    VC2 += _CurrentTrafficRecord.OV_PCENT * d1;
                     break;
                 case VehicleClassification.Medium3Axle:
-                    VC3 += _CurrentTrafficRecord.OV_PCENT;
+                    VC3 += _CurrentTrafficRecord.OV_PCENT * d1;
                     break;
                 case VehicleClassification.Medium45Axle:
-                    VC45 += _CurrentTrafficRecord.OV_PCENT;
+                    VC45 += _CurrentTrafficRecord.OV_PCENT * d1;
                     break;
                 default:
-                    VC6 += _CurrentTrafficRecord.OV_PCENT;
+                    VC6 += _CurrentTrafficRecord.OV_PCENT * d1;
                     break;
             }
 
