@@ -587,7 +587,7 @@ namespace AMS.Pavement.Modelling
             {
                 if (SystemConfiguration.ModellingCreateExtendedLog)
                 {
-                    File.AppendAllText(areaLog, string.Format("{0},{1}, {2}, {3},{4},{5}\n",StartYear, TargetSegment.StreetIndex, TargetSegment.BlockIndex, ProcessCache.TotalArea, TargetSegment.Pavement.Area, TargetSegment.TreatmentOption));
+                    File.AppendAllText(areaLog, string.Format("{0},{1}, {2}, {3},{4},{5}\n",StartYear, TargetSegment.StreetIndex, TargetSegment.BlockIndex, ProcessCache.TotalArea, TargetSegment.Pavement == null ? (object)"" : TargetSegment.Pavement.Area, TargetSegment.TreatmentOption));
                 }
 
                 if (TargetSegment.TreatmentOption == 0)
@@ -747,6 +747,7 @@ namespace AMS.Pavement.Modelling
                             if (SegmentConditionPrediction_ != null)
                             {
                                 double PCI30 = (SegmentConditionPrediction_.PavementConditionIndex + 30) * SegmentConditionPrediction_.SegmentLength * SegmentConditionPrediction_.PavementWidth / ProcessCache.TotalArea;
+                                _MustDo_PCIContrib += PCI30;
                             }
 
                         }
