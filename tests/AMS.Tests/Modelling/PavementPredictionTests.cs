@@ -236,6 +236,47 @@ namespace AMS.Tests.Modelling
         }
 
         /// <summary>
+        /// The optimiser's input for a cost-benefit year, as OptimisationProcess.GenerateInputFile
+        /// writes it for segment 52/1 with a first-year patch (PTC1) and a second-year overlay
+        /// (AOL2): the second-year alternative is left out, and the segment's PROJECT card opens
+        /// its block once, before the alternative it keeps.
+        /// </summary>
+        [Fact]
+        public void CostBenefitInputOpensEachSegmentOnce()
+        {
+            UseDatabase();
+            ProcessCache.Initialise(PavementPredictionFixture.UserId, ModellingTypes.Initialisation, 0, 2020);
+            ProcessCache.RetrieveData(ProcessCache.ModellingRequest.FromBatchNumber);
+            AMS.Pavement.TargetSegment segment = null;
+            foreach (AMS.Pavement.TargetSegment s in ProcessCache.TargetSegments.List)
+            {
+                s.TreatmentOption = global::Modelling.EBM.EBM.TreatmentOrigin.EBM;
+                if (s.StreetIndex == 52m && s.BlockIndex == 1m) segment = s;
+            }
+            segment.TreatmentOption = global::Modelling.EBM.EBM.TreatmentOrigin.NotSet;
+            segment.CandidateTreatments = new List<AMS.Pavement.CandidateTreatment>
+            {
+                new AMS.Pavement.CandidateTreatment("PTC", 0, 1) { Expenditure = 10, Cost = 10, AssetImprovement = 5 },
+                new AMS.Pavement.CandidateTreatment("AOL", 3, 2) { Expenditure = 900, Cost = 900, AssetImprovement = 400 },
+            };
+            var setup = new DataTable();
+            foreach (string column in new[] { "SCENARIO", "YEAR", "ProcessOrder", "CONSTRAINT_TYPE", "CONSTRAINT_VALUE", "METHOD", "PROJECTS", "SUBNETWORK", "RULEBASE", "MIN_PCI" })
+                setup.Columns.Add(column, typeof(object));
+            setup.Rows.Add(1, 2020, 1, "BUDGET", 1000.0, (int)ProcessCache.Approach.COST_BENEFIT, 10, null, null, null);
+
+            var op = new OptimisationProcess();
+            Assert.True(op.Initialise());
+            Assert.True(op.GenerateInputFile(new ModellingScenario(setup.Rows[0])));
+            var engine = (global::Modelling.EBM.EBM)typeof(OptimisationProcess).GetField("_EBMprocess", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(op);
+            string input = engine.GetStreamContent(global::Modelling.EBM.MemoryFiles.EBMInputFile);
+
+            Assert.Single(Regex.Matches(input, "^PROJECT ", RegexOptions.Multiline));
+            Assert.StartsWith("PROJECT " + segment.SegmentKey + " MAINTENANCE", input);
+            Assert.Contains("ALTERNATIVE PTC1", input);
+            Assert.DoesNotContain("AOL2", input);
+        }
+
+        /// <summary>
         /// ModellingCommitChanges, as ProcessCache.Upload runs it after the bulk copy: an uploaded
         /// prediction replaces the segment's prediction of that year in the request's scenario (no
         /// second row), other years stay, and with @DeleteTemporary 1 the uploaded rows go.

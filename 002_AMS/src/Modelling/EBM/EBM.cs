@@ -1258,7 +1258,7 @@ namespace Modelling.EBM
                         {
                             // The default rate is 10, which SETALT applies as a factor of 1.10 per
                             // year.
-                            Problem_DiscountRate = Double.Parse(Input_DataItem[i]);
+                            Problem_DiscountRate = Double.Parse(Input_DataItem[i], System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         return;
@@ -1375,7 +1375,7 @@ namespace Modelling.EBM
                         return;
                     }
 
-                    Problem_Budget[KR, j] = Double.Parse(Input_DataItem[i]);
+                    Problem_Budget[KR, j] = Double.Parse(Input_DataItem[i], System.Globalization.CultureInfo.InvariantCulture);
                     // A non-positive budget is reported but stored; FindOptimumSolution refuses to
                     // run while any remains.
                     if ((Problem_Budget[KR, j] <= 0))
@@ -1668,7 +1668,7 @@ namespace Modelling.EBM
                     return;
                 }
 
-                _ProjectAlternative.FinancialPenalty[K, j1] = Double.Parse(Input_DataItem[i]);
+                _ProjectAlternative.FinancialPenalty[K, j1] = Double.Parse(Input_DataItem[i], System.Globalization.CultureInfo.InvariantCulture);
                 i++;
             }
         }
@@ -1739,7 +1739,7 @@ namespace Modelling.EBM
                     // alternative.
                     if (Input_NumberOfDataItems == 1)
                     {
-                        _ProjectAlternative.NetPresentValue[AlternativeIndex] = Double.Parse(Input_DataItem[1]);
+                        _ProjectAlternative.NetPresentValue[AlternativeIndex] = Double.Parse(Input_DataItem[1], System.Globalization.CultureInfo.InvariantCulture);
                         SWCH_SENPV = 1;
                         return;
                     }
@@ -1823,13 +1823,13 @@ namespace Modelling.EBM
                         }
                     case 20:
                         {
-                            _ProjectAlternative.EconomicCost[IA, J] = Double.Parse(Input_DataItem[L]);
+                            _ProjectAlternative.EconomicCost[IA, J] = Double.Parse(Input_DataItem[L], System.Globalization.CultureInfo.InvariantCulture);
                             break;
                         }
 
                     case 30:
                         {
-                            _ProjectAlternative.EconomicBenefit[IA, J] = Double.Parse(Input_DataItem[L]);
+                            _ProjectAlternative.EconomicBenefit[IA, J] = Double.Parse(Input_DataItem[L], System.Globalization.CultureInfo.InvariantCulture);
                             break;
                         }
                     case 40:
@@ -1846,7 +1846,7 @@ namespace Modelling.EBM
                                 return;
                             }
 
-                            _ProjectAlternative.ResourceAmount[IA, J2, J] = Double.Parse(Input_DataItem[L]);
+                            _ProjectAlternative.ResourceAmount[IA, J2, J] = Double.Parse(Input_DataItem[L], System.Globalization.CultureInfo.InvariantCulture);
                             break;
                         }
                 }

@@ -186,7 +186,9 @@ namespace AMS.Pavement.Modelling
 
                         // A PROJECT line opens each segment's block. PreviousPrimaryKey is updated
                         // only after an alternative has been written.
-                        if (Blk.SegmentKey != PreviousPrimaryKey)
+                        if (Blk.SegmentKey != PreviousPrimaryKey &&
+                            (Scenario.OptimisationMethod != ProcessCache.Approach.COST_BENEFIT &&
+                            Scenario.OptimisationMethod != ProcessCache.Approach.ENGINEERED || Alt.TreatmentYear != 2))
                         {
                             stream.WriteLine("PROJECT " + Blk.SegmentKey + " MAINTENANCE");
                         }
@@ -430,7 +432,7 @@ namespace AMS.Pavement.Modelling
             int width = Math.Min(totalWidth, endPos) - Math.Max(1, startPos) + 1;
             string Result;
             
-            Result  = NumberToPrint.ToString();
+            Result  = NumberToPrint.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
             if (Result.Length > width && decimalPoint > 1)
             {
@@ -945,7 +947,10 @@ namespace AMS.Pavement.Modelling
                 }
             }
                 SegmentStructure _Structure = ProcessCache.CurrentSegment.GetSegmentStructureOnOrBefore(StartYear);
-                SurfaceCode = _Structure.SurfaceCode;
+                if (!SurfaceChange)
+                {
+                    SurfaceCode = _Structure.SurfaceCode;
+                }
                 // If the structure is older than StartYear, modelling restarts from its effective
                 // year to age the surface. For example, with effective year 5 and StartYear 8,
                 // years 5–7 are computed but not stored.
