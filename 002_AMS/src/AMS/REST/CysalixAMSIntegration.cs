@@ -813,7 +813,10 @@ namespace AMS.REST
                 }
                 else
                 {
-                    newRow["opCode"] = 1;
+                    if (!inError)
+                    {
+                        newRow["opCode"] = 1;
+                    }
                 }
 
                 SegmentDefectsAnalysis.Rows.Add(newRow);
@@ -1003,7 +1006,7 @@ namespace AMS.REST
         {
             new FieldComparePair("Start Chainage", "BLOCK.BLK_FRM_NO"), // 1
             new FieldComparePair("From", "BLOCK.BLK_FRM_STR"), // 7
-            new FieldComparePair("Road End Node_Code", "BLOCK.BLK_FRM_CODE"), // 8
+            new FieldComparePair("Road Start Node_Code", "BLOCK.BLK_FRM_CODE"), // 8
             new FieldComparePair("End Chainage", "BLOCK.BLK_TO_NO"), // 2
             new FieldComparePair("To", "BLOCK.BLK_TO_STR"), // 7
             new FieldComparePair("Road End Node_Code", "BLOCK.BLK_TO_CODE"), // 9
@@ -1064,7 +1067,7 @@ namespace AMS.REST
         internal bool RoadSegmentAnalyseData()
         {
             RoadSegmentCysalix = new CysalixServiceRoadSegment();
-            return RoadSegmentCysalix.AnalyseData(ServerURL, ServiceUserCode, ServiceUserToken, null, DefaultPageSize, NumberOfPages);
+            return RoadSegmentCysalix.AnalyseData(ServerURL, ServiceUserCode, ServiceUserToken, RoadSegmentProfile, DefaultPageSize, NumberOfPages);
         }
 
         internal bool RoadSegmentCysalixGet()
@@ -1486,7 +1489,7 @@ namespace AMS.REST
             // Do the analysis
             foreach (DataRow row in RoadSegmentAnalysis.Rows)
             {
-                string currentStatus = (string)row["Asset Status"];
+                string currentStatus = row["Asset Status"] as string;
                 int rowRoadCode = Convert.ToInt32(row["opRoad"]);
                 int rowBlockCode = 0;
                 int rowStructureCode = 0;
