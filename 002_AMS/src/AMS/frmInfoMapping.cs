@@ -68,11 +68,11 @@ namespace AMS
             txtVersion.Text = string.Format("{0}", _ServiceDatabaseMapping.Version);
             txtRevision.Text = string.Format("{0}", _ServiceDatabaseMapping.Revision);
             txtCreateBy.Text = _ServiceDatabaseMapping.CreatedBy ?? "";
-            txtCreatedOn.Text = string.Format("{0:dd/MM/yyyy hh:mm}", _ServiceDatabaseMapping.CreatedOn);
+            txtCreatedOn.Text = string.Format("{0:dd/MM/yyyy HH:mm}", _ServiceDatabaseMapping.CreatedOn);
             txtModifiedBy.Text = _ServiceDatabaseMapping.ModifiedBy ?? "";
-            txtModifiedOn.Text = string.Format("{0:dd/MM/yyyy hh:mm}", _ServiceDatabaseMapping.LastChangeDate);
+            txtModifiedOn.Text = string.Format("{0:dd/MM/yyyy HH:mm}", _ServiceDatabaseMapping.LastChangeDate);
             txtExecutedBy.Text = _ServiceDatabaseMapping.ExecutedBy ?? "";
-            txtExecutedOn.Text = string.Format("{0:dd/MM/yyyy hh:mm}", _ServiceDatabaseMapping.ExecutedOn);
+            txtExecutedOn.Text = string.Format("{0:dd/MM/yyyy HH:mm}", _ServiceDatabaseMapping.ExecutedOn);
 
 
             _IgnoreInterrups = false;

@@ -101,15 +101,15 @@ namespace AMS
             txtRevision.Text = string.Format("{0}", _IntegrationService.Revision);
             txtCreateBy.Text = _IntegrationService.CreatedBy ?? "";
             // A stamp that is not set formats as an empty string.
-            txtCreatedOn.Text = string.Format("{0:dd/MM/yyyy hh:mm:ss}", _IntegrationService.CreatedOn);
+            txtCreatedOn.Text = string.Format("{0:dd/MM/yyyy HH:mm:ss}", _IntegrationService.CreatedOn);
             txtModifiedBy.Text = _IntegrationService.ModifiedBy ?? "";
-            txtModifiedOn.Text = string.Format("{0:dd/MM/yyyy hh:mm:ss}", _IntegrationService.LastChangeDate);
+            txtModifiedOn.Text = string.Format("{0:dd/MM/yyyy HH:mm:ss}", _IntegrationService.LastChangeDate);
             txtValidatedBy.Text = _IntegrationService.ValidatedBy ?? "";
-            txtValidatedOn.Text = string.Format("{0:dd/MM/yyyy hh:mm:ss}", _IntegrationService.ValidatedOn);
+            txtValidatedOn.Text = string.Format("{0:dd/MM/yyyy HH:mm:ss}", _IntegrationService.ValidatedOn);
             txtCalledBy.Text = _IntegrationService.CalledBy ?? "";
-            txtCalledOn.Text = string.Format("{0:dd/MM/yyyy hh:mm:ss}", _IntegrationService.CalledOn);
+            txtCalledOn.Text = string.Format("{0:dd/MM/yyyy HH:mm:ss}", _IntegrationService.CalledOn);
             txtProcessedBy.Text = _IntegrationService.PostProcessBy ?? "";
-            txtProcessedOn.Text = string.Format("{0:dd/MM/yyyy hh:mm:ss}", _IntegrationService.PostProcessOn);
+            txtProcessedOn.Text = string.Format("{0:dd/MM/yyyy HH:mm:ss}", _IntegrationService.PostProcessOn);
             chkUseExtract.Checked = _IntegrationService.CanUseDataExtractFile;
             // For file entries the extract setting can't be changed here and the UUID is hidden.
             // Nothing below shows them again.

@@ -40,10 +40,10 @@ namespace AMS.Integration
             txtRevision.Text = string.Format("{0}", _SystemDataTable.Revision);
 
             txtCreateBy.Text = _SystemDataTable.CreatedBy == null ? "" : _SystemDataTable.CreatedBy;
-            txtCreatedOn.Text = string.Format("{0:dd/MM/yyyy hh:mm}", _SystemDataTable.CreatedOn);
+            txtCreatedOn.Text = string.Format("{0:dd/MM/yyyy HH:mm}", _SystemDataTable.CreatedOn);
 
             txtModifiedBy.Text = _SystemDataTable.ModifiedBy == null ? "" : _SystemDataTable.ModifiedBy;
-            txtModifiedOn.Text = string.Format("{0:dd/MM/yyyy hh:mm}", _SystemDataTable.LastChangeDate);
+            txtModifiedOn.Text = string.Format("{0:dd/MM/yyyy HH:mm}", _SystemDataTable.LastChangeDate);
     
             _IgnoreInterrups = false;
         }
