@@ -111,9 +111,9 @@ namespace AMS {
                 grid_AssetDocument.EmbeddedNavigator.TextStringFormat = "Document {0} of {1}";
             }
 
-            // Editing needs only CanRead. Insert, delete and description changes are checked
+            // Editing needs CanWrite. Insert, delete and description changes are checked
             // separately below.
-            gridView_AssetDocument.OptionsBehavior.Editable = !_FormReadOnly && _FormPermissions.CanRead;
+            gridView_AssetDocument.OptionsBehavior.Editable = !_FormReadOnly && _FormPermissions.CanWrite;
             grid_AssetDocument.EmbeddedNavigator.Buttons.Append.Enabled = !_FormReadOnly && _FormPermissions.CanInsert;    // Allow add
             grid_AssetDocument.EmbeddedNavigator.Buttons.Remove.Enabled = !_FormReadOnly && _FormPermissions.CanDelete;    // Allow delete
             // The description editor follows CanWrite.
