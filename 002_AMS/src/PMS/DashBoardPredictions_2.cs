@@ -663,10 +663,10 @@ namespace PMS
                 control1.Size = new System.Drawing.Size(controlWidth, controlHeight);
                 control1.Location = new System.Drawing.Point(width,height);
                 width = width + controlWidth;
-                // A new row starts as soon as the next cell would reach the right edge. With width
-                // 800, the cells are 200 wide and sit at x 0, 200 and 400, and the fourth child
+                // A new row starts as soon as the next cell would pass the right edge. With width
+                // 800, the cells are 200 wide and sit at x 0, 200, 400 and 600, and the fifth child
                 // starts the next row.
-                if ((width + controlWidth) >= panelWidth)
+                if ((width + controlWidth) > panelWidth)
                 {
                     width = 0;
                     height = height + controlHeight;
