@@ -544,9 +544,16 @@ namespace PMS
                 result = 0;
                 MessageBox.Show(" Error in execute Query : " + QueryString + ", Please refer to the error log");
                 // ROLLBACK is sent on the same command and connection as the failed batch. If it
-                // fails too, that exception leaves this method, because nothing here catches it.
-                cmd.CommandText = "ROLLBACK";
-                result = cmd.ExecuteNonQuery();
+                // fails too, that exception is logged and the method still returns 2.
+                try
+                {
+                    cmd.CommandText = "ROLLBACK";
+                    result = cmd.ExecuteNonQuery();
+                }
+                catch (Exception rollbackEx)
+                {
+                    Logger.log(rollbackEx);
+                }
                 return 2;
             }
             catch (Exception ex)
