@@ -282,8 +282,12 @@ namespace PMS
 				
 				try
 				{
-					foreach(int i in pGV.GetSelectedRows())
-						pGV.GetDataRow(i).Delete();
+					int[] theHandles = pGV.GetSelectedRows();
+					DataRow[] theRows = new DataRow[theHandles.Length];
+					for(int k = 0 ; k < theHandles.Length ; k++)
+						theRows[k] = pGV.GetDataRow(theHandles[k]);
+					foreach(DataRow r in theRows)
+						r.Delete();
 				}
 				finally
 				{
@@ -313,8 +317,12 @@ namespace PMS
 			
 			try
 			{
-				foreach(int i in pGV.GetSelectedRows())
-					pGV.GetDataRow(i).Delete();
+				int[] theHandles = pGV.GetSelectedRows();
+				DataRow[] theRows = new DataRow[theHandles.Length];
+				for(int k = 0 ; k < theHandles.Length ; k++)
+					theRows[k] = pGV.GetDataRow(theHandles[k]);
+				foreach(DataRow r in theRows)
+					r.Delete();
 			}
 			finally
 			{
