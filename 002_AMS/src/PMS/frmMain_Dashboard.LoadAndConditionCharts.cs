@@ -268,7 +268,7 @@ using DevExpress.Pdf.Native.BouncyCastle.Utilities;
                     lueDashBoardYear.DataBindings.Clear();
 
                     // Both year lookups bind EditValue to the same DataView.
-                    lueDashBoardYear.DataBindings.Add("EditValue", dvDashBoardHDM_YR, "HDM_YR");
+                    lueDashBoardYear.DataBindings.Add("EditValue", dvDashBoardHDM_YR, "HDM_YR", false, DataSourceUpdateMode.Never);
 
 
                     lueDashBoardYear.Properties.Columns.Clear();
@@ -292,7 +292,7 @@ using DevExpress.Pdf.Native.BouncyCastle.Utilities;
 
                     lueDashboardEndYear.DataBindings.Clear();
 
-                    lueDashboardEndYear.DataBindings.Add("EditValue", dvDashBoardHDM_YR, "HDM_YR");
+                    lueDashboardEndYear.DataBindings.Add("EditValue", dvDashBoardHDM_YR, "HDM_YR", false, DataSourceUpdateMode.Never);
 
 
                     lueDashboardEndYear.Properties.Columns.Clear();

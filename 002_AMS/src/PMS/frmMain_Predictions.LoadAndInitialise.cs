@@ -186,7 +186,7 @@ namespace PMS
                 if (dvDashboardPredictionsMaxYear.Table.Rows.Count > 0)
                 {
                     lupPredictionsDashMaxYear.DataBindings.Clear();
-                    lupPredictionsDashMaxYear.DataBindings.Add("EditValue", dvDashboardPredictionsMaxYear, "HDM_YR");
+                    lupPredictionsDashMaxYear.DataBindings.Add("EditValue", dvDashboardPredictionsMaxYear, "HDM_YR", false, DataSourceUpdateMode.Never);
                     lupPredictionsDashMaxYear.Properties.DropDownRows = dvDashboardPredictionsMaxYear.Table.Rows.Count;
                     lupPredictionsDashMaxYear.Properties.PopupWidth = 300;
                     lupPredictionsDashMaxYear.Properties.NullText = "";
@@ -207,7 +207,7 @@ namespace PMS
                 if (dvDashboardPredictionsMinYear.Table.Rows.Count > 0)
                 {
                     lupPredictionsDashMinYear.DataBindings.Clear();
-                    lupPredictionsDashMinYear.DataBindings.Add("EditValue", dvDashboardPredictionsMinYear, "HDM_YR");                    
+                    lupPredictionsDashMinYear.DataBindings.Add("EditValue", dvDashboardPredictionsMinYear, "HDM_YR", false, DataSourceUpdateMode.Never);                    
                     lupPredictionsDashMinYear.Properties.DropDownRows = dvDashboardPredictionsMinYear.Table.Rows.Count;
                     lupPredictionsDashMinYear.Properties.PopupWidth = 300;
                     lupPredictionsDashMinYear.Properties.NullText = "";
@@ -261,6 +261,7 @@ namespace PMS
                 {
                     concatOp = queryConcat.GetValue(0).ToString();
                 }
+                if (queryConcat != null) queryConcat.Close();
                 // UNIQUEID is the part of str_idx before the '.', then concatOp, then blk_idx and
                 // hdm_yr with no separator. For example, str_idx 12.0, blk_idx 3, hdm_yr 2015 and
                 // "," give "12,32015".
