@@ -584,38 +584,26 @@ namespace AMS
 							invalidScript = true;
 							continue;
 						}
-
-						// Resets all parsing state so the next header is resolved from scratch.
-						sb.Clear();
-						emptyLineFound = false;
-						invalidScript = false;
-						readingSource = true;
-						service = null;
-						metadata = null;
-						mapping = null;
-						mappingdata = null;
-						queries = null;
-						q = null;
                     }
-					else
-					{
-						// No matching query: the statement is dropped and reading restarts at the next header.
-						sb.Clear();
-						emptyLineFound = false;
-						invalidScript = false;
-						readingSource = true;
-						service = null;
-						metadata = null;
-						mapping = null;
-						mappingdata = null;
-						queries = null;
-					}
+
+					// Resets all parsing state so the next header is resolved from scratch; a statement
+					// without a matching query is dropped.
+					sb.Clear();
+					emptyLineFound = false;
+					invalidScript = false;
+					readingSource = true;
+					service = null;
+					metadata = null;
+					mapping = null;
+					mappingdata = null;
+					queries = null;
+					q = null;
 
                     continue;
 				}
 
-				// Body lines are skipped while invalidScript is set. It is cleared only after a
-				// statement has been stored.
+				// Body lines are skipped while invalidScript is set. It is cleared at the end of the
+				// next statement.
 				if (invalidScript) continue;
 
 				// Runs of blank lines inside a statement collapse to one, and blank lines before

@@ -282,11 +282,7 @@ namespace PMS
 				
 				try
 				{
-					int[] theHandles = pGV.GetSelectedRows();
-					DataRow[] theRows = new DataRow[theHandles.Length];
-					for(int k = 0 ; k < theHandles.Length ; k++)
-						theRows[k] = pGV.GetDataRow(theHandles[k]);
-					foreach(DataRow r in theRows)
+					foreach(DataRow r in Array.ConvertAll(pGV.GetSelectedRows(), pGV.GetDataRow))
 						r.Delete();
 				}
 				finally
@@ -317,11 +313,7 @@ namespace PMS
 			
 			try
 			{
-				int[] theHandles = pGV.GetSelectedRows();
-				DataRow[] theRows = new DataRow[theHandles.Length];
-				for(int k = 0 ; k < theHandles.Length ; k++)
-					theRows[k] = pGV.GetDataRow(theHandles[k]);
-				foreach(DataRow r in theRows)
+				foreach(DataRow r in Array.ConvertAll(pGV.GetSelectedRows(), pGV.GetDataRow))
 					r.Delete();
 			}
 			finally
