@@ -146,10 +146,6 @@ namespace AMS.Tests.PMS
             using (var dialogs = new AMS.Tests.Ams.DialogWatch())
             {
                 _db.Use();
-                // The bulk upload leaves a copy of its rows in C:\temp (FinancialValuationBase),
-                // a folder the program expects to exist (under Mono a
-                // folder "C:/temp" of the working directory).
-                Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "C:", "temp"));
                 // frmFinancialYearValuation.CreateFinancialValuation: year, live data, method 1.
                 new AMS.Valuation.FinancialValuationRAVP(2024, 0, 1, false, true);
                 Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
@@ -192,7 +188,6 @@ namespace AMS.Tests.PMS
                     "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, PAV_WIDTH, Stereotype_ID) VALUES (301, 2, 100, 200, 7, 1);" +
                     "INSERT INTO TREAT_HIST (STR_IDX, BLK_IDX, T_CODE, T_DATE) VALUES (301, 2, 'BASE', '2010-03-01')");
             _db.Use();
-            Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "C:", "temp"));
             var valuer = new AMS.Valuation.FinancialValuationRAVP(2024, 0, 1, false, true);
 
             Assert.Contains(valuer.ValuationErrorList, e => decimal.Parse(e.Block_IDX, System.Globalization.CultureInfo.InvariantCulture) == 2 && e.Message == "Missing surface layer");
@@ -263,7 +258,6 @@ namespace AMS.Tests.PMS
                 empty.Close();
                 Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
                 InsertNetwork();
-                Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "C:", "temp"));
                 new AMS.Valuation.FinancialValuationRAVP(2024, 0, 1, false, true);
                 // PMS > Financial > Financial Analysis: the latest year is focused and its
                 // report lists each item posted to, split by layer; an item expands to its segments.
