@@ -51,9 +51,13 @@ namespace PMS
         {
            System.Drawing.Color ColorFound = System.Drawing.Color.Chocolate;
             Random colorindex = new Random();
-            // The upper bound of Next is exclusive, so draws fall in slots 0 to 33.
-            int colorpostion = colorindex.Next(0, 34);
-            while (PMSAllowedColors[colorpostion].IsUSed) { colorpostion = colorindex.Next(0, 34); }
+            int limit = Math.Min(34, PMSAllowedColors.Length);
+            bool anyFree = false;
+            for (int i = 0; i < limit; i++) { if (!PMSAllowedColors[i].IsUSed) { anyFree = true; } }
+            if (!anyFree) { return ColorFound; }
+            // The upper bound of Next is exclusive, so draws fall in slots 0 to limit - 1, at most 33.
+            int colorpostion = colorindex.Next(0, limit);
+            while (PMSAllowedColors[colorpostion].IsUSed) { colorpostion = colorindex.Next(0, limit); }
             // Marking the slot before returning makes later calls on this instance skip it.
             PMSAllowedColors[colorpostion].IsUSed = true;
             ColorFound = PMSAllowedColors[colorpostion].pmscolor;
