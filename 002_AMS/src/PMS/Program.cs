@@ -599,6 +599,8 @@ namespace PMS
                 oInfo.Arguments = arguements;
 
                 Process child1 = Process.Start(oInfo);
+                child1.BeginOutputReadLine();
+                child1.BeginErrorReadLine();
                 // WaitForExit blocks the UI thread until the player is closed.
                 child1.WaitForExit();
                 child1.Close();

@@ -84,6 +84,8 @@ namespace PMS
                 pInfo.Arguments = reports;
 
                 System.Diagnostics.Process tmpP = System.Diagnostics.Process.Start(pInfo);
+                tmpP.BeginOutputReadLine();
+                tmpP.BeginErrorReadLine();
 
                 tmpP.WaitForExit();
                 tmpP.Close();
