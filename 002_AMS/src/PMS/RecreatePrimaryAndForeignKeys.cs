@@ -190,7 +190,11 @@ SELECT OBJECT_NAME, PRIMARY_TABLE, KEY1, KEY2, KEY3, KEY4, KEY5, KEY6, PURPOSE
                 for (int x = 0; x < foreignPrimaryTable.Count; x++)
                 {
                     tempString = "SELECT PURPOSE FROM PMS_OBJECTS WHERE OBJECT_NAME='" + foreignPrimaryTable[x].ToString() + "' AND OBJECT_TYPE='TABLE' AND CREATOR='PMS'";
-                    foreignPurpose.Add(AMS.DAL.PMSDataConnector.pickValue(tempString));
+                    String purpose = AMS.DAL.PMSDataConnector.pickValue(tempString);
+                    // pickValue returns null after a failed lookup.
+                    if (purpose == null)
+                        throw new Exception("Purpose lookup failed: " + tempString);
+                    foreignPurpose.Add(purpose);
                 }
 
                 //primary keys
@@ -231,10 +235,16 @@ SELECT OBJECT_NAME, PRIMARY_TABLE, KEY1, KEY2, KEY3, KEY4, KEY5, KEY6, PURPOSE
             }//try
             catch (Exception ex)
             {
-                // Failures are only logged; callers then work with whatever rows were loaded, and
-                // with none every loop does nothing.
+                // Failures are only logged and every list is emptied, so with no rows loaded
+                // every loop does nothing.
                 AMS.DAL.Logger.log(ex.Message);
                 AMS.DAL.Logger.log(ex.StackTrace);
+                foreignObjectName.Clear(); foreignPrimaryTable.Clear(); foreignReferenceTable.Clear(); foreignPurpose.Clear();
+                foreignKey1.Clear(); foreignKey2.Clear(); foreignKey3.Clear(); foreignKey4.Clear(); foreignKey5.Clear(); foreignKey6.Clear();
+                primaryObjectName.Clear(); primaryPrimaryTable.Clear();
+                primaryKey1.Clear(); primaryKey2.Clear(); primaryKey3.Clear(); primaryKey4.Clear(); primaryKey5.Clear(); primaryKey6.Clear();
+                indexObjectName.Clear(); indexPrimaryTable.Clear(); indexTablespace.Clear();
+                indexKey1.Clear(); indexKey2.Clear(); indexKey3.Clear(); indexKey4.Clear(); indexKey5.Clear(); indexKey6.Clear();
             }//catch
         }
 
@@ -260,6 +270,7 @@ SELECT OBJECT_NAME, PRIMARY_TABLE, KEY1, KEY2, KEY3, KEY4, KEY5, KEY6, PURPOSE
                 {
                     constraintNames.Add(reader.GetValue(0).ToString());
                 }
+                reader.Close();
 
                 for (int y = 0; y < constraintNames.Count; y++)
                 {
