@@ -88,7 +88,7 @@ namespace PMS
         // Positive when CurrTime is later; a span of 1:02:03 gives 3723.
         TimeSpan diff = CurrTime - EndTime;
 
-        int TotalSec = diff.Hours * 3600 + diff.Minutes * 60 + diff.Seconds;
+        int TotalSec = diff.Days * 86400 + diff.Hours * 3600 + diff.Minutes * 60 + diff.Seconds;
 
 
         return TotalSec;
