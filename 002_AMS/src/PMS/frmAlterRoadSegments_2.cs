@@ -936,15 +936,19 @@ namespace PMS
                 // ExecSQLProc pairs each value with the type name at the same position in the
                 // second array. Both arrays must list the procedure's parameters in the same
                 // order.
-                PMSDataConnector.ExecSQLProc("DEL_ROAD", new string[1]
+                // ExecSQLProc shows a failed procedure's error itself and returns false.
+                if (!PMSDataConnector.ExecSQLProc("DEL_ROAD", new string[1]
                 {
           this.strIDX
-                }, new string[1] { "char" });
+                }, new string[1] { "char" }))
+                    this._ErrorMessageGenerated = true;
             }
             catch (Exception ex)
             {
                 Logger.log(ex.StackTrace);
                 Logger.log(ex.Message);
+                WinFormTools.ShowInternalError(ex, false);
+                this._ErrorMessageGenerated = true;
             }
         }
 
