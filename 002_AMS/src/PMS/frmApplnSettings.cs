@@ -112,6 +112,7 @@ namespace PMS
             {
                 AMS.DAL.Logger.log(excp.Message);
                 AMS.DAL.Logger.log(excp.StackTrace);
+                throw;
             }
         }
 
@@ -154,6 +155,7 @@ namespace PMS
             {
                 AMS.DAL.Logger.log(excp.Message);
                 AMS.DAL.Logger.log(excp.StackTrace);
+                throw;
             }
         }
 
@@ -173,7 +175,7 @@ namespace PMS
                 AMS.WinFormTools.ShowInternalError(excp.Message);
             }
             // The form closes even when the save failed. UpdateRecord and InsertRecord log their
-            // own exceptions instead of rethrowing them.
+            // own exceptions and rethrow them, so the error is shown before closing.
             this.Close();
         }
 
