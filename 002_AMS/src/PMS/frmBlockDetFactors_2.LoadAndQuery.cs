@@ -661,7 +661,7 @@ namespace PMS
             // if it wasn't a '*' or '%' or '>' or '<', it's just an '=', so return that
             else
             {
-                return IsNumericOperand(pTextBox.Text) ? "=" + pTextBox.Text : "='" + EscapeSqlLiteral(pTextBox.Text) + "'";
+                return IsNumericOperand(pTextBox.Text) ? "=" + pTextBox.Text.TrimStart('=') : "='" + EscapeSqlLiteral(pTextBox.Text) + "'";
             }
         }
 
@@ -695,14 +695,16 @@ namespace PMS
 
             try
             {
-                // A failed fill is shown and logged, and the method then carries on to build the
-                // view.
+                // A failed fill is shown and logged, and the method then stops without building
+                // the view.
                 loleDbDataAdapter4.Fill(this.dsMain, "ROAD_SECTIONS");
             }
             catch (Exception Exc)
             {
                 MessageBox.Show(Exc.Message);
                 Logger.log(Exc);
+                MainConnector.Dispose();
+                return;
             }
 
             this.dvmMain = new DataViewManager(this.dsMain);

@@ -155,6 +155,23 @@ namespace AMS.Tests.PMS
             Assert.Equal(1.4, Convert.ToDouble(_db.Scalar("SELECT DET_FACTOR1 FROM DET_FACTORS WHERE SUR_CODE = 'AC'")));
             Assert.Equal(0.9, Convert.ToDouble(_db.Scalar("SELECT DET_FACTOR1 FROM DET_FACTORS WHERE SUR_CODE = 'SEAL'")));
         }
+
+        [Fact]
+        public void SectionDeteriorationFactorsQueriedByRoadNumberWithAnEqualsSign()
+        {
+            _db.Sql("DELETE FROM ROAD; DELETE FROM BLOCK; DELETE FROM DET_FACTORS; DELETE FROM LUP_SUR_TYPES");
+            _db.Sql("INSERT INTO LUP_SUR_TYPES (SUR_CODE, SUR_TYPE, DESCRIP) VALUES ('AC', 2, 'Asphalt')");
+            _db.Sql("INSERT INTO ROAD (STR_IDX, STR_NAME, STR_TYPE_IDX) VALUES (10, 'Main', 1)");
+            _db.Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_STR, BLK_TO_STR) VALUES (10, 1, 'Bridge', 'School')");
+            _db.Sql("INSERT INTO DET_FACTORS (STR_IDX, BLK_IDX, SUR_CODE, DET_FACTOR1) VALUES (10, 1, 'AC', 1.2)");
+            using (var form = new global::PMS.frmBlockDetFactors_2())
+            {
+                Open(form);
+                Field<DevExpress.XtraEditors.TextEdit>(form, "tbRoadNumber").Text = "=10";
+                Assert.Empty(Answering(() => Click(form, "btnQueryMain_Click"), f => f.Close()));
+                Assert.Equal(1, Field<GridView>(form, "gvAsphalt").RowCount);
+            }
+        }
     }
 
     [CollectionDefinition("PMS forms")]
