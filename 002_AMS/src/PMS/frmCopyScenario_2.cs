@@ -228,14 +228,19 @@ namespace PMS
                 {   //Only delete all subtables if the scenario record already exists
                     PMSDataConnector.executeUpdate(strUpdSCENARIO);
                     // Target rows are cleared first so the copy does not add to them. If source
-                    // and target are the same number, this deletes the rows the inserts below
-                    // would copy, leaving the scenario empty.
-                    PMSDataConnector.executeUpdate(strDelSCENARIO_SETUP);
-                    PMSDataConnector.executeUpdate(strDelMUST_DO_PROJECTS);
+                    // and target are the same number, nothing is cleared or copied.
+                    if (iOldScenario != iNewScenario)
+                    {
+                        PMSDataConnector.executeUpdate(strDelSCENARIO_SETUP);
+                        PMSDataConnector.executeUpdate(strDelMUST_DO_PROJECTS);
+                    }
                 }
 
-                PMSDataConnector.executeUpdate(strInSCENARIO_SETUP);
-                PMSDataConnector.executeUpdate(strInMUST_DO_PROJECTS);
+                if (iOldScenario != iNewScenario)
+                {
+                    PMSDataConnector.executeUpdate(strInSCENARIO_SETUP);
+                    PMSDataConnector.executeUpdate(strInMUST_DO_PROJECTS);
+                }
             }
             // Closes whether or not the user confirmed.
             Close();

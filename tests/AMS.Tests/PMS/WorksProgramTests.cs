@@ -148,5 +148,26 @@ namespace AMS.Tests.PMS
             var years = _db.Rows("SELECT [YEAR] FROM SCENARIO_SETUP WHERE SCENARIO = 3 ORDER BY [YEAR]").Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r[0]));
             Assert.Equal(new[] { 2026, 2027 }, years);
         }
+
+        [Fact]
+        public void ScenarioCopiedOntoItsOwnNumberKeepsItsSetup()
+        {
+            Scenarios();
+            using (var form = new global::PMS.frmWorksProgram())
+            {
+                Open(form);
+                Focus(Field<GridView>(form, "gvScenario"), "SCENARIO", 1);
+                Answering(() => Click(form, "btnCopyScenario_Click"), f =>
+                {
+                    if (f is global::PMS.frmCopyScenario_2)
+                    {
+                        Field<DevExpress.XtraEditors.SpinEdit>(f, "spinToScenario").Value = 1;
+                        f.BeginInvoke((Action)(() => Click(f, "btnOK_Click")));
+                    }
+                    else f.DialogResult = System.Windows.Forms.DialogResult.Yes;
+                });
+            }
+            Assert.Equal(2, Convert.ToInt32(_db.Scalar("SELECT COUNT(*) FROM SCENARIO_SETUP WHERE SCENARIO = 1")));
+        }
     }
 }
