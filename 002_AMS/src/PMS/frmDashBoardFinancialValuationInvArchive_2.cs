@@ -255,6 +255,7 @@ namespace PMS
                             else
                             {
                                 XtraMessageBox.Show("There Are No Records In The Financial Subnetwork");
+                                return;
                             }
                         }
                         else if (rbAllRoads.Checked)
@@ -276,6 +277,7 @@ namespace PMS
                         else
                         {
                             XtraMessageBox.Show("There Are No Records In The User Subnetwork");
+                            return;
                         }
                         // Each of these commands holds exactly one positional "?", the archive
                         // key. The user ID is written into the text instead. If another "?" is
