@@ -98,6 +98,7 @@ namespace PMS
                         if (PMSDataConnector.pickInt("SELECT COUNT(*) FROM FINANCE_SUBNETWORK_INVENTORY WHERE FIN_YEAR=" + finYearNumber) <= 0)
                         {
                             XtraMessageBox.Show("There Are No Records In The Financial Subnetwork");
+                            return;
                         }
                         else
                         {
@@ -142,6 +143,7 @@ namespace PMS
                     else if (PMSDataConnector.pickInt("SELECT COUNT(*) FROM SUB_NETWORK where SystemUser_ID = " + currentSystemUser_ID) <= 0)
                     {
                         XtraMessageBox.Show("There Are No Records In The User Subnetwork");
+                        return;
                     }
                     else
                     {
@@ -160,9 +162,8 @@ namespace PMS
                         this.oleDbDataAdapter3.SelectCommand.CommandText = "SELECT SUM(REPLACEMENT_COST) AS SUMREP, SUM(WDV_AT_EOFY) SWDV, SUM(ANNUAL_DEPRECIATION) SANN " +
                             "FROM VALUATION2_INV V, SUB_NETWORK S WHERE V.STR_IDX=S.STR_IDX AND V.BLK_IDX=S.BLK_IDX AND V.FIN_YEAR=? AND S.SystemUser_ID = '" + currentSystemUser_ID + "'";
                     }
-                    // Also reached after a no-records message. The adapters then run the command
-                    // text they last held, which on first load is the designer's query with no
-                    // scope filter, and the sets were already cleared. Every variant must keep
+                    // Not reached after a no-records message; the sets were already cleared, so
+                    // the grid and totals stay empty. Every variant must keep
                     // exactly one ? because OLE DB binds by position and only Parameters[0] is
                     // set. The designer declares it numeric; the combo text is passed and the
                     // provider converts it.
@@ -212,6 +213,7 @@ namespace PMS
                         if (PMSDataConnector.pickInt("SELECT COUNT(*) FROM FINANCE_SUBNETWORK_INVENTORY WHERE FIN_YEAR=" + finYearNumber) <= 0)
                         {
                             XtraMessageBox.Show("There Are No Records In The Financial Subnetwork");
+                            return;
                         }
                         else
                         {
@@ -248,6 +250,7 @@ namespace PMS
                     else if (PMSDataConnector.pickInt("SELECT COUNT(*) FROM SUB_NETWORK WHERE SystemUser_ID = " + currentSystemUser_ID) <= 0)
                     {
                         XtraMessageBox.Show("There Are No Records In The User Subnetwork");
+                        return;
                     }
                     else
                     {
@@ -265,8 +268,8 @@ namespace PMS
                         this.oleDbDataAdapter3.SelectCommand.CommandText = "SELECT SUM(REPLACEMENT_COST) AS SUMREP, SUM(WDV_AT_EOFY) SWDV, SUM(ANNUAL_DEPRECIATION) SANN " +
                             "FROM VALUATION2_INV V, SUB_NETWORK S WHERE V.STR_IDX=S.STR_IDX AND V.BLK_IDX=S.BLK_IDX AND V.FIN_YEAR=? AND S.SystemUser_ID = " + currentSystemUser_ID;
                     }
-                    // Also reached after a no-records message. The adapters then reuse the command
-                    // text of the previous load. Exactly one ? must remain for Parameters[0].
+                    // Not reached after a no-records message, which leaves the cleared sets empty.
+                    // Exactly one ? must remain for Parameters[0].
                     this.oleDbDataAdapter2.SelectCommand.Parameters[0].Value = finYear;
                     this.oleDbDataAdapter2.Fill(this.dsDashBoardVal2Inv1);
                     this.oleDbDataAdapter3.SelectCommand.Parameters[0].Value = finYear;
