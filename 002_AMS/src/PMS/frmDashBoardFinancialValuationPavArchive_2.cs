@@ -274,6 +274,7 @@ namespace PMS
                             else
                             {
                                 XtraMessageBox.Show("There Are No Records In The Financial Subnetwork");
+                                return;
                             }
 
 
@@ -299,6 +300,7 @@ namespace PMS
                         else
                         {
                             XtraMessageBox.Show("There are no roads in the User (Normal) Sub-Network!");
+                            return;
                         }
 
                         oleDbDataAdapter2.Fill(dsDashBoardValPavArchive1);
