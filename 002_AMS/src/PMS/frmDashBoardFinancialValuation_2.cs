@@ -216,6 +216,7 @@ namespace PMS
                         else
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show("There Are No Records In The Financial Subnetwork");
+                            return;
                         }                        
                     }
                     else if(rbAllRoads.Checked)
@@ -236,6 +237,7 @@ namespace PMS
                     else
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("There Are No Records In The User Subnetwork");
+                        return;
                     }
                     // OLE DB parameters are positional. Parameters[0] fills the single "?", so
                     // each command text assigned above must contain exactly one placeholder. The
@@ -294,6 +296,7 @@ namespace PMS
                         else
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show("There Are No Records In The Financial Subnetwork");
+                            return;
                         }
                     }
                     else if(rbAllRoads.Checked)
@@ -309,6 +312,7 @@ namespace PMS
                     else
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("There Are No Records In The User Subnetwork");
+                        return;
                     }
                     oleDbDataAdapter2.SelectCommand.Parameters[0].Value = cbFinYear.Text;
                     oleDbDataAdapter2.Fill(dsDashBoardValuation2Pav1);

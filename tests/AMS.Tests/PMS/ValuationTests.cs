@@ -319,6 +319,26 @@ namespace AMS.Tests.PMS
             }
         }
 
+        [Fact]
+        public void ValuationDashboardRefreshLeavesTheGridEmptyForAnEmptyFinanceSubnetwork()
+        {
+            _db.Sql("DELETE FROM VALUATION2; DELETE FROM FINANCE_SUBNETWORK_ROADS;" +
+                    "INSERT INTO VALUATION2 (FIN_YEAR, STR_IDX, BLK_IDX, ROAD_NAME, LAYER_TYPE, REPLACEMENT_COST) VALUES (2024, 301, 1, 'Val Road', 'SURFACE', 7000)");
+            using (new AMS.Tests.Ams.DialogWatch())
+            {
+                _db.Use();
+                var form = (System.Windows.Forms.Form)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmDashBoardFinancialValuation_2));
+                try
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    // The Finance scope the form opens on, with no finance sub-network for 2024.
+                    Click(form, "btnRefresh_Click_1");
+                    Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvFinDash").RowCount);
+                }
+                finally { form.Close(); }
+            }
+        }
+
         List<string> Verify(string scenario)
         {
             var messages = new List<string>();
