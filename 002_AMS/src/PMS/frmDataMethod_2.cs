@@ -2010,7 +2010,7 @@ namespace PMS
         private void frmDataMethod_2_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Saves each list in turn. The first exception, including a concurrency conflict,
-            // skips every save after it. It is only logged, and closing is not cancelled.
+            // skips every save after it. It is logged, and the user chooses whether to close anyway.
             try
             {
                 //roughness
@@ -2040,6 +2040,11 @@ namespace PMS
             {
                 Logger.log(ex.Message);
                 Logger.log(ex.StackTrace);
+                if (MessageBox.Show(ex.Message + "\n\nClose without saving the remaining changes?", this.Text,
+                        MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
+                {
+                    e.Cancel = true;
+                }
             }
             
         }
