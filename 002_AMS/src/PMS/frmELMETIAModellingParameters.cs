@@ -411,7 +411,7 @@ namespace PMS
 		}
 		private void displayDataVic()
 		{
-			System.Data.OleDb.OleDbDataReader oleDbDataReader = PMSDataConnector.executeQuery("SELECT TI, CRACK_INIT_AC, TMAX, TMIN, R, D FROM ELMETIA_MODEL_CONST", false);
+			System.Data.OleDb.OleDbDataReader oleDbDataReader = PMSDataConnector.executeQuery("SELECT TI, CRACK_INIT_AC, TMAX, TMIN, R, D, INIT_ROUGH FROM ELMETIA_MODEL_CONST", false);
 			try
 			{
 				while (oleDbDataReader.Read())
@@ -422,6 +422,7 @@ namespace PMS
 					this.tbTMin.Text = oleDbDataReader.GetValue(3).ToString();
 					this.cbRiskFactor.Text = oleDbDataReader.GetValue(4).ToString();
 					this.tbDurability.Text = oleDbDataReader.GetValue(5).ToString();
+					this.tbInitRough.Text = oleDbDataReader.GetValue(6).ToString();
 				}
 				PMSDataConnector.ClosePrimaryResultSetAndDispose();
 				this.tbThornthwait.Visible = true;
@@ -469,7 +470,7 @@ namespace PMS
 				{
 					this.tbDurability.Text = "10";
 				}
-				// INIT_ROUGH is not in the select above. The box keeps its current text, or 40
+				// INIT_ROUGH is read in the select above. The box falls back to 40
 				// when empty.
 				if (this.tbInitRough.TextLength == 0)
 				{
@@ -575,7 +576,7 @@ namespace PMS
 					", D=",
 					sqlNumber(this.tbDurability.Text),
 					", MODEL_SET='",
-					sqlText(this.cbCouncilState.Text),
+					"VIC",
 					"', INIT_ROUGH=",
 					sqlNumber(this.tbInitRough.Text),
 					""
@@ -592,7 +593,7 @@ namespace PMS
 			try
 			{
 				// Only TI and MODEL_SET change. The VIC-only columns keep their stored values.
-				PMSDataConnector.executeUpdate("UPDATE ELMETIA_MODEL_CONST SET TI=" + sqlNumber(this.tbThornthwait.Text) + ", MODEL_SET='" + sqlText(this.cbCouncilState.Text) + "'");
+				PMSDataConnector.executeUpdate("UPDATE ELMETIA_MODEL_CONST SET TI=" + sqlNumber(this.tbThornthwait.Text) + ", MODEL_SET='" + sqlText("QLD") + "'");
 			}
 			catch (Exception ex)
 			{
@@ -621,7 +622,7 @@ namespace PMS
 					",",
 					sqlNumber(this.tbInitRough.Text),
 					",'",
-					sqlText(this.cbCouncilState.Text),
+					"VIC",
 					"')"
 				}));
 				// This is set only after the insert succeeds, so the next save updates instead of
@@ -638,7 +639,7 @@ namespace PMS
 		{
 			try
 			{
-				PMSDataConnector.executeUpdate("INSERT INTO ELMETIA_MODEL_CONST (TI, MODEL_SET) VALUES (" + sqlNumber(this.tbThornthwait.Text) + ",'" + sqlText(this.cbCouncilState.Text) + "')");
+				PMSDataConnector.executeUpdate("INSERT INTO ELMETIA_MODEL_CONST (TI, MODEL_SET) VALUES (" + sqlNumber(this.tbThornthwait.Text) + ",'" + sqlText("QLD") + "')");
 				this.hasRecords = true;
 			}
 			catch (Exception ex)
