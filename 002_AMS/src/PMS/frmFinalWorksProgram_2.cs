@@ -1034,14 +1034,13 @@ namespace PMS
 		private void btnExit_Click(object sender, System.EventArgs e)
 		{
 			// isSaved becomes true only after a confirmed save. It becomes false again on a
-			// revised-treatment edit or a failed save.
+			// grid edit or a failed save.
 			if(isSaved == false) {
 				if(XtraMessageBox.Show("Works Program Is Not Saved. Do you Want To Save The Work?", 
                     "Unsaved Work",MessageBoxButtons.YesNo,MessageBoxIcon.Stop)==DialogResult.Yes) {
-					// This path calls updateTable without the historical-year check and
-					// confirmation that btnSave applies. If updateTable throws, the exception
-					// leaves this handler before Close is reached.
-					updateTable(processingYear);
+					// This path goes through btnSave, which applies the historical-year check and
+					// confirmation and reports any save error, so Close is still reached.
+					btnSave_Click(sender, e);
 					
 				}
 			}
@@ -1218,17 +1217,26 @@ namespace PMS
 			}
 			catch(Exception ex) 
 			{
-				// The fallback loads the current calendar year's saved program into the grid only.
-				// The ds field, the detail bindings and modelLoaded keep their previous state, and
-				// an exception raised here leaves the handler.
+				// The fallback loads the current calendar year's saved program into the grid, the
+				// ds field and the detail bindings; modelLoaded keeps its previous state. If the
+				// fallback also fails, the error is logged and the previous program stays shown.
 				XtraMessageBox.Show("Error while loading the works program for the selected year."
                     + "loading works program for the current year");                
-			    DataSet ds1 = getFinalWorksData(currentYear);
-			    this.gcFinalWorksProg.DataSource = ds1;
-			    this.gcFinalWorksProg.DataMember = ds1.Tables["WORKS_PROG"].TableName;
-			    this.gcFinalWorksProg.Refresh();
-			    this.label1.Text= "WORKS PROGRAM FOR YEAR COMMENCING JUNE "+ currentYear;
-			    this.processingYear = currentYear;
+			    try
+			    {
+			        DataSet ds1 = getFinalWorksData(currentYear);
+			        ds = ds1;
+			        this.gcFinalWorksProg.DataSource = ds1;
+			        this.gcFinalWorksProg.DataMember = ds1.Tables["WORKS_PROG"].TableName;
+			        this.bindData(ds1);
+			        this.gcFinalWorksProg.Refresh();
+			        this.label1.Text= "WORKS PROGRAM FOR YEAR COMMENCING JUNE "+ currentYear;
+			        this.processingYear = currentYear;
+			    }
+			    catch (Exception ex2)
+			    {
+			        AMS.DAL.Logger.log(ex2);
+			    }
                 AMS.DAL.Logger.log(ex.StackTrace);
                 AMS.DAL.Logger.log(ex.Message);
 			}
@@ -1273,7 +1281,7 @@ namespace PMS
 		
 		/// <summary>
 		/// Replaces the saved program for a year. Every row for that year is deleted first, then
-		/// each data row of the grid view is inserted one at a time. Nothing groups these
+		/// each row of the loaded program is inserted one at a time. Nothing groups these
 		/// statements into a transaction, so an insert that fails leaves that row absent rather
 		/// than restoring its previous version.
 		/// </summary>
@@ -1286,11 +1294,11 @@ namespace PMS
 			string sql = "DELETE FROM FINALIZED_WORKS_PROG WHERE TREAT_YEAR=" + year;
 			AMS.DAL.PMSDataConnector.executeUpdate(sql);
 			
-			// RowCount and GetDataRow work on view row handles, so only rows the view currently
-			// shows are saved. Group rows give null and are skipped.
-			for (int i = 0; i < gvFinalWorksProg.RowCount; i++)
+			// Rows are read from the bound table rather than the view, so rows hidden by a grid
+			// filter are saved as well.
+			for (int i = 0; i < ds.Tables["WORKS_PROG"].Rows.Count; i++)
 			{
-				System.Data.DataRow r = this.gvFinalWorksProg.GetDataRow(i);
+				System.Data.DataRow r = ds.Tables["WORKS_PROG"].Rows[i];
                 if (r != null)
                 {
                     try
@@ -1310,20 +1318,20 @@ namespace PMS
                         command.Parameters.AddWithValue("TREAT_YEAR", year);
                         command.Parameters.AddWithValue("T_CODE_RECOMMENDED", r["rec_t_code"].ToString());
 
-                        if (r["est_area"] == null)
+                        if (r.IsNull("est_area"))
                             command.Parameters.AddWithValue("EST_AREA", 0.0);
                         else
                             command.Parameters.AddWithValue("EST_AREA", Convert.ToDouble(r["est_area"].ToString()));
-                        if (r["est_cost"].ToString() == null)
+                        if (r.IsNull("est_cost"))
                             command.Parameters.AddWithValue("EST_COST", 0.0);
                         else
                             command.Parameters.AddWithValue("EST_COST", Convert.ToDouble(r["est_cost"].ToString()));
                         command.Parameters.AddWithValue("T_CODE_REVISED", r["rev_t_code"].ToString());
-                        if (r["rev_area"] == null)
+                        if (r.IsNull("rev_area"))
                             command.Parameters.AddWithValue("REVISED_AREA", 0.0);
                         else
                             command.Parameters.AddWithValue("REVISED_AREA", Convert.ToDouble(r["rev_area"]));
-                        if (r["rev_cost"] == null)
+                        if (r.IsNull("rev_cost"))
                             command.Parameters.AddWithValue("REVISED_COST", 0.0);
                         else
                             command.Parameters.AddWithValue("REVISED_COST", Convert.ToDouble(r["rev_cost"]));
@@ -1365,8 +1373,8 @@ namespace PMS
 		/// <param name="e"></param>
 		private void lookupRevTreatCode_EditValueChanged(object sender, EventArgs e)
 		{
-			// Only edits in the treatment lookup clear isSaved. Changes to area, cost, comments or
-			// completion leave it as it is.
+			// Edits in the treatment lookup clear isSaved; other cell edits clear it in
+			// CellValueChanged.
 			this.isSaved = false;
 		}
 				
@@ -1456,6 +1464,7 @@ namespace PMS
 
 		private void gvFinalWorksProg_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e) 
 		{
+			this.isSaved = false;
 			// Keeps the description column in step with the revised code. The lookup's data source
 			// includes the PTC row added at load, so PTC resolves as well.
 			if(e.Column.FieldName == "rev_t_code")
@@ -1559,8 +1568,8 @@ namespace PMS
             // those summary items leaves nothing to read. The format rounds to whole dollars, so
             // 1234567.8 shows as "$1,234,568". Before any data is loaded, a null summary converts
             // to 0.
-            lblTreatCost.Text = Convert.ToDouble(gvFinalWorksProg.Columns["rev_cost"].SummaryItem.SummaryValue).ToString("$#,##0");
-            lblRecTreatCost.Text = Convert.ToDouble(gvFinalWorksProg.Columns["est_cost"].SummaryItem.SummaryValue).ToString("$#,##0");
+            lblTreatCost.Text = Convert.ToDouble(gvFinalWorksProg.Columns["est_cost"].SummaryItem.SummaryValue).ToString("$#,##0");
+            lblRecTreatCost.Text = Convert.ToDouble(gvFinalWorksProg.Columns["rev_cost"].SummaryItem.SummaryValue).ToString("$#,##0");
 		}
 
 		private void reportDocument1_InitReport(object sender, System.EventArgs e)

@@ -157,6 +157,22 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
+        public void ReviewedProgrammeWithoutAreasIsSavedAgainWhole()
+        {
+            int year = DateTime.Now.Year;
+            Network();
+            _db.Sql("INSERT INTO FINALIZED_WORKS_PROG (STR_IDX, BLK_IDX, TREAT_YEAR, T_CODE_RECOMMENDED, EST_COST) VALUES (10, 1, " + year + ", 'RS', 45)");
+            using (var form = new global::PMS.frmFinalWorksProgram_2())
+            {
+                Open(form);
+                Answering(() => Click(form, "btnReview_Click"), f => Click(f, "btnOK_Click"));
+                var seen = Answering(() => Click(form, "btnSave_Click"), f => f.DialogResult = DialogResult.Yes);
+                Assert.Contains("Finalised works program saved successfully", seen.Last());
+            }
+            Assert.Equal(45, Convert.ToDouble(_db.Scalar("SELECT EST_COST FROM FINALIZED_WORKS_PROG WHERE TREAT_YEAR = " + year)));
+        }
+
+        [Fact]
         public void DataAccuracyIsBuiltForEveryScenarioFromTheSurveys()
         {
             Network("0, 10, 1, 2025, 'RS', 7.5, 120, 45", "0, 10, 1, 2026, 'RS', 7.5, 120, 45", "1, 10, 1, 2025, 'RS', 7.5, 120, 45");
