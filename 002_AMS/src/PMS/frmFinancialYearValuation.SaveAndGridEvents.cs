@@ -47,7 +47,7 @@ namespace PMS
                 {
 
                     // The adapters run one after another. An exception from any of them skips the
-                    // rest and the settings update, and the form still closes.
+                    // rest and the settings update, and the form stays open.
                     oleDbDataAdapter1.Update(dsFinSetPavement1);
                     oleDbDataAdapter2.Update(dsValPavSpraySeal1);
                     oleDbDataAdapter3.Update(dsValPavAsphalt1);
@@ -152,10 +152,11 @@ namespace PMS
             }
             catch (Exception ex)
             {
-                // Errors are only logged, and the form closes even when a save failed.
+                // Errors are logged and shown, and the form stays open so the edits are not lost.
                 AMS.DAL.Logger.log(ex.Message);
                 AMS.DAL.Logger.log(ex.StackTrace);
-                this.Close();
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             this.Close();
         }
@@ -264,9 +265,10 @@ namespace PMS
             }
             catch (Exception ex)
             {
-                // Errors are swallowed after logging the message, so the user gets no sign that a
-                // save failed.
+                // Errors are logged and the message is shown, so the user knows that a save
+                // failed.
                 AMS.DAL.Logger.log(ex.Message);
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // The as-cast gives null for the click, tab and focus event arguments that reach this
             // method, so the handler is called with null args.

@@ -222,6 +222,26 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
+        public void FinancialYearValuationExitShowsAFailedSaveAndStaysOpen()
+        {
+            InsertNetwork();
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            {
+                _db.Use();
+                var form = (global::PMS.frmFinancialYearValuation)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmFinancialYearValuation));
+                try
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    Field<DevExpress.XtraEditors.TextEdit>(form, "txtTerminatingPHRI").Text = "2O";
+                    Click(form, "btnExit_Click");
+                    Assert.False(form.IsDisposed);
+                    Assert.Contains(dialogs.Unexpected, d => d.StartsWith(form.Text + ":"));
+                }
+                finally { form.Close(); }
+            }
+        }
+
+        [Fact]
         public void InventoryValuationRatesFormListsTheYearsAndTheInventoryItems()
         {
             _db.Sql("DELETE FROM FINANCIAL_SETTINGS_INV; DELETE FROM INV_ITEM WHERE INV_ITEM_CODE = 'SIGN';" +
