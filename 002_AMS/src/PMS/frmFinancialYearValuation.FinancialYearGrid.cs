@@ -412,7 +412,7 @@ namespace PMS
 				deletedYear = false;
 				if (upDateCheckbox)
 				{
-					System.Data.OleDb.OleDbDataReader oleDbDataReader = PMSDataConnector.executeQuery("SELECT ADJUST_REMAIN_LIFE, ADJUST_WDV, NEW_ASSET_METHOD FROM FINANCIAL_SETTINGS_PAV WHERE FIN_YEAR=" + FinYearLiteral(dataRow["FIN_YEAR"].ToString()), false);
+					using (System.Data.OleDb.OleDbDataReader oleDbDataReader = PMSDataConnector.executeQuery("SELECT ADJUST_REMAIN_LIFE, ADJUST_WDV, NEW_ASSET_METHOD FROM FINANCIAL_SETTINGS_PAV WHERE FIN_YEAR=" + FinYearLiteral(dataRow["FIN_YEAR"].ToString()), false))
 					// With no settings row for the year, the check boxes and radio buttons keep
 					// the previous year's state.
 					if (oleDbDataReader.HasRows)
