@@ -292,7 +292,7 @@ namespace PMS
                 GridView view = (GridView)gvFinancialYear;
                 DataRow row = view.GetDataRow(view.FocusedRowHandle);
 
-                if (row != null && row["FIN_YEAR"].ToString().Length > 4)
+                if (row != null && row["FIN_YEAR"].ToString().Length > 0)
                 {
                     string adjustRL = "";
                     string adjustWDV = "";
