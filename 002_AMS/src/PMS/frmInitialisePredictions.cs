@@ -246,6 +246,7 @@ There are some circumstances where you may wish to force the initialisation of s
                 catch (Exception ex)
                 {
                     WinFormTools.ShowInternalError(ex, false);
+                    return;
                 }
             }
 
