@@ -504,12 +504,17 @@ namespace PMS
 
             try
             {
-                // Copies the first numParams boxes by position, which matches the visible rows
-                // only when the non-empty prompts come first.
-                for (int i = 0; i < numParams; i++)
+                // Copies the boxes of the non-empty prompts, in order, into the first numParams
+                // slots.
+                int k = 0;
+                for (int i = 0; k < numParams; i++)
                 {
-                    SqlParams[i] = tb[i].Text;
-                    ParamTypes[i] = ptype[i].Text;
+                    if (MacroPrompts[i] != "")
+                    {
+                        SqlParams[k] = tb[i].Text;
+                        ParamTypes[k] = ptype[i].Text;
+                        k++;
+                    }
                 }
 
                 // determine if parameters passed

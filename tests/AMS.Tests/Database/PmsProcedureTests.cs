@@ -323,6 +323,22 @@ namespace AMS.Tests.Database
         }
 
         [Fact]
+        public void MacroParametersAfterAnEmptyPromptReachTheProcedure()
+        {
+            PmsDatabaseTests.Sql(Db, "CREATE PROCEDURE MACRO_NEW_ROAD @Road int, @Name varchar(50) AS INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (@Road, @Name)");
+            string[] prompts = { "", "Road number", "Road name", "", "", "", "", "", "", "" };
+            string[] types = { "", "Integer", "", "", "", "", "", "", "", "" };
+            using (var form = new global::PMS.frmMacroParams_2("MACRO_NEW_ROAD", prompts, types))
+            {
+                form.Show();
+                ((Control)Field(form, "txtParam2")).Text = "761";
+                ((Control)Field(form, "txtParam3")).Text = "Prompt Road";
+                Dialogs.Closed(() => Click(form, "cmdExit_Click"));
+            }
+            Assert.Equal("Prompt Road", Scalar("SELECT STR_NAME FROM ROAD WHERE STR_IDX = 761"));
+        }
+
+        [Fact]
         public void DashboardInventorySummaryListsTheNetworkOrOnlyTheSubNetwork()
         {
             PmsDatabaseTests.Sql(Db, "INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (731, 'Kerb Road');" +

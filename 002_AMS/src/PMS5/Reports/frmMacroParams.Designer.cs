@@ -497,10 +497,15 @@ namespace PMS5.Reports
         {
             try
             {
-                for (int i = 0; i < numParams; i++)
+                int k = 0;
+                for (int i = 0; k < numParams; i++)
                 {
-                    SqlParams[i] = this.tb[i].Text;
-                    ParamTypes[i] = this.ptype[i].Text;
+                    if (MacroPrompts[i] != "")
+                    {
+                        SqlParams[k] = this.tb[i].Text;
+                        ParamTypes[k] = this.ptype[i].Text;
+                        k++;
+                    }
                 }
                 int length = 0;               
                 while (SqlParams[length].Length > 0) { length++; }
