@@ -189,10 +189,9 @@ namespace PMS
                 bool hasDuplicate = (bool)PMSDataConnector.executeQuery("SELECT STR_IDX, BLK_IDX, CONSTRUCTED, LAYER_TYPE, Table_Name FROM V_LAYERS GROUP BY STR_IDX, BLK_IDX, CONSTRUCTED, LAYER_TYPE, Table_Name HAVING COUNT(*) > 1", false).HasRows;
                 PMSDataConnector.ClosePrimaryResultSetAndDispose();
 
-                // The grid is bound to an empty DataSet before the check, so a summary from an
-                // earlier load is not left on screen when duplicates are found.
+                // The grid is bound to an empty DataSet when duplicates are found, so a summary
+                // from an earlier load is not left on screen.
                 DataSet Empty = new DataSet();
-                gcRoadSummary.DataSource = Empty;
                 if (!hasDuplicate)
                 {
                     DashBoardRoadSummary devX = new DashBoardRoadSummary();
@@ -220,6 +219,7 @@ namespace PMS
                     // With duplicates present, the summary is not loaded and the duplicate-layers
                     // report runs instead. The arguments are "F", the current user ID, the report
                     // name and the packed connection string.
+                    gcRoadSummary.DataSource = Empty;
                     XtraMessageBox.Show("You have Construction and Treatments occuring on the same day! Please click OK which will create a report of the sections with duplicate records (layers)!");
                     string[] strparam = new string[4];
                     strparam[0] = "F";
@@ -464,6 +464,8 @@ namespace PMS
             }
             finally
             {
+                PMSDataConnector.closeNewResultSet();
+                PMSDataConnector.closeNewConnection();
                 if (_conn != null)
                 {
                     _conn.Close();
@@ -513,6 +515,8 @@ namespace PMS
             }
             finally
             {
+                PMSDataConnector.closeNewResultSet();
+                PMSDataConnector.closeNewConnection();
                 if (_conn != null)
                 {
                     _conn.Close();

@@ -290,6 +290,7 @@ namespace PMS
             }
             finally
             {
+                PMSDataConnector.closeNewConnection();
                 if (connection != null) connection.Close();
             }
         }

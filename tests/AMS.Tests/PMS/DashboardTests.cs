@@ -69,5 +69,34 @@ namespace AMS.Tests.PMS
                 }
             }
         }
+
+        [Fact]
+        public void RoadSummaryOpenedAgainStillListsTheNetwork()
+        {
+            int year = DateTime.Now.Year;
+            AMS.DAL.SystemConfiguration.ModellingMethod = AMS.DAL.ModellingMethods.HDM35;
+            _db.Sql("DELETE FROM SCENARIO; DELETE FROM PREDICTIONS; DELETE FROM BLOCK WHERE STR_IDX = 761; DELETE FROM ROAD WHERE STR_IDX = 761");
+            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (0, 'Base scenario', 0)");
+            _db.Sql("INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (761, 'Again Road')");
+            _db.Sql("INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO) VALUES (761, 1, 0, 400)");
+            _db.Sql("INSERT INTO PREDICTIONS (scenario, str_idx, blk_idx, HDM_YR, rough, PCI) VALUES (0, 761, 1, " + year + ", 3.1, 76)");
+
+            global::PMS.frmMain_Dashboard form = null;
+            using (new AMS.Tests.Ams.DialogWatch())
+            {
+                try
+                {
+                    form = (global::PMS.frmMain_Dashboard)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmMain_Dashboard));
+                    System.Windows.Forms.Application.DoEvents();
+                    Click(form, "buttonRoadSorter_Click");
+                    Assert.Equal(1, Field<GridView>(form, "gvRoadSummary").RowCount);
+                }
+                finally
+                {
+                    if (form != null) { form.Close(); form.Dispose(); }
+                    _db.Sql("DELETE FROM PREDICTIONS; DELETE FROM BLOCK WHERE STR_IDX = 761; DELETE FROM ROAD WHERE STR_IDX = 761");
+                }
+            }
+        }
     }
 }
