@@ -68,8 +68,8 @@ namespace PMS
                 for (i = 0; i < dsJournal1.JOURNAL.Rows.Count; i++)
                 {
                     // Deleted rows stay in Rows until Update accepts the changes, and reading
-                    // their ItemArray throws, so they are skipped here.
-                    if (dsJournal1.JOURNAL.Rows[i].RowState != DataRowState.Deleted)
+                    // their ItemArray throws, so they are skipped here, as are entries already saved.
+                    if (dsJournal1.JOURNAL.Rows[i].RowState != DataRowState.Deleted && dsJournal1.JOURNAL.Rows[i].RowState != DataRowState.Unchanged)
                     {
                         // Positions 0 and 1 follow the typed table's column order, not the grid's.
                         // Example line: "Date: <J_DATE text> , Description: <DESCRIP text>".
@@ -82,7 +82,7 @@ namespace PMS
                 sw.Flush();
                 sw.Close();
                 // Runs only after the file is closed, so if it throws, the lines already appended
-                // stay in the file. Every save appends all current entries, not just new ones.
+                // stay in the file. Each save appends only the entries added or changed since the last.
                 oleDbDataAdapter32.Update(dsJournal1);
                 
 

@@ -21,7 +21,7 @@ namespace PMS
 
                 for (int i = 0; i < dsJournal1.JOURNAL.Rows.Count; i++)
                 {
-                    if (dsJournal1.JOURNAL.Rows[i].RowState != System.Data.DataRowState.Deleted)
+                    if (dsJournal1.JOURNAL.Rows[i].RowState != System.Data.DataRowState.Deleted && dsJournal1.JOURNAL.Rows[i].RowState != System.Data.DataRowState.Unchanged)
                     {
                         log = "Date: " + dsJournal1.JOURNAL.Rows[i].ItemArray[0] + " , Description: " + dsJournal1.JOURNAL.Rows[i].ItemArray[1];
                         sr.WriteLine(log);

@@ -126,6 +126,28 @@ namespace AMS.Tests.PMS
             finally { journal.Close(); journal.Dispose(); }
         }
 
+        /// <summary>A journal entry added and committed is appended to the journal file, the entries saved before are not again.</summary>
+        [Fact]
+        public void CommittedJournalEntryIsAppendedToTheJournalFileOnce()
+        {
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ams-journal-" + Guid.NewGuid().ToString("N") + ".txt");
+            PmsDatabaseTests.Sql(Db, "DELETE FROM JOURNAL; INSERT INTO JOURNAL (DESCRIP, J_DATE) VALUES ('Old entry', '2020-01-01'); UPDATE SITE_DATA SET JOURNAL_FILE = '" + file + "'");
+            var journal = AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmJournal_2));
+            try
+            {
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(journal, "gvJournal");
+                view.AddNewRow();
+                view.SetRowCellValue(view.FocusedRowHandle, "DESCRIP", "New entry");
+                view.SetRowCellValue(view.FocusedRowHandle, "J_DATE", new DateTime(2024, 5, 1));
+                Assert.True(view.UpdateCurrentRow());
+                Click(journal, "btnJournalEntryCommit_Click");
+                var text = System.IO.File.ReadAllText(file);
+                Assert.Contains("New entry", text);
+                Assert.DoesNotContain("Old entry", text);
+            }
+            finally { journal.Close(); journal.Dispose(); System.IO.File.Delete(file); PmsDatabaseTests.Sql(Db, "UPDATE SITE_DATA SET JOURNAL_FILE = NULL"); }
+        }
+
         [Fact]
         public void TaldelorLookupEditedInTheGridIsSavedAndReadBack()
         {
