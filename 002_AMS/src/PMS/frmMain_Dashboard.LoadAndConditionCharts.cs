@@ -395,7 +395,7 @@ using DevExpress.Pdf.Native.BouncyCastle.Utilities;
                         // PHNI and SHCI are rounded to the nearest ten to form bands, so 47 counts
                         // under 50. PCI is rounded to a whole number.
                         oleDbDataAdapter2.SelectCommand.CommandText = "select round(phni,-1), sum(str_len)/1000 from v_predictions p, sub_network sub " +
-                                                      "where scenario=?  AND hdm_yr=?  AND shci is not null " +
+                                                      "where scenario=?  AND hdm_yr=?  AND phni is not null " +
                                                       " AND p.str_idx = sub.str_idx AND p.blk_idx = sub.blk_idx AND sub.SystemUser_ID = " + userId +
                                                       "group by round(phni,-1) order by round(phni,-1)";
 
@@ -425,7 +425,7 @@ using DevExpress.Pdf.Native.BouncyCastle.Utilities;
 
 
                         oleDbDataAdapter2.SelectCommand.CommandText = "select round(phni,-1) Column1, sum(str_len)/1000 Column2 from v_predictions p " +
-                                                      "where scenario=?  AND hdm_yr=?  AND shci is not null " +
+                                                      "where scenario=?  AND hdm_yr=?  AND phni is not null " +
                                                       "group by round(phni,-1) order by round(phni,-1)";
 
 

@@ -2142,7 +2142,7 @@ namespace PMS
             // oleDbSelectCommand2
             // 
             this.oleDbSelectCommand2.CommandText = "select round(phni,-1),sum(str_len)/1000 \r\nfrom v_predictions \r\nwhere scenario= ? " +
-    "  \r\nAND hdm_yr= ?   \r\nAND shci is not null \r\ngroup by round(phni,-1) \r\norder by ro" +
+    "  \r\nAND hdm_yr= ?   \r\nAND phni is not null \r\ngroup by round(phni,-1) \r\norder by ro" +
     "und(phni,-1)";
             this.oleDbSelectCommand2.Connection = this.oleDbConnection1;
             this.oleDbSelectCommand2.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
