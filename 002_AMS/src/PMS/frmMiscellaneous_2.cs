@@ -557,6 +557,7 @@ namespace PMS
             // used for saving pending changes when leaving row
             gridView1.BeforeLeaveRow += new RowAllowEventHandler(gridView1_BeforeLeaveRow);
             gridView2.BeforeLeaveRow += new RowAllowEventHandler(gridView2_BeforeLeaveRow);
+            gridView2.InitNewRow += new InitNewRowEventHandler(gridView2_InitNewRow);
         }
 
         private void gridView2_BeforeLeaveRow(object sender, RowAllowEventArgs e)
@@ -580,7 +581,7 @@ namespace PMS
             {
                 // The update and delete commands match on every original column value. If a row
                 // was changed elsewhere since it was loaded, Update throws, the error is only
-                // logged, and the edits stay pending in the dataset.
+                // logged, the row change is refused, and the edits stay pending in the dataset.
                 oleDbDataAdapter1.Update(this.dsMiscellaneousCategory1);
                 // Types are saved here too. The focus change that follows clears the type table,
                 // which would drop unsaved type edits. Categories are written first, so a category
@@ -591,6 +592,17 @@ namespace PMS
             {
                 Logger.log(exc.StackTrace);
                 Logger.log(exc.Message);
+                e.Allow = false;
+            }
+        }
+
+        private void gridView2_InitNewRow(object sender, InitNewRowEventArgs e)
+        {
+            DataRow dr = gridView1.GetDataRow(gridView1.FocusedRowHandle);
+            DataRow newRow = gridView2.GetDataRow(e.RowHandle);
+            if(dr != null && newRow != null)
+            {
+                newRow["CAT_CODE"] = dr["CAT_CODE"];
             }
         }
 
@@ -685,7 +697,7 @@ namespace PMS
             try
             {
                 // This has the same order as the row save, categories before types. A failed save
-                // is only logged and does not cancel the close, so unsaved edits are then lost.
+                // is logged and the user is asked whether to close and discard the unsaved edits.
                 oleDbDataAdapter1.Update(this.dsMiscellaneousCategory1);
                 oleDbDataAdapter2.Update(this.dsMiscellaneousCategoryType1);
             }
@@ -693,6 +705,7 @@ namespace PMS
             {
                 Logger.log(exc.StackTrace);
                 Logger.log(exc.Message);
+                e.Cancel = XtraMessageBox.Show(this, "Changes could not be saved. Close anyway and discard them?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes;
             }
         }
 

@@ -172,6 +172,29 @@ namespace AMS.Tests.PMS
                 Assert.Equal(1, Field<GridView>(form, "gvAsphalt").RowCount);
             }
         }
+        [Fact]
+        public void MiscellaneousTypeAddedUnderANewCategoryIsSavedUnderIt()
+        {
+            _db.Sql("DELETE FROM LUP_MISC; DELETE FROM LUP_MISC_TYPE; INSERT INTO LUP_MISC (CAT_CODE, DESCRIP, DIS_ORDER) VALUES ('A', 'Alpha', 1); " +
+                    "INSERT INTO LUP_MISC_TYPE (CAT_CODE, TYPE_CODE, DESCRIP) VALUES ('A', 'A1', 'Alpha one')");
+            using (var form = new global::PMS.frmMiscellaneous_2())
+            {
+                Open(form);
+                var categories = Field<GridView>(form, "gridView1");
+                var types = Field<GridView>(form, "gridView2");
+                categories.FocusedRowHandle = HandleOf(categories, "CAT_CODE", "A");
+                categories.AddNewRow();
+                categories.SetRowCellValue(categories.FocusedRowHandle, "CAT_CODE", "B");
+                categories.SetRowCellValue(categories.FocusedRowHandle, "DESCRIP", "Beta");
+                types.AddNewRow();
+                types.SetRowCellValue(types.FocusedRowHandle, "TYPE_CODE", "B1");
+                types.SetRowCellValue(types.FocusedRowHandle, "DESCRIP", "Beta one");
+                Assert.True(types.UpdateCurrentRow());
+                form.Close();
+            }
+            Assert.Equal("B", _db.Scalar("SELECT CAT_CODE FROM LUP_MISC_TYPE WHERE TYPE_CODE = 'B1'"));
+        }
+
     }
 
     [CollectionDefinition("PMS forms")]
