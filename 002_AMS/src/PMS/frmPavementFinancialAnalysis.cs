@@ -265,6 +265,10 @@ namespace PMS
 
             ClearResultsGrid();
 
+            if (_HeaderConnection != null)
+            {
+                _HeaderConnection.Close();
+            }
             _HeaderConnection = new SqlConnection(AMS.DAL.DataConnector.SQLConnectionString_PMS);
             _HeaderConnection.Open();
             SqlCommand _QueryCommand = new SqlCommand(_ReportStatement, _HeaderConnection);
