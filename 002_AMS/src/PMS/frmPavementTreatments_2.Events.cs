@@ -533,7 +533,6 @@ namespace PMS
 			{
 				this.Close();
 			}
-            this.Close();
 		}
 	
 		private void rdbDistress_CheckedChanged(object sender, System.EventArgs e)
