@@ -143,7 +143,7 @@ namespace PMS
         /// characters and is rejected.
         /// </summary>
         private int[] codeLength = new int[] { 2, 4, 3, 1, 2, 4, 1, 1 };
-        private int[] descriptionLength = new int[] { 12, 20, 50, 25, 50, 40, 40, 40 };
+        private int[] descriptionLength = new int[] { 12, 20, 20, 25, 20, 40, 40, 40 };
 
         #region WINDOWS_CODE
         /// <summary>

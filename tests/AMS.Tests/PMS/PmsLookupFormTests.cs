@@ -195,6 +195,22 @@ namespace AMS.Tests.PMS
             Assert.Equal("B", _db.Scalar("SELECT CAT_CODE FROM LUP_MISC_TYPE WHERE TYPE_CODE = 'B1'"));
         }
 
+        [Fact]
+        public void RoadCategoryDescriptionLongerThanItsSavedLengthIsRefused()
+        {
+            _db.Sql("DELETE FROM ROAD_CATEGORY; INSERT INTO ROAD_CATEGORY (ROAD_CAT, DESCRIP) VALUES ('A', 'Arterial')");
+            using (var form = new global::PMS.frmRoadType_2())
+            {
+                Open(form);
+                var view = Field<GridView>(form, "gvRoadCat");
+                view.FocusedRowHandle = HandleOf(view, "ROAD_CAT", "A");
+                view.SetRowCellValue(view.FocusedRowHandle, "DESCRIP", "Arterial road of the region");
+                Assert.False(view.UpdateCurrentRow());
+                view.CancelUpdateCurrentRow();
+            }
+            Assert.Equal("Arterial", _db.Scalar("SELECT DESCRIP FROM ROAD_CATEGORY WHERE ROAD_CAT = 'A'"));
+        }
+
     }
 
     [CollectionDefinition("PMS forms")]
