@@ -165,7 +165,22 @@ namespace PMS
 
             // A non-empty road list loads results as soon as the form opens.
             if (_RoadList != null && _RoadList.Length != 0)
-                PopulateSectionDataForSelectedSections(null);
+            {
+                List<AssetMapFeatureInfo> listItems = new List<AssetMapFeatureInfo>();
+                using (var connection = PMSDataConnector.NewConnection)
+                using (var command = new System.Data.OleDb.OleDbCommand("SELECT ID FROM BLOCK WHERE STR_IDX = ? AND BLK_IDX = ?", connection))
+                {
+                    connection.Open();
+                    for (int i = 0; i < _RoadList.Length; i++)
+                    {
+                        command.Parameters.Clear();
+                        command.Parameters.AddWithValue("STR_IDX", _RoadList[i]);
+                        command.Parameters.AddWithValue("BLK_IDX", _BlockList[i]);
+                        listItems.Add(new AssetMapFeatureInfo() { AssetID = Convert.ToString(command.ExecuteScalar() ?? -100) });
+                    }
+                }
+                PopulateSectionDataForSelectedSections(listItems);
+            }
 
             if (this._Road != null && _Block != null && _Road.Length > 0)
             {
@@ -680,6 +695,7 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
                         txtPCI.ToolTip = string.Format("Recorded PCI {0} is different than calculated PCI {1}. Please re-initialise the segment.", RecordedPCI, CalculatedPCI);
                     }
                 }
+                data.Close();
 
             }
             catch (Exception ex)
@@ -1125,18 +1141,20 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
 
             try
             {
-                // The user's previous sub-network is deleted first, so the results replace it
-                // rather than add to it.
-                PMSDataConnector.executeUpdate(string.Format("delete from {0}sub_network where SystemUser_ID={1}", PMSDataConnector.DefaultDatabaseOwner, strUserID));
-
                 //trim the orderby for the query
                 if (_QueryString.ToLower().IndexOf("order by") > 0)
                 {
                     // The stored _QueryString is cut at its first "order by" and stays cut, so the
-                    // query can sit inside the derived table of the INSERT below. Any later insert
-                    // reuses the trimmed text.
+                    // query can sit inside the derived tables below. Any later insert reuses the
+                    // trimmed text.
                     _QueryString = _QueryString.Substring(0, _QueryString.ToLower().IndexOf("order by"));
                 }
+
+                // The user's previous sub-network is replaced rather than added to: its rows outside
+                // the results are deleted first, since a restricted query joins sub_network itself.
+                PMSDataConnector.executeUpdate(string.Format("delete from {0}sub_network where SystemUser_ID={1}", PMSDataConnector.DefaultDatabaseOwner, strUserID) +
+                                        " AND NOT EXISTS (SELECT 1 FROM (" + _QueryString + ") subQuery " +
+                                        "WHERE subQuery.number1 = sub_network.str_idx AND subQuery.block = sub_network.blk_idx)");
 
                 // number1 and block are aliases from the select lists of the query builders.
                 // Renaming them in any of the three builders breaks this insert.
@@ -1146,7 +1164,9 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
                                         "SELECT number1 str_idx," +
                                         "block blk_idx," +   // taking block instead of blk_idx (we select blk_idx above)
                                         strUserID +
-                                        " FROM (" + _QueryString + ") subQuery");
+                                        " FROM (" + _QueryString + ") subQuery" +
+                                        " WHERE NOT EXISTS (SELECT 1 FROM SUB_NETWORK s WHERE s.str_idx = subQuery.number1" +
+                                        " AND s.blk_idx = subQuery.block AND s.SystemUser_ID = " + strUserID + ")");
 
                 XtraMessageBox.Show("Sub-network populated successfully");
             }
@@ -1177,6 +1197,7 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
         private void frmSectionDataNew_FormClosed(object sender, FormClosedEventArgs e)
         {
             // this.Name is "frmSearchPavementSection", as set in the designer, not the class name.
+            AMS.DAL.EventPublisher.MapAssetRequest -= this.EventPublisher_MapAssetRequest;
             AMS.WinFormTools.DeactivateForm(this.Name);
         }
 

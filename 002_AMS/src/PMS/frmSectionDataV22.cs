@@ -1198,6 +1198,7 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
             try
             {
                 EventPublisher.MapAssetRequest += EventPublisher_MapAssetRequest;
+                FormClosed += (s, e) => EventPublisher.MapAssetRequest -= EventPublisher_MapAssetRequest;
             }
             catch (Exception ex)
             {

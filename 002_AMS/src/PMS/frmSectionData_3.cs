@@ -1248,6 +1248,7 @@ namespace PMS
             try
             {
                 EventPublisher.MapAssetRequest += new EventHandler<MapAssetRequestEventArgs>(EventPublisher_MapAssetRequest);
+                FormClosed += (s, e) => EventPublisher.MapAssetRequest -= EventPublisher_MapAssetRequest;
             }
             catch (Exception exc)
             {
