@@ -778,6 +778,7 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
     AND hdm_yr = {0}
     AND str_idx = {1}
     AND blk_idx = {2}", hdm_yr, road, block), false);
+                using (dataReader)
                 if (dataReader.Read())
                 {
                     // ISNULL in the query turns every missing measure into 0, so these conversions
@@ -929,17 +930,21 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
             string SystemUser_ID = SystemConfiguration.CurrentUser.ID.ToString();
             try
             {
-                // The user's existing list is emptied first; "all" replaces the list rather than
-                // appending to it.
-                PMSDataConnector.executeUpdate("delete from sub_network where SystemUser_ID=" + SystemUser_ID);
                 // if _QueryString already contains Order By clause - delete it
                 if (_QueryString.ToLower().IndexOf("order by") > 0)
                     _QueryString = _QueryString.Substring(0, _QueryString.ToLower().IndexOf("order by"));               
+
+                // "all" replaces the user's list rather than appending to it: rows outside the last
+                // search are deleted first (a restricted search joins sub_network itself).
+                PMSDataConnector.executeUpdate("delete from sub_network where SystemUser_ID=" + SystemUser_ID +
+                    " AND NOT EXISTS (SELECT 1 FROM (" + _QueryString + ") subQuery " +
+                    "WHERE subQuery.str_idx = sub_network.str_idx AND subQuery.block = sub_network.blk_idx)");
                 
                 // Adds every row of the last search, not just the current record, by wrapping the
                 // saved query as a derived table. The alias "block" is the blk_idx column's name
                 // in both SELECT texts, so renaming that alias breaks this insert.
-                PMSDataConnector.executeUpdate("INSERT INTO SUB_NETWORK(str_idx, blk_idx, SystemUser_ID) SELECT str_idx,block blk_idx," + SystemUser_ID + " FROM (" + _QueryString + ") subQuery");
+                PMSDataConnector.executeUpdate("INSERT INTO SUB_NETWORK(str_idx, blk_idx, SystemUser_ID) SELECT str_idx,block blk_idx," + SystemUser_ID + " FROM (" + _QueryString + ") subQuery" +
+                    " WHERE NOT EXISTS (SELECT 1 FROM SUB_NETWORK s WHERE s.str_idx = subQuery.str_idx AND s.blk_idx = subQuery.block AND s.SystemUser_ID = " + SystemUser_ID + ")");
 
                 AMS.WinFormTools.AutoCloseMessage("Selected segments inserted to sub-network.", "Sub-network", 1000);
                 
@@ -1147,7 +1152,10 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
 
             if (_RoadList != null && _RoadList.Length != 0)
             {
-                PopulateSectionDataForSelectedSections(null);
+                List<AssetMapFeatureInfo> listItems = new List<AssetMapFeatureInfo>();
+                for (int i = 0; i < _RoadList.Length; i++)
+                    listItems.Add(new AssetMapFeatureInfo() { IdType = 2, AssetID = _RoadList[i], AssetID2 = _BlockList[i].ToString(System.Globalization.CultureInfo.InvariantCulture) });
+                PopulateSectionDataForSelectedSections(listItems);
             }
 
             if (_Road != null && _Block != null && _Road.Length > 0)

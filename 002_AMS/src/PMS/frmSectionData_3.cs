@@ -832,6 +832,7 @@ namespace PMS
 
                 OleDbDataReader dr;
                 dr = PMSDataConnector.executeQuery(sqlString, false);
+                using (dr)
                 if (dr.Read())
                 {
                     double adt = Convert.ToDouble(dr.GetValue(0));
@@ -978,9 +979,8 @@ namespace PMS
 
             try
             {
-                // The user's sub-network is replaced, not appended to. If the insert below fails,
-                // the delete has already run and the list stays empty.
-                PMSDataConnector.executeUpdate("delete from sub_network where SystemUser_ID=" + user);
+                // The user's sub-network is replaced, not appended to. Rows outside the last query's
+                // result are deleted first, then the missing result rows are inserted.
 
                 // The stored query is cut at its first "order by" because it is wrapped below as a
                 // derived table. GenerateQueryStringFromFormInput and
@@ -989,11 +989,17 @@ namespace PMS
                 if (_QueryString.ToLower().IndexOf("order by") > 0)
                     _QueryString = _QueryString.Substring(0, _QueryString.ToLower().IndexOf("order by"));
 
+                PMSDataConnector.executeUpdate("delete from sub_network where SystemUser_ID=" + user +
+                    " AND NOT EXISTS (SELECT 1 FROM (" + _QueryString + ") subQuery " +
+                    "WHERE subQuery.str_idx = sub_network.str_idx AND subQuery.block = sub_network.blk_idx)");
+
                 // The alias "block" from the search query is stored as blk_idx, once for each row
                 // the last query returned.
                 PMSDataConnector.executeUpdate(
                     "INSERT INTO SUB_NETWORK(str_idx, blk_idx, SystemUser_ID) " +
-                    "SELECT str_idx,block blk_idx," + user + " FROM (" + _QueryString + ") subQuery");
+                    "SELECT str_idx,block blk_idx," + user + " FROM (" + _QueryString + ") subQuery " +
+                    "WHERE NOT EXISTS (SELECT 1 FROM SUB_NETWORK s WHERE s.str_idx = subQuery.str_idx " +
+                    "AND s.blk_idx = subQuery.block AND s.SystemUser_ID = " + user + ")");
 
                 WinFormTools.AutoCloseMessage("Selected segments inserted to sub-network.", "Sub-network", 1000);
             }
@@ -1207,7 +1213,11 @@ namespace PMS
             if (_RoadList != null)
                 if (_RoadList.Length > 0)
                 {
-                    PopulateSectionDataForSelectedSections(null);
+                    var roadItems = new List<AssetMapFeatureInfo>();
+                    for (int i = 0; i < _RoadList.Length; i++)
+                        roadItems.Add(new AssetMapFeatureInfo() { IdType = 2, AssetID = _RoadList[i],
+                            AssetID2 = _BlockList[i].ToString(System.Globalization.CultureInfo.InvariantCulture) });
+                    PopulateSectionDataForSelectedSections(roadItems);
                 }
 
             if (_Road != null)
