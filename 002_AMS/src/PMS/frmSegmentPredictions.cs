@@ -2224,7 +2224,11 @@ namespace PMS
 			Application.DoEvents();
 			// The selected Scenario3 row's ModellingMethod is cast to the enum to decide which
 			// method-specific columns to show.
-			ShowMethodFields((AMS.DAL.ModellingMethods)((Scenario3)(sender as GridLookUpEdit).GetSelectedDataRow()).ModellingMethod);
+			Scenario3 selectedScenario = (sender as GridLookUpEdit).GetSelectedDataRow() as Scenario3;
+			if (selectedScenario != null)
+			{
+				ShowMethodFields((AMS.DAL.ModellingMethods)selectedScenario.ModellingMethod);
+			}
 		}
 		//-----------------------------------------------------------
 		private void frmViewPredictions_2_FormClosed(object sender, FormClosedEventArgs e)
