@@ -148,8 +148,8 @@ namespace PMS {
                         iBlkToNo = Int32.Parse(dr.GetValue(1).ToString());
                     }
 
-                    // Non-numeric text throws here and lands in the catch, leaving proceedYN as it
-                    // was.
+                    // Non-numeric text throws here and lands in the catch, which clears
+                    // proceedYN.
                     int iSplitAt = Int32.Parse(tbParam1.Text);
 
                     // Both bounds are inclusive: for a block from 100 to 500, 100 and 500 pass and
@@ -165,6 +165,7 @@ namespace PMS {
                 }
             }
             catch (Exception ex) {
+                proceedYN = false;
                 DevExpress.XtraEditors.XtraMessageBox.Show("Error in validating Chainage value. Please check the log file");
                 AMS.DAL.Logger.log(ex.Message);
                 AMS.DAL.Logger.log(ex.StackTrace);
