@@ -162,9 +162,11 @@ namespace PMS
 			catch (Exception ex)
 			{
 				Logger.log(ex.Message);
+				MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 
-			// Runs even after a failed save, so any unsaved edits are dropped.
+			// Runs only after every save succeeds, so a failed save keeps the form open with its edits.
 			Close();
 		}
 
