@@ -443,6 +443,12 @@ namespace PMS
 		//********************************************************************
 		private void frmTraffic_2_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			gvHierarchy.CloseEditor();
+			gvHierarchy.UpdateCurrentRow();
+			gridView1.CloseEditor();
+			gridView1.UpdateCurrentRow();
+			try
+			{
 			// Hierarchy updates and deletes match on both the original code and the original
 			// description, so a row changed elsewhere since loading makes Update throw
 			// DBConcurrencyException.
@@ -450,6 +456,13 @@ namespace PMS
 			// Axle rows match on AXLE_IDX alone, so the last save overwrites any other change to
 			// the same row.
 			daLupAxle.Update(dsLupAxle);
+			}
+			catch (Exception ex)
+			{
+				// The form stays open only if the user wants to correct the edits; a save that
+				// keeps failing must not stop the form closing.
+				e.Cancel = XtraMessageBox.Show(ex.Message + "\n\nClose anyway and discard the changes?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Error) != DialogResult.Yes;
+			}
 		}
 
 		//********************************************************************

@@ -61,6 +61,22 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
+        public void TrafficHierarchyChangedElsewhereIsReportedAndTheFormStillCloses()
+        {
+            _db.Sql("DELETE FROM LUP_HIERARCHY; INSERT INTO LUP_HIERARCHY (HIERARCHY_CODE, HIERARCHY_DESC) VALUES ('1', 'Arterial')");
+            var form = new global::PMS.frmTraffic_2();
+            Open(form);
+            _db.Sql("UPDATE LUP_HIERARCHY SET HIERARCHY_DESC = 'Main' WHERE HIERARCHY_CODE = '1'");
+            var view = Field<GridView>(form, "gvHierarchy");
+            view.SetRowCellValue(HandleOf(view, "HIERARCHY_CODE", "1"), "HIERARCHY_DESC", "Major");
+            // No keeps the form open with its edit; Yes closes it.
+            Assert.Single(Answering(form.Close, f => f.DialogResult = System.Windows.Forms.DialogResult.No));
+            Assert.False(form.IsDisposed);
+            Assert.Single(Answering(form.Close, f => f.DialogResult = System.Windows.Forms.DialogResult.Yes));
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
         public void PavementTreatmentsAndRecurringMaintenanceEditedAreSavedOnExit()
         {
             _db.Sql("DELETE FROM DEFAULT_RECUR_MAINT; INSERT INTO DEFAULT_RECUR_MAINT (cost_asph, cost_ss, cost_conc, cost_rout, percent_patch, percent_pot) VALUES (10, 20, 30, 40, 5, NULL)");
