@@ -2219,7 +2219,8 @@ namespace PMS
 		private void lstScenario_EditValueChanged(object sender, EventArgs e)
 		{
 			// Filtering the shared view applies the chosen scenario to all six tabs at once.
-			dvPredictions.RowFilter = string.Format("SCENARIO = {0}", lstScenario.EditValue);
+			string scenario = Convert.ToString(lstScenario.EditValue);
+			dvPredictions.RowFilter = scenario == "" ? "" : string.Format("SCENARIO = {0}", scenario);
 			this.gcCondition.RefreshDataSource();
 			Application.DoEvents();
 			// The selected Scenario3 row's ModellingMethod is cast to the enum to decide which

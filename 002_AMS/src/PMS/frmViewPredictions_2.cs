@@ -2313,6 +2313,10 @@ namespace PMS
                 }
                 else //Assume Equal
                 {
+                    if (FirstCharInTheSearchString == "=")
+                    {
+                        return SafeNumericComparison(pTextBox.Text);
+                    }
                     return "=" + SafeNumericComparison(pTextBox.Text);
                 }
 
@@ -2321,7 +2325,7 @@ namespace PMS
 
         /// <summary>
         /// Each query opens its own connection, separate from the form's conn field. A Fill error
-        /// is shown and logged here and is not rethrown.
+        /// is shown and logged here and then raised to the caller as a DataException.
         /// </summary>
         private void loadMainDataAndBindDataToTextBoxes(string pqueryString)
         {
@@ -2340,6 +2344,8 @@ namespace PMS
             {
                 System.Windows.Forms.MessageBox.Show(exc.Message);
                 Logger.log(exc);
+                MyConnection.Dispose();
+                throw new System.Data.DataException(exc.Message, exc);
             }
             dvmMain = new DataViewManager(dsMain);
 
@@ -2541,10 +2547,15 @@ namespace PMS
         /// </summary>
         private void lstScenario_EditValueChanged(object sender, EventArgs e)
         {
-            dvPredictions.RowFilter = string.Format("SCENARIO = {0}", lstScenario.EditValue);
+            string scenario = Convert.ToString(lstScenario.EditValue);
+            dvPredictions.RowFilter = scenario == "" ? "" : string.Format("SCENARIO = {0}", scenario);
             gcCondition.RefreshDataSource();
             Application.DoEvents();
-            ShowMethodFields((AMS.DAL.ModellingMethods)(((PMS.Entity.Scenario3)lstScenario.GetSelectedDataRow()).ModellingMethod));
+            PMS.Entity.Scenario3 selectedScenario = lstScenario.GetSelectedDataRow() as PMS.Entity.Scenario3;
+            if (selectedScenario != null)
+            {
+                ShowMethodFields((AMS.DAL.ModellingMethods)(selectedScenario.ModellingMethod));
+            }
         }
 
         /// <summary>

@@ -68,6 +68,23 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
+        public void ViewPredictionsTakesARoadNumberWithALeadingEqualsSign()
+        {
+            _db.Sql("DELETE FROM BLOCK WHERE STR_IDX = 770; DELETE FROM ROAD WHERE STR_IDX = 770; INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (770, 'Empty Road')");
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            {
+                var viewer = (System.Windows.Forms.Form)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmViewPredictions_2));
+                try
+                {
+                    Field<TextEdit>(viewer, "tbRoadNumber").Text = "=770";
+                    Click(viewer, "btnQueryMain_Click");
+                    Assert.Equal(new[] { "No records were found for this query." }, dialogs.Unexpected.Select(m => m.Split(new[] { " OK " }, StringSplitOptions.None)[1].Split('[')[0].Trim()));
+                }
+                finally { viewer.Close(); }
+            }
+        }
+
+        [Fact]
         public void PredictionsAnalysisOffersThePredictedYears()
         {
             Predictions("0, 10, 1, 2025, 3.2, 80", "0, 10, 1, 2026, 3.5, 76", "1, 10, 1, 2027, 3.9, 70");
