@@ -54,16 +54,10 @@ namespace PMS
                     }
                 }
 
-                // When the editor or row can't be posted, pending changes are accepted locally
-                // first. The Update that follows then finds no added, modified or deleted rows to
-                // send.
+                // When the editor or row can't be posted, pending changes stay pending and are
+                // sent by a later save.
                 if (gvScenarioSetup.PostEditor() && gvScenarioSetup.UpdateCurrentRow())
                     daSetupScenario.Update(dsScenarioSetupDetails1);
-                else
-                {
-                    dsScenarioSetupDetails1.AcceptChanges();
-                    daSetupScenario.Update(dsScenarioSetupDetails1);
-                }
 
             }
             catch (Exception ex0)
@@ -145,6 +139,9 @@ namespace PMS
                 if (!VerifyAllConstraintValues())
                 {
                     MessageBox.Show("TARGET_PCI should be less than or equal to 10.0. Please check your TARGET_PCI values before proceeding.");
+                    // Only unsaved setup or must-do edits, which the next scenario's load would
+                    // drop, hold the row; stored values don't, so a read-only user isn't held.
+                    e.Allow = !dsScenarioSetupDetails1.HasChanges() && !dsMustDoProjectsDetails1.HasChanges();
                     return;
                 }
 

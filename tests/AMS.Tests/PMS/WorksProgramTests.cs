@@ -84,6 +84,26 @@ namespace AMS.Tests.PMS
             Assert.Equal(1, Convert.ToInt32(_db.Scalar("SELECT COUNT(*) FROM SCENARIO_SETUP WHERE SCENARIO = 1 AND [YEAR] = 2027")));
         }
 
+        [Fact]
+        public void NavigatorButtonOnARefusedSetupRowKeepsTheOtherRowsEdit()
+        {
+            Scenarios();
+            using (var form = new global::PMS.frmWorksProgram())
+            {
+                Open(form);
+                Focus(Field<GridView>(form, "gvScenario"), "SCENARIO", 1);
+                var setup = Field<GridView>(form, "gvScenarioSetup");
+                setup.SetRowCellValue(1, "MIN_PCI", 3);
+                setup.SetRowCellValue(0, "NUMPROJS", 5);
+                var navigate = form.GetType().GetMethod("gcScenarioSetup_EmbeddedNavigator_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                var next = new DevExpress.XtraEditors.NavigatorButtonClickEventArgs(new DevExpress.XtraEditors.NavigatorButton(DevExpress.XtraEditors.NavigatorButtonType.Next));
+                navigate.Invoke(form, new object[] { null, next });
+                setup.SetRowCellValue(0, "NUMPROJS", 100);
+                navigate.Invoke(form, new object[] { null, next });
+            }
+            Assert.Equal(3m, Convert.ToDecimal(_db.Scalar("SELECT MIN_PCI FROM SCENARIO_SETUP WHERE SCENARIO = 1 AND [YEAR] = 2027")));
+        }
+
         /// <summary>
         /// A setup row with a TARGET_PCI above 10 stops its scenario being saved, and warns once
         /// when its row is left.
