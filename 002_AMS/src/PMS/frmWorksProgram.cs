@@ -491,8 +491,9 @@ namespace PMS
             }
 
             // AcceptChanges drops the grid's pending delete, so a later daScenario.Update does not
-            // try to delete the row a second time. This also runs when removal failed.
-            dsScenarioDetails1.AcceptChanges();
+            // try to delete the row a second time. Only the removed row is accepted.
+            if (remove && row.RowState == DataRowState.Deleted)
+                row.AcceptChanges();
             gcScenario.RefreshDataSource();
             gcScenarioSetup.RefreshDataSource();
             gcMustDoProjects.RefreshDataSource();
@@ -599,8 +600,8 @@ namespace PMS
                     System.Data.DataRow dr_current = gvScenarioSetup.GetDataRow(i);
                     if (dr_current != null)
                     {
-                        string strConstraintType = (string)dr_current["CONSTRAINT_TYPE"];
-                        decimal? constraintVal = (decimal?)dr_current["CONSTRAINT_VALUE"];
+                        string strConstraintType = dr_current["CONSTRAINT_TYPE"].ToString();
+                        decimal? constraintVal = dr_current["CONSTRAINT_VALUE"] as decimal?;
                         // Only TARGET_PCI rows are checked. A value that does not start with a
                         // digit after this step, such as a negative one, is skipped and counts as
                         // valid.

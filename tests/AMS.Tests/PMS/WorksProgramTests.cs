@@ -141,6 +141,41 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
+        public void RemovingAScenarioKeepsAnotherScenariosUnsavedEdit()
+        {
+            Scenarios();
+            using (var form = new global::PMS.frmWorksProgram())
+            {
+                Open(form);
+                var scenarios = Field<GridView>(form, "gvScenario");
+                Focus(scenarios, "SCENARIO", 2);
+                int target = scenarios.FocusedRowHandle;
+                Focus(scenarios, "SCENARIO", 1);
+                scenarios.SetRowCellValue(target, "DESCRIPTION", "Target 2026");
+                Answering(() => Click(form, "btnRemoveScenario_Click"), f => f.DialogResult = System.Windows.Forms.DialogResult.Yes);
+                Click(form, "btnExit_Click");
+            }
+            Assert.Equal("Target 2026", _db.Scalar("SELECT DESCRIPTION FROM SCENARIO WHERE SCENARIO = 2"));
+        }
+
+        [Fact]
+        public void BlankConstraintValueHidesNoTargetPciAboveTen()
+        {
+            Scenarios("TARGET_PCI", 5);
+            _db.Sql("UPDATE SCENARIO_SETUP SET CONSTRAINT_VALUE = NULL WHERE [YEAR] = 2026");
+            using (var form = new global::PMS.frmWorksProgram())
+            {
+                Open(form);
+                Focus(Field<GridView>(form, "gvScenario"), "SCENARIO", 1);
+                var setup = Field<GridView>(form, "gvScenarioSetup");
+                Focus(setup, "YEAR", 2027);
+                setup.SetRowCellValue(setup.FocusedRowHandle, "CONSTRAINT_VALUE", 12.5m);
+                Assert.Contains("TARGET_PCI should be", Assert.Single(Answering(() => Click(form, "btnExit_Click"), f => f.Close())));
+            }
+            Assert.Equal(5m, Convert.ToDecimal(_db.Scalar("SELECT CONSTRAINT_VALUE FROM SCENARIO_SETUP WHERE SCENARIO = 1 AND [YEAR] = 2027")));
+        }
+
+        [Fact]
         public void ScenarioCopiedToANewNumberWithItsSetup()
         {
             Scenarios();
