@@ -324,13 +324,15 @@ namespace PMS
 			try
 			{
 				// Inventory rows are saved before their condition rows and images. Any failure
-				// here is discarded and does not stop the row change.
+				// here is reported and keeps the current row focused.
 				daInventory.Update(dsInventoryV51);
 				daInventoryCondition.Update(dsInventoryCondition1);
 				daImagesInventory.Update(dsImagesInventory1);
 			}
-			catch (System.Exception)
+			catch (System.Exception ex)
 			{
+				AMS.WinFormTools.ShowInternalError(ex, false);
+				e.Allow = false;
 			}
 		}
 

@@ -740,7 +740,7 @@ internal partial class ucSectionData_V3 : XtraUserControl
     }
     /// <summary>
     /// All three sets are saved whenever focus leaves an inventory row, with inventory first.
-    /// Failures are ignored, and the row change still goes ahead.
+    /// A failure is reported and keeps the current row focused.
     /// </summary>
     private void gvInventoryActive_BeforeLeaveRow(object sender, RowAllowEventArgs e)
     {
@@ -750,8 +750,10 @@ internal partial class ucSectionData_V3 : XtraUserControl
             this.daInventoryCondition.Update(dsInventoryCondition1);
             this.daImagesInventory.Update(dsImagesInventory1);
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            AMS.WinFormTools.ShowInternalError(ex, false);
+            e.Allow = false;
         }
     }
     private void gvInventoryActive_InitNewRow(object sender, InitNewRowEventArgs e)
