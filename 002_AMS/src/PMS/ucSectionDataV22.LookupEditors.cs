@@ -220,9 +220,9 @@ namespace PMS
                 #region 78: Struct Sub Base Type L
 
                 ///With blank row
-                this.lueStructSubBaseTypeL.Properties.DataSource = new DataSourceWithEmptyItem(dvCboStructureBASE_CODE_C);
-                // Left and right sub-base pickers read dvCboStructureBASE_CODE_C, the same view as
-                // the base pickers, not the subbase view used at 09.
+                this.lueStructSubBaseTypeL.Properties.DataSource = new DataSourceWithEmptyItem(dvCboStructureSBSE_CODE_C);
+                // Left and right sub-base pickers read dvCboStructureSBSE_CODE_C, the same subbase
+                // view used at 09.
                 this.lueStructSubBaseTypeL.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
              new DevExpress.XtraEditors.Controls.LookUpColumnInfo("BASE_CODE", "Code", 100, FormatType.None, "", true, HorzAlignment.Near),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DESCRIP", "Description", 350, FormatType.None, "", true, HorzAlignment.Near)});
@@ -235,7 +235,7 @@ namespace PMS
                 #region 79: Struct Sub Base Type R
 
                 ///With blank row
-                this.lueStructSubBaseTypeR.Properties.DataSource = new DataSourceWithEmptyItem(dvCboStructureBASE_CODE_C);
+                this.lueStructSubBaseTypeR.Properties.DataSource = new DataSourceWithEmptyItem(dvCboStructureSBSE_CODE_C);
                 this.lueStructSubBaseTypeR.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
              new DevExpress.XtraEditors.Controls.LookUpColumnInfo("BASE_CODE", "Code", 100, FormatType.None, "", true, HorzAlignment.Near),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DESCRIP", "Description", 350, FormatType.None, "", true, HorzAlignment.Near)});
