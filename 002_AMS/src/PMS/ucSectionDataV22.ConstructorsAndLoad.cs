@@ -325,12 +325,14 @@ namespace PMS
                     {
                         tbItemIDX.Text = count.ToString();
                     }
-                    // This default is computed once per load and is not recalculated as inventory
-                    // rows are added.
+                    // This default is computed once per load and is advanced by one as each
+                    // inventory row is added.
                     this.dsInventoryV51.INVENTORY_V5.ITEM_IDXColumn.DefaultValue = count;
                     this.daInventory.SelectCommand.Parameters[0].Value = this.RoadNumber;
                     this.daInventory.SelectCommand.Parameters[1].Value = this.BlockNumber;
                     this.daInventory.Fill(this.dsInventoryV51);
+                    this.dsInventoryV51.INVENTORY_V5.TableNewRow -= InventoryV5_TableNewRow;
+                    this.dsInventoryV51.INVENTORY_V5.TableNewRow += InventoryV5_TableNewRow;
 
                     InventoryDataEntry();
                     gcInventoryActive.RefreshDataSource();
@@ -452,6 +454,13 @@ namespace PMS
                 // Lets pending window messages run after the user confirms the delete.
                 Application.DoEvents();
             }
+        }
+
+        private void InventoryV5_TableNewRow(object sender, DataTableNewRowEventArgs e)
+        {
+            DataColumn col = this.dsInventoryV51.INVENTORY_V5.ITEM_IDXColumn;
+            if (col.DefaultValue != DBNull.Value)
+                col.DefaultValue = Convert.ToInt32(col.DefaultValue) + 1;
         }
         #endregion
 

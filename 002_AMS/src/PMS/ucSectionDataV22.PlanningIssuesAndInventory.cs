@@ -305,6 +305,9 @@ namespace PMS
 					int newid = PMSDataConnector.pickInt("SELECT MAX(ITEM_IDX) FROM INVENTORY_V5 WHERE STR_IDX=" + _StreetIdx + " AND BLK_IDX=" + _BlockIdx);
 					if (newid < 0) { newid = 0; }
 					newid++;
+					// The default has moved past each row appended, saved or not (InventoryV5_TableNewRow).
+					object next = dsInventoryV51.INVENTORY_V5.ITEM_IDXColumn.DefaultValue;
+					if (next != DBNull.Value && Convert.ToInt32(next) > newid) { newid = Convert.ToInt32(next); }
 					// Setting this flag makes the first focus on the condition grid save this new
 					// inventory row before its condition rows are loaded.
 					firstInvEntry = true;

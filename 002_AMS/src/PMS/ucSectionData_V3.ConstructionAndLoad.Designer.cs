@@ -271,6 +271,8 @@ namespace PMS
 				this.daInventory.SelectCommand.Parameters[0].Value = this.RoadNumber;
 				this.daInventory.SelectCommand.Parameters[1].Value = this.BlockNumber;
 				this.daInventory.Fill(this.dsInventoryV51);
+				this.dsInventoryV51.INVENTORY_V5.TableNewRow -= InventoryV5_TableNewRow;
+				this.dsInventoryV51.INVENTORY_V5.TableNewRow += InventoryV5_TableNewRow;
 			}
 			catch (Exception exc)
 			{
@@ -278,6 +280,14 @@ namespace PMS
 				AMS.WinFormTools.ShowInternalError(exc, false);
 			}
 
+		}
+
+		// Each row appended takes the default, which then moves on, so the next row gets its own index.
+		private void InventoryV5_TableNewRow(object sender, System.Data.DataTableNewRowEventArgs e)
+		{
+			System.Data.DataColumn col = this.dsInventoryV51.INVENTORY_V5.ITEM_IDXColumn;
+			if (col.DefaultValue != DBNull.Value)
+				col.DefaultValue = Convert.ToInt32(col.DefaultValue) + 1;
 		}
 	
 		#region Security roles/access control defs

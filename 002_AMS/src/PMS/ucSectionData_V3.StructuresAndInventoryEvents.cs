@@ -388,6 +388,10 @@ namespace PMS
                         _itemIdx = 0;
                     }
                     _itemIdx = _itemIdx + 1;
+                    // The default has moved past each row appended, saved or not (InventoryV5_TableNewRow).
+                    object next = dsInventoryV51.INVENTORY_V5.ITEM_IDXColumn.DefaultValue;
+                    if (next != DBNull.Value && Convert.ToInt32(next) > _itemIdx)
+                        _itemIdx = Convert.ToInt32(next);
                     // This makes the next focus on the condition grid save the new item before any
                     // condition is entered.
                     firstInvEntry = true;

@@ -123,5 +123,27 @@ namespace AMS.Tests.PMS
             });
             _db.Sql("DELETE FROM PREDICTIONS WHERE STR_IDX = 719");
         }
+
+        /// <summary>Two inventory rows appended in one go get indexes of their own, each past the stored ones.</summary>
+        [Fact]
+        public void InventoryRowsAppendedTogetherGetTheirOwnIndexes()
+        {
+            _db.Sql("INSERT INTO INVENTORY_V5 (STR_IDX, BLK_IDX, ITEM_IDX, INV_ITEM_CODE, INV_TYPE_CODE) VALUES (719, 2, 1, 'KERB', 'K1')");
+            OnSection((form, section) =>
+            {
+                var grid = Field<DevExpress.XtraGrid.GridControl>(section, "gcInventoryActive");
+                var view = (GridView)grid.MainView;
+                for (int i = 0; i < 2; i++)
+                {
+                    grid.EmbeddedNavigator.PerformClick(grid.EmbeddedNavigator.Buttons.Append);
+                    view.SetRowCellValue(view.FocusedRowHandle, "INV_ITEM_CODE", "KERB");
+                    view.SetRowCellValue(view.FocusedRowHandle, "INV_TYPE_CODE", "K1");
+                }
+                Assert.True(view.UpdateCurrentRow());
+                Click(form, "btnQueryMain_Click");
+            });
+            var saved = _db.Rows("SELECT ITEM_IDX FROM INVENTORY_V5 WHERE STR_IDX = 719 AND BLK_IDX = 2 ORDER BY ITEM_IDX");
+            Assert.Equal(new[] { 1, 2, 3 }, saved.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt32(r[0])));
+        }
     }
 }
