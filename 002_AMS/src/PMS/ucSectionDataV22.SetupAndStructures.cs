@@ -339,7 +339,7 @@ namespace PMS
                 {
                     DataRowView dr = (DataRowView)row;
 
-                    if (dr.Row["MODULUS"] != null && Convert.ToInt32(dr.Row["MODULUS"]) == 1)
+                    if (dr.Row["MODULUS"] != null && dr.Row["MODULUS"] != DBNull.Value && Convert.ToInt32(dr.Row["MODULUS"]) == 1)
                     {
                         _IsInSelect = true;
                     }

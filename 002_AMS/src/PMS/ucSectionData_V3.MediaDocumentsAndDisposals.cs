@@ -103,7 +103,7 @@ internal partial class ucSectionData_V3 : XtraUserControl
                 var zeroFound = false;
                 var index = 0;
                 roadNumber += "-";
-                while (zeroFound)
+                while (!zeroFound && index < roadSplitter[1].Length)
                 {
                     if (roadSplitter[1].Substring(index, 1).Equals("0"))
                         zeroFound = true;
@@ -121,7 +121,7 @@ internal partial class ucSectionData_V3 : XtraUserControl
                 var zeroFound = false;
                 var index = 0;
                 blockNumber += "-";
-                while (zeroFound)
+                while (!zeroFound && index < blockSplitter[1].Length)
                 {
                     if (blockSplitter[1].Substring(index, 1).Equals("0"))
                         zeroFound = true;
@@ -772,7 +772,7 @@ internal partial class ucSectionData_V3 : XtraUserControl
             {
                 dr = (DataRowView)obj;
                 // A subgrade whose MODULUS is 1 shows the capping layer thickness.
-                if (dr.Row["MODULUS"] != null && Convert.ToInt32(dr.Row["MODULUS"]) == 1)
+                if (dr.Row["MODULUS"] != null && dr.Row["MODULUS"] != DBNull.Value && Convert.ToInt32(dr.Row["MODULUS"]) == 1)
                     modulusDefined = true;
             }
         }
