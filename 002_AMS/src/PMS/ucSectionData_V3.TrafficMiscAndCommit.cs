@@ -133,7 +133,7 @@ namespace PMS
         {
             DataRow row = this.gvTraffic.GetDataRow(this.gvTraffic.FocusedRowHandle);
 
-            if (row != null)
+            if (row != null && !row.IsNull("AADT") && !row.IsNull("LANE_NO_AADT"))
             {
                 decimal aadt = Convert.ToDecimal(row["AADT"]);
                 // The AADT and lane come from the focused grid row, and the class shares come from
