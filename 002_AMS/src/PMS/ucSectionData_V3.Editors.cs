@@ -170,7 +170,7 @@ namespace PMS
                 this.lueStructBaseTypeR.Properties.ValueMember = "BASE_CODE";
                 this.lueStructBaseTypeR.Properties.DisplayMember = "DESCRIP";
 
-                this.lueStructSubBaseTypeL.Properties.DataSource = new DataSourceWithEmptyItem(dvCboStructureBASE_CODE_C);
+                this.lueStructSubBaseTypeL.Properties.DataSource = new DataSourceWithEmptyItem(dvCboStructureSBSE_CODE_C);
                 this.lueStructSubBaseTypeL.Properties.Columns.AddRange(new LookUpColumnInfo[] {
                         new LookUpColumnInfo("BASE_CODE", "Code", 100, FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near),
                         new LookUpColumnInfo("DESCRIP", "Description", 350, FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near)});
@@ -178,7 +178,7 @@ namespace PMS
                 this.lueStructSubBaseTypeL.Properties.ValueMember = "BASE_CODE";
                 this.lueStructSubBaseTypeL.Properties.DisplayMember = "DESCRIP";
 
-                this.lueStructSubBaseTypeR.Properties.DataSource = new DataSourceWithEmptyItem(dvCboStructureBASE_CODE_C);
+                this.lueStructSubBaseTypeR.Properties.DataSource = new DataSourceWithEmptyItem(dvCboStructureSBSE_CODE_C);
                 this.lueStructSubBaseTypeR.Properties.Columns.AddRange(new LookUpColumnInfo[] {
                         new LookUpColumnInfo("BASE_CODE", "Code", 100, FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near),
                         new LookUpColumnInfo("DESCRIP", "Description", 350, FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Near)});
