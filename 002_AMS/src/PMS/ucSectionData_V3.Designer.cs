@@ -229,7 +229,7 @@ namespace PMS
             // 
             // daLupHierarchyLookup
             // 
-            this.daLupHierarchyLookup.SelectCommand = this.cmdPercentDefects_Select;
+            this.daLupHierarchyLookup.SelectCommand = this.LupHierarchySelectCommand;
             this.daLupHierarchyLookup.TableMappings.AddRange(new System.Data.Common.DataTableMapping[] {
             new System.Data.Common.DataTableMapping("Table", "LUP_HIERARCHY", new System.Data.Common.DataColumnMapping[] {
                     new System.Data.Common.DataColumnMapping("HIERARCHY_CODE", "HIERARCHY_CODE"),
