@@ -118,9 +118,15 @@ namespace PMS5.Reports
                 cmd.CommandTimeout = 6000;
                 // The connection must arrive closed, or Open throws.
                 oleconn.Open();
-                cmd.Connection = oleconn;
-                cmd.ExecuteNonQuery();
-                oleconn.Close();
+                try
+                {
+                    cmd.Connection = oleconn;
+                    cmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    oleconn.Close();
+                }
             }
             catch (Exception ex)
             {
