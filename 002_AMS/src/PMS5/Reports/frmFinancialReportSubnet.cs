@@ -615,6 +615,7 @@ namespace PMS5.Reports {
           if(drMacro.Read() && drMacro.GetValue(0).ToString().ToLower().Equals("y")) {
             userAwareFlg = true;
           }
+          drMacro.Close();
         }
         if(userAwareFlg) {
           j = "P0";
