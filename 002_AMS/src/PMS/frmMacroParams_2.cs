@@ -83,8 +83,7 @@ namespace PMS
         private string[] PTypes = { "", "", "", "", "", "", "", "", "", "" };
         private string Script = "";
         /// <summary>
-        /// Eleven slots for ten inputs: the last slot is never written, so the scan below always
-        /// stops by index 10.
+        /// Eleven slots for ten inputs: the last slot is never written.
         /// </summary>
         private string[] SqlParams = { "", "", "", "", "", "", "", "", "", "", "" };
         private string[] ParamTypes = { "", "", "", "", "", "", "", "", "", "", "" };
@@ -518,11 +517,11 @@ namespace PMS
                 }
 
                 // determine if parameters passed
-                int p = 0;
-                // Counts leading non-empty values only, so the first blank box ends the list. For
-                // values "A", "", "C", p is 1 and only "A" is passed.
-                while (SqlParams[p].Length > 0)
-                    p++;
+                int p = numParams;
+                // Only trailing blank boxes are left off. For values "A", "", "C", all three are
+                // passed.
+                while (p > 0 && SqlParams[p - 1].Length == 0)
+                    p--;
 
                 string[] sq;
                 string[] ptyp;

@@ -480,14 +480,12 @@ namespace PMS
 				SqlParams[i] = tb[i].Text;
 				ParamTypes[i] = ptype[i].Text;
 			}
-			// Only the leading non-empty values are sent. With boxes "5", "", "x" the count is 1
-			// and only "5" is passed.
-			int j=0;
-			// SqlParams has eleven slots and the eleventh is never written, so this scan stops
-			// even when all ten boxes are filled.
-			while (SqlParams[j].Length > 0)
+			// Only trailing blank boxes are left off. With boxes "5", "", "x" all three are
+			// passed.
+			int j=numParams;
+			while (j > 0 && SqlParams[j-1].Length == 0)
 			{
-				j++;
+				j--;
 			}
 			string[] SqlP = new string[j];
 			string[] PT = new string[j];
@@ -507,8 +505,7 @@ namespace PMS
 		private string[] PTypes = new string[10] { "", "", "", "", "", "", "", "", "", "" };
 		private string Script = "";
 		/// <summary>
-		/// One more entry than there are rows, so the scan in the click handler always ends on an
-		/// empty value.
+		/// One more entry than there are rows; the last is never written.
 		/// </summary>
 		private string[] SqlParams = new string[11] { "", "", "", "", "", "", "", "", "", "", "" };
 		private string[] ParamTypes = new string[11] { "", "", "", "", "", "", "", "", "", "", "" };

@@ -507,8 +507,8 @@ namespace PMS5.Reports
                         k++;
                     }
                 }
-                int length = 0;               
-                while (SqlParams[length].Length > 0) { length++; }
+                int length = numParams;               
+                while (length > 0 && SqlParams[length - 1].Length == 0) { length--; }
 
                 String[] sqlParams = new String[length];
                 String[] paramTypes = new String[length];
@@ -523,6 +523,7 @@ namespace PMS5.Reports
             }
             catch (Exception ex)
             {
+                success = false;
                 MessageBox.Show(ex.Message);
                 MessageBox.Show(ex.StackTrace);
             }
