@@ -451,6 +451,8 @@ namespace PMS5.Reports
 
 		private void gridViewReports_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
 		{
+			// Focus only leaves a row once it was committed or its edit was cancelled.
+			_RenameCustomReportError = false;
 			SetButtons();
 		}
 
@@ -1251,6 +1253,10 @@ SELECT mel.EffectiveYear,mb.ProcessOrder,b.STR_IDX, b.BLK_IDX, src.Remarks 'Tabl
 		{
 			var view = (GridView)sender;
 
+			// A name back at its original value (such as after a cancelled edit) has nothing to rename.
+			if (_RenameCustomReportError && (string)view.GetFocusedRowCellValue(colReportName) == _OldReportName)
+				_RenameCustomReportError = false;
+
 			// A row is committed only when the name is non-empty and the last rename did not hit
 			// an existing file. Setting e.Valid to false keeps the row in edit mode.
 			if (_RenameCustomReportError || string.IsNullOrEmpty((string)gridViewReports.GetFocusedRowCellValue(colReportName)))
@@ -1284,8 +1290,10 @@ SELECT mel.EffectiveYear,mb.ProcessOrder,b.STR_IDX, b.BLK_IDX, src.Remarks 'Tabl
 		private void ReportName_EditValueChanged(object sender, EventArgs e)
 		{
 			// OldEditValue stays at the value the editor opened with, however many keystrokes
-			// follow. EditValue tracks the latest text. So the pair always spans the whole edit.
-			_OldReportName = (string)gridViewReports.ActiveEditor.OldEditValue;
+			// follow. EditValue tracks the latest text. While a rejected rename is pending, the
+			// original name is kept so the pair spans the whole rename.
+			if (!_RenameCustomReportError)
+				_OldReportName = (string)gridViewReports.ActiveEditor.OldEditValue;
 			_NewReportName = (string)gridViewReports.ActiveEditor.EditValue;
 		}
 
@@ -1317,7 +1325,7 @@ SELECT mel.EffectiveYear,mb.ProcessOrder,b.STR_IDX, b.BLK_IDX, src.Remarks 'Tabl
 			try
 			{
 				File.Move(reportLocation, newReportLocation);
-				// The duplicate-name flag is cleared only here, after a successful move.
+				// The duplicate-name flag is cleared here after a successful move.
 				_RenameCustomReportError = false;
 			}
 			catch (Exception error)
