@@ -28,10 +28,10 @@ namespace PMS5.Reports
         private DataView dvStreets = new DataView();
 
         /// <summary>
-        /// Valid only once a row is chosen. With no selection EditValue is null and ToString
-        /// throws.
+        /// Valid only once a row is chosen. With no selection EditValue is null and StrIdx
+        /// returns null.
         /// </summary>
-        public string StrIdx => lueStrIdx.EditValue.ToString();
+        public string StrIdx => lueStrIdx.EditValue?.ToString();
 
         public frmRoadNoPrompt()
         {

@@ -230,7 +230,8 @@ namespace PMS5.Reports {
 			prompter.Close();
 			String strIDX = "";
 			frmRoadNoPrompt prompter1 = new frmRoadNoPrompt(oleconn, "P", selYear);
-			if (DialogResult.OK != prompter1.ShowDialog())
+			// OK without a road chosen is taken as a cancel.
+			if (DialogResult.OK != prompter1.ShowDialog() || prompter1.StrIdx == null)
 			{
 				throw new Exception("@ReportCancelled");
 			}
