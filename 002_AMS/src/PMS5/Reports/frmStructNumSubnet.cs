@@ -424,7 +424,9 @@ namespace PMS5.Reports
             string scriptName = this.lueScriptName.Text;
             // Text is the MACRO_DESC on display. The lookup turns it back into the MACRO_NAME key,
             // which is also the procedure name.
-            scriptName = this.lueScriptName.Properties.GetKeyValueByDisplayValue(scriptName).ToString();
+            object scriptKey = this.lueScriptName.Properties.GetKeyValueByDisplayValue(scriptName);
+            if (scriptKey == null) return;
+            scriptName = scriptKey.ToString();
 
             populate_SQLdb_Table(scriptName);
             // Closes whether the procedure ran, failed or was cancelled.
