@@ -275,7 +275,7 @@ namespace PMS5.Reports
             conn1.Close();
             string[] param = new string[0];
             string str1 = "";
-            if (lupSubNetwork.EditValue.ToString().Equals("[EditValue is null]"))
+            if (lupSubNetwork.EditValue == null || lupSubNetwork.EditValue.ToString().Equals("[EditValue is null]"))
                 str1 = "SUB_NOTHING";
             else
                 str1 = lupSubNetwork.EditValue.ToString();
