@@ -313,6 +313,7 @@ namespace PMS5.Reports
             }
             catch (Exception e)
             {
+                oleconn.Close();
                 MessageBox.Show(e.Message);
             }
             // Placed after the catch, so the earlier cursor comes back whether or not loading
@@ -420,6 +421,7 @@ namespace PMS5.Reports
             }
             catch (Exception e)
             {
+                 oleconn.Close();
                  WinFormTools.ShowInternalError(e, false);
             }
             System.Windows.Forms.Cursor.Current = loCursor;
