@@ -95,6 +95,19 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
+        public void FinancialReportLeavesTheConnectionClosedWhenALookupFails()
+        {
+            using (var conn = _db.Connection())
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            {
+                // The procedure writes no numbered item rows, so their lookup finds none.
+                new global::PMS5.Reports.rptFinancialReport(conn, 2024).Dispose();
+                Assert.NotEmpty(dialogs.Unexpected);
+                Assert.Equal(ConnectionState.Closed, conn.State);
+            }
+        }
+
+        [Fact]
         public void FinanceReportPromptListsThePavementFinancialYears()
         {
             PmsDatabaseTests.Sql(PromptDatabaseFixture.Database, "DELETE FROM FINANCIAL_SETTINGS_PAV; INSERT INTO FINANCIAL_SETTINGS_PAV (FIN_YEAR) VALUES (2024); INSERT INTO FINANCIAL_SETTINGS_PAV (FIN_YEAR) VALUES (2023)");

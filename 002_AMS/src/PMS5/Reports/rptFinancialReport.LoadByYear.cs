@@ -343,6 +343,7 @@ namespace PMS5.Reports
             {
                 // Any failure after the wait cursor is set ends up here. It shows two dialogs, the
                 // message first and then the stack trace.
+                oleconn.Close();
                 MessageBox.Show(e.Message);
                 MessageBox.Show(e.StackTrace);
 

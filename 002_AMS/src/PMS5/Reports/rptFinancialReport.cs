@@ -371,8 +371,9 @@ namespace PMS5.Reports {
                         xrTotal6.Text = "";
                         oleReader.Close();
 
-                        // Closed only on this success path. The connection must be closed by now
-                        // if a later report run is to open it again at the Open above.
+                        // Closed here on success and in the catch below on failure. The connection
+                        // must be closed by now if a later report run is to open it again at the
+                        // Open above.
                         oleconn.Close();
 
                         // A financial year is named by the year it ends in. Year N runs from
@@ -390,6 +391,7 @@ namespace PMS5.Reports {
                 {
                     // The catch does not rethrow, so the cursor restore at the end still runs
                     // after any failure in the procedure, the fills or the lookups.
+                    oleconn.Close();
                     AMS.WinFormTools.ShowInternalError(ex, false);
                 }
             }

@@ -399,6 +399,7 @@ namespace PMS5.Reports {
 					}
 				}
 				catch (Exception ex) {
+					oleconn.Close();
 					WinFormTools.ShowInternalError(ex, false);
 				}
 			}
@@ -541,6 +542,7 @@ namespace PMS5.Reports {
 				}
 			}
 			catch (Exception ex) {
+				oleconn.Close();
 				WinFormTools.ShowInternalError(ex, false);
 			}
 			Cursor.Current = currentCursor;
@@ -760,6 +762,7 @@ namespace PMS5.Reports {
 					}
 				}
 				catch (Exception ex) {
+					oleconn.Close();
 					WinFormTools.ShowInternalError(ex, false);
 				}
 			}
