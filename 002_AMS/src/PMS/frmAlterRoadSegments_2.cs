@@ -135,16 +135,16 @@ namespace PMS
             this.splitContainerControl3.SuspendLayout();
             this.SuspendLayout();
             this.gcAlterRoadSegments.DataMember = "SQLMACRO";
-            this.gcAlterRoadSegments.DataSource = (object)this.dsAlterRoadSegments1;
+            this.gcAlterRoadSegments.DataSource = this.dsAlterRoadSegments1;
             this.gcAlterRoadSegments.Dock = DockStyle.Fill;
             this.gcAlterRoadSegments.Location = new System.Drawing.Point(0, 0);
-            this.gcAlterRoadSegments.MainView = (DevExpress.XtraGrid.Views.Base.BaseView)this.gvAlterRoadSegments;
+            this.gcAlterRoadSegments.MainView = this.gvAlterRoadSegments;
             this.gcAlterRoadSegments.Name = "gcAlterRoadSegments";
             this.gcAlterRoadSegments.Size = new System.Drawing.Size(735, 274);
             this.gcAlterRoadSegments.TabIndex = 74;
             this.gcAlterRoadSegments.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]
             {
-        (DevExpress.XtraGrid.Views.Base.BaseView) this.gvAlterRoadSegments
+        this.gvAlterRoadSegments
             });
             this.dsAlterRoadSegments1.DataSetName = "dsAlterRoadSegments";
             this.dsAlterRoadSegments1.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
@@ -182,7 +182,7 @@ namespace PMS
             this.btnExec.TabIndex = 77;
             this.btnExec.Text = "Execute";
             this.btnExec.Click += new System.EventHandler(this.btnExec_Click);
-            this.txtInstructions.DataBindings.Add(new Binding("Text", (object)this.dsAlterRoadSegments1, "SQLMACRO.instructions", true));
+            this.txtInstructions.DataBindings.Add(new Binding("Text", this.dsAlterRoadSegments1, "SQLMACRO.instructions", true));
             this.txtInstructions.Dock = DockStyle.Fill;
             this.txtInstructions.Location = new System.Drawing.Point(0, 0);
             this.txtInstructions.Name = "txtInstructions";
@@ -253,103 +253,103 @@ namespace PMS
         new System.Data.OleDb.OleDbParameter("P9TYPE", System.Data.OleDb.OleDbType.VarChar, 0, "P9TYPE"),
         new System.Data.OleDb.OleDbParameter("P10TYPE", System.Data.OleDb.OleDbType.VarChar, 0, "P10TYPE"),
         new System.Data.OleDb.OleDbParameter("instructions", System.Data.OleDb.OleDbType.VarChar, 0, "instructions"),
-        new System.Data.OleDb.OleDbParameter("Original_MACRO_TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "MACRO_TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_MACRO_NAME", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "MACRO_NAME", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_MACRO_DESC", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "MACRO_DESC", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_MACRO_DESC", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "MACRO_DESC", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P1DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P1DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P1DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P1DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P2DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P2DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P2DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P2DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P3DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P3DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P3DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P3DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P4DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P4DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P4DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P4DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P5DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P5DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P5DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P5DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P6DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P6DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P6DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P6DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P7DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P7DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P7DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P7DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P8DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P8DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P8DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P8DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P9DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P9DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P9DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P9DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P10DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P10DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P10DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P10DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P1TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P1TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P1TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P1TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P2TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P2TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P2TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P2TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P3TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P3TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P3TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P3TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P4TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P4TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P4TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P4TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P5TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P5TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P5TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P5TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P6TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P6TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P6TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P6TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P7TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P7TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P7TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P7TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P8TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P8TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P8TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P8TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P9TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P9TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P9TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P9TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P10TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P10TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P10TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P10TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_instructions", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "instructions", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_instructions", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "instructions", DataRowVersion.Original, (object) null)
+        new System.Data.OleDb.OleDbParameter("Original_MACRO_TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "MACRO_TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("Original_MACRO_NAME", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "MACRO_NAME", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_MACRO_DESC", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "MACRO_DESC", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_MACRO_DESC", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "MACRO_DESC", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P1DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P1DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P1DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P1DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P2DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P2DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P2DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P2DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P3DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P3DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P3DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P3DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P4DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P4DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P4DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P4DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P5DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P5DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P5DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P5DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P6DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P6DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P6DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P6DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P7DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P7DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P7DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P7DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P8DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P8DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P8DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P8DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P9DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P9DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P9DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P9DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P10DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P10DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P10DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P10DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P1TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P1TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P1TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P1TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P2TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P2TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P2TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P2TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P3TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P3TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P3TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P3TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P4TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P4TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P4TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P4TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P5TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P5TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P5TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P5TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P6TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P6TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P6TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P6TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P7TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P7TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P7TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P7TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P8TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P8TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P8TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P8TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P9TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P9TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P9TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P9TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P10TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P10TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P10TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P10TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_instructions", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "instructions", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_instructions", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "instructions", DataRowVersion.Original, null)
             });
             this.oleDbDeleteCommand1.CommandText = resources.GetString("oleDbDeleteCommand1.CommandText");
             this.oleDbDeleteCommand1.Connection = this.oleDbConnection1;
             this.oleDbDeleteCommand1.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[46]
             {
-        new System.Data.OleDb.OleDbParameter("Original_MACRO_TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "MACRO_TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_MACRO_NAME", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "MACRO_NAME", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_MACRO_DESC", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "MACRO_DESC", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_MACRO_DESC", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "MACRO_DESC", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P1DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P1DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P1DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P1DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P2DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P2DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P2DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P2DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P3DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P3DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P3DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P3DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P4DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P4DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P4DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P4DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P5DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P5DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P5DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P5DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P6DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P6DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P6DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P6DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P7DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P7DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P7DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P7DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P8DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P8DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P8DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P8DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P9DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P9DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P9DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P9DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P10DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P10DESCR", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P10DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P10DESCR", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P1TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P1TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P1TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P1TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P2TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P2TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P2TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P2TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P3TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P3TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P3TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P3TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P4TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P4TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P4TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P4TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P5TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P5TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P5TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P5TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P6TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P6TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P6TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P6TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P7TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P7TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P7TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P7TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P8TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P8TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P8TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P8TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P9TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P9TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P9TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P9TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_P10TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "P10TYPE", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_P10TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "P10TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_instructions", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "instructions", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_instructions", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "instructions", DataRowVersion.Original, (object) null)
+        new System.Data.OleDb.OleDbParameter("Original_MACRO_TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "MACRO_TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("Original_MACRO_NAME", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "MACRO_NAME", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_MACRO_DESC", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "MACRO_DESC", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_MACRO_DESC", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "MACRO_DESC", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P1DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P1DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P1DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P1DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P2DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P2DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P2DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P2DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P3DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P3DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P3DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P3DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P4DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P4DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P4DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P4DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P5DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P5DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P5DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P5DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P6DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P6DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P6DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P6DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P7DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P7DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P7DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P7DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P8DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P8DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P8DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P8DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P9DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P9DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P9DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P9DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P10DESCR", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P10DESCR", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P10DESCR", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P10DESCR", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P1TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P1TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P1TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P1TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P2TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P2TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P2TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P2TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P3TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P3TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P3TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P3TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P4TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P4TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P4TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P4TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P5TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P5TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P5TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P5TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P6TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P6TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P6TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P6TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P7TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P7TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P7TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P7TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P8TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P8TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P8TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P8TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P9TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P9TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P9TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P9TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_P10TYPE", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "P10TYPE", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_P10TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "P10TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_instructions", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "instructions", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_instructions", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "instructions", DataRowVersion.Original, null)
             });
             this.oleDbDataAdapter1.DeleteCommand = this.oleDbDeleteCommand1;
             this.oleDbDataAdapter1.InsertCommand = this.oleDbInsertCommand1;
@@ -386,16 +386,16 @@ namespace PMS
             });
             this.oleDbDataAdapter1.UpdateCommand = this.oleDbUpdateCommand1;
             this.gcMacroType.DataMember = "LUP_MACROS";
-            this.gcMacroType.DataSource = (object)this.dsAdminMacroType1;
+            this.gcMacroType.DataSource = this.dsAdminMacroType1;
             this.gcMacroType.Dock = DockStyle.Fill;
             this.gcMacroType.Location = new System.Drawing.Point(0, 0);
-            this.gcMacroType.MainView = (DevExpress.XtraGrid.Views.Base.BaseView)this.gvMacroType;
+            this.gcMacroType.MainView = this.gvMacroType;
             this.gcMacroType.Name = "gcMacroType";
             this.gcMacroType.Size = new System.Drawing.Size(735, 197);
             this.gcMacroType.TabIndex = 80;
             this.gcMacroType.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]
             {
-        (DevExpress.XtraGrid.Views.Base.BaseView) this.gvMacroType
+        this.gvMacroType
             });
             this.dsAdminMacroType1.DataSetName = "dsAdminMacroType";
             this.dsAdminMacroType1.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
@@ -430,17 +430,17 @@ namespace PMS
             {
         new System.Data.OleDb.OleDbParameter("MACRO_TYPE", System.Data.OleDb.OleDbType.VarChar, 0, "MACRO_TYPE"),
         new System.Data.OleDb.OleDbParameter("DESCRIP", System.Data.OleDb.OleDbType.VarChar, 0, "DESCRIP"),
-        new System.Data.OleDb.OleDbParameter("Original_MACRO_TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "MACRO_TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_DESCRIP", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "DESCRIP", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_DESCRIP", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "DESCRIP", DataRowVersion.Original, (object) null)
+        new System.Data.OleDb.OleDbParameter("Original_MACRO_TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "MACRO_TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_DESCRIP", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "DESCRIP", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_DESCRIP", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "DESCRIP", DataRowVersion.Original, null)
             });
             this.oleDbDeleteCommand2.CommandText = "DELETE FROM [LUP_MACROS] WHERE (([MACRO_TYPE] = ?) AND ((? = 1 AND [DESCRIP] IS NULL) OR ([DESCRIP] = ?)))";
             this.oleDbDeleteCommand2.Connection = this.oleDbConnection1;
             this.oleDbDeleteCommand2.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[3]
             {
-        new System.Data.OleDb.OleDbParameter("Original_MACRO_TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "MACRO_TYPE", DataRowVersion.Original, (object) null),
-        new System.Data.OleDb.OleDbParameter("IsNull_DESCRIP", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, (byte) 0, (byte) 0, "DESCRIP", DataRowVersion.Original, true, (object) null),
-        new System.Data.OleDb.OleDbParameter("Original_DESCRIP", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, (byte) 0, (byte) 0, "DESCRIP", DataRowVersion.Original, (object) null)
+        new System.Data.OleDb.OleDbParameter("Original_MACRO_TYPE", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "MACRO_TYPE", DataRowVersion.Original, null),
+        new System.Data.OleDb.OleDbParameter("IsNull_DESCRIP", System.Data.OleDb.OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "DESCRIP", DataRowVersion.Original, true, null),
+        new System.Data.OleDb.OleDbParameter("Original_DESCRIP", System.Data.OleDb.OleDbType.VarChar, 0, ParameterDirection.Input, false, 0, 0, "DESCRIP", DataRowVersion.Original, null)
             });
             this.oleDbDataAdapter2.DeleteCommand = this.oleDbDeleteCommand2;
             this.oleDbDataAdapter2.InsertCommand = this.oleDbInsertCommand2;
@@ -458,9 +458,9 @@ namespace PMS
             this.splitContainerControl1.Horizontal = false;
             this.splitContainerControl1.Location = new System.Drawing.Point(0, 0);
             this.splitContainerControl1.Name = "splitContainerControl1";
-            this.splitContainerControl1.Panel1.Controls.Add((System.Windows.Forms.Control)this.gcMacroType);
+            this.splitContainerControl1.Panel1.Controls.Add(this.gcMacroType);
             this.splitContainerControl1.Panel1.Text = "Panel1";
-            this.splitContainerControl1.Panel2.Controls.Add((System.Windows.Forms.Control)this.splitContainerControl2);
+            this.splitContainerControl1.Panel2.Controls.Add(this.splitContainerControl2);
             this.splitContainerControl1.Panel2.Text = "Panel2";
             this.splitContainerControl1.Size = new System.Drawing.Size(735, 690);
             this.splitContainerControl1.SplitterPosition = 197;
@@ -470,9 +470,9 @@ namespace PMS
             this.splitContainerControl2.Horizontal = false;
             this.splitContainerControl2.Location = new System.Drawing.Point(0, 0);
             this.splitContainerControl2.Name = "splitContainerControl2";
-            this.splitContainerControl2.Panel1.Controls.Add((System.Windows.Forms.Control)this.gcAlterRoadSegments);
+            this.splitContainerControl2.Panel1.Controls.Add(this.gcAlterRoadSegments);
             this.splitContainerControl2.Panel1.Text = "Panel1";
-            this.splitContainerControl2.Panel2.Controls.Add((System.Windows.Forms.Control)this.splitContainerControl3);
+            this.splitContainerControl2.Panel2.Controls.Add(this.splitContainerControl3);
             this.splitContainerControl2.Panel2.Text = "Panel2";
             this.splitContainerControl2.Size = new System.Drawing.Size(735, 483);
             this.splitContainerControl2.SplitterPosition = 199;
@@ -483,10 +483,10 @@ namespace PMS
             this.splitContainerControl3.IsSplitterFixed = true;
             this.splitContainerControl3.Location = new System.Drawing.Point(0, 0);
             this.splitContainerControl3.Name = "splitContainerControl3";
-            this.splitContainerControl3.Panel1.Controls.Add((System.Windows.Forms.Control)this.txtInstructions);
+            this.splitContainerControl3.Panel1.Controls.Add(this.txtInstructions);
             this.splitContainerControl3.Panel1.Text = "Panel1";
-            this.splitContainerControl3.Panel2.Controls.Add((System.Windows.Forms.Control)this.button1);
-            this.splitContainerControl3.Panel2.Controls.Add((System.Windows.Forms.Control)this.btnExec);
+            this.splitContainerControl3.Panel2.Controls.Add(this.button1);
+            this.splitContainerControl3.Panel2.Controls.Add(this.btnExec);
             this.splitContainerControl3.Panel2.Text = "Panel2";
             this.splitContainerControl3.Size = new System.Drawing.Size(735, 199);
             this.splitContainerControl3.SplitterPosition = 60;
@@ -494,7 +494,7 @@ namespace PMS
             this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(735, 690);
-            this.Controls.Add((System.Windows.Forms.Control)this.splitContainerControl1);
+            this.Controls.Add(this.splitContainerControl1);
             this.Name = nameof(frmAlterRoadSegments_2);
             this.SizeGripStyle = SizeGripStyle.Show;
             this.StartPosition = FormStartPosition.CenterScreen;
@@ -560,36 +560,36 @@ namespace PMS
                 if (this.macroType.Equals("P"))
                 {
                     DataRow row1 = this.dsAlterRoadSegments1.SQLMACRO.NewRow();
-                    row1["MACRO_TYPE"] = (object)"P";
-                    row1["MACRO_NAME"] = (object)"IND_PK_FK";
-                    row1["MACRO_DESC"] = (object)"RECREATE INDEXES, PRIMARY KEYS AND FOREIGN KEYS";
+                    row1["MACRO_TYPE"] = "P";
+                    row1["MACRO_NAME"] = "IND_PK_FK";
+                    row1["MACRO_DESC"] = "RECREATE INDEXES, PRIMARY KEYS AND FOREIGN KEYS";
                     this.dsAlterRoadSegments1.SQLMACRO.Rows.Add(row1);
                     DataRow row2 = this.dsAlterRoadSegments1.SQLMACRO.NewRow();
-                    row2["MACRO_TYPE"] = (object)"P";
-                    row2["MACRO_NAME"] = (object)"DROP KEYS";
-                    row2["MACRO_DESC"] = (object)"DROP INDEXES, PRIMARY KEYS AND FOREIGN KEYS";
+                    row2["MACRO_TYPE"] = "P";
+                    row2["MACRO_NAME"] = "DROP KEYS";
+                    row2["MACRO_DESC"] = "DROP INDEXES, PRIMARY KEYS AND FOREIGN KEYS";
                     this.dsAlterRoadSegments1.SQLMACRO.Rows.Add(row2);
                     DataRow row3 = this.dsAlterRoadSegments1.SQLMACRO.NewRow();
-                    row3["MACRO_TYPE"] = (object)"P";
-                    row3["MACRO_NAME"] = (object)"ADD KEYS";
-                    row3["MACRO_DESC"] = (object)"CREATE PRIMARY KEYS AND FOREIGN KEYS";
+                    row3["MACRO_TYPE"] = "P";
+                    row3["MACRO_NAME"] = "ADD KEYS";
+                    row3["MACRO_DESC"] = "CREATE PRIMARY KEYS AND FOREIGN KEYS";
                     this.dsAlterRoadSegments1.SQLMACRO.Rows.Add(row3);
                     DataRow row4 = this.dsAlterRoadSegments1.SQLMACRO.NewRow();
-                    row4["MACRO_TYPE"] = (object)"P";
-                    row4["MACRO_NAME"] = (object)"ADD INDEXES";
-                    row4["MACRO_DESC"] = (object)"CREATE INDEXES";
+                    row4["MACRO_TYPE"] = "P";
+                    row4["MACRO_NAME"] = "ADD INDEXES";
+                    row4["MACRO_DESC"] = "CREATE INDEXES";
                     this.dsAlterRoadSegments1.SQLMACRO.Rows.Add(row4);
                     DataRow row5 = this.dsAlterRoadSegments1.SQLMACRO.NewRow();
-                    row5["MACRO_TYPE"] = (object)"P";
-                    row5["MACRO_NAME"] = (object)"GRANT";
-                    row5["MACRO_DESC"] = (object)"REASSIGN GRANTS TO DATABASE";
+                    row5["MACRO_TYPE"] = "P";
+                    row5["MACRO_NAME"] = "GRANT";
+                    row5["MACRO_DESC"] = "REASSIGN GRANTS TO DATABASE";
                     this.dsAlterRoadSegments1.SQLMACRO.Rows.Add(row5);
                 }
                 else
                 {
                     // Parameter 0 is the MACRO_TYPE filter, declared as VarChar of size 2.
-                    this.oleDbDataAdapter1.SelectCommand.Parameters[0].Value = (object)dataRow["MACRO_TYPE"].ToString();
-                    this.oleDbDataAdapter1.Fill((DataSet)this.dsAlterRoadSegments1);
+                    this.oleDbDataAdapter1.SelectCommand.Parameters[0].Value = dataRow["MACRO_TYPE"].ToString();
+                    this.oleDbDataAdapter1.Fill(this.dsAlterRoadSegments1);
                 }
             }
             catch (Exception ex)
@@ -605,10 +605,10 @@ namespace PMS
             {
                 // The adapter selects only categories X and Y. The "P" row is appended in memory
                 // afterwards, so it is listed after them.
-                this.oleDbDataAdapter2.Fill((DataSet)this.dsAdminMacroType1);
+                this.oleDbDataAdapter2.Fill(this.dsAdminMacroType1);
                 DataRow row = this.dsAdminMacroType1.LUP_MACROS.NewRow();
-                row[this.dsAdminMacroType1.LUP_MACROS.MACRO_TYPEColumn.ColumnName] = (object)"P";
-                row[this.dsAdminMacroType1.LUP_MACROS.DESCRIPColumn.ColumnName] = (object)"DATABASE GRANTS AND KEYS";
+                row[this.dsAdminMacroType1.LUP_MACROS.MACRO_TYPEColumn.ColumnName] = "P";
+                row[this.dsAdminMacroType1.LUP_MACROS.DESCRIPColumn.ColumnName] = "DATABASE GRANTS AND KEYS";
                 this.dsAdminMacroType1.LUP_MACROS.Rows.Add(row);
             }
             catch (Exception ex)
@@ -649,7 +649,7 @@ namespace PMS
                 {
                     // The task runs only if the confirmation dialog returns Yes. Closing it any
                     // other way cancels.
-                    Form form = (Form)new frmAlterSegmentsPrompt_2();
+                    Form form = new frmAlterSegmentsPrompt_2();
                     form.ShowDialog();
                     if (form.DialogResult != DialogResult.Yes)
                         return;
@@ -692,7 +692,7 @@ namespace PMS
             // the completion message once an error has already been shown.
             if (this._ErrorMessageGenerated)
                 return;
-            int num4 = (int)WinFormTools.ShowInformation((Form)this, string.Format("Task '{0}' is complete.", (object)str), MessageBoxButtons.OK);
+            int num4 = (int)WinFormTools.ShowInformation(this, string.Format("Task '{0}' is complete.", str), MessageBoxButtons.OK);
         }
 
         private void button1_Click(object sender, EventArgs e) => this.Close();
