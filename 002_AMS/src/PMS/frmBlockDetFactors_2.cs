@@ -227,7 +227,7 @@ namespace PMS
         public frmBlockDetFactors_2()
         {
             InitializeComponent();
-            ((DevExpress.XtraEditors.BaseFormIconOptions)this.IconOptions).Icon = CommonResources.Application_Icon;
+            this.IconOptions.Icon = CommonResources.Application_Icon;
             // This runs after InitializeComponent because the permission helper is given the whole
             // form, so its controls must already exist when access is applied.
             SetPermissions();
