@@ -32,7 +32,7 @@ namespace PMS
 
             try
             {
-                GridView view = (GridView)gvFinancialYear;
+                GridView view = gvFinancialYear;
                 DataRow row = view.GetDataRow(view.FocusedRowHandle);
 
                 if (row != null)
@@ -289,7 +289,7 @@ namespace PMS
 
             try
             {
-                GridView view = (GridView)gvFinancialYear;
+                GridView view = gvFinancialYear;
                 DataRow row = view.GetDataRow(view.FocusedRowHandle);
 
                 if (row != null && row["FIN_YEAR"].ToString().Length > 0)
@@ -383,7 +383,7 @@ namespace PMS
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
             try
             {
-                GridView view = (GridView)gvFinancialYear;
+                GridView view = gvFinancialYear;
                 DataRow row = view.GetDataRow(view.FocusedRowHandle);
 
                 if (row != null)

@@ -1159,9 +1159,9 @@ namespace PMS
 			try
 			{
 				if (PMSDataConnector.pickValue("SELECT LOCK_DATE FROM FINANCIAL_SETTINGS_INV WHERE FIN_YEAR="
-							+ gvFinancialYear.GetDataRow(((GridView)gvFinancialYear).FocusedRowHandle)["FIN_YEAR"].ToString()).Length > 0)
+							+ gvFinancialYear.GetDataRow(gvFinancialYear.FocusedRowHandle)["FIN_YEAR"].ToString()).Length > 0)
 				{
-					DataRow dr = gvFinancialYear.GetDataRow(((GridView)gvFinancialYear).FocusedRowHandle);
+					DataRow dr = gvFinancialYear.GetDataRow(gvFinancialYear.FocusedRowHandle);
 					if (dr != null)
 					{
 						//Check if there is an Inventory Sub-Network for the year that is locked otherwise lockUnlock not possible
