@@ -450,72 +450,72 @@ namespace PMS
         }
 
         /// <summary>
-        /// Every focus move in a rate grid saves that grid's table. The two casts give null for the
+        /// Every focus move in a rate grid saves that grid's table. The cast gives null for the
         /// same reason as in the RowCountChanged handlers.
         /// </summary>
         private void gvSpraySeal_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            EventArgs ee = e as EventArgs;
+            EventArgs ee = e;
             gvSpraySeal_BeforeLeaveRow(sender, ee as DevExpress.XtraGrid.Views.Base.RowAllowEventArgs);
         }
 
         private void gvSlurry_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            EventArgs ee = e as EventArgs;
+            EventArgs ee = e;
             gvSlurry_BeforeLeaveRow(sender, ee as DevExpress.XtraGrid.Views.Base.RowAllowEventArgs);
         }
 
         private void gvOther_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            EventArgs ee = e as EventArgs;
+            EventArgs ee = e;
             gvOther_BeforeLeaveRow(sender, ee as DevExpress.XtraGrid.Views.Base.RowAllowEventArgs);
         }
 
         private void gvLandValues_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            EventArgs ee = e as EventArgs;
+            EventArgs ee = e;
             gvLandValues_BeforeLeaveRow(sender, ee as DevExpress.XtraGrid.Views.Base.RowAllowEventArgs);
         }
 
         private void gvGravel_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            EventArgs ee = e as EventArgs;
+            EventArgs ee = e;
             gvGravel_BeforeLeaveRow(sender, ee as DevExpress.XtraGrid.Views.Base.RowAllowEventArgs);
         }
 
         private void gvEarthWorks_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            EventArgs ee = e as EventArgs;
+            EventArgs ee = e;
             gvEarthWorks_BeforeLeaveRow(sender, ee as DevExpress.XtraGrid.Views.Base.RowAllowEventArgs);
         }
 
         private void gvEarth_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            EventArgs ee = e as EventArgs;
+            EventArgs ee = e;
             gvEarth_BeforeLeaveRow(sender, ee  as DevExpress.XtraGrid.Views.Base.RowAllowEventArgs);
         }
 
         private void gvConcrete_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            EventArgs ee = e as EventArgs;
+            EventArgs ee = e;
             gvConcrete_BeforeLeaveRow(sender, ee as DevExpress.XtraGrid.Views.Base.RowAllowEventArgs);
         }
 
         private void gvColdMix_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            EventArgs ee = e as EventArgs;
+            EventArgs ee = e;
             gvColdMix_BeforeLeaveRow(sender, ee as DevExpress.XtraGrid.Views.Base.RowAllowEventArgs);
         }
 
         private void gvBaseTypes_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            EventArgs ee = e as EventArgs;
+            EventArgs ee = e;
             gvBaseTypes_BeforeLeaveRow(sender, ee as DevExpress.XtraGrid.Views.Base.RowAllowEventArgs);
         }
 
         private void gvAsphalt_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            EventArgs ee = e as EventArgs;
+            EventArgs ee = e;
             gvAsphalt_BeforeLeaveRow(sender, ee as DevExpress.XtraGrid.Views.Base.RowAllowEventArgs);
         }
 
