@@ -195,17 +195,17 @@ namespace PMS
 					DataRow dataRow = gvFinancialYear.GetDataRow(gvFinancialYear.FocusedRowHandle);
 					if (dataRow != null)
 					{
-						string text = dataRow["FIN_YEAR"].ToString();
-						if (text.Length > 0)
+						string finYear = dataRow["FIN_YEAR"].ToString();
+						if (finYear.Length > 0)
 						{
-							string yearLiteral = FinYearLiteral(text);
-							string text2 = "";
-							string text3 = "";
-							string text4 = "";
-							text2 = ((!ckAdjustRemainLife.Checked) ? "0" : "1");
-							text3 = ((!ckRevalueCondition.Checked) ? "0" : "1");
-							text4 = ((!rbWDVAge.Checked) ? "CON" : "AGE");
-							string query = string.Concat("UPDATE FINANCIAL_SETTINGS_PAV SET ADJUST_REMAIN_LIFE = '", text2, "',ADJUST_WDV='", text3, "', NEW_ASSET_METHOD = '", text4, "'");
+							string yearLiteral = FinYearLiteral(finYear);
+							string adjustRemainLife = "";
+							string adjustWDV = "";
+							string newAssetMethod = "";
+							adjustRemainLife = ((!ckAdjustRemainLife.Checked) ? "0" : "1");
+							adjustWDV = ((!ckRevalueCondition.Checked) ? "0" : "1");
+							newAssetMethod = ((!rbWDVAge.Checked) ? "CON" : "AGE");
+							string query = string.Concat("UPDATE FINANCIAL_SETTINGS_PAV SET ADJUST_REMAIN_LIFE = '", adjustRemainLife, "',ADJUST_WDV='", adjustWDV, "', NEW_ASSET_METHOD = '", newAssetMethod, "'");
 							// A blank threshold box leaves the stored value alone. Input is read
 							// with invariant culture, so "2.5" is accepted but "2,5" throws, and
 							// the settings UPDATE is then skipped even though the adapters above
@@ -242,16 +242,16 @@ namespace PMS
 							// Sub-network rows are generated only once per year. If the year
 							// before has rows (2024 checks 2023), the _EXIST procedure runs;
 							// otherwise FINANCE_SUBNETWORK_PAV builds them from nothing.
-							int value = PMSDataConnector.pickInt($"SELECT COUNT(*) FROM FINANCE_SUBNETWORK_ROADS WHERE FIN_YEAR={yearLiteral}");
-							if (value == 0)
+							int subNetworkRowCount = PMSDataConnector.pickInt($"SELECT COUNT(*) FROM FINANCE_SUBNETWORK_ROADS WHERE FIN_YEAR={yearLiteral}");
+							if (subNetworkRowCount == 0)
 							{
 								string[] pnames = new string[1] { "Numeric" };
 								string[] pvalues = new string[1] { dataRow["FIN_YEAR"].ToString() };
-								// text has already passed FinYearLiteral at this point, so this
+								// finYear has already passed FinYearLiteral at this point, so this
 								// parse cannot fail.
-								int num = int.Parse(text) - 1;
-								int value2 = PMSDataConnector.pickInt($"SELECT COUNT(*) FROM FINANCE_SUBNETWORK_ROADS WHERE FIN_YEAR={num.ToString()}");
-								if (value2 > 0)
+								int previousYear = int.Parse(finYear) - 1;
+								int previousYearRowCount = PMSDataConnector.pickInt($"SELECT COUNT(*) FROM FINANCE_SUBNETWORK_ROADS WHERE FIN_YEAR={previousYear.ToString()}");
+								if (previousYearRowCount > 0)
 								{
 									PMSDataConnector.ExecSQLProc("FINANCE_SUBNETWORK_PAV_EXIST", pvalues, pnames);
 								}
@@ -325,62 +325,62 @@ namespace PMS
 				{
 					return;
 				}
-				string text = dataRow["FIN_YEAR"].ToString();
-				if (text.Length <= 0)
+				string finYear = dataRow["FIN_YEAR"].ToString();
+				if (finYear.Length <= 0)
 				{
 					return;
 				}
 				try
 				{
-					finPaveYear = text;
+					finPaveYear = finYear;
 					// Every adapter's year parameter must be set before the Fill calls below, or
 					// they load the previously focused year.
-					oleDbDataAdapter2.SelectCommand.Parameters[0].Value = text;
-					oleDbDataAdapter3.SelectCommand.Parameters[0].Value = text;
-					oleDbDataAdapter4.SelectCommand.Parameters[0].Value = text;
-					oleDbDataAdapter5.SelectCommand.Parameters[0].Value = text;
-					oleDbDataAdapter6.SelectCommand.Parameters[0].Value = text;
-					oleDbDataAdapter7.SelectCommand.Parameters[0].Value = text;
-					oleDbDataAdapter8.SelectCommand.Parameters[0].Value = text;
-					oleDbDataAdapter9.SelectCommand.Parameters[0].Value = text;
-					oleDbDataAdapter10.SelectCommand.Parameters[0].Value = text;
-					oleDbDataAdapter11.SelectCommand.Parameters[0].Value = text;
-					oleDbDataAdapter13.SelectCommand.Parameters[0].Value = text;
+					oleDbDataAdapter2.SelectCommand.Parameters[0].Value = finYear;
+					oleDbDataAdapter3.SelectCommand.Parameters[0].Value = finYear;
+					oleDbDataAdapter4.SelectCommand.Parameters[0].Value = finYear;
+					oleDbDataAdapter5.SelectCommand.Parameters[0].Value = finYear;
+					oleDbDataAdapter6.SelectCommand.Parameters[0].Value = finYear;
+					oleDbDataAdapter7.SelectCommand.Parameters[0].Value = finYear;
+					oleDbDataAdapter8.SelectCommand.Parameters[0].Value = finYear;
+					oleDbDataAdapter9.SelectCommand.Parameters[0].Value = finYear;
+					oleDbDataAdapter10.SelectCommand.Parameters[0].Value = finYear;
+					oleDbDataAdapter11.SelectCommand.Parameters[0].Value = finYear;
+					oleDbDataAdapter13.SelectCommand.Parameters[0].Value = finYear;
 					// Clearing before Fill stops rows from the previous year staying mixed in. The
 					// defaults stamp rows added in the grid with this year and the dataset's own
 					// TYPE code, which must match the TYPE its select filters on.
 					dsValPavSpraySeal1.Clear();
-					dsValPavSpraySeal1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = text;
+					dsValPavSpraySeal1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = finYear;
 					dsValPavSpraySeal1.VALUATION_RATES.TYPEColumn.DefaultValue = "1";
 					dsValPavSlurry1.Clear();
-					dsValPavSlurry1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = text;
+					dsValPavSlurry1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = finYear;
 					dsValPavSlurry1.VALUATION_RATES.TYPEColumn.DefaultValue = "3";
 					dsValPavAsphalt1.Clear();
-					dsValPavAsphalt1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = text;
+					dsValPavAsphalt1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = finYear;
 					dsValPavAsphalt1.VALUATION_RATES.TYPEColumn.DefaultValue = "2";
 					dsValPavColdMix1.Clear();
-					dsValPavColdMix1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = text;
+					dsValPavColdMix1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = finYear;
 					dsValPavColdMix1.VALUATION_RATES.TYPEColumn.DefaultValue = "4";
 					dsValPavConcrete1.Clear();
-					dsValPavConcrete1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = text;
+					dsValPavConcrete1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = finYear;
 					dsValPavConcrete1.VALUATION_RATES.TYPEColumn.DefaultValue = "5";
 					dsValPavGravel1.Clear();
-					dsValPavGravel1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = text;
+					dsValPavGravel1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = finYear;
 					dsValPavGravel1.VALUATION_RATES.TYPEColumn.DefaultValue = "6";
 					dsValPavEarth1.Clear();
-					dsValPavEarth1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = text;
+					dsValPavEarth1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = finYear;
 					dsValPavEarth1.VALUATION_RATES.TYPEColumn.DefaultValue = "7";
 					dsValPavOther1.Clear();
-					dsValPavOther1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = text;
+					dsValPavOther1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = finYear;
 					dsValPavOther1.VALUATION_RATES.TYPEColumn.DefaultValue = "8";
 					dsValPavBase1.Clear();
-					dsValPavBase1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = text;
+					dsValPavBase1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = finYear;
 					dsValPavBase1.VALUATION_RATES.TYPEColumn.DefaultValue = "9";
 					dsValPavEarthWorks1.Clear();
-					dsValPavEarthWorks1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = text;
+					dsValPavEarthWorks1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = finYear;
 					dsValPavEarthWorks1.VALUATION_RATES.TYPEColumn.DefaultValue = "10";
 					dsValPavLandValues1.Clear();
-					dsValPavLandValues1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = text;
+					dsValPavLandValues1.VALUATION_RATES.FIN_YEARColumn.DefaultValue = finYear;
 					dsValPavLandValues1.VALUATION_RATES.TYPEColumn.DefaultValue = "11";
 					oleDbDataAdapter2.Fill(dsValPavSpraySeal1);
 					oleDbDataAdapter3.Fill(dsValPavAsphalt1);
@@ -395,12 +395,12 @@ namespace PMS
 					oleDbDataAdapter13.Fill(dsValPavLandValues1);
 					// The description dataset is only filled here. The description is saved by the
 					// direct UPDATE in gvFinancialYear_BeforeLeaveRow.
-					oleDbDataAdapter12.SelectCommand.Parameters[0].Value = text;
+					oleDbDataAdapter12.SelectCommand.Parameters[0].Value = finYear;
 					dsFinYrPavSubNetDesc1.Clear();
 					oleDbDataAdapter12.Fill(dsFinYrPavSubNetDesc1);
-					oleDbDataAdapter14.SelectCommand.Parameters[0].Value = text;
+					oleDbDataAdapter14.SelectCommand.Parameters[0].Value = finYear;
 					dsFinYrSubPavSubNet1.Clear();
-					dsFinYrSubPavSubNet1.FINANCE_SUBNETWORK_ROADS.FIN_YEARColumn.DefaultValue = text;
+					dsFinYrSubPavSubNet1.FINANCE_SUBNETWORK_ROADS.FIN_YEARColumn.DefaultValue = finYear;
 					dsFinYrSubPavSubNet1.FINANCE_SUBNETWORK_ROADS.FIN_YEARColumn.AllowDBNull = true;
 					oleDbDataAdapter14.Fill(dsFinYrSubPavSubNet1);
 				}
