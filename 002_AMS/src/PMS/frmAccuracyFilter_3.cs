@@ -142,13 +142,13 @@ namespace PMS
         {
             Cursor current = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
-            string text = AMS.DAL.SystemConfiguration.CurrentUser.ID.ToString();
+            string userId = AMS.DAL.SystemConfiguration.CurrentUser.ID.ToString();
             try
             {
                 // The user's rows are removed before anything else is checked. They are gone even
                 // when no measure is ticked or a later step throws.
-                string text2 = string.Format("DELETE FROM SUB_NETWORK where SystemUser_ID = {0}", text);
-                AMS.DAL.PMSDataConnector.executeUpdate(text2);
+                string sql = string.Format("DELETE FROM SUB_NETWORK where SystemUser_ID = {0}", userId);
+                AMS.DAL.PMSDataConnector.executeUpdate(sql);
                 int surveyYear;
                 // A year that does not parse becomes SQL NULL. SURVEY_YEAR=NULL is never true, so
                 // the insert then adds no rows. Parsing also keeps free text typed into the box
@@ -156,154 +156,154 @@ namespace PMS
                 string surveyYearText = int.TryParse(this.cboxSurveyYear.Text, out surveyYear) ? surveyYear.ToString() : "NULL";
                 // Only scenario 0 rows are taken. The user ID is written into every inserted row
                 // so that the delete and the count can find them.
-                text2 = "INSERT INTO SUB_NETWORK(str_idx,blk_idx,SystemUser_ID) SELECT STR_IDX, BLK_IDX, " + text + " FROM DATA_ACCURACY WHERE SCENARIO=0 AND SURVEY_YEAR=" + surveyYearText;
+                sql = "INSERT INTO SUB_NETWORK(str_idx,blk_idx,SystemUser_ID) SELECT STR_IDX, BLK_IDX, " + userId + " FROM DATA_ACCURACY WHERE SCENARIO=0 AND SURVEY_YEAR=" + surveyYearText;
                 // Length before any measure clause is added. It is compared below to tell whether
                 // at least one measure was ticked.
-                int length = text2.Length;
+                int length = sql.Length;
                 if (this.cbRoughness.Checked)
                 {
-                    text2 += " AND ROUGH_COLOUR_CODE ";
+                    sql += " AND ROUGH_COLOUR_CODE ";
                     // Picking "<=" writes ">=" into the SQL, and any other text writes "<=". The
                     // code then gets "+1" added. With "Reasonably Accurate" (30) and "<=", the
                     // clause reads ROUGH_COLOUR_CODE >=30+1, so codes 31 and up match. With ">="
                     // it reads <=30+1, so 31 and below match.
                     if (this.cboxRoughGreaterLessThan.Text.Equals("<="))
                     {
-                        text2 += ">=";
+                        sql += ">=";
                     }
                     else
                     {
-                        text2 += "<=";
+                        sql += "<=";
                     }
 
                     // SelectedValue is the ACCURACY_CODE string, pasted unquoted into the SQL, so
                     // codes must stay numeric text. With nothing selected, ToString throws and the
                     // catch below ends the click. Codes 0 and 70 are excluded whichever direction
                     // is chosen.
-                    text2 = text2 + this.cboxRoughAccuracy.SelectedValue.ToString() + "+1 AND ROUGH_COLOUR_CODE<>0 AND ROUGH_COLOUR_CODE<>70";
+                    sql = sql + this.cboxRoughAccuracy.SelectedValue.ToString() + "+1 AND ROUGH_COLOUR_CODE<>0 AND ROUGH_COLOUR_CODE<>70";
                 }
 
                 if (this.cbCracking.Checked)
                 {
-                    text2 += " AND CRACK_COLOUR_CODE ";
+                    sql += " AND CRACK_COLOUR_CODE ";
                     // Same inverted comparison and +1 offset as roughness, on CRACK_COLOUR_CODE.
                     if (this.cboxCrackGreatLessT.Text.Equals("<="))
                     {
-                        text2 += ">=";
+                        sql += ">=";
                     }
                     else
                     {
-                        text2 += "<=";
+                        sql += "<=";
                     }
 
-                    text2 = text2 + this.cboxCrackingAccuracy.SelectedValue.ToString() + "+1 AND CRACK_COLOUR_CODE<>0 AND CRACK_COLOUR_CODE<>70";
+                    sql = sql + this.cboxCrackingAccuracy.SelectedValue.ToString() + "+1 AND CRACK_COLOUR_CODE<>0 AND CRACK_COLOUR_CODE<>70";
                 }
 
                 if (this.cbRavelStrip.Checked)
                 {
-                    text2 += " AND RAVEL_STRIP_COLOUR_CODE ";
+                    sql += " AND RAVEL_STRIP_COLOUR_CODE ";
                     // Same inverted comparison and +1 offset, on RAVEL_STRIP_COLOUR_CODE.
                     if (this.cboxRavelStripGreatLessT.Text.Equals("<="))
                     {
-                        text2 += ">=";
+                        sql += ">=";
                     }
                     else
                     {
-                        text2 += "<=";
+                        sql += "<=";
                     }
 
-                    text2 = text2 + this.cboxRavelStripAccuracy.SelectedValue.ToString() + "+1 AND RAVEL_STRIP_COLOUR_CODE<>0 AND RAVEL_STRIP_COLOUR_CODE<>70";
+                    sql = sql + this.cboxRavelStripAccuracy.SelectedValue.ToString() + "+1 AND RAVEL_STRIP_COLOUR_CODE<>0 AND RAVEL_STRIP_COLOUR_CODE<>70";
                 }
 
                 if (this.cbTraffic.Checked)
                 {
-                    text2 += " AND TRAFFIC_COLOUR_CODE ";
+                    sql += " AND TRAFFIC_COLOUR_CODE ";
                     // Same inverted comparison and +1 offset, on TRAFFIC_COLOUR_CODE.
                     if (this.cboxTrafficGtreatLessT.Text.Equals("<="))
                     {
-                        text2 += ">=";
+                        sql += ">=";
                     }
                     else
                     {
-                        text2 += "<=";
+                        sql += "<=";
                     }
 
-                    text2 = text2 + this.cboxTrafficAccuracy.SelectedValue.ToString() + "+1 AND TRAFFIC_COLOUR_CODE<>0 AND TRAFFIC_COLOUR_CODE<>70";
+                    sql = sql + this.cboxTrafficAccuracy.SelectedValue.ToString() + "+1 AND TRAFFIC_COLOUR_CODE<>0 AND TRAFFIC_COLOUR_CODE<>70";
                 }
 
                 if (this.cbSurfaceAge.Checked)
                 {
-                    text2 += " AND SUR_AGE_COLOUR_CODE ";
+                    sql += " AND SUR_AGE_COLOUR_CODE ";
                     // Same inverted comparison and +1 offset, on SUR_AGE_COLOUR_CODE.
                     if (this.cboxSurfaceAgeGreatLessT.Text.Equals("<="))
                     {
-                        text2 += ">=";
+                        sql += ">=";
                     }
                     else
                     {
-                        text2 += "<=";
+                        sql += "<=";
                     }
 
-                    text2 = text2 + this.cboxSurfaceAge.SelectedValue.ToString() + "+1 AND SUR_AGE_COLOUR_CODE<>0 AND SUR_AGE_COLOUR_CODE<>70";
+                    sql = sql + this.cboxSurfaceAge.SelectedValue.ToString() + "+1 AND SUR_AGE_COLOUR_CODE<>0 AND SUR_AGE_COLOUR_CODE<>70";
                 }
 
                 if (this.cbBaseAge.Checked)
                 {
-                    text2 += " AND PAV_AGE_COLOUR_CODE ";
+                    sql += " AND PAV_AGE_COLOUR_CODE ";
                     // Same inverted comparison and +1 offset, on PAV_AGE_COLOUR_CODE.
                     if (this.cboxBaseAgeGreatLessT.Text.Equals("<="))
                     {
-                        text2 += ">=";
+                        sql += ">=";
                     }
                     else
                     {
-                        text2 += "<=";
+                        sql += "<=";
                     }
 
-                    text2 = text2 + this.cboxBaseAgeAccuracy.SelectedValue.ToString() + "+1 AND PAV_AGE_COLOUR_CODE<>0 AND PAV_AGE_COLOUR_CODE<>70";
+                    sql = sql + this.cboxBaseAgeAccuracy.SelectedValue.ToString() + "+1 AND PAV_AGE_COLOUR_CODE<>0 AND PAV_AGE_COLOUR_CODE<>70";
                 }
 
                 if (this.cbStructuralNo.Checked)
                 {
-                    text2 += " AND STR_NO_COLOUR_CODE ";
+                    sql += " AND STR_NO_COLOUR_CODE ";
                     // Same inverted comparison and +1 offset, on STR_NO_COLOUR_CODE.
                     if (this.cboxStructuralNoGreatLessT.Text.Equals("<="))
                     {
-                        text2 += ">=";
+                        sql += ">=";
                     }
                     else
                     {
-                        text2 += "<=";
+                        sql += "<=";
                     }
 
-                    text2 = text2 + this.cboxStructuralNoAccuracy.SelectedValue.ToString() + "+1 AND STR_NO_COLOUR_CODE<>0 AND STR_NO_COLOUR_CODE<>70";
+                    sql = sql + this.cboxStructuralNoAccuracy.SelectedValue.ToString() + "+1 AND STR_NO_COLOUR_CODE<>0 AND STR_NO_COLOUR_CODE<>70";
                 }
 
                 if (this.cbRutting.Checked)
                 {
-                    text2 += " AND RUT_COLOUR_CODE ";
+                    sql += " AND RUT_COLOUR_CODE ";
                     // Same inverted comparison and +1 offset, on RUT_COLOUR_CODE.
                     if (this.cboxRuttingGreatLessT.Text.Equals("<="))
                     {
-                        text2 += ">=";
+                        sql += ">=";
                     }
                     else
                     {
-                        text2 += "<=";
+                        sql += "<=";
                     }
 
-                    text2 = text2 + this.cboxRuttingAccuracy.SelectedValue.ToString() + "+1 AND RUT_COLOUR_CODE<>0 AND RUT_COLOUR_CODE<>70";
+                    sql = sql + this.cboxRuttingAccuracy.SelectedValue.ToString() + "+1 AND RUT_COLOUR_CODE<>0 AND RUT_COLOUR_CODE<>70";
                 }
 
                 // The insert runs only when some measure added a condition. Otherwise the form
                 // closes with no message and the sub-network already emptied.
-                if (length < text2.Length)
+                if (length < sql.Length)
                 {
-                    AMS.DAL.PMSDataConnector.executeUpdate(text2);
+                    AMS.DAL.PMSDataConnector.executeUpdate(sql);
                     // The count covers all of this user's rows. It equals the rows just inserted
                     // because they were all deleted first.
-                    text2 = string.Format("SELECT COUNT(*) FROM SUB_NETWORK where SystemUser_ID={0}", text);
-                    MessageBox.Show(AMS.DAL.PMSDataConnector.pickValue(text2) + " SECTIONS ADDED TO SUB_NETWORK!");
+                    sql = string.Format("SELECT COUNT(*) FROM SUB_NETWORK where SystemUser_ID={0}", userId);
+                    MessageBox.Show(AMS.DAL.PMSDataConnector.pickValue(sql) + " SECTIONS ADDED TO SUB_NETWORK!");
                 }
             }
             catch (Exception ex)
