@@ -621,8 +621,7 @@ namespace PMS
             int percent = Convert.ToInt32(0.05 * panel.Height);
             int controlHeight1 = percent;
 
-            int percent2 = Convert.ToInt32(0.95 * panel.Height);
-            int controlHeight2 = percent2;
+            int controlHeight2 = Convert.ToInt32(0.95 * panel.Height);
 
             control1.Size = new System.Drawing.Size(panelWidth, controlHeight1);
             control1.Location = new System.Drawing.Point(0, 0);
