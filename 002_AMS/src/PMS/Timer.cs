@@ -72,7 +72,7 @@ namespace PMS
 	  get
 	  {
 		// Ticks divided by ticks per second: 25,000,000 ticks at 10,000,000 per second gives 2.5.
-		return (double)(stopTime - startTime) / (double) freq;
+		return (double)(stopTime - startTime) / freq;
 	  }
 	} 
 
