@@ -186,7 +186,7 @@ namespace PMS
                 // The query returns a row only when a layer key (structure, block, constructed,
                 // type, table) occurs more than once. HasRows must be read before the result set
                 // is closed on the next line.
-                bool hasDuplicate = (bool)PMSDataConnector.executeQuery("SELECT STR_IDX, BLK_IDX, CONSTRUCTED, LAYER_TYPE, Table_Name FROM V_LAYERS GROUP BY STR_IDX, BLK_IDX, CONSTRUCTED, LAYER_TYPE, Table_Name HAVING COUNT(*) > 1", false).HasRows;
+                bool hasDuplicate = PMSDataConnector.executeQuery("SELECT STR_IDX, BLK_IDX, CONSTRUCTED, LAYER_TYPE, Table_Name FROM V_LAYERS GROUP BY STR_IDX, BLK_IDX, CONSTRUCTED, LAYER_TYPE, Table_Name HAVING COUNT(*) > 1", false).HasRows;
                 PMSDataConnector.ClosePrimaryResultSetAndDispose();
 
                 // The grid is bound to an empty DataSet when duplicates are found, so a summary
