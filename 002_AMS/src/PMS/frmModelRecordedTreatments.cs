@@ -20,7 +20,7 @@ namespace PMS
 
     public void SetPermissions()
     {
-      AMS.WinFormTools.SetPermissions((DevExpress.XtraEditors.XtraForm) this, AMS.DAL.SystemConfiguration.CurrentUser.Permission[this.Tag]);
+      AMS.WinFormTools.SetPermissions(this, AMS.DAL.SystemConfiguration.CurrentUser.Permission[this.Tag]);
     }
 
     public frmModelRecordedTreatments()
@@ -59,23 +59,23 @@ namespace PMS
       ((System.ComponentModel.ISupportInitialize) pellavan_pms_2016DataSet).BeginInit();
       ((System.ComponentModel.ISupportInitialize) gridView_Treatment).BeginInit();
       this.SuspendLayout();
-      label1.Appearance.Font = new System.Drawing.Font("Verdana", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      label1.Appearance.Font = new System.Drawing.Font("Verdana", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
       label1.Appearance.Options.UseFont = true;
       label1.Location = new System.Drawing.Point(8, 12);
       label1.Name = "label1";
       label1.Size = new System.Drawing.Size(546, 16);
       label1.TabIndex = 1;
       label1.Text = "records have been found requiring updating in the Predictions table for scenario=0";
-      grid_Treatment.Anchor = ((System.Windows.Forms.AnchorStyles) (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
-      grid_Treatment.DataSource = (object) this.tREATHISTBindingSource;
+      grid_Treatment.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+      grid_Treatment.DataSource = this.tREATHISTBindingSource;
       grid_Treatment.Location = new System.Drawing.Point(0, 46);
-      grid_Treatment.MainView = (DevExpress.XtraGrid.Views.Base.BaseView) gridView_Treatment;
+      grid_Treatment.MainView = gridView_Treatment;
       grid_Treatment.Name = "grid_Treatment";
       grid_Treatment.Size = new System.Drawing.Size(896, 306);
       grid_Treatment.TabIndex = 24;
-      grid_Treatment.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]{ (DevExpress.XtraGrid.Views.Base.BaseView) gridView_Treatment });
+      grid_Treatment.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]{ gridView_Treatment });
       tREATHISTBindingSource.DataMember = "TREAT_HIST";
-      tREATHISTBindingSource.DataSource = (object) this.pellavan_pms_2016DataSet;
+      tREATHISTBindingSource.DataSource = this.pellavan_pms_2016DataSet;
       pellavan_pms_2016DataSet.DataSetName = "pellavan_pms_2016DataSet";
       pellavan_pms_2016DataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
       gridView_Treatment.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[6]{ colSTR_IDX, colBLK_IDX, colT_DATE, colT_CODE, colREFERENCE, colCOMMENTS });
@@ -156,8 +156,8 @@ namespace PMS
       colCOMMENTS.VisibleIndex = 5;
       colCOMMENTS.Width = 424;
       tREAT_HISTTableAdapter.ClearBeforeFill = true;
-      lblModel.Anchor = (System.Windows.Forms.AnchorStyles) (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
-      lblModel.Appearance.Font = new System.Drawing.Font("Verdana", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 0);
+      lblModel.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+      lblModel.Appearance.Font = new System.Drawing.Font("Verdana", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
       lblModel.Appearance.Options.UseFont = true;
       lblModel.Location = new System.Drawing.Point(8, 367);
       lblModel.Name = "lblModel";
@@ -166,12 +166,12 @@ namespace PMS
       lblModel.Text = "Use Modelling -> Initilisation and select 'Treatments Require Initialisation' sub-network";
       this.AutoScaleBaseSize = new System.Drawing.Size(5, 14);
       this.ClientSize = new System.Drawing.Size(896, 404);
-      this.Controls.Add((System.Windows.Forms.Control) lblModel);
-      this.Controls.Add((System.Windows.Forms.Control) grid_Treatment);
-      this.Controls.Add((System.Windows.Forms.Control) label1);
+      this.Controls.Add(lblModel);
+      this.Controls.Add(grid_Treatment);
+      this.Controls.Add(label1);
       this.Name = "frmModelRecordedTreatments";
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-      this.Tag = (object) "form_PMS_ModelRecTreat";
+      this.Tag = "form_PMS_ModelRecTreat";
       this.Text = "Model Recorded Treatments (Pavement)";
       this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmPTPredictions_2_FormClosed);
       this.Load += new System.EventHandler(this.frmPTPredictions_Load);
