@@ -929,7 +929,7 @@ namespace PMS
         /// </summary>
         private void UpdateTable(DataSet pDataSet, GridView pGridView, OleDbDataAdapter pDataAdapter, string pTableName)
         {
-            (pGridView as ColumnView).UpdateCurrentRow();
+            pGridView.UpdateCurrentRow();
             // HasChanges looks at the whole DataSet. Five grids share dsRoads1, so a change in any
             // of them passes this test, but Update sends only the rows of pTableName.
             if (pDataSet.HasChanges())
