@@ -1209,7 +1209,7 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
                         , MAP_SOURCE_TYPE_ADO
                         , MAP_SYSTEM_TABLE_SEGMENTMAP);
             // use the datalayer's session to determine if the network segment map exists in maplayerinformation
-            object result = ((DevExpress.Xpo.Session)AMS.DAL.PersistenceTools.GetUnitOfWork()).ExecuteScalar(sql);
+            object result = AMS.DAL.PersistenceTools.GetUnitOfWork().ExecuteScalar(sql);
             // ExecuteScalar gives null when no layer row exists. That result, or any result that
             // is not a boxed Int32, leaves -1.
             if (result is int)
