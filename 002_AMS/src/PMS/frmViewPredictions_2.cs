@@ -717,7 +717,7 @@ namespace PMS
             //
             // tcViewPredictions
             //
-            this.tcViewPredictions.Anchor = (AnchorStyles)(((AnchorStyles)(AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top | AnchorStyles.Bottom)));
+            this.tcViewPredictions.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top | AnchorStyles.Bottom;
             this.tcViewPredictions.Location = new System.Drawing.Point(24, 264);
             this.tcViewPredictions.Name = "tcViewPredictions";
             this.tcViewPredictions.SelectedTabPage = this.tpCondition;
@@ -1362,7 +1362,7 @@ namespace PMS
             //
             // btnExit
             //
-            this.btnExit.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right);
+            this.btnExit.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.btnExit.Location = new System.Drawing.Point(872, 603);
             this.btnExit.Name = "btnExit";
             this.btnExit.Size = new System.Drawing.Size(120, 21);
@@ -1378,7 +1378,7 @@ namespace PMS
             //
             // btnViewSections
             //
-            this.btnViewSections.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left);
+            this.btnViewSections.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.btnViewSections.Location = new System.Drawing.Point(24, 604);
             this.btnViewSections.Name = "btnViewSections";
             this.btnViewSections.Size = new System.Drawing.Size(120, 21);
@@ -1414,7 +1414,7 @@ namespace PMS
             //
             // lstScenario
             //
-            this.lstScenario.Anchor = (AnchorStyles)(((AnchorStyles)(AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top)));
+            this.lstScenario.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top;
             this.lstScenario.Location = new System.Drawing.Point(99, 226);
             this.lstScenario.Name = "lstScenario";
             this.lstScenario.Properties.AllowFocused = false;
