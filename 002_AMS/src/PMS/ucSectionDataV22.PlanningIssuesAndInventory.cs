@@ -412,7 +412,7 @@ namespace PMS
 					// The old condition table is emptied and then replaced by the freshly filled
 					// one. The lookup is rebound to the new table.
 					dtInventCond.Clear();
-					dtInventCond = (DataTable)tempDC.Tables[0];
+					dtInventCond = tempDC.Tables[0];
 					lookUpCondCode.DataSource = dtInventCond;
 
 					LoadConditionData(e.FocusedRowHandle, itmx, itmc, invc);
