@@ -11,28 +11,28 @@ namespace PMS
         /// </summary>
         private void InitializeComponentPart14()
         {
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)repositoryItemComboBox1).Buttons.AddRange(
+            repositoryItemComboBox1.Buttons.AddRange(
                 new DevExpress.XtraEditors.Controls.EditorButton[]
                 {
                     new DevExpress.XtraEditors.Controls.EditorButton(
                         DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
                 });
             repositoryItemComboBox1.Items.AddRange(new object[] { "1", "2", "3", "4", "5" });
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemComboBox1).Name = "repositoryItemComboBox1";
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemImageComboBox4).AutoHeight = false;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)repositoryItemImageComboBox4).Buttons.AddRange(
+            repositoryItemComboBox1.Name = "repositoryItemComboBox1";
+            repositoryItemImageComboBox4.AutoHeight = false;
+            repositoryItemImageComboBox4.Buttons.AddRange(
                 new DevExpress.XtraEditors.Controls.EditorButton[]
                 {
                     new DevExpress.XtraEditors.Controls.EditorButton(
                         DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
                 });
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemImageComboBox4).Name =
+            repositoryItemImageComboBox4.Name =
                 "repositoryItemImageComboBox4";
-            ((Control)tpDeflection).Controls.Add(gcDeflection);
-            ((Control)tpDeflection).Name = "tpDeflection";
+            tpDeflection.Controls.Add(gcDeflection);
+            tpDeflection.Name = "tpDeflection";
             tpDeflection.Size = new System.Drawing.Size(979, 472);
-            ((Control)tpDeflection).Tag = "Tabpage";
-            ((Control)tpDeflection).Text = "Deflection";
+            tpDeflection.Tag = "Tabpage";
+            tpDeflection.Text = "Deflection";
             gcDeflection.DataMember = "DEFLECTION";
             gcDeflection.DataSource = dsSectionDataDetail;
             gcDeflection.Dock = DockStyle.Fill;
@@ -94,14 +94,14 @@ namespace PMS
             colDeflectionMethod.Visible = true;
             colDeflectionMethod.Width = 60;
             repositoryItemLookUpEdit17.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemLookUpEdit17).AutoHeight = false;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)repositoryItemLookUpEdit17).Buttons.AddRange(
+            repositoryItemLookUpEdit17.AutoHeight = false;
+            repositoryItemLookUpEdit17.Buttons.AddRange(
                 new DevExpress.XtraEditors.Controls.EditorButton[]
                 {
                     new DevExpress.XtraEditors.Controls.EditorButton(
                         DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
                 });
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemLookUpEdit17).Name = "repositoryItemLookUpEdit17";
+            repositoryItemLookUpEdit17.Name = "repositoryItemLookUpEdit17";
             colDeflection.AppearanceHeader.Options.UseTextOptions = true;
             colDeflection.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             colDeflection.Caption = "Deflect";
@@ -265,8 +265,8 @@ namespace PMS
             colDeflectionNotModel.ToolTip = "Record is information only, will not be used in the modelling process.";
             colDeflectionNotModel.Visible = true;
             colDeflectionNotModel.Width = 40;
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)checkEditDeflectionNotModel).AutoHeight = false;
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)checkEditDeflectionNotModel).Name = "checkEditDeflectionNotModel";
+            checkEditDeflectionNotModel.AutoHeight = false;
+            checkEditDeflectionNotModel.Name = "checkEditDeflectionNotModel";
             checkEditDeflectionNotModel.ValueChecked = 'Y';
             checkEditDeflectionNotModel.ValueUnchecked = 'N';
             colDeflectionModelledOn.FieldName = "ModelledOn";
@@ -274,10 +274,10 @@ namespace PMS
             colDeflectionModelledOn.OptionsColumn.FixedWidth = true;
             colDeflectionModelledOn.Visible = true;
             colDeflectionModelledOn.Width = 100;
-            ((Control)tpSkidResistance).Controls.Add(gcSkid);
-            ((Control)tpSkidResistance).Name = "tpSkidResistance";
+            tpSkidResistance.Controls.Add(gcSkid);
+            tpSkidResistance.Name = "tpSkidResistance";
             tpSkidResistance.Size = new System.Drawing.Size(979, 472);
-            ((Control)tpSkidResistance).Text = "Skid Resistance";
+            tpSkidResistance.Text = "Skid Resistance";
             gcSkid.DataMember = "SKID";
             gcSkid.DataSource = dsSkid;
             gcSkid.Dock = DockStyle.Fill;
@@ -382,21 +382,21 @@ namespace PMS
             colSkid_AccuracyFlag.OptionsFilter.AllowFilter = false;
             colSkid_AccuracyFlag.Visible = true;
             colSkid_AccuracyFlag.Width = 135;
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)lookUpEditSkid_Accuracy).AutoHeight = false;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)lookUpEditSkid_Accuracy).Buttons.AddRange(
+            lookUpEditSkid_Accuracy.AutoHeight = false;
+            lookUpEditSkid_Accuracy.Buttons.AddRange(
                 new DevExpress.XtraEditors.Controls.EditorButton[]
                 {
                     new DevExpress.XtraEditors.Controls.EditorButton(
                         DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
                 });
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)lookUpEditSkid_Accuracy).DataSource =
+            lookUpEditSkid_Accuracy.DataSource =
                 bindingSourceAccuracyDescription;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)lookUpEditSkid_Accuracy).DisplayMember =
+            lookUpEditSkid_Accuracy.DisplayMember =
                 "DESCRIPTION";
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)lookUpEditSkid_Accuracy).Name = "lookUpEditSkid_Accuracy";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEditBase)lookUpEditSkid_Accuracy).PopupView =
+            lookUpEditSkid_Accuracy.Name = "lookUpEditSkid_Accuracy";
+            lookUpEditSkid_Accuracy.PopupView =
                 popupViewSkid_Accuracy;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)lookUpEditSkid_Accuracy).ValueMember =
+            lookUpEditSkid_Accuracy.ValueMember =
                 "RATING";
             popupViewSkid_Accuracy.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colDESCRIPTION4 });
             popupViewSkid_Accuracy.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
@@ -420,8 +420,8 @@ namespace PMS
             colSkid_NotModel.ToolTip = "When checked, record is information only and will not be used in the calculations";
             colSkid_NotModel.Visible = true;
             colSkid_NotModel.Width = 40;
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)checkEditSkid_NotModel).AutoHeight = false;
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)checkEditSkid_NotModel).Name = "checkEditSkid_NotModel";
+            checkEditSkid_NotModel.AutoHeight = false;
+            checkEditSkid_NotModel.Name = "checkEditSkid_NotModel";
             checkEditSkid_NotModel.ValueChecked = 'Y';
             checkEditSkid_NotModel.ValueUnchecked = 'N';
             colSkid_ModelledOn.AppearanceHeader.Options.UseTextOptions = true;
@@ -440,31 +440,31 @@ namespace PMS
             gridBandSkid_Filler.Name = "gridBandSkid_Filler";
             gridBandSkid_Filler.VisibleIndex = 2;
             gridBandSkid_Filler.Width = 222;
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemComboBox7).AutoHeight = false;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)repositoryItemComboBox7).Buttons.AddRange(
+            repositoryItemComboBox7.AutoHeight = false;
+            repositoryItemComboBox7.Buttons.AddRange(
                 new DevExpress.XtraEditors.Controls.EditorButton[]
                 {
                     new DevExpress.XtraEditors.Controls.EditorButton(
                         DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
                 });
             repositoryItemComboBox7.Items.AddRange(new object[] { "1", "2", "3", "4", "5" });
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemComboBox7).Name = "repositoryItemComboBox7";
-            ((Control)tpChangeHistory).Controls.Add(ctrlChangeHistory);
-            ((Control)tpChangeHistory).Name = "tpChangeHistory";
+            repositoryItemComboBox7.Name = "repositoryItemComboBox7";
+            tpChangeHistory.Controls.Add(ctrlChangeHistory);
+            tpChangeHistory.Name = "tpChangeHistory";
             tpChangeHistory.Size = new System.Drawing.Size(979, 472);
-            ((Control)tpChangeHistory).Text = "Change History";
+            tpChangeHistory.Text = "Change History";
             ctrlChangeHistory.Dock = DockStyle.Fill;
             ctrlChangeHistory.Location = new System.Drawing.Point(0, 0);
             ctrlChangeHistory.Margin = new Padding(3, 4, 3, 4);
             ctrlChangeHistory.Name = "ctrlChangeHistory";
             ctrlChangeHistory.Size = new System.Drawing.Size(979, 472);
             ctrlChangeHistory.TabIndex = 0;
-            ((Control)tpReplacementCosts).Controls.Add(gcRepCost);
-            ((Control)tpReplacementCosts).Name = "tpReplacementCosts";
+            tpReplacementCosts.Controls.Add(gcRepCost);
+            tpReplacementCosts.Name = "tpReplacementCosts";
             tpReplacementCosts.Size = new System.Drawing.Size(979, 472);
-            ((Control)tpReplacementCosts).Tag = "Tabpage";
-            ((Control)tpReplacementCosts).Text = "Pavement Cost";
-            ((Control)tpReplacementCosts).Click += ManageReplacementCostNavigator;
+            tpReplacementCosts.Tag = "Tabpage";
+            tpReplacementCosts.Text = "Pavement Cost";
+            tpReplacementCosts.Click += ManageReplacementCostNavigator;
             gcRepCost.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             gcRepCost.DataMember = "PAV_COST";
             gcRepCost.DataSource = dsSectionDataDetail;
@@ -489,10 +489,10 @@ namespace PMS
             gridColumn7.Name = "gridColumn7";
             gridColumn7.Visible = true;
             gridColumn7.VisibleIndex = 1;
-            ((Control)tpCrashStatistics).Controls.Add(gcCrashStatistics);
-            ((Control)tpCrashStatistics).Name = "tpCrashStatistics";
+            tpCrashStatistics.Controls.Add(gcCrashStatistics);
+            tpCrashStatistics.Name = "tpCrashStatistics";
             tpCrashStatistics.Size = new System.Drawing.Size(979, 472);
-            ((Control)tpCrashStatistics).Text = "Crash Statistics";
+            tpCrashStatistics.Text = "Crash Statistics";
             gcCrashStatistics.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             gcCrashStatistics.DataMember = "Table";
             gcCrashStatistics.DataSource = dsCrashStatistics1;
@@ -560,11 +560,11 @@ namespace PMS
             colPROPERTY.Visible = true;
             colPROPERTY.VisibleIndex = 5;
             colPROPERTY.Width = 185;
-            ((Control)tpOtherPlanningIssues).Controls.Add(label127);
-            ((Control)tpOtherPlanningIssues).Controls.Add(gcOtherPlanningIssues);
-            ((Control)tpOtherPlanningIssues).Name = "tpOtherPlanningIssues";
+            tpOtherPlanningIssues.Controls.Add(label127);
+            tpOtherPlanningIssues.Controls.Add(gcOtherPlanningIssues);
+            tpOtherPlanningIssues.Name = "tpOtherPlanningIssues";
             tpOtherPlanningIssues.Size = new System.Drawing.Size(979, 472);
-            ((Control)tpOtherPlanningIssues).Text = "Planning Issues";
+            tpOtherPlanningIssues.Text = "Planning Issues";
             label127.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             label127.Location = new System.Drawing.Point(232, 444);
             label127.Name = "label127";
@@ -627,18 +627,18 @@ namespace PMS
             colworks_prog.Visible = true;
             colworks_prog.VisibleIndex = 0;
             colworks_prog.Width = 119;
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemCheckEdit2).AutoHeight = false;
-            ((DevExpress.XtraEditors.Repository.BaseRepositoryItemCheckEdit)repositoryItemCheckEdit2).Caption = "Check";
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)repositoryItemCheckEdit2).Name = "repositoryItemCheckEdit2";
+            repositoryItemCheckEdit2.AutoHeight = false;
+            repositoryItemCheckEdit2.Caption = "Check";
+            repositoryItemCheckEdit2.Name = "repositoryItemCheckEdit2";
             repositoryItemCheckEdit2.NullStyle = DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
             repositoryItemCheckEdit2.ValueChecked = "Y";
             repositoryItemCheckEdit2.ValueUnchecked = "N";
-            ((Control)tpInventory).Controls.Add(tabControl1);
-            ((Control)tpInventory).Controls.Add(InventoryITEM_IDX);
-            ((Control)tpInventory).Name = "tpInventory";
+            tpInventory.Controls.Add(tabControl1);
+            tpInventory.Controls.Add(InventoryITEM_IDX);
+            tpInventory.Name = "tpInventory";
             tpInventory.Size = new System.Drawing.Size(979, 472);
-            ((Control)tpInventory).Tag = "Tabpage";
-            ((Control)tpInventory).Text = "Inventory";
+            tpInventory.Tag = "Tabpage";
+            tpInventory.Text = "Inventory";
             tabControl1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             tabControl1.Location = new System.Drawing.Point(8, 10);
             tabControl1.Name = "tabControl1";
