@@ -73,7 +73,7 @@ namespace PMS
             label120.TabIndex = 149;
             label120.Text = "Seal / Trafficable Width";
 
-            gcStructures.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left);
+            gcStructures.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
             gcStructures.Cursor = Cursors.Default;
             gcStructures.DataMember = "STRUCTURES";
             gcStructures.DataSource = dsSectionDataDetail;
@@ -312,7 +312,7 @@ namespace PMS
             colROAD_RESERVE_ASSET_ID.Visible = true;
             colROAD_RESERVE_ASSET_ID.VisibleIndex = 6;
 
-            gcEarthworksData.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            gcEarthworksData.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             gcEarthworksData.DataMember = "Table";
             gcEarthworksData.DataSource = dsEarthWorksData1;
             gcEarthworksData.Location = new System.Drawing.Point(4, 24);
