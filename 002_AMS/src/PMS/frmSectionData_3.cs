@@ -1171,7 +1171,7 @@ namespace PMS
 
         private int GetSegmentMapLayerID()
         {
-            var ses = PersistenceTools.GetUnitOfWork(true) as DevExpress.Xpo.Session;
+            var ses = PersistenceTools.GetUnitOfWork(true);
             var result = ses.ExecuteScalar(string.Format(
                 "SELECT ID FROM Map_LayerInformation WHERE SourceTypeID = {0} AND SystemTableID = {1}",
                 (int)MapSourceTypes.System, (int)MapSystemTables.Segment));
