@@ -99,8 +99,8 @@ namespace PMS
 		internal void InventoryDataEntry()
 		{
 			// Data entry is enabled only when at least one inventory row is loaded.
-			bool ies = dsInventoryV51.Tables[0].Rows.Count > 0;
-			InventoryDataEntry(ies);
+			bool hasInventoryRows = dsInventoryV51.Tables[0].Rows.Count > 0;
+			InventoryDataEntry(hasInventoryRows);
 		}
 
 		private void lueInvFlagCode_Leave(object sender, EventArgs e)
