@@ -136,14 +136,14 @@ namespace PMS
         /// </summary>
         private void bvSkid_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e) {
             if (e.Column == colSkid_AccuracyFlag) {
-                string booString = bvSkid.GetDataRow(e.RowHandle)[colSkid_AccuracyFlag.FieldName].ToString();
-                int booInt = 0;
-                if (booString.Length>0) {
-                    booInt = int.Parse(booString);
+                string accFlagString = bvSkid.GetDataRow(e.RowHandle)[colSkid_AccuracyFlag.FieldName].ToString();
+                int accuracyFlag = 0;
+                if (accFlagString.Length>0) {
+                    accuracyFlag = int.Parse(accFlagString);
                 }
-                if (booInt >= 0) {
-                    e.Appearance.BackColor = arrayAccuracyFlagBackColors[booInt];
-                    e.Appearance.BorderColor = arrayAccuracyFlagBorderColors[booInt];
+                if (accuracyFlag >= 0) {
+                    e.Appearance.BackColor = arrayAccuracyFlagBackColors[accuracyFlag];
+                    e.Appearance.BorderColor = arrayAccuracyFlagBorderColors[accuracyFlag];
                 }
             }
         }
