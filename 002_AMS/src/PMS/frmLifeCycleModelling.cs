@@ -108,7 +108,7 @@ namespace PMS
 
         private void CreateReports(int Scenario)
         {
-            PMS5.Reports.ProgramAsFunction retst;
+            PMS5.Reports.ProgramAsFunction reportProgram;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
             try
             {
@@ -121,8 +121,8 @@ namespace PMS
                 _Pars[4] = "BUDGET";
                 _Pars[5] = PMSReportTool.Pack(PMSDataConnector.ConnectionString);
 
-                retst = new PMS5.Reports.ProgramAsFunction();
-                retst.Execute(_Pars);
+                reportProgram = new PMS5.Reports.ProgramAsFunction();
+                reportProgram.Execute(_Pars);
 
             }
             catch (Exception ce)
