@@ -388,11 +388,11 @@ namespace PMS
             {
                 // The first CONCAT_OP row replaces the default ',' separator. Every UNIQUEID built
                 // below uses this separator.
-                OleDbDataReader reduG = PMSDataConnector.executeQueryWithNewConn("SELECT CONCAT_OP FROM MAPINFOCUSTOMISATION");
-                reduG.Read();
-                if (reduG != null)
+                OleDbDataReader concatOpReader = PMSDataConnector.executeQueryWithNewConn("SELECT CONCAT_OP FROM MAPINFOCUSTOMISATION");
+                concatOpReader.Read();
+                if (concatOpReader != null)
                 {
-                    strConcatOp = reduG.GetValue(0).ToString();
+                    strConcatOp = concatOpReader.GetValue(0).ToString();
                 }
                 // strConcatOp is placed inside a quoted SQL literal, so each single quote is
                 // doubled to keep the literal closed.
@@ -484,11 +484,11 @@ namespace PMS
             DataSet dataset = new DataSet();
             try
             {
-                OleDbDataReader reduG = PMSDataConnector.executeQueryWithNewConn("SELECT CONCAT_OP FROM MAPINFOCUSTOMISATION");
-                reduG.Read();
-                if (reduG != null)
+                OleDbDataReader concatOpReader = PMSDataConnector.executeQueryWithNewConn("SELECT CONCAT_OP FROM MAPINFOCUSTOMISATION");
+                concatOpReader.Read();
+                if (concatOpReader != null)
                 {
-                    strConcatOp = reduG.GetValue(0).ToString();
+                    strConcatOp = concatOpReader.GetValue(0).ToString();
                 }
 
                 // The key is the text of str_idx before its '.', then strConcatOp, then blk_idx,
