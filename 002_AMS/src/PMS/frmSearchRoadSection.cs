@@ -1203,11 +1203,9 @@ SELECT ISNULL(adt,0), ISNULL(rough,0), ISNULL(acrack,0), ISNULL(wcrack,0), ISNUL
 
         private int GetSegmentMapLayerID()
         {
-            const int MAP_SOURCE_TYPE_ADO = 20;
-            const int MAP_SYSTEM_TABLE_SEGMENTMAP = 10;
             string sql = string.Format("SELECT ID FROM Map_LayerInformation WHERE SourceTypeID = {0} AND SystemTableID = {1}"
-                        , MAP_SOURCE_TYPE_ADO
-                        , MAP_SYSTEM_TABLE_SEGMENTMAP);
+                        , (int)MapSourceTypes.System
+                        , (int)MapSystemTables.Segment);
             // use the datalayer's session to determine if the network segment map exists in maplayerinformation
             object result = AMS.DAL.PersistenceTools.GetUnitOfWork().ExecuteScalar(sql);
             // ExecuteScalar gives null when no layer row exists. That result, or any result that
