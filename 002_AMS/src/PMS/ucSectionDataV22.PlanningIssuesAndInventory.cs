@@ -718,9 +718,8 @@ namespace PMS
 					{
 						tdir = tdir + tdir1[i] + "/";
 					}
-					string imgdir_exf = tdir;
 
-					string filename = "file:///" + imgdir_exf + dr["IMGNAME"].ToString();
+					string filename = "file:///" + tdir + dr["IMGNAME"].ToString();
 					pbImagesInventory.Load(filename);
 				}
 				else

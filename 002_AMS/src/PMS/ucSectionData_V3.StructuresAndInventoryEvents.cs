@@ -510,8 +510,7 @@ namespace PMS
                         _imgFolder += arrayFolder[i];
                         _imgFolder += "/";
                     }
-                    string _tempFolder = _imgFolder;
-                    string _imagePath = "file:///" + _tempFolder + _dRow["IMGNAME"].ToString();
+                    string _imagePath = "file:///" + _imgFolder + _dRow["IMGNAME"].ToString();
                     pbImagesInventory.Load(_imagePath);
                 }
                 else
@@ -540,8 +539,7 @@ namespace PMS
                         _imgFolder += arrayFolder[i];
                         _imgFolder += "/";
                     }
-                    string _tempFolder = _imgFolder;
-                    string _imagePath = "file:///" + _tempFolder + _dRow["IMGNAME"].ToString();
+                    string _imagePath = "file:///" + _imgFolder + _dRow["IMGNAME"].ToString();
                     pbRoadImageBox.Load(_imagePath);
                 }
                 else
