@@ -454,7 +454,7 @@ namespace PMS5.Reports
             string paramstr = "";
             string temp = "";
             string storedProc = "";
-            OleDbCommand cmddel = null;
+            OleDbCommand procCommand = null;
             storedProc = scriptName;
 
 
@@ -465,10 +465,10 @@ namespace PMS5.Reports
             catch (Exception)
             { }
 
-            cmddel = new OleDbCommand(storedProc, conn1);
+            procCommand = new OleDbCommand(storedProc, conn1);
             // 0 means no timeout.
-            cmddel.CommandTimeout = 0;
-            cmddel.CommandType = CommandType.StoredProcedure;
+            procCommand.CommandTimeout = 0;
+            procCommand.CommandType = CommandType.StoredProcedure;
             for (i = 0; i < param.Length; i++)
             {
 
@@ -494,16 +494,16 @@ namespace PMS5.Reports
                 temp = "P" + i.ToString();
 
                 // paramstr is only the initial value. The next line replaces it with param[i].
-                cmddel.Parameters.AddWithValue(temp, paramstr);
+                procCommand.Parameters.AddWithValue(temp, paramstr);
 
-                cmddel.Parameters[temp].Value = param[i];
-                cmddel.Parameters[temp].Direction = ParameterDirection.Input;
+                procCommand.Parameters[temp].Value = param[i];
+                procCommand.Parameters[temp].Direction = ParameterDirection.Input;
             }
             try
             {
-                cmddel.Connection = conn1;
+                procCommand.Connection = conn1;
 
-                cmddel.ExecuteNonQuery();
+                procCommand.ExecuteNonQuery();
                 bReturn = true;
                 conn1.Close();
 
@@ -516,7 +516,7 @@ namespace PMS5.Reports
             }
             finally
             {
-                cmddel.Dispose();
+                procCommand.Dispose();
             }
 
             return bReturn;
@@ -533,15 +533,15 @@ namespace PMS5.Reports
         {
             bool bReturn = false;
 
-            OleDbCommand cmddel = null;
+            OleDbCommand procCommand = null;
             try
             {
-                cmddel = new OleDbCommand(scriptName, conn1);
+                procCommand = new OleDbCommand(scriptName, conn1);
                 // 0 means wait indefinitely.
-                cmddel.CommandTimeout = 0;
-                cmddel.CommandType = CommandType.StoredProcedure;
+                procCommand.CommandTimeout = 0;
+                procCommand.CommandType = CommandType.StoredProcedure;
                 conn1.Open();
-                cmddel.ExecuteNonQuery();
+                procCommand.ExecuteNonQuery();
                 bReturn = true;
                 conn1.Close();
 
@@ -554,7 +554,7 @@ namespace PMS5.Reports
             }
             finally
             {
-                cmddel.Dispose();
+                procCommand.Dispose();
             }
 
             return bReturn;
