@@ -622,14 +622,14 @@ namespace AMS.Integration.ArcGIS
             {
               foreach (string folder in cat.folders)
               {
-                AddFolder(NodeToExpand, folder, (Catalog)cat);
+                AddFolder(NodeToExpand, folder, cat);
               }
             }
             if (cat.services != null)
             {
               foreach (Service service in cat.services)
               {
-                AddService(NodeToExpand, service, (Catalog)cat);
+                AddService(NodeToExpand, service, cat);
               }
             }
           }
@@ -666,14 +666,14 @@ namespace AMS.Integration.ArcGIS
             {
               foreach (string folder in cat.folders)
               {
-                AddFolder(NodeToExpand, folder, (Catalog)cat);
+                AddFolder(NodeToExpand, folder, cat);
               }
             }
             if (cat.services != null)
             {
               foreach (Service service in cat.services)
               {
-                AddService(NodeToExpand, service, (Catalog)cat);
+                AddService(NodeToExpand, service, cat);
               }
             }
           }
@@ -1144,8 +1144,8 @@ namespace AMS.Integration.ArcGIS
 
       // Reset first so a failed load leaves the range at 0..0 instead of the previous layer's
       // values.
-      numOIDFrom.Value = (decimal)0;
-      numOIDTo.Value = (decimal)0;
+      numOIDFrom.Value = 0;
+      numOIDTo.Value = 0;
 
       try
       {
@@ -1163,8 +1163,8 @@ namespace AMS.Integration.ArcGIS
         {
           gridControlData.DataSource = _CurrentLayerBase.LayerDataTable;
           lblTransferLimitExceeded.Visible = _CurrentLayerBase.TransferLimitExceeded;
-          numOIDFrom.Value = (decimal)_CurrentLayerBase.FromObjectID;
-          numOIDTo.Value = (decimal)_CurrentLayerBase.ToObjectID;
+          numOIDFrom.Value = _CurrentLayerBase.FromObjectID;
+          numOIDTo.Value = _CurrentLayerBase.ToObjectID;
         }
 
         gridViewData.BestFitColumns();
