@@ -817,7 +817,7 @@ IF EXISTS(SELECT 1 FROM sys.columns WHERE OBJECT_ID = OBJECT_ID('_{0}', 'U') AND
                         CysalixTools at = new CysalixTools(Service);
                         // A visible "500" button means subset mode is active. The "500"/"all" pair
                         // acts as a toggle, and only its visibility carries the mode.
-                        if (((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "500")).Visible)
+                        if (Extension.FindButton(groupControl, "500").Visible)
                         { HasCalled = at.PopulateStagingTable(TEST_PAGE_SIZE, TEST_RECORD_SIZE); }
                         else
                         { HasCalled = at.PopulateStagingTable(0, TEST_RECORD_SIZE); }
@@ -825,7 +825,7 @@ IF EXISTS(SELECT 1 FROM sys.columns WHERE OBJECT_ID = OBJECT_ID('_{0}', 'U') AND
 
                     case RESTServerType.ArcGIS:
                         LayerBase lb = new LayerBase(Service);
-                        if (((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "500")).Visible)
+                        if (Extension.FindButton(groupControl, "500").Visible)
                         { HasCalled = lb.PopulateStagingTable(Service, TEST_PAGE_SIZE, TEST_RECORD_SIZE); }
                         else
                         { HasCalled = lb.PopulateStagingTable(Service); }
@@ -995,19 +995,19 @@ IF EXISTS(SELECT 1 FROM sys.columns WHERE OBJECT_ID = OBJECT_ID('_{0}', 'U') AND
                     IsFlagsActive = false;
                     break;
             }
-            ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "populate")).Enabled = IsVerifyActive;
-            ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "500")).Enabled = IsVerifyActive;
-            ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "all")).Enabled = IsVerifyActive;
-            ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "sync")).Enabled = IsVerifyActive;
-            ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "verify")).Enabled = IsValidateActive;
-            ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "process")).Enabled = IsProcessActive;
-            ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "show")).Enabled = IsViewInformationActive;
-            ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "submit")).Enabled = IsSubmitActive;
+            Extension.FindButton(groupControl, "populate").Enabled = IsVerifyActive;
+            Extension.FindButton(groupControl, "500").Enabled = IsVerifyActive;
+            Extension.FindButton(groupControl, "all").Enabled = IsVerifyActive;
+            Extension.FindButton(groupControl, "sync").Enabled = IsVerifyActive;
+            Extension.FindButton(groupControl, "verify").Enabled = IsValidateActive;
+            Extension.FindButton(groupControl, "process").Enabled = IsProcessActive;
+            Extension.FindButton(groupControl, "show").Enabled = IsViewInformationActive;
+            Extension.FindButton(groupControl, "submit").Enabled = IsSubmitActive;
 
             if (IntegrationTools.ExtendedView)
             {
-                ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "flags")).Enabled = IsFlagsActive;
-                ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "clean")).Enabled = IsFlagsActive;
+                Extension.FindButton(groupControl, "flags").Enabled = IsFlagsActive;
+                Extension.FindButton(groupControl, "clean").Enabled = IsFlagsActive;
             }
         }
         private void treeList_CustomDrawNodeCell(object sender, CustomDrawNodeCellEventArgs e)
@@ -1092,12 +1092,12 @@ IF EXISTS(SELECT 1 FROM sys.columns WHERE OBJECT_ID = OBJECT_ID('_{0}', 'U') AND
                 // Clicking "500" leaves subset mode: it hides itself and shows "all". Clicking
                 // "all" does the reverse. Only the visibility is read at fetch time.
                 case "500":
-                    ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "500")).Visible = false;
-                    ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "all")).Visible = true;
+                    Extension.FindButton(groupControl, "500").Visible = false;
+                    Extension.FindButton(groupControl, "all").Visible = true;
                     break;
                 case "all":
-                    ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "all")).Visible = false;
-                    ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "500")).Visible = true;
+                    Extension.FindButton(groupControl, "all").Visible = false;
+                    Extension.FindButton(groupControl, "500").Visible = true;
                     break;
                 case "test":
                     break;
@@ -1142,18 +1142,18 @@ IF EXISTS(SELECT 1 FROM sys.columns WHERE OBJECT_ID = OBJECT_ID('_{0}', 'U') AND
             // see neither button and always fetch all data.
             if (RegistrySettings.UserIsTheArchitect)
             {
-                ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "500")).Visible = true;
-                ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "all")).Visible = false;
+                Extension.FindButton(groupControl, "500").Visible = true;
+                Extension.FindButton(groupControl, "all").Visible = false;
             }
             else
             {
-                ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "500")).Visible = false;
-                ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "all")).Visible = false;
+                Extension.FindButton(groupControl, "500").Visible = false;
+                Extension.FindButton(groupControl, "all").Visible = false;
             }
 
-            ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "test")).Visible = RegistrySettings.UserIsTheArchitect;
-            ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "flags")).Visible = IntegrationTools.DesignerView;
-            ((DevExpress.XtraEditors.ButtonPanel.BaseButton)Extension.FindButton(groupControl, "clean")).Visible = IntegrationTools.DesignerView;
+            Extension.FindButton(groupControl, "test").Visible = RegistrySettings.UserIsTheArchitect;
+            Extension.FindButton(groupControl, "flags").Visible = IntegrationTools.DesignerView;
+            Extension.FindButton(groupControl, "clean").Visible = IntegrationTools.DesignerView;
         }
 
         #endregion ********** Constructor **********
