@@ -434,10 +434,10 @@ namespace AMS.REST
                         switch (Type.GetTypeCode(fieldDefinition.DataType))
                         {
                             case TypeCode.Int32:
-                                sourceInteger = (int?)Convert.ToInt32(_Field);
+                                sourceInteger = Convert.ToInt32(_Field);
                                 break;
                             case TypeCode.Decimal:
-                                sourceDecimal = (decimal?)Convert.ToDecimal(_Field);
+                                sourceDecimal = Convert.ToDecimal(_Field);
                                 break;
                             case TypeCode.String:
                                 sourceString = Convert.ToString(_Field);
@@ -479,7 +479,7 @@ namespace AMS.REST
                         switch (Type.GetTypeCode(fieldDefinition.DataType))
                         {
                             case TypeCode.Int32:
-                                targetInteger = (int?)Convert.ToInt32(_TargetField);
+                                targetInteger = Convert.ToInt32(_TargetField);
                                 if (targetInteger != sourceInteger)
                                 {
                                     isPartial = true;
@@ -487,7 +487,7 @@ namespace AMS.REST
                                 break;
                             case TypeCode.Decimal:
                                 // Decimals compare by value, so 12.50 and 12.5 are equal.
-                                targetDecimal = (decimal?)Convert.ToDecimal(_TargetField);
+                                targetDecimal = Convert.ToDecimal(_TargetField);
                                 if (targetDecimal != sourceDecimal)
                                 {
                                     isPartial = true;
