@@ -750,8 +750,8 @@ namespace AMS.REST
                     // A conversion failure marks the row as an error. Later failures in this row
                     // replace opError, so only the last message is kept.
                     AssetId = Convert.ToInt32(assetRow["Asset Id"]);
-                    decimal STR_IDX = (decimal)AssetId;
-                    decimal BLK_IDX = (decimal)(AssetId % 100);
+                    decimal STR_IDX = AssetId;
+                    decimal BLK_IDX = AssetId % 100;
                     STR_IDX = (STR_IDX - BLK_IDX) / 100;
                     newRow["AssetId_STR_IDX"] = STR_IDX;
                     newRow["AssetId_BLK_IDX"] = BLK_IDX;
@@ -1553,7 +1553,7 @@ namespace AMS.REST
                             // structure are always new here.
                             if (rowRoadCode == MAIN_CARRIAGEWAY_CODE)
                             {
-                                if (!Nullable.Equals(segmentBlockID, (decimal)MAIN_CARRIAGEWAY_CODE))
+                                if (!Nullable.Equals(segmentBlockID, MAIN_CARRIAGEWAY_CODE))
                                 {
                                     rowRoadCode = 0;
                                 }
@@ -1568,7 +1568,7 @@ namespace AMS.REST
                                 // For matched assets the road fields are compared only on segment
                                 // 1, so each street's road record is checked once rather than once
                                 // per segment.
-                                if (Nullable.Equals(segmentBlockID, (decimal)MAIN_CARRIAGEWAY_CODE))
+                                if (Nullable.Equals(segmentBlockID, MAIN_CARRIAGEWAY_CODE))
                                 {
                                     rowRoadCode = RoadRecords.Compare(roadDataFields, row);
                                     if (rowRoadCode == 9)
@@ -1857,8 +1857,8 @@ namespace AMS.REST
                 {
                     AssetId = Convert.ToInt32(assetRow["Asset Id"]);
                     newRow["SearchKey"] = key;
-                    decimal STR_IDX = (decimal)AssetId;
-                    decimal BLK_IDX = (decimal)(AssetId % 100);
+                    decimal STR_IDX = AssetId;
+                    decimal BLK_IDX = AssetId % 100;
                     STR_IDX = (STR_IDX - BLK_IDX) / 100;
                     newRow["AssetId_STR_IDX"] = STR_IDX;
                     newRow["AssetId_BLK_IDX"] = BLK_IDX;
