@@ -45,7 +45,7 @@ namespace AMS.REST
             return true;
         }
 
-        internal bool Get(string ServiceURL, string UserCode, string UserToken, int PageSize, int NumberOfPages, DateTime? FromDate = null) => this.Get(ServiceURL, UserCode, UserToken, (string)null, PageSize, NumberOfPages, FromDate);
+        internal bool Get(string ServiceURL, string UserCode, string UserToken, int PageSize, int NumberOfPages, DateTime? FromDate = null) => this.Get(ServiceURL, UserCode, UserToken, null, PageSize, NumberOfPages, FromDate);
 
         internal bool LoadData(string RootDirectory, string DataStoreToken)
         {
