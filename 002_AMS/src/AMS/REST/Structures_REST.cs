@@ -151,17 +151,17 @@ namespace AMS.REST
             // fractional digits, up to 999999.99999. SEALED_WIDTH (6,3) allows up to 999.999. The
             // (4,0) thicknesses hold whole numbers up to 9999, and SBSE_THICK_C (3,0) up to 999.
             _InsertCommand.Parameters.AddRange(new SqlParameter[]{
-                        new SqlParameter("@STR_IDX", System.Data.SqlDbType.Decimal) {Precision = (byte) 11, Scale = (byte) 5},
-                        new SqlParameter("@BLK_IDX", System.Data.SqlDbType.Decimal) {Precision = (byte) 8, Scale = (byte) 4},
+                        new SqlParameter("@STR_IDX", System.Data.SqlDbType.Decimal) {Precision = 11, Scale = 5},
+                        new SqlParameter("@BLK_IDX", System.Data.SqlDbType.Decimal) {Precision = 8, Scale = 4},
                         new SqlParameter("@YEAR_CONS", System.Data.SqlDbType.DateTime),
                         new SqlParameter("@OWC_CODE_C", System.Data.SqlDbType.NVarChar, 4),
-                        new SqlParameter("@OWC_THICK_C", System.Data.SqlDbType.Decimal) {Precision = (byte) 4, Scale = (byte) 0},
-                        new SqlParameter("@SEALED_WIDTH", System.Data.SqlDbType.Decimal) {Precision = (byte) 6, Scale = (byte) 3},
+                        new SqlParameter("@OWC_THICK_C", System.Data.SqlDbType.Decimal) {Precision = 4, Scale = 0},
+                        new SqlParameter("@SEALED_WIDTH", System.Data.SqlDbType.Decimal) {Precision = 6, Scale = 3},
                         new SqlParameter("@BASE_CODE_C", System.Data.SqlDbType.NVarChar, 4),
-                        new SqlParameter("@BASE_THICK_C", System.Data.SqlDbType.Decimal) {Precision = (byte) 4, Scale = (byte) 0},
+                        new SqlParameter("@BASE_THICK_C", System.Data.SqlDbType.Decimal) {Precision = 4, Scale = 0},
                         new SqlParameter("@SBSE_CODE_C", System.Data.SqlDbType.NVarChar, 4),                        
-                        new SqlParameter("@SBSE_THICK_C", System.Data.SqlDbType.Decimal) {Precision = (byte) 3, Scale = (byte) 0},
-                        new SqlParameter("@ADT_CBR", System.Data.SqlDbType.Decimal) {Precision = (byte) 4, Scale = (byte) 0}
+                        new SqlParameter("@SBSE_THICK_C", System.Data.SqlDbType.Decimal) {Precision = 3, Scale = 0},
+                        new SqlParameter("@ADT_CBR", System.Data.SqlDbType.Decimal) {Precision = 4, Scale = 0}
                         });
 
             // Configure the command to update the record.
@@ -180,17 +180,17 @@ namespace AMS.REST
             // The update uses the same parameter names and types as the insert, so one block of
             // binding code serves both commands.
             _UpdateCommand.Parameters.AddRange(new SqlParameter[]{
-                        new SqlParameter("@STR_IDX", System.Data.SqlDbType.Decimal) {Precision = (byte) 11, Scale = (byte) 5},
-                        new SqlParameter("@BLK_IDX", System.Data.SqlDbType.Decimal) {Precision = (byte) 8, Scale = (byte) 4},
+                        new SqlParameter("@STR_IDX", System.Data.SqlDbType.Decimal) {Precision = 11, Scale = 5},
+                        new SqlParameter("@BLK_IDX", System.Data.SqlDbType.Decimal) {Precision = 8, Scale = 4},
                         new SqlParameter("@YEAR_CONS", System.Data.SqlDbType.DateTime),
                         new SqlParameter("@OWC_CODE_C", System.Data.SqlDbType.NVarChar, 4),
-                        new SqlParameter("@OWC_THICK_C", System.Data.SqlDbType.Decimal) {Precision = (byte) 4, Scale = (byte) 0},
-                        new SqlParameter("@SEALED_WIDTH", System.Data.SqlDbType.Decimal) {Precision = (byte) 6, Scale = (byte) 3},
+                        new SqlParameter("@OWC_THICK_C", System.Data.SqlDbType.Decimal) {Precision = 4, Scale = 0},
+                        new SqlParameter("@SEALED_WIDTH", System.Data.SqlDbType.Decimal) {Precision = 6, Scale = 3},
                         new SqlParameter("@BASE_CODE_C", System.Data.SqlDbType.NVarChar, 4),
-                        new SqlParameter("@BASE_THICK_C", System.Data.SqlDbType.Decimal) {Precision = (byte) 4, Scale = (byte) 0},
+                        new SqlParameter("@BASE_THICK_C", System.Data.SqlDbType.Decimal) {Precision = 4, Scale = 0},
                         new SqlParameter("@SBSE_CODE_C", System.Data.SqlDbType.NVarChar, 4),                        
-                        new SqlParameter("@SBSE_THICK_C", System.Data.SqlDbType.Decimal) {Precision = (byte) 3, Scale = (byte) 0},
-                        new SqlParameter("@ADT_CBR", System.Data.SqlDbType.Decimal) {Precision = (byte) 4, Scale = (byte) 0}
+                        new SqlParameter("@SBSE_THICK_C", System.Data.SqlDbType.Decimal) {Precision = 3, Scale = 0},
+                        new SqlParameter("@ADT_CBR", System.Data.SqlDbType.Decimal) {Precision = 4, Scale = 0}
                         });
 
 
