@@ -245,11 +245,11 @@ namespace AMS.REST
         internal void SetButtons(object Value)
         {
             string tag = (string)(Value as DevExpress.XtraEditors.SimpleButton).Tag;
-            // CurrentColumnIndex takes the first Tag digit, which selects the row of _Buttons.
-            // CurrentRowIndex takes the second digit, which selects the step column.
-            int CurrentColumnIndex = int.Parse(tag.Substring(0, 1));
-            int CurrentRowIndex = int.Parse(tag.Substring(1, 1));
-            _ClickedButtonsArray[CurrentColumnIndex, CurrentRowIndex] = true;
+            // clickedRow takes the first Tag digit, which selects the row of _Buttons.
+            // clickedStep takes the second digit, which selects the step column.
+            int clickedRow = int.Parse(tag.Substring(0, 1));
+            int clickedStep = int.Parse(tag.Substring(1, 1));
+            _ClickedButtonsArray[clickedRow, clickedStep] = true;
             // In the clicked row, a fresh fetch (step 0 or 1) clears the Analysis and Submit
             // flags, so the comparison must be rerun on the new data. Every other row goes back to
             // its initial state, so only one data kind carries progress at a time.
@@ -257,9 +257,9 @@ namespace AMS.REST
             {
                 for (int columnIndex = 0; columnIndex < 4; ++columnIndex)
                 {
-                    if (rowIndex == CurrentColumnIndex)
+                    if (rowIndex == clickedRow)
                     {
-                        if (CurrentRowIndex <= 1 && columnIndex >= 2)
+                        if (clickedStep <= 1 && columnIndex >= 2)
                             _ClickedButtonsArray[rowIndex, columnIndex] = false;
                     }
                     else
@@ -272,8 +272,8 @@ namespace AMS.REST
             // Analysis is enabled only after both fetches of this row have run. Submit is enabled
             // only after Analysis has run. Clicking Submit keeps the Analysis flag set, so Submit
             // stays enabled for repeated runs.
-            _EnabledButtonsArray[CurrentColumnIndex, 2] = _ClickedButtonsArray[CurrentColumnIndex, 0] && _ClickedButtonsArray[CurrentColumnIndex, 1];
-            _EnabledButtonsArray[CurrentColumnIndex, 3] = _ClickedButtonsArray[CurrentColumnIndex, 2];
+            _EnabledButtonsArray[clickedRow, 2] = _ClickedButtonsArray[clickedRow, 0] && _ClickedButtonsArray[clickedRow, 1];
+            _EnabledButtonsArray[clickedRow, 3] = _ClickedButtonsArray[clickedRow, 2];
 
             SetButtonVisibility();
 
@@ -281,7 +281,7 @@ namespace AMS.REST
             // after the Road/Segment steps, clicking Condition (PMS) leaves Condition's Cysalix
             // flag false, so the Cysalix grid is emptied and its tab returns to "Cysalix
             // Response".
-            ResetGridData(CurrentColumnIndex);
+            ResetGridData(clickedRow);
         }
         #endregion
         #region Event
