@@ -193,20 +193,20 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
                         switch (fieldType)
                         {
                             case TypeCode.Int32:
-                                int? aux1 = Convert.ToInt32(val2);
-                                if (intA != aux1) IsUpdate = true;
+                                intB = Convert.ToInt32(val2);
+                                if (intA != intB) IsUpdate = true;
                                 break;
                             case TypeCode.Decimal:
-                                decimal? aux2 = Convert.ToDecimal(val2);
-                                if (decimalA != aux2) IsUpdate = true;
+                                decimalB = Convert.ToDecimal(val2);
+                                if (decimalA != decimalB) IsUpdate = true;
                                 break;
                             case TypeCode.String:
                                 stringB = Convert.ToString(val2);
                                 if (stringA != stringB) IsUpdate = true;
                                 break;
                             case TypeCode.DateTime:
-                                DateTime? aux3 = Convert.ToDateTime(val2);
-                                if (dateA != aux3) IsUpdate = true;
+                                dateB = Convert.ToDateTime(val2);
+                                if (dateA != dateB) IsUpdate = true;
                                 break;
                         }
                     }
