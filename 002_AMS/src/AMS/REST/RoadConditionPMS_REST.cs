@@ -220,7 +220,7 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
             {
                 Roughness_REST.Record rRTO = _Roughness.NewRecord();
                 Texture_REST.Record tRTO = _Texture.NewRecord();
-                Rutting_REST.Record rRTO2 = _Rutting.NewRecord();
+                Rutting_REST.Record rtrRTO = _Rutting.NewRecord();
 
                 // The three lists share the key fields (street, block and date), so the three
                 // writers address the same survey.
@@ -266,8 +266,8 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
                     tRTO.isNew = false;
                     _Texture.SetNewValues(InputRow, tfields);
 
-                    rRTO2.isDirty = true;
-                    rRTO2.isNew = false;
+                    rtrRTO.isDirty = true;
+                    rtrRTO.isNew = false;
                     _Rutting.SetNewValues(InputRow, rtrfields);
 
                     // Records that the row was queued as an update, so later steps can tell it
@@ -282,7 +282,7 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
                     tRTO.isNew = true;
                     _Texture.SetNewValues(InputRow, tfields);
 
-                    rRTO2.isNew = true;
+                    rtrRTO.isNew = true;
                     _Rutting.SetNewValues(InputRow, rtrfields);
 
                     InputRow["opCode"] = 1;
