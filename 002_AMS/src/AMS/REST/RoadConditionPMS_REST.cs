@@ -323,9 +323,9 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
         /// </summary>
         internal bool CommitChanges()
         {
-            bool result = _Roughness.CommitChanges();
+            bool roughnessResult = _Roughness.CommitChanges();
 
-            if (result)
+            if (roughnessResult)
             {
                 foreach (Roughness_REST.Record rec in _Roughness.RecordList)
                 {
@@ -339,9 +339,9 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
                 AMS.Integrator.ErrorLogger.CommitChanges();
             }
 
-            bool result1 = _Texture.CommitChanges();
+            bool textureResult = _Texture.CommitChanges();
 
-            if (result1)
+            if (textureResult)
             {
                 foreach (Texture_REST.Record rec in _Texture.RecordList)
                 {
@@ -355,9 +355,9 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
                 AMS.Integrator.ErrorLogger.CommitChanges();
             }
 
-            bool result2 = _Rutting.CommitChanges();
+            bool ruttingResult = _Rutting.CommitChanges();
 
-            if (result2)
+            if (ruttingResult)
             {
                 foreach (Rutting_REST.Record rec in _Rutting.RecordList)
                 {
@@ -372,7 +372,7 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
             }
 
             // Returns true only when none of the three commits returned true.
-            return !(result || result1 || result2);
+            return !(roughnessResult || textureResult || ruttingResult);
         }
 
         /// <summary>
