@@ -855,7 +855,7 @@ namespace AMS.REST
                     // error row.
                     string assetID = (string)row["Asset Id"];
                     string opError = (string)row["opError"];
-                    AMS.Integrator.ErrorLogger.AddMessage(assetID, 20, 9, opError);
+                    AMS.Integrator.ErrorLogger.AddMessage(assetID, SyncOperationType.Validation, SyncRecordType.Defect, opError);
                 }
             }
             // Messages for the whole table are committed once, after the loop.
@@ -1210,11 +1210,11 @@ namespace AMS.REST
 
                 if(String.IsNullOrEmpty(ASSET_ID1))
                 {
-                    AMS.Integrator.ErrorLogger.AddMessage("-", 12, 1, "Undefined ASSET_ID1 value in PMS record (" + ROAD_ID + ", " + SEGMENT_ID + ")");
+                    AMS.Integrator.ErrorLogger.AddMessage("-", SyncOperationType.GetCurrent, SyncRecordType.Road, "Undefined ASSET_ID1 value in PMS record (" + ROAD_ID + ", " + SEGMENT_ID + ")");
                 }
                 else if (PMSExistingRecords.ContainsKey(ASSET_ID1))
                 {
-                    AMS.Integrator.ErrorLogger.AddMessage(ASSET_ID1, 12, 1, "Duplicate ASSET_ID1 value " + ASSET_ID1 + " in PMS record (" + ROAD_ID + ", " + SEGMENT_ID + ")");
+                    AMS.Integrator.ErrorLogger.AddMessage(ASSET_ID1, SyncOperationType.GetCurrent, SyncRecordType.Road, "Duplicate ASSET_ID1 value " + ASSET_ID1 + " in PMS record (" + ROAD_ID + ", " + SEGMENT_ID + ")");
                 }
                 else
                 {
@@ -1626,7 +1626,7 @@ namespace AMS.REST
                 {
                     if (record.inError)
                     {
-                        AMS.Integrator.ErrorLogger.AddMessage(record.StreetID.ToString(), 30, 1, record.ErrorDescription);
+                        AMS.Integrator.ErrorLogger.AddMessage(record.StreetID.ToString(), SyncOperationType.Persistence, SyncRecordType.Road, record.ErrorDescription);
                     }
                 }
                 AMS.Integrator.ErrorLogger.CommitChanges();
@@ -1640,7 +1640,7 @@ namespace AMS.REST
                 {
                     if (record.inError)
                     {
-                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetID, record.BlockID), 30, 2, record.ErrorDescription);
+                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetID, record.BlockID), SyncOperationType.Persistence, SyncRecordType.Segment, record.ErrorDescription);
                     }
                 }
                 AMS.Integrator.ErrorLogger.CommitChanges();
@@ -1654,7 +1654,7 @@ namespace AMS.REST
                 {
                     if (record.inError)
                     {
-                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetID, record.BlockID), 30, 3, record.ErrorDescription);
+                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetID, record.BlockID), SyncOperationType.Persistence, SyncRecordType.Structures, record.ErrorDescription);
                     }
                 }
                 AMS.Integrator.ErrorLogger.CommitChanges();
@@ -1945,7 +1945,7 @@ namespace AMS.REST
                 {
                     string assetID = (string)row["Asset Id"];
                     string opError = (string)row["opError"];
-                    AMS.Integrator.ErrorLogger.AddMessage(assetID, 20, 4, opError);
+                    AMS.Integrator.ErrorLogger.AddMessage(assetID, SyncOperationType.Validation, SyncRecordType.Traffic, opError);
                 }
             }
             AMS.Integrator.ErrorLogger.CommitChanges();
@@ -1964,7 +1964,7 @@ namespace AMS.REST
                 {
                     if (record.inError)
                     {
-                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetId, record.BlockId), 30, 4, record.ErrorDescription);
+                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetId, record.BlockId), SyncOperationType.Persistence, SyncRecordType.Traffic, record.ErrorDescription);
                     }
                 }
                 AMS.Integrator.ErrorLogger.CommitChanges();
@@ -2115,7 +2115,7 @@ namespace AMS.REST
                 string key = String.Format(@"{0}{1:yyyyMMdd}", AssetID, T_DATE);
                 if (PMSExistingRecords.ContainsKey(key))
                 {
-                    AMS.Integrator.ErrorLogger.AddMessage(AssetID.ToString(), 30, 8, String.Format("Duplicate treatment record STR_IDX: {0} BLK_IDX: {1} Date: {2:dd/MM/yyyy}", STR_IDX, BLK_IDX, T_DATE));
+                    AMS.Integrator.ErrorLogger.AddMessage(AssetID.ToString(), SyncOperationType.Persistence, SyncRecordType.Treatment, String.Format("Duplicate treatment record STR_IDX: {0} BLK_IDX: {1} Date: {2:dd/MM/yyyy}", STR_IDX, BLK_IDX, T_DATE));
                 }
                 else
                 {
@@ -2290,7 +2290,7 @@ namespace AMS.REST
                 {
                     if (record.inError)
                     {
-                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetNum, record.SegmentNum), 30, 8, record.ErrorDescription);
+                        AMS.Integrator.ErrorLogger.AddMessage(roadBlockToAssetID(record.StreetNum, record.SegmentNum), SyncOperationType.Persistence, SyncRecordType.Treatment, record.ErrorDescription);
                     }
                 }
                 AMS.Integrator.ErrorLogger.CommitChanges();
