@@ -333,7 +333,7 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
                     {
                         AMS.Integrator.ErrorLogger.AddMessage(
                             roadBlockToAssetID(rec.RoadNumber, rec.SegmentNumber),
-                            30, 6, rec.ErrorDescription);
+                            SyncOperationType.Persistence, SyncRecordType.Roughness, rec.ErrorDescription);
                     }
                 }
                 AMS.Integrator.ErrorLogger.CommitChanges();
@@ -349,7 +349,7 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
                     {
                         AMS.Integrator.ErrorLogger.AddMessage(
                             roadBlockToAssetID(rec.StreetId, rec.BlockId),
-                            30, 7, rec.ErrorDescription);
+                            SyncOperationType.Persistence, SyncRecordType.Texture, rec.ErrorDescription);
                     }
                 }
                 AMS.Integrator.ErrorLogger.CommitChanges();
@@ -365,7 +365,7 @@ SELECT ro.STR_IDX 'PMS.STR_IDX', ro.BLK_IDX 'PMS.BLK_IDX', ro.RGH_DATE 'PMS.SURV
                     {
                         AMS.Integrator.ErrorLogger.AddMessage(
                             roadBlockToAssetID(rec.StreetId, rec.BlockId),
-                            30, 5, rec.ErrorDescription);
+                            SyncOperationType.Persistence, SyncRecordType.Rutting, rec.ErrorDescription);
                     }
                 }
                 AMS.Integrator.ErrorLogger.CommitChanges();
