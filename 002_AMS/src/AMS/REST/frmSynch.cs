@@ -1073,7 +1073,7 @@ namespace AMS.REST
 
                 // The failure is both shown to the user and written through the error logger, and
                 // the logger's changes are committed straight away.
-                AMS.Integrator.ErrorLogger.AddMessage("-", 11, 8, errorMessage);
+                AMS.Integrator.ErrorLogger.AddMessage("-", SyncOperationType.GetSource, SyncRecordType.Treatment, errorMessage);
                 AMS.Integrator.ErrorLogger.CommitChanges();
             }
             this.Enabled = true;
@@ -1108,7 +1108,7 @@ namespace AMS.REST
                 WinFormTools.ShowInternalError(ex);
                 string errorMessage = "Unable to load target simulation data: " + ex.Message;
 
-                AMS.Integrator.ErrorLogger.AddMessage("-", 12, 8, errorMessage);
+                AMS.Integrator.ErrorLogger.AddMessage("-", SyncOperationType.GetCurrent, SyncRecordType.Treatment, errorMessage);
                 AMS.Integrator.ErrorLogger.CommitChanges();
             }
             WinFormTools.CloseProgressPanel();
