@@ -80,7 +80,7 @@ namespace AMS.REST
 			{
 				int millisecs = 1;
 				// The keys run from 1 to 100.
-				AMS.Integrator.ErrorLogger.AddMessage((i+millisecs).ToString(), 0, 0, string.Format("Error Message #{0}", i));
+				AMS.Integrator.ErrorLogger.AddMessage((i+millisecs).ToString(), SyncOperationType.NotDefined, SyncRecordType.NotDefined, string.Format("Error Message #{0}", i));
 			}
 			AMS.Integrator.ErrorLogger.CommitChanges();
 		}
