@@ -883,8 +883,8 @@ namespace AMS.REST
                     if (sc.ExecuteNonQuery() < 1)
                     {
                         rec.inError = true;
-                        string ou = rec.isNew ? "Add" : "Update";
-                        rec.ErrorDescription = "Unable to " + ou + " record.";
+                        string action = rec.isNew ? "Add" : "Update";
+                        rec.ErrorDescription = "Unable to " + action + " record.";
                     }
 
                 }
