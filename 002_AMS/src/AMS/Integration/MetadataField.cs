@@ -533,8 +533,8 @@ namespace AMS.Integration
                 // Rounds the text length up to a multiple of 5. 23 gives 25, 25 stays 25, and 0
                 // stays 0 and later defaults to 100.
                 Int32 i = (Length ?? 0) % 5;
-                Int32 deviceForWidth = i == 0 ? 0 : 5 - i;
-                Length = Length + deviceForWidth;
+                Int32 padding = i == 0 ? 0 : 5 - i;
+                Length = Length + padding;
 
             }
 
