@@ -162,12 +162,12 @@ namespace AMS.Integration.ArcGIS
       string name = NewService.name + " (" + NewService.type + ")";
 
       string sName = NewService.name;
-      int lastSlah = NewService.name.LastIndexOf('/');
+      int lastSlash = NewService.name.LastIndexOf('/');
       // Strips any folder prefix, e.g. "Utilities/Roads" becomes "Roads", because the parent
       // catalog URI already ends in the folder. The URI becomes parent + "/Roads/MapServer".
-      if (lastSlah > 0)
+      if (lastSlash > 0)
       {
-        sName = sName.Substring(lastSlah + 1);
+        sName = sName.Substring(lastSlash + 1);
       }
 
       Service Site = NewService;
