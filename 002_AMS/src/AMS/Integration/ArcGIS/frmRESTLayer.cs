@@ -170,9 +170,7 @@ namespace AMS.Integration.ArcGIS
         sName = sName.Substring(lastSlash + 1);
       }
 
-      Service Site = NewService;
-
-      Site.layerBase = new LayerBase()
+      NewService.layerBase = new LayerBase()
       {
         Name = name,
         URL = ParentCatalog.layerBase.URL,
