@@ -179,14 +179,14 @@ namespace AMS.REST
         /// <param name="Fields"></param>
         internal void SetNewValues(DataRow InputRow, List<FieldComparePair> Fields)
         {
-            foreach (FieldComparePair Field in Fields)
+            foreach (FieldComparePair pair in Fields)
             {
                 // Pairs whose target is not a table field are skipped silently. The value is read
                 // from SourceField and stored through the target's MethodName.
-                if (_FieldNameList.ContainsKey(Field.TargetField.ToUpper()))
+                if (_FieldNameList.ContainsKey(pair.TargetField.ToUpper()))
                 {
-                    FieldDefinition field = _FieldNameList[Field.TargetField.ToUpper()];
-                    object value = InputRow[Field.SourceField];
+                    FieldDefinition field = _FieldNameList[pair.TargetField.ToUpper()];
+                    object value = InputRow[pair.SourceField];
 
                     switch (Type.GetTypeCode(field.DataType))
                     {
@@ -225,13 +225,13 @@ namespace AMS.REST
             bool dataMatch = false;
             bool indexError = false;
 
-            foreach (FieldComparePair Field in Fields)
+            foreach (FieldComparePair pair in Fields)
             {
                 // A TargetField outside _FieldNameList throws KeyNotFoundException, unlike
                 // SetNewValues, which skips it.
-                FieldDefinition field = _FieldNameList[Field.TargetField.ToUpper()];
-                object input = InputRow[Field.SourceField];
-                object output = InputRow[Field.TargetField];
+                FieldDefinition field = _FieldNameList[pair.TargetField.ToUpper()];
+                object input = InputRow[pair.SourceField];
+                object output = InputRow[pair.TargetField];
 
                 bool nullFlag = false;
                 // Get the source/input data
@@ -267,7 +267,7 @@ namespace AMS.REST
                     }
                     catch
                     {
-                        _ErrorMessage = string.Format("Data error in [{0}]: Expected {1}, Found [{2}]", Field.SourceField, field.DataType, InputRow[Field.SourceField]);
+                        _ErrorMessage = string.Format("Data error in [{0}]: Expected {1}, Found [{2}]", pair.SourceField, field.DataType, InputRow[pair.SourceField]);
                         return 9;
                     }
                 }
@@ -275,7 +275,7 @@ namespace AMS.REST
                 // data field passes through to the target comparison.
                 if (indexError)
                 {
-                    _ErrorMessage = "Index field [" + Field.SourceField + "] cannot be null/empty.";
+                    _ErrorMessage = "Index field [" + pair.SourceField + "] cannot be null/empty.";
                     return 9;
                 }
                 // Get the target data
@@ -318,7 +318,7 @@ namespace AMS.REST
                     }
                     catch
                     {
-                        _ErrorMessage = string.Format("Integrity error in [{0}]: Expected {1}, Found [{2}]", Field.TargetField, field.DataType, InputRow[Field.TargetField]);
+                        _ErrorMessage = string.Format("Integrity error in [{0}]: Expected {1}, Found [{2}]", pair.TargetField, field.DataType, InputRow[pair.TargetField]);
                         return 9;
                     }
                 }
