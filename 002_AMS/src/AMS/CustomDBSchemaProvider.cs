@@ -110,7 +110,7 @@ namespace AMS
         {
             // Kept in _DatabaseSchema because GetViews reads it, so GetTables must run before
             // GetViews.
-            _DatabaseSchema = ((global::DevExpress.DataAccess.DataConnectionBase)(connection)).GetDBSchema();
+            _DatabaseSchema = connection.GetDBSchema();
             List<DBTable> tableList = new List<DBTable>();
 
 
