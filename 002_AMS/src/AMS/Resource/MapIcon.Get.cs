@@ -79,7 +79,7 @@ namespace AMS.Resource
         {
             MemoryStream memorystream = new MemoryStream();
             // Single markers use the smaller 16x16 picture.
-            MapIcon.Get(MapIconTypes.Positive, MapIconSizes.Bitmap_16x16,  IconIndex).Save((Stream)memorystream, ImageFormat.Png);
+            MapIcon.Get(MapIconTypes.Positive, MapIconSizes.Bitmap_16x16,  IconIndex).Save(memorystream, ImageFormat.Png);
             return new GeoImage(memorystream);
         }
     }
