@@ -31,7 +31,7 @@ namespace AMS
             // For example, an expression parameter whose Value is set still yields a boxed int 0
             // here, never Value.
             if (OriginalType == typeof(DevExpress.DataAccess.Expression))
-                x = (int)0;
+                x = 0;
             else
                 x = Value;
             return x;
