@@ -81,7 +81,7 @@ namespace AMS.Utilities
             List<ConditionScale_RemainingLife_Pair> ConditionLifes = new List<ConditionScale_RemainingLife_Pair>();
             // Steps are spread over the 1 to 6 span, not 1 to 5, so 50 points give a step of 0.1.
             // Zero throws DivideByZeroException.
-            decimal IncrementCondition = 5.0M / (decimal)NumberOfPoints;
+            decimal IncrementCondition = 5.0M / NumberOfPoints;
             for (int i = 0; i < ConditionAgeList.Count - 1; i++)
             {
                 decimal curCondition = ConditionAgeList[i].ConditionScale;
