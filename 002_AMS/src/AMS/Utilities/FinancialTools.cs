@@ -411,7 +411,7 @@ namespace AMS.Utilities
                             {
                                 // The rate compounds by the discount rate for each year since the
                                 // range began, rounded to two places.
-                                CurrentUnitRate = Math.Round((Decimal)((Double)CurrentUnitRate * Math.Pow(1 + (SystemVariables.Defaults.DiscountRate / 100), (Double)(Math.Abs(CurrentFinancialYear - Begin)))), 2);
+                                CurrentUnitRate = Math.Round((Decimal)((Double)CurrentUnitRate * Math.Pow(1 + (SystemVariables.Defaults.DiscountRate / 100), Math.Abs(CurrentFinancialYear - Begin))), 2);
                             }
                             break;
                         }
@@ -500,7 +500,7 @@ namespace AMS.Utilities
                                            AssetInspectionID = assetInspection.ID,
                                            InspectionRequestName = assetInspection.InspectionRequest_ID.Name,
                                            InspectionStatus = assetInspection.ProcessState_ID.ID,
-                                           ConditionScale = (float)assetInspection.ConditionScale,
+                                           ConditionScale = assetInspection.ConditionScale,
                                            CompletionDate = assetInspection.CompletionDate,
                                            ActualCost = (decimal)assetInspection.ActualCost,
                                            ActualResourceHours = (decimal)assetInspection.ActualResourceHours,
@@ -581,7 +581,7 @@ namespace AMS.Utilities
                                 if (Record.Treatment_ID.Type == TreatmentTypes.Replacement)
                                 {
                                     if (_ReplacementSchedule == null)
-                                        _ReplacementSchedule = ((ScheduleDefinitionMaintenance)Record);
+                                        _ReplacementSchedule = Record;
                                     else
                                     {
                                         // A second replacement treatment is logged and skipped,
@@ -590,8 +590,8 @@ namespace AMS.Utilities
                                         continue;
                                     }
                                 }
-                                ((ScheduleDefinitionMaintenance)Record).CalculateInternals();
-                                _ScheduleList.Add((ScheduleDefinitionMaintenance)Record);
+                                Record.CalculateInternals();
+                                _ScheduleList.Add(Record);
                             }
                         }
                     }
@@ -1111,8 +1111,8 @@ namespace AMS.Utilities
             foreach (ConditionScale_RemainingLife_Pair Record in this._ConditionLifePair)
             {
                 // This maps scale 1 to 100% and 5 to 0%; scale 3, for example, gives 50%.
-                Record.ConditionPercentage = (decimal)(100 - ((Record.ConditionScale - 1) * 25));
-                Record.AgePercentage = 100 - (decimal)Record.RemainingLife;
+                Record.ConditionPercentage = 100 - ((Record.ConditionScale - 1) * 25);
+                Record.AgePercentage = 100 - Record.RemainingLife;
             }
             Decimal CurrentPercentHealth = 0;
             _CurrentInstallDate = _DateInitialisation;
