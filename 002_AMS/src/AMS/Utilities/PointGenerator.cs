@@ -113,7 +113,7 @@ namespace AMS.Utilities
 
             for (int point = 0; point < MaxPointPosition; point++)
             {
-                float t = (float)point / (float)(MaxPointPosition-1);
+                float t = (float)point / (MaxPointPosition-1);
                 PointF p = FindBezierPoint(StartPoint, StartControlPoint, EndControlPoint, EndPoint, t);
                 Points[point] = p.Y;
             }
@@ -144,7 +144,7 @@ namespace AMS.Utilities
 
             for (int point = 0; point < MaxPointPosition; point++)
             {
-                float t = (float)point / (float)(MaxPointPosition - 1);
+                float t = (float)point / (MaxPointPosition - 1);
                 PointF p = FindBezierPoint(startPoint, startControlPoint, endControlPoint, endPoint, t);
                 if (p.X < 0 || p.Y < 0 || p.X > 1 || p.Y > 1)
                 {
