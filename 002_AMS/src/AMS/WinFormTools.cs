@@ -392,7 +392,7 @@ namespace AMS
             string _MangledName = NameMangler(FormType.Name, EntityGroup, TableDefinitionFilter);
             if (ActiveFormsList.ContainsKey(_MangledName))
             {
-                ((Form)ActiveFormsList[_MangledName]).Close();
+                ActiveFormsList[_MangledName].Close();
             }
         }
 
