@@ -207,7 +207,7 @@ namespace AMS
                         fieldType = typeof(string);
                         // The definition's Length becomes the column size; a field with Length 50
                         // gets a 50-character column.
-                        attributeList.Add(new DevExpress.Xpo.SizeAttribute((int)customField.Length));
+                        attributeList.Add(new DevExpress.Xpo.SizeAttribute(customField.Length));
                         break;
 
                     case VariableTypes.Memo:
