@@ -1084,7 +1084,7 @@ Modified on: {5:dd/MM/yyyy HH:mm}
                     {
                         foreach (QueryParameter parameter in selectQuery.Parameters)
                         {
-                            ((List<QueryParameter>)newSelectQuery.Parameters).Add(new QueryParameter(parameter.Name, parameter.Type, parameter.Value));
+                            newSelectQuery.Parameters.Add(new QueryParameter(parameter.Name, parameter.Type, parameter.Value));
                         }
                     }
 
@@ -1103,7 +1103,7 @@ Modified on: {5:dd/MM/yyyy HH:mm}
                     {
                         foreach (QueryParameter parameter in customSqlQuery.Parameters)
                         {
-                            ((List<QueryParameter>)newCustomSqlQuery.Parameters).Add(new QueryParameter(parameter.Name, parameter.Type, parameter.Value));
+                            newCustomSqlQuery.Parameters.Add(new QueryParameter(parameter.Name, parameter.Type, parameter.Value));
                         }
                     }
                     newSqlQuery = newCustomSqlQuery;
@@ -1117,7 +1117,7 @@ Modified on: {5:dd/MM/yyyy HH:mm}
                     {
                         foreach (QueryParameter parameter in storedProcQuery.Parameters)
                         {
-                            ((List<QueryParameter>)newStoredProcQuery.Parameters).Add(new QueryParameter(parameter.Name, parameter.Type, parameter.Value));
+                            newStoredProcQuery.Parameters.Add(new QueryParameter(parameter.Name, parameter.Type, parameter.Value));
                         }
                     }
                     newSqlQuery = newStoredProcQuery;
@@ -1301,7 +1301,7 @@ Modified on: {5:dd/MM/yyyy HH:mm}
                 // Update local parameter values with current values
                 if (queryParameterList != null)
                 {
-                    foreach (QueryParameter parameter in (List<QueryParameter>)actual.Parameters)
+                    foreach (QueryParameter parameter in actual.Parameters)
                     {
                         // Entries are looked up by lower-case name, so a query parameter "AssetId"
                         // is found under "assetid". Parameters with no entry keep the value they
