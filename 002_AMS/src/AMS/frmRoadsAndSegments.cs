@@ -32,7 +32,7 @@ namespace AMS
             {
                 // The value is divided by 100 before filtering, so 12345 filters the road grid to
                 // STR_IDX 123.45.
-                this._StreetID = (decimal)value;
+                this._StreetID = value;
 
                 this._StreetID /= 100;
                 this.gridViewRoad.ActiveFilterCriteria = new BinaryOperator("STR_IDX", this._StreetID);
