@@ -412,7 +412,7 @@ namespace AMS
 				return;
 			}
 
-			var view = (GridView)gridRESTServer_View;
+			var view = gridRESTServer_View;
 			var rs = (RESTServer)view.GetFocusedRow();
 
 			StreamReader sr = new StreamReader(dlgOpen.FileName);
@@ -629,7 +629,7 @@ namespace AMS
 
 		internal void ShowServerInfo()
 		{
-			var view = (GridView)gridRESTServer_View;
+			var view = gridRESTServer_View;
 			var serverDefinition = (RESTServer)view.GetFocusedRow();
             if (serverDefinition == null)
             {
@@ -668,7 +668,7 @@ namespace AMS
 			try
 			{
 
-				var view = (GridView)gridRESTServer_View;
+				var view = gridRESTServer_View;
 				var serverDefinition = (RESTServer)view.GetFocusedRow();
                 var cloned = serverDefinition.Clone();
 
@@ -741,7 +741,7 @@ namespace AMS
 			bool hasValue = this.gridRESTServer_View.SelectedRowsCount == 1;
 			bool multiSelect = this.gridRESTServer_View.SelectedRowsCount >1;
 
-            var view = (GridView)gridRESTServer_View;
+            var view = gridRESTServer_View;
 			var serverDefinition = (RESTServer)view.GetFocusedRow();
 
             var b = groupControl.FindButton("validate");
