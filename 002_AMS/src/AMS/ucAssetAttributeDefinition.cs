@@ -90,7 +90,7 @@ namespace AMS
       components.Add(_UnitOfWork);
       // The session is set before loading is enabled, so the first load goes through this unit of
       // work.
-      collAssetSelection.Session = (DevExpress.Xpo.Session) _UnitOfWork;
+      collAssetSelection.Session = _UnitOfWork;
       collAssetSelection.LoadingEnabled = true;
     }
 
@@ -121,7 +121,7 @@ namespace AMS
         gridView.SetColumnError(this.colItem_Code, "Code is a mandatory field");
       }
       else
-        gridView.SetColumnError(this.colItem_Code, (string) null);
+        gridView.SetColumnError(this.colItem_Code, null);
       if (!e.Valid)
         return;
       // A negative ID marks a row with no record number yet; it is assigned only after the code
@@ -157,7 +157,7 @@ namespace AMS
         gridView.SetColumnError(this.colValue_Code, "Code is a mandatory field");
       }
       else
-        gridView.SetColumnError(this.colValue_Code, (string) null);
+        gridView.SetColumnError(this.colValue_Code, null);
       if (!e.Valid)
         return;
       // Same rule as for attributes: an ID is assigned only after validation, then the row is
