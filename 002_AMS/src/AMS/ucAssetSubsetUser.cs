@@ -92,7 +92,7 @@ namespace AMS
 
         private void gridView_AssetSubset_ValidateRow(object sender, ValidateRowEventArgs e)
         {
-            AssetSubset _AssetSubset = (AssetSubset)((RowObjectEventArgs)e).Row;
+            AssetSubset _AssetSubset = (AssetSubset)e.Row;
             // A null or empty name rejects the row, but a name of only spaces passes.
             if (string.IsNullOrEmpty(_AssetSubset.Name))
             {
