@@ -450,7 +450,7 @@ namespace AMS
 
             // The type is captured on press so that a following drag with the left button can
             // carry it.
-            this._SelectedAddressType = (EntityType)( (DevExpress.XtraEditors.Controls.ImageComboBoxItem)( this.lstAddressType.Properties.Items[ this.lstAddressType.SelectedIndex ] ) ).Value;
+            this._SelectedAddressType = (EntityType)this.lstAddressType.Properties.Items[ this.lstAddressType.SelectedIndex ].Value;
         }
 
         #endregion
