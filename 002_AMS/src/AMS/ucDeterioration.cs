@@ -127,7 +127,7 @@ namespace AMS
         {
             // Keeps the popup at least as wide as the editor.
             DevExpress.XtraEditors.MemoExEdit memo = sender as DevExpress.XtraEditors.MemoExEdit;
-            ((RepositoryItemMemoExEdit)memo.Properties).PopupFormMinSize =     // Minimum popup size
+            memo.Properties.PopupFormMinSize =     // Minimum popup size
                new System.Drawing.Size(memo.Width, 0);
         }
 
