@@ -497,7 +497,7 @@ namespace AMS
             {
                 int _AssetID = _CurrentEntity.ID;
                 string _AssetName = _CurrentEntity.Name;
-                int _MapLayerID = (int)_CurrentEntity.AssetDefinition_ID.MapLayer_ID.ID;
+                int _MapLayerID = _CurrentEntity.AssetDefinition_ID.MapLayer_ID.ID;
                 string _MapLayerName = _CurrentEntity.AssetDefinition_ID.MapLayer_ID.ShortName;
                 lblMapLink.DoDragDrop(new DragObject_MapLinkFromAsset(_AssetID, _AssetName, _MapLayerID, _MapLayerName), DragDropEffects.Link);
                 _IsInDragMode = true;
