@@ -683,7 +683,7 @@ namespace AMS
             // ColorCode is read as packed 32-bit ARGB, so its top byte is alpha. For example,
             // 0xFF0000FF is opaque blue, while 0x000000FF has alpha 0.
             e.Appearance.ForeColor = System.Drawing.Color.FromArgb(assetDefinitionType_ID.ColorCode);
-            e.Appearance.Font = new System.Drawing.Font(assetDefinitionType_ID.FontName, (float)assetDefinitionType_ID.FontSize, fontStyle);
+            e.Appearance.Font = new System.Drawing.Font(assetDefinitionType_ID.FontName, assetDefinitionType_ID.FontSize, fontStyle);
         }
 
         private AssetDefinition FindParentAssetDefinition(string FieldTypeTag)
