@@ -1781,7 +1781,7 @@ namespace AMS
             // ColorCode is read as a 32-bit ARGB value, so its alpha byte matters. 0xFFFF0000
             // draws opaque red; 0x00FF0000 has alpha 0 and draws nothing visible.
             e.Appearance.ForeColor = System.Drawing.Color.FromArgb(type.ColorCode);
-            e.Appearance.Font = new System.Drawing.Font(type.FontName, (float)type.FontSize, font);
+            e.Appearance.Font = new System.Drawing.Font(type.FontName, type.FontSize, font);
         }
 
         #endregion
