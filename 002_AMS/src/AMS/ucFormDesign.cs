@@ -834,7 +834,7 @@ namespace AMS
                             ((CheckEdit)(this._CreatedObjectsList[currentControl])).Text = FieldDefinitions[currentControl].DisplayName;
                             break;
                         case VariableTypes.String:
-                            ((DevExpress.XtraEditors.TextEdit)(this._CreatedObjectsList[currentControl])).Properties.MaxLength = (int)FieldDefinitions[currentControl].Length;
+                            ((DevExpress.XtraEditors.TextEdit)(this._CreatedObjectsList[currentControl])).Properties.MaxLength = FieldDefinitions[currentControl].Length;
                             if (!string.IsNullOrEmpty(FieldDefinitions[currentControl].MaskString))
                             {
                                 ((DevExpress.XtraEditors.TextEdit)(this._CreatedObjectsList[currentControl])).Properties.Mask.EditMask = FieldDefinitions[currentControl].MaskString;
@@ -842,7 +842,7 @@ namespace AMS
                             }
                             break;
                         case VariableTypes.Memo:
-                            ((DevExpress.XtraEditors.TextEdit)(this._CreatedObjectsList[currentControl])).Properties.MaxLength = (int)FieldDefinitions[currentControl].Length;
+                            ((DevExpress.XtraEditors.TextEdit)(this._CreatedObjectsList[currentControl])).Properties.MaxLength = FieldDefinitions[currentControl].Length;
                             break;
                         case VariableTypes.CodeList_Integer:
                         case VariableTypes.CodeList_String:
