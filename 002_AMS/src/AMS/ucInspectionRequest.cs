@@ -170,7 +170,7 @@ namespace AMS
             // For performance reasons, the Embedded Navigator is NOT refreshed
             // for each row change.  Force a update because a table-level (work-flow level) permission the
             // engaged has changed the requirement.
-            ((Control)this.grid_InspectionRequest.EmbeddedNavigator).Refresh();
+            this.grid_InspectionRequest.EmbeddedNavigator.Refresh();
         }
 
         private void gridView_InspectionRequest_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
