@@ -105,7 +105,7 @@ namespace AMS
         
         public UnitOfWork CurrentUnitOfWork
         {
-            set { _UnitOfWork = value; collUserPermissions.Session = (Session)_UnitOfWork; }
+            set { _UnitOfWork = value; collUserPermissions.Session = _UnitOfWork; }
         }
         
         public void CommitChanges()
