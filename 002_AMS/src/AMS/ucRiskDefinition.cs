@@ -189,7 +189,7 @@ namespace AMS
             foreach (ZoomTrackBarControl trackControl in _TrackControl)
             {
                 trackControl.Properties.Minimum = 1;
-                trackControl.Properties.Maximum = (Int32)_RiskRange.HighestRiskFactor;
+                trackControl.Properties.Maximum = _RiskRange.HighestRiskFactor;
             }
         }
 
