@@ -1080,7 +1080,7 @@ namespace AMS
                             // is applied, so the existing custom table is removed first.
                             Extension.DeleteGenericAssetTableDefinition(this._AssetDefinition, this._UnitOfWork);
                         }
-                        if ((int)CheckBoxSelection == (int)SelectedCheckBox.NotApplicable)
+                        if (CheckBoxSelection == SelectedCheckBox.NotApplicable)
                         {
                             this._AssetDefinition.CoreData_AssetDefinition_ID = null;
                         }
@@ -1116,7 +1116,7 @@ namespace AMS
                 case "additionaldata":
                     if (!SetCheckBoxOnly)
                     {
-                        if ((int)CheckBoxSelection == (int)SelectedCheckBox.NotApplicable)
+                        if (CheckBoxSelection == SelectedCheckBox.NotApplicable)
                         {
                             this._AssetDefinition.AdditionalData_AssetDefinition_ID = null;
                         }
@@ -1358,7 +1358,7 @@ namespace AMS
             {
                 // if this requires definition, set the lock objects read only, unless this flag has been set globally
                 currentAccess = true;
-                if ((int)CheckBoxSelection == (int)SelectedCheckBox.NotApplicable)
+                if (CheckBoxSelection == SelectedCheckBox.NotApplicable)
                 {
                     // if this successfully unlocks core data, all definitions will be unlocked when exiting this method
                     // (unlocking is not done here)
