@@ -313,10 +313,10 @@ namespace AMS.Utilities
 
             // Emits NumberOfPoints - 1 points and stops before scale 5, so 5 points give 1=100,
             // 2=75, 3=50, 4=25. A count of 1 or less gives an empty list. No names are set.
-            int maktaa = NumberOfPoints - 1;
-            for (int i = 0; i < maktaa; i++)
+            int segmentCount = NumberOfPoints - 1;
+            for (int i = 0; i < segmentCount; i++)
             {
-                decimal p = i / (decimal)maktaa;
+                decimal p = i / (decimal)segmentCount;
                 ConditionLifes.Add(new ConditionScale_RemainingLife_Pair { ConditionScale = Math.Round(1M + 4M * p, 2), RemainingLife = Math.Round(100M - 100M * p, 2) });
             }
             return ConditionLifes;
