@@ -479,8 +479,7 @@ namespace AMS
 							WinFormTools.ShowInternalError($@"Invalid input line [pos2 = 0].");
 							continue;
 						}
-						var n2 = line.Substring(p1, p2 - p1+1);
-						nodes[i] = n2;
+						nodes[i] = line.Substring(p1, p2 - p1+1);
 						i++;
                     }
 
