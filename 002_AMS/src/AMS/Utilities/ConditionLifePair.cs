@@ -93,7 +93,7 @@ namespace AMS.Utilities
                 // this divides by zero.
                 decimal LifeDecrement = (curLife - nextLife) / ((nextCondition - curCondition) / IncrementCondition);
 
-                decimal curLife2 = curLife;
+                decimal life = curLife;
                 decimal cs = curCondition;
                 // Points at nextCondition are left to the next segment, so the terminator itself
                 // is never emitted.
@@ -103,15 +103,15 @@ namespace AMS.Utilities
                     // Maps 1 to 1.0 and 6 to 0 in 0.2 steps per scale unit, so 3 gives 0.6.
                     decimal CP = Math.Round((100M - ((_cs - 1M) * (100M / 5))) / (100M), 5);
 
-                    decimal _curLife2 = Math.Round(curLife2, 5);
+                    decimal _life = Math.Round(life, 5);
                     // Age is used life as a fraction, so 75 remaining gives 0.25.
-                    decimal AP = Math.Round((100M - _curLife2) / 100M, 5);
+                    decimal AP = Math.Round((100M - _life) / 100M, 5);
 
-                    ConditionLifes.Add(new ConditionScale_RemainingLife_Pair() { ConditionScale = _cs, ConditionPercentage = CP, RemainingLife = _curLife2, AgePercentage = AP });
+                    ConditionLifes.Add(new ConditionScale_RemainingLife_Pair() { ConditionScale = _cs, ConditionPercentage = CP, RemainingLife = _life, AgePercentage = AP });
 
                     // Only the output values are rounded, so rounding error does not build up
                     // across steps.
-                    curLife2 -= LifeDecrement;
+                    life -= LifeDecrement;
                     cs += IncrementCondition;
                 }
             }
