@@ -65,8 +65,8 @@ namespace AMS.Utilities
 
         public static void ConvertToText(object GeometryObj)
         {
-            var geucObj = GeometryObj as SqlGeometry;
-            if (geucObj.STGeometryType().Value.ToLower() == "point")
+            var geometry = GeometryObj as SqlGeometry;
+            if (geometry.STGeometryType().Value.ToLower() == "point")
             {
                 XtraMessageBox.Show("point");
             }
