@@ -447,7 +447,7 @@ namespace AMS.Configuration
             bool MigrationFailed = false;
             bool ConditionRead = false, ResultBlock = false;
             string Prompt = null;
-            string PathFileName, DescriptivoFileName;
+            string PathFileName, FileHeading;
             bool AMSConnection = false;
 
             // Statements from files whose name contains "_ams." run on the AMS connection.
@@ -470,13 +470,13 @@ namespace AMS.Configuration
             }
 
             if (string.IsNullOrEmpty(Message))
-                DescriptivoFileName = $"\n**** Processing file {FileName} ****";
+                FileHeading = $"\n**** Processing file {FileName} ****";
             else
-                DescriptivoFileName = $"\n**** {Message} ****";
+                FileHeading = $"\n**** {Message} ****";
 
             if (MigrationToolSettings.Debug.ShowFileNames)
-                DebugMessage(DescriptivoFileName);
-            LogMessage(DescriptivoFileName, true);
+                DebugMessage(FileHeading);
+            LogMessage(FileHeading, true);
 
             string _FileToExecute = File.ReadAllText(PathFileName);
 
