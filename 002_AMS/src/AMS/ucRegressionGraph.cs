@@ -918,9 +918,9 @@ namespace AMS
 
             int count = 0;
 
-            foreach (double count2 in _Points)
+            foreach (double point in _Points)
             {
-                sb.Append(val.ToString(format).PadLeft(6) + ":" + count2.ToString("0.00").PadLeft(6) + "  ");
+                sb.Append(val.ToString(format).PadLeft(6) + ":" + point.ToString("0.00").PadLeft(6) + "  ");
                 // count % 10 is 0 for the first entry too, so the first row holds one value and
                 // later rows hold ten.
                 if (count % 10 == 0)
