@@ -1484,19 +1484,19 @@ namespace AMS
 
         private void lstMapLayer_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            int num = -1;
-            int num2 = -1;
+            int oldLayerID = -1;
+            int newLayerID = -1;
             // A null or DBNull layer maps to -1, so clearing or setting a layer counts as a
             // change, while reselecting the same layer doesn't prompt.
             if (e.OldValue != null && e.OldValue.GetType() != typeof(global::System.DBNull))
             {
-                num = (int)e.OldValue;
+                oldLayerID = (int)e.OldValue;
             }
             if (e.NewValue != null && e.NewValue.GetType() != typeof(global::System.DBNull))
             {
-                num2 = (int)e.NewValue;
+                newLayerID = (int)e.NewValue;
             }
-            if (num2 == num)
+            if (newLayerID == oldLayerID)
             {
                 return;
             }
