@@ -828,17 +828,17 @@ namespace AMS
         {
             bool flag = false;
             List<XtraTabPage> list = new List<XtraTabPage>();
-            List<IAssetControlExtension> list2 = new List<IAssetControlExtension>();
+            List<IAssetControlExtension> controlExtensions = new List<IAssetControlExtension>();
             XtraTabPage xtraTabPage = null;
-            bool flag2 = false;
-            bool flag3 = false;
-            bool flag4 = false;
+            bool enableDependents = false;
+            bool updateDefectsCheckBox = false;
+            bool updateScheduleCheckBox = false;
             // The checks and deletes below run only for user-driven changes. Calls from
             // DisplayCommonData pass SetCheckBoxOnly with no checkbox and only sync the checkbox
             // and tab visibility.
             if (!SetCheckBoxOnly && ThreeCheckBox != null)
             {
-                bool flag5 = true;
+                bool confirmDelete = true;
                 string additionalDataType = AdditionalDataType;
                 if (additionalDataType != null)
                 {
@@ -852,7 +852,7 @@ namespace AMS
                             if (additionalDataType == "defectsandtreatment")
                             {
                                 // Defects/treatment can't drop from Define to N/A while a schedule
-                                // flag is set, because schedules depend on it. flag4 with flag2
+                                // flag is set, because schedules depend on it. updateScheduleCheckBox with enableDependents
                                 // false then disables the schedule checkbox further down.
                                 if (ThreeCheckBox.PreviousCheckBox == SelectedCheckBox.Define && ThreeCheckBox.CurrentCheckBox == SelectedCheckBox.NotApplicable)
                                 {
@@ -862,20 +862,20 @@ namespace AMS
                                         chkDefectsAndTreatment.RestoreSelection();
                                         return false;
                                     }
-                                    flag4 = true;
-                                    flag2 = false;
+                                    updateScheduleCheckBox = true;
+                                    enableDependents = false;
                                 }
                                 else if (ThreeCheckBox.PreviousCheckBox == SelectedCheckBox.NotApplicable && ThreeCheckBox.CurrentCheckBox == SelectedCheckBox.Define)
                                 {
-                                    flag4 = true;
-                                    flag2 = true;
+                                    updateScheduleCheckBox = true;
+                                    enableDependents = true;
                                 }
                             }
                         }
                         else if (ThreeCheckBox.PreviousCheckBox == SelectedCheckBox.Define && ThreeCheckBox.CurrentCheckBox == SelectedCheckBox.NotApplicable)
                         {
                             // Life cycle can't drop from Define to N/A while defect or schedule
-                            // flags are set. Otherwise flag3 and flag4 disable both downstream
+                            // flags are set. Otherwise updateDefectsCheckBox and updateScheduleCheckBox disable both downstream
                             // checkboxes.
                             if (_AssetDefinition.DefectTypeFlag != 0 || _AssetDefinition.ScheduleTypeFlag != 0)
                             {
@@ -883,24 +883,24 @@ namespace AMS
                                 chkLifeCycle.RestoreSelection();
                                 return false;
                             }
-                            flag3 = (flag4 = true);
-                            flag2 = false;
+                            updateDefectsCheckBox = (updateScheduleCheckBox = true);
+                            enableDependents = false;
                         }
                         else if (ThreeCheckBox.PreviousCheckBox == SelectedCheckBox.NotApplicable && ThreeCheckBox.CurrentCheckBox == SelectedCheckBox.Define)
                         {
-                            flag3 = true;
-                            flag2 = true;
+                            updateDefectsCheckBox = true;
+                            enableDependents = true;
                         }
                     }
                     else
                     {
-                        flag5 = false;
+                        confirmDelete = false;
                     }
                 }
                 // Core is exempt from this confirm-and-delete step; its table definition is
                 // removed in the "core" case below. Any other feature leaving Define, whether for
                 // N/A or Inherit, has its locally owned records deleted first.
-                if (flag5 && ThreeCheckBox.PreviousCheckBox == SelectedCheckBox.Define && (ThreeCheckBox.CurrentCheckBox == SelectedCheckBox.NotApplicable || ThreeCheckBox.CurrentCheckBox == SelectedCheckBox.Inherit))
+                if (confirmDelete && ThreeCheckBox.PreviousCheckBox == SelectedCheckBox.Define && (ThreeCheckBox.CurrentCheckBox == SelectedCheckBox.NotApplicable || ThreeCheckBox.CurrentCheckBox == SelectedCheckBox.Inherit))
                 {
                     if (XtraMessageBox.Show("Selection will delete current definitions.\n\nDo you want to continue?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     {
@@ -908,39 +908,39 @@ namespace AMS
                         return false;
                     }
                     // Only lifecycle, defectsandtreatment and schedule have a delete branch. For
-                    // any other tag flag6 stays false, so the selection is restored and nothing
+                    // any other tag recordsDeleted stays false, so the selection is restored and nothing
                     // changes.
-                    bool flag6 = false;
+                    bool recordsDeleted = false;
                     string additionalDataType2 = AdditionalDataType;
                     if (additionalDataType2 != null)
                     {
                         if (additionalDataType2 == "lifecycle")
                         {
-                            flag6 = _AssetDefinition.DeleteFinancialInfoRecord(_UnitOfWork);
+                            recordsDeleted = _AssetDefinition.DeleteFinancialInfoRecord(_UnitOfWork);
                         }
                         else if (additionalDataType2 == "defectsandtreatment")
                         {
                             // The three deletes run in order and stop at the first that returns
                             // false, so a failure leaves the later records in place.
-                            flag6 = _AssetDefinition.DeleteUnderyingConditionRecord(_UnitOfWork);
-                            if (flag6)
+                            recordsDeleted = _AssetDefinition.DeleteUnderyingConditionRecord(_UnitOfWork);
+                            if (recordsDeleted)
                             {
-                                flag6 &= _AssetDefinition.DeleteDefectTypeRecord(_UnitOfWork);
+                                recordsDeleted &= _AssetDefinition.DeleteDefectTypeRecord(_UnitOfWork);
                             }
-                            if (flag6)
+                            if (recordsDeleted)
                             {
-                                flag6 &= _AssetDefinition.DeleteTreatmentTypeRecord(_UnitOfWork);
+                                recordsDeleted &= _AssetDefinition.DeleteTreatmentTypeRecord(_UnitOfWork);
                             }
                         }
                         else if (additionalDataType2 == "schedule")
                         {
-                            flag6 = _AssetDefinition.DeleteInspectionTypeRecord(_UnitOfWork);
+                            recordsDeleted = _AssetDefinition.DeleteInspectionTypeRecord(_UnitOfWork);
                         }
                     }
                     // The delete is committed at once, before the flag change below. If the commit
                     // throws, every pending change in the unit of work is dropped and the checkbox
                     // goes back to its previous state.
-                    if (flag6)
+                    if (recordsDeleted)
                     {
                         try
                         {
@@ -949,11 +949,11 @@ namespace AMS
                         catch (Exception ex)
                         {
                             _UnitOfWork.DropChanges();
-                            flag6 = false;
+                            recordsDeleted = false;
                             WinFormTools.ShowInternalError(ex, false);
                         }
                     }
-                    if (!flag6)
+                    if (!recordsDeleted)
                     {
                         ThreeCheckBox.RestoreSelection();
                         return false;
@@ -980,7 +980,7 @@ namespace AMS
                     c = 'D';
                     break;
             }
-            bool flag7 = false;
+            bool recordsAssigned = false;
             switch (AdditionalDataType)
             {
                 case "core":
@@ -1071,7 +1071,7 @@ namespace AMS
                         }
                     }
                     list.Add(tabPage_Table);
-                    list2.Add(ctrlCustomTable);
+                    controlExtensions.Add(ctrlCustomTable);
                     xtraTabPage = tabPage_Table;
                     flag = true;
                     break;
@@ -1097,28 +1097,28 @@ namespace AMS
                                 else
                                 {
                                     _AssetDefinition.FinancialInfo_ID = financialInfo;
-                                    flag7 = true;
+                                    recordsAssigned = true;
                                 }
                                 break;
                             case SelectedCheckBox.Define:
                                 _AssetDefinition.CreateFinancialInfoRecord(_UnitOfWork);
-                                flag7 = true;
+                                recordsAssigned = true;
                                 break;
                         }
-                        // flag7 guards the dereference below. FinancialInfo_ID is null after N/A
+                        // recordsAssigned guards the dereference below. FinancialInfo_ID is null after N/A
                         // or a failed parent lookup.
-                        if (flag7)
+                        if (recordsAssigned)
                         {
                             ctrlLifeCycle.FinancialInfo_ID = _AssetDefinition.FinancialInfo_ID.ID;
                             ctrlLifeCycle.AssetDefinition_ID = _AssetDefinition.ID;
                         }
-                        if (flag7 || CheckBoxSelection == SelectedCheckBox.NotApplicable)
+                        if (recordsAssigned || CheckBoxSelection == SelectedCheckBox.NotApplicable)
                         {
                             _AssetDefinition.FinancialInfoFlag = c;
                         }
                     }
                     list.Add(tabPage_LifeCycle);
-                    list2.Add(ctrlLifeCycle);
+                    controlExtensions.Add(ctrlLifeCycle);
                     xtraTabPage = tabPage_LifeCycle;
                     flag = true;
                     break;
@@ -1142,7 +1142,7 @@ namespace AMS
                             case SelectedCheckBox.Inherit:
                                 // Defect, treatment and defect-treatment factor must all be found
                                 // on defining ancestors. The factor is checked before anything is
-                                // assigned, and flag7 is set only when all three are found.
+                                // assigned, and recordsAssigned is set only when all three are found.
                                 DefectType defectType = FindParentDefectID();
                                 if (defectType == null)
                                 {
@@ -1179,7 +1179,7 @@ namespace AMS
                                         {
                                             _AssetDefinition.DefectTreatmentFactorType_ID = defectTreatmentFactorType;
                                             _AssetDefinition.DefectTreatmentFactorTypeFlag = 'P';
-                                            flag7 = true;
+                                            recordsAssigned = true;
                                         }
                                     }
                                 }
@@ -1188,10 +1188,10 @@ namespace AMS
                                 _AssetDefinition.CreateDefectTypeRecord(_UnitOfWork);
                                 _AssetDefinition.CreateTreatmentTypeRecord(_UnitOfWork);
                                 _AssetDefinition.CreateDefectTreatmentTypeRecord(_UnitOfWork);
-                                flag7 = true;
+                                recordsAssigned = true;
                                 break;
                         }
-                        if (flag7)
+                        if (recordsAssigned)
                         {
                             ctrlDefects.DefectType_ID = _AssetDefinition.DefectType_ID.ID;
                             ctrlTreatment.TreatmentType_ID = _AssetDefinition.TreatmentType_ID.ID;
@@ -1215,8 +1215,8 @@ namespace AMS
                     chkTreatment.ResetCurrentSelection(CheckBoxSelection);
                     list.Add(tabPage_Defects);
                     list.Add(tabPage_Treatment);
-                    list2.Add(ctrlDefects);
-                    list2.Add(ctrlTreatment);
+                    controlExtensions.Add(ctrlDefects);
+                    controlExtensions.Add(ctrlTreatment);
                     xtraTabPage = tabPage_Defects;
                     flag = true;
                     break;
@@ -1257,24 +1257,24 @@ namespace AMS
                                     else
                                     {
                                         _AssetDefinition.ScheduleDefinitionType_ID = scheduleDefinitionType;
-                                        flag7 = true;
+                                        recordsAssigned = true;
                                     }
                                 }
                                 break;
                             case SelectedCheckBox.Define:
                                 _AssetDefinition.CreateInspectionTypeRecord(_UnitOfWork);
                                 _AssetDefinition.CreateScheduleDefinitionTypeRecord(_UnitOfWork);
-                                flag7 = true;
+                                recordsAssigned = true;
                                 break;
                         }
-                        if (flag7)
+                        if (recordsAssigned)
                         {
                             ctrlInspection.InspectionType_ID = _AssetDefinition.InspectionType_ID.ID;
                             ctrlScheduleDefinition.ScheduleDefinitionType_ID = _AssetDefinition.ScheduleDefinitionType_ID.ID;
                         }
                         // Inspection and schedule share one checkbox, so both flags always receive
                         // the same value.
-                        if (flag7 || CheckBoxSelection == SelectedCheckBox.NotApplicable)
+                        if (recordsAssigned || CheckBoxSelection == SelectedCheckBox.NotApplicable)
                         {
                             _AssetDefinition.InspectionTypeFlag = c;
                             _AssetDefinition.ScheduleTypeFlag = c;
@@ -1282,8 +1282,8 @@ namespace AMS
                     }
                     list.Add(tabPage_Inspection);
                     list.Add(tabPage_Schedule);
-                    list2.Add(ctrlInspection);
-                    list2.Add(ctrlScheduleDefinition);
+                    controlExtensions.Add(ctrlInspection);
+                    controlExtensions.Add(ctrlScheduleDefinition);
                     xtraTabPage = tabPage_Schedule;
                     flag = true;
                     break;
@@ -1295,17 +1295,17 @@ namespace AMS
             {
                 // N/A hides the feature's tabs. The definition tab, used by core, always stays
                 // visible.
-                bool flag8 = true;
+                bool pageVisible = true;
                 if (CheckBoxSelection == SelectedCheckBox.NotApplicable)
                 {
                     if (AdditionalDataType != "core")
                     {
-                        flag8 = false;
+                        pageVisible = false;
                     }
                 }
                 else if (_IsReadOnly == false)
                 {
-                    foreach (IAssetControlExtension assetControlExtension in list2)
+                    foreach (IAssetControlExtension assetControlExtension in controlExtensions)
                     {
                         // Inherited data is edited at the ancestor that defines it, so the editors
                         // here become read-only for Inherit and editable for Define. A globally
@@ -1313,20 +1313,20 @@ namespace AMS
                         assetControlExtension.isReadOnly = (CheckBoxSelection == SelectedCheckBox.Inherit);
                     }
                 }
-                foreach (XtraTabPage xtraTabPage2 in list)
+                foreach (XtraTabPage page in list)
                 {
-                    if (xtraTabPage2.PageVisible != flag8)
+                    if (page.PageVisible != pageVisible)
                     {
-                        xtraTabPage2.PageVisible = flag8;
+                        page.PageVisible = pageVisible;
                     }
                 }
-                if (flag3)
+                if (updateDefectsCheckBox)
                 {
-                    chkDefectsAndTreatment.Enabled = flag2;
+                    chkDefectsAndTreatment.Enabled = enableDependents;
                 }
-                if (flag4)
+                if (updateScheduleCheckBox)
                 {
-                    chkSchedule.Enabled = flag2;
+                    chkSchedule.Enabled = enableDependents;
                 }
                 if (!SetCheckBoxOnly)
                 {
