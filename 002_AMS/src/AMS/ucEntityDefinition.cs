@@ -580,8 +580,8 @@ namespace AMS
             // Blocks FocusedNodeChanged while the new row is half built, so it isn't committed or
             // displayed before its ID, type and defaults are set.
             _DisableFocusNodeChangedEventHandling = true;
-            TreeListNode treeListNode2 = treeAssetDefinition.AppendNode(null, treeListNode);
-            _AssetDefinition = (AssetDefinition)collAssetDefinition[treeListNode2.Id];
+            TreeListNode newNode = treeAssetDefinition.AppendNode(null, treeListNode);
+            _AssetDefinition = (AssetDefinition)collAssetDefinition[newNode.Id];
             // The key comes from the table's record sequence, not from the database on insert.
             _AssetDefinition.ID = PersistenceTools.GetNextRecordID(KnownTables.AssetDefinition);
             if (treeListNode == null)
@@ -595,13 +595,13 @@ namespace AMS
             _AssetDefinition.AssetDefinitionType_ID = dragObject_EntityType.AssetDefinitionType;
             CommitChanges();
             _DisableFocusNodeChangedEventHandling = false;
-            treeAssetDefinition.MakeNodeVisible(treeListNode2);
-            treeAssetDefinition.FocusedNode = treeListNode2;
+            treeAssetDefinition.MakeNodeVisible(newNode);
+            treeAssetDefinition.FocusedNode = newNode;
             // In an empty tree the new node may already be focused, so FocusedNodeChanged would
             // not fire. It is shown directly.
             if (treeAssetDefinition.Nodes.Count == 1)
             {
-                ShowFocusedNodeData(treeListNode2);
+                ShowFocusedNodeData(newNode);
             }
         }
 
