@@ -12,8 +12,8 @@ namespace AMS.DAL
     /// </summary>
     class Logger
     {
-        public static byte CONSOLE = (byte)1;
-        public static byte FILE    = (byte)2;
+        public static byte CONSOLE = 1;
+        public static byte FILE    = 2;
 
         /// <summary>
         /// Set after the first message box, so the user is warned at most once per process. Later
@@ -34,10 +34,10 @@ namespace AMS.DAL
             {
                 switch (destination)
                 {
-                    case (byte)1:
+                    case 1:
                         string message = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString() + " , " + ex.Message + " , " + ex.Source + " , " + ex.StackTrace;
                         break;
-                    case (byte)2:
+                    case 2:
                         // Fields are separated by "||", so one log line holds time, message,
                         // source and stack trace.
                         writeMessageLine(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString() + "||" + ex.Message + "||" + ex.Source + "||" + ex.StackTrace);
@@ -52,10 +52,10 @@ namespace AMS.DAL
             {
                 switch (destination)
                 {
-                    case (byte)1:
+                    case 1:
                         string message = string.Format("{0} {1} ||{2}", DateTime.Now.ToShortDateString(), DateTime.Now.ToShortTimeString(), msg);
                         break;
-                    case (byte)2:
+                    case 2:
                         writeMessageLine(string.Format("{0} {1} ||{2}", DateTime.Now.ToShortDateString(), DateTime.Now.ToShortTimeString(), msg));
                         break;
                 }
