@@ -194,10 +194,10 @@ namespace AMS.DAL
         {
             // Initialise these values to the highest value possible.
             //
-            RequiredReadLevel = RequiredWriteLevel = RequiredCreateLevel = RequiredDeleteLevel = (byte)byte.MaxValue;
+            RequiredReadLevel = RequiredWriteLevel = RequiredCreateLevel = RequiredDeleteLevel = byte.MaxValue;
             // Initialise these values to the lowest value possible.
             //
-            UserReadLevel = UserWriteLevel = UserCreateLevel = UserDeleteLevel = (byte)byte.MinValue;
+            UserReadLevel = UserWriteLevel = UserCreateLevel = UserDeleteLevel = byte.MinValue;
         }
     }
 }
