@@ -585,7 +585,7 @@ namespace AMS.DAL
         {
             foreach(SystemUserGroup SystemUserGroup in _SystemDefaultGroupAndUserArray)
             {
-                SystemUserGroup groupRecord = ((Session)_UnitOfWork).GetObjectByKey<SystemUserGroup>(SystemUserGroup.ID);
+                SystemUserGroup groupRecord = _UnitOfWork.GetObjectByKey<SystemUserGroup>(SystemUserGroup.ID);
                 if (groupRecord == null)
                 {
                     groupRecord = new SystemUserGroup(_UnitOfWork);
@@ -596,7 +596,7 @@ namespace AMS.DAL
                 // later is created and attached to the stored group.
                 foreach(SystemUser SystemUser in SystemUserGroup.UserListArray)
                 { 
-                    if (((Session)_UnitOfWork).GetObjectByKey<SystemUser>(SystemUser.ID) == null)
+                    if (_UnitOfWork.GetObjectByKey<SystemUser>(SystemUser.ID) == null)
                     {
                         SystemUser userRecord = new SystemUser(_UnitOfWork) { ID = SystemUser.ID };
                         userRecord.SetPropertiesFrom(SystemUser);
