@@ -280,7 +280,7 @@ namespace AMS.DAL
 
                         CT = typeof(string);
                         // Length becomes the column size; Memo below uses unlimited size instead.
-                        CAL.Add(new SizeAttribute((int)CurrentTableField.Length));
+                        CAL.Add(new SizeAttribute(CurrentTableField.Length));
 
                         break;
 
