@@ -146,7 +146,7 @@ namespace AMS.DAL
             }
             // A previous state of 0 means the record is new. It is logged as Create with only the
             // current state, e.g. "{Current} [-]".
-            if ((byte) PreviousState == 0)
+            if (PreviousState == ProcessStates.NotDefined)
             {
                 MsgText = string.Format("{0} [{1}]", CurrentState, CurrentStateRemarks);
                 MsgType = DataOperationTypes.Create;
