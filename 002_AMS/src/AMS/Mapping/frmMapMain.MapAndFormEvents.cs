@@ -998,7 +998,7 @@ namespace AMS.Mapping
         {
             // Scale changes can arrive while the control is being disposed. Reading its extent
             // then is skipped.
-            if (((System.Windows.Forms.Control)mapControl).IsDisposed)
+            if (mapControl.IsDisposed)
                 return;
 
             // once if we use mouse pan, we still call event, so need this one

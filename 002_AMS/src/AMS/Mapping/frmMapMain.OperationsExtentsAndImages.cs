@@ -752,7 +752,7 @@ namespace AMS.Mapping
                 // Only the two "define proxy" types build an explicit proxy. All others use the
                 // system default proxy. BypassProxyOnLocal is false, so local addresses also go
                 // through the proxy.
-                if ((int)SystemConfiguration.MapProxyType == (int)MapProxyTypes.DefineProxy || (int)SystemConfiguration.MapProxyType == (int)MapProxyTypes.DefineProxyAndCredential)
+                if (SystemConfiguration.MapProxyType == MapProxyTypes.DefineProxy || SystemConfiguration.MapProxyType == MapProxyTypes.DefineProxyAndCredential)
 
                     SystemConfiguration.Proxy = new System.Net.WebProxy(SystemConfiguration.ProxyAddress, SystemConfiguration.ProxyPort) { BypassProxyOnLocal = false };
                 else
@@ -769,7 +769,7 @@ namespace AMS.Mapping
             {
                 // This step must follow the proxy step, because credentials are attached to the
                 // proxy created above. Otherwise the current user's default credentials are used.
-                if ((int)SystemConfiguration.MapProxyType == (int)MapProxyTypes.DefineCredential || (int)SystemConfiguration.MapProxyType == (int)MapProxyTypes.DefineProxyAndCredential)
+                if (SystemConfiguration.MapProxyType == MapProxyTypes.DefineCredential || SystemConfiguration.MapProxyType == MapProxyTypes.DefineProxyAndCredential)
                 {
                     SystemConfiguration.Credentials = new System.Net.NetworkCredential(SystemConfiguration.ProxyUserCode, SystemConfiguration.ProxyPassword, SystemConfiguration.ProxyDomain);
                     SystemConfiguration.Proxy.Credentials = SystemConfiguration.Credentials;

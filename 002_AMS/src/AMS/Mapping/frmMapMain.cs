@@ -655,7 +655,7 @@ namespace AMS.Mapping
 					};
 					internal_ProjectionConverter.Open();
 				}
-				if ((object)shapeBeforeAddingVertex is PolygonShape)
+				if (shapeBeforeAddingVertex is PolygonShape)
 				{
 					PolygonShape polygonShape = (PolygonShape)(object)shapeBeforeAddingVertex;
 					// The unit editor must hold an AreaUnit for polygons and a DistanceUnit for
@@ -668,7 +668,7 @@ namespace AMS.Mapping
 					}
 					value = polygonShape.GetArea(GeographyUnit.Meter, areaUnit);
 				}
-				else if ((object)shapeBeforeAddingVertex is LineShape)
+				else if (shapeBeforeAddingVertex is LineShape)
 				{
 					LineShape lineShape = (LineShape)(object)shapeBeforeAddingVertex;
 					DistanceUnit distanceUnit = (DistanceUnit)this.barEdit_MeasurementUnit.EditValue;
