@@ -149,8 +149,7 @@ namespace AMS.Mapping
                     if (layerOverlay == null) { continue; }
                     foreach (var simpleOverlay in layerOverlay.Layers)
                     {
-                        var tempLayer = simpleOverlay as Layer;
-                        mapPrinterLayer.Layers.Add(tempLayer);
+                        mapPrinterLayer.Layers.Add(simpleOverlay);
                     }
                 }
             }
