@@ -558,7 +558,7 @@ namespace AMS.Mapping
                 // Can't delete a referenced record
                 if (_UnitOfWork.CollectReferencingObjects(ParentMapLayer).Count > 0)
                 {
-                    WinFormTools.ShowMessage((Form)null, "Map layer record is referenced and cannot be deleted.", 
+                    WinFormTools.ShowMessage(null, "Map layer record is referenced and cannot be deleted.", 
                         "Unable to delete", MessageBoxIcon.Error, MessageBoxButtons.OK);
                 }
                 else
