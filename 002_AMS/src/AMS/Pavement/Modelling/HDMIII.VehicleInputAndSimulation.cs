@@ -44,7 +44,7 @@ namespace AMS.Pavement.Modelling
             bool NFLAG = false;
             // IGO above 13 maps back onto the same cases. Example: 15 selects case 2, the tread
             // wear term.
-            int ICASE = (int)((IGO > 13) ? (IGO - 13) : IGO);
+            int ICASE = (IGO > 13) ? (IGO - 13) : IGO;
 
             for (int K = 1; K <= 13; K++)
             {
