@@ -3167,7 +3167,7 @@ namespace Modelling.EBM
                 {
                     // Zero usage prints as ".00", matching the leading-zero style above.
                     string ST_RESPRN = SOL1_SYRRES[L,K2] == 0 ? ".00".PadLeft(14) : String.Format("{0,14:0.00}", SOL1_SYRRES[L,K2]);
-                    _CurrentWriter.Write("{0,14:0.00}", (object)ST_RESPRN);
+                    _CurrentWriter.Write("{0,14:0.00}", ST_RESPRN);
                     L++;
                 }
                 _CurrentWriter.WriteLine();
