@@ -232,43 +232,43 @@ public partial class HDMIII : IDisposable
             // array. Each array is then replaced below with its own copy. An array field added to
             // this class must be re-cloned here too, or the copy and the original will share it
             // and a scenario run will write into both.
-            AnnualReportData index2 = (AnnualReportData)this.MemberwiseClone();
+            AnnualReportData copy = (AnnualReportData)this.MemberwiseClone();
             // Array.Clone copies every dimension of a rectangular array, so one call per field
             // covers the two- and three-dimensional arrays as well. The copy is shallow per
             // element. That is enough here because the elements are numbers or strings, and a
             // string cannot be changed in place.
-            index2.IRSEG = (int[])this.IRSEG.Clone();
-            index2.RSLEN = (double[])this.RSLEN.Clone();
-            index2.RSDAMG = (double[,])this.RSDAMG.Clone();
-            index2.IRMYRS = (int[,])this.IRMYRS.Clone();
-            index2.RSMSTD = (string[])this.RSMSTD.Clone();
-            index2.TotalIntermediateMaintenanceCost = (double[])this.TotalIntermediateMaintenanceCost.Clone();
-            index2.TotalIntermediateMaintenanceQuantity = (double[])this.TotalIntermediateMaintenanceQuantity.Clone();
-            index2.IntermediateMaintenanceCost = (double[,])this.IntermediateMaintenanceCost.Clone();
-            index2.IntermediateMaintenanceQuantity = (double[,])this.IntermediateMaintenanceQuantity.Clone();
-            index2.RLETRF = (double[])this.RLETRF.Clone();
-            index2.RLGTRF = (double[])this.RLGTRF.Clone();
-            index2.RLESA2 = (double[])this.RLESA2.Clone();
-            index2.RLESA4 = (double[])this.RLESA4.Clone();
-            index2.RLESAX = (double[])this.RLESAX.Clone();
-            index2.RVNE2 = (double[,,])this.RVNE2.Clone();
-            index2.RSVOCE = (double[,,])this.RSVOCE.Clone();
-            index2.RSSPED = (double[,])this.RSSPED.Clone();
-            index2.RSSURF = (string[])this.RSSURF.Clone();
-            index2.SectionTypeCode = (string[])this.SectionTypeCode.Clone();
-            index2.RSSPDP = (double[,])this.RSSPDP.Clone();
-            index2.RSSPDN = (double[,])this.RSSPDN.Clone();
-            index2.RSFLCA = (double[,])this.RSFLCA.Clone();
-            index2.RSFLCP = (double[,])this.RSFLCP.Clone();
-            index2.RSFLCN = (double[,])this.RSFLCN.Clone();
-            index2.RLPCU = (double[])this.RLPCU.Clone();
-            index2.RSBMQN = (double[,,])this.RSBMQN.Clone();
-            index2.RVNE4 = (double[,,])this.RVNE4.Clone();
-            index2.RVNX = (double[,,])this.RVNX.Clone();
-            index2.RUNE4 = (double[,,])this.RUNE4.Clone();
-            index2.RSVORE = (double[,,])this.RSVORE.Clone();
-            index2.RFPASS = (double[,])this.RFPASS.Clone();
-            return index2;
+            copy.IRSEG = (int[])this.IRSEG.Clone();
+            copy.RSLEN = (double[])this.RSLEN.Clone();
+            copy.RSDAMG = (double[,])this.RSDAMG.Clone();
+            copy.IRMYRS = (int[,])this.IRMYRS.Clone();
+            copy.RSMSTD = (string[])this.RSMSTD.Clone();
+            copy.TotalIntermediateMaintenanceCost = (double[])this.TotalIntermediateMaintenanceCost.Clone();
+            copy.TotalIntermediateMaintenanceQuantity = (double[])this.TotalIntermediateMaintenanceQuantity.Clone();
+            copy.IntermediateMaintenanceCost = (double[,])this.IntermediateMaintenanceCost.Clone();
+            copy.IntermediateMaintenanceQuantity = (double[,])this.IntermediateMaintenanceQuantity.Clone();
+            copy.RLETRF = (double[])this.RLETRF.Clone();
+            copy.RLGTRF = (double[])this.RLGTRF.Clone();
+            copy.RLESA2 = (double[])this.RLESA2.Clone();
+            copy.RLESA4 = (double[])this.RLESA4.Clone();
+            copy.RLESAX = (double[])this.RLESAX.Clone();
+            copy.RVNE2 = (double[,,])this.RVNE2.Clone();
+            copy.RSVOCE = (double[,,])this.RSVOCE.Clone();
+            copy.RSSPED = (double[,])this.RSSPED.Clone();
+            copy.RSSURF = (string[])this.RSSURF.Clone();
+            copy.SectionTypeCode = (string[])this.SectionTypeCode.Clone();
+            copy.RSSPDP = (double[,])this.RSSPDP.Clone();
+            copy.RSSPDN = (double[,])this.RSSPDN.Clone();
+            copy.RSFLCA = (double[,])this.RSFLCA.Clone();
+            copy.RSFLCP = (double[,])this.RSFLCP.Clone();
+            copy.RSFLCN = (double[,])this.RSFLCN.Clone();
+            copy.RLPCU = (double[])this.RLPCU.Clone();
+            copy.RSBMQN = (double[,,])this.RSBMQN.Clone();
+            copy.RVNE4 = (double[,,])this.RVNE4.Clone();
+            copy.RVNX = (double[,,])this.RVNX.Clone();
+            copy.RUNE4 = (double[,,])this.RUNE4.Clone();
+            copy.RSVORE = (double[,,])this.RSVORE.Clone();
+            copy.RFPASS = (double[,])this.RFPASS.Clone();
+            return copy;
         }
     }
 
