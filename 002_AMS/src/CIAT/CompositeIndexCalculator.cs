@@ -272,8 +272,8 @@ namespace CIAT
             // and all indices count toward the remainder.
             double MaxPCI = 0;
             double MaxSCI = 0;
-            bool ReceiverFault = false;
-            bool TransmitterFault = false;
+            bool PCIFault = false;
+            bool SCIFault = false;
 
             // These casts unbox directly. Hierarchy must come back as a non-null int and each
             // measurement as SQL float (System.Double); a NULL Hierarchy or any other column type
@@ -962,11 +962,11 @@ namespace CIAT
 
             // PCI gathers the StrCrack, Rutting, RemainLife and Roughness indices. SCI gathers
             // Texture, NonStrCrack, Potholes, Patches and Ravelling. A missing mandatory index
-            // marks its composite as unusable (ReceiverFault for PCI, TransmitterFault for SCI)
+            // marks its composite as unusable (PCIFault for PCI, SCIFault for SCI)
             // and is named in FieldsInError. A missing raw value is therefore listed twice, for
             // example "StrCrack StrCrackInd ".
             CountPCI = CountSCI = SumPCI = SumSCI = MaxPCI = MaxSCI = 0;
-            TransmitterFault = ReceiverFault = false;
+            SCIFault = PCIFault = false;
 
             if (StrCrackInd.HasValue)
             {
@@ -976,7 +976,7 @@ namespace CIAT
             }
             else
             {
-                ReceiverFault = true;
+                PCIFault = true;
                 InError = true;
                 FieldsInError += "StrCrackInd ";
             }
@@ -989,7 +989,7 @@ namespace CIAT
             }
             else
             {
-                ReceiverFault = true;
+                PCIFault = true;
                 InError = true;
                 FieldsInError += "RuttingInd ";
             }
@@ -1009,7 +1009,7 @@ namespace CIAT
             }
             else
             {
-                ReceiverFault = true;
+                PCIFault = true;
                 InError = true;
                 FieldsInError += "RoughnessInd ";
             }
@@ -1029,7 +1029,7 @@ namespace CIAT
             }
             else
             {
-                TransmitterFault = true;
+                SCIFault = true;
                 InError = true;
                 FieldsInError += "NonStrCrackInd ";
             }
@@ -1042,7 +1042,7 @@ namespace CIAT
             }
             else
             {
-                TransmitterFault = true;
+                SCIFault = true;
                 InError = true;
                 FieldsInError += "PotholesInd ";
             }
@@ -1055,7 +1055,7 @@ namespace CIAT
             }
             else
             {
-                TransmitterFault = true;
+                SCIFault = true;
                 InError = true;
                 FieldsInError += "PatchesInd ";
             }
@@ -1068,14 +1068,14 @@ namespace CIAT
             }
             else
             {
-                TransmitterFault = true;
+                SCIFault = true;
                 InError = true;
                 FieldsInError += "RavellingInd ";
             }
 
             // A missing StrCrack, Rutting or Roughness index leaves PCI NULL rather than a value
             // built from fewer inputs. RemainLife is the only optional input here.
-            if (!ReceiverFault && CountPCI > 1)
+            if (!PCIFault && CountPCI > 1)
             {
                 // The composite is the worst index plus a tenth of the mean of the others. For
                 // indices 3, 1, 1 and 2: Max is 3 and Sum is 7, so Band = 0.1 * (7 - 3) / 3 =
@@ -1094,7 +1094,7 @@ namespace CIAT
             }
 
             // SCI needs all of NonStrCrack, Potholes, Patches and Ravelling; Texture is optional.
-            if (!TransmitterFault && CountSCI > 1)
+            if (!SCIFault && CountSCI > 1)
             {
                 Band = 0.1 * (SumSCI - MaxSCI) / (CountSCI - 1);
                 SCI = MaxSCI + Band;
