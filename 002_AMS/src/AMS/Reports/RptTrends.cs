@@ -66,12 +66,12 @@ namespace AMS.Reports
                 if (Parameters[0].Value == null || Parameters[1].Value == null)
                 { return; }
                 int exportStartYear = int.Parse(Parameters[0].Value.ToString());
-                int exploreEndYear = int.Parse(Parameters[1].Value.ToString());
-                lblReportHeader.Text = "Financial Trends Report : " + exportStartYear.ToString() + "-" + exploreEndYear.ToString();
+                int exportEndYear = int.Parse(Parameters[1].Value.ToString());
+                lblReportHeader.Text = "Financial Trends Report : " + exportStartYear.ToString() + "-" + exportEndYear.ToString();
                 lblCompanyVersion.Text = string.Format("{0} (v{1})", AMS.Installer.RegistrySettings.UserLicence.CustomerName, DAL.SystemConfiguration.ApplicationVersion.Report);
                 // Replaces the design-time source; the returned items must expose AssetDefinition
                 // and LstSubTrend with the field names the labels bind to.
-                bindingSource.DataSource = ReportFinancialTrendTools.LoadFinancials(exportStartYear, exploreEndYear);
+                bindingSource.DataSource = ReportFinancialTrendTools.LoadFinancials(exportStartYear, exportEndYear);
 
 
             }
