@@ -1107,9 +1107,9 @@ namespace AMS.Pavement.Modelling
                         string.Format("{0,9}{1,9}{2,9:N2}{3,9}", Indicator, _CurrentPrediction.BaseThickness, pf1, structure_t.SubgradeCBR));
 
                     // A NaN value from GetStrength is written as Str.w(9) instead of a number.
-                    string modifiedstructnum = !double.IsNaN(_NotModifiedStructuralNumber) ? string.Format("{0,9:N4}", _NotModifiedStructuralNumber) : (Str.w(9) ?? "");
-                    string beambeaconloc = !double.IsNaN(_BelkenmanBeamDeflection) ? string.Format("{0,9:N4}", _BelkenmanBeamDeflection) : (Str.w(9) ?? "");
-                    Writer.WriteLine(string.Format("  STRENGTH PARAMETERS{0}{1,9}{2}{3}{4}{5,9}", Str.ft(22, 28), StrengthDefinitionType, Str.w(9), modifiedstructnum, Str.w(9), beambeaconloc));
+                    string structuralNumberText = !double.IsNaN(_NotModifiedStructuralNumber) ? string.Format("{0,9:N4}", _NotModifiedStructuralNumber) : (Str.w(9) ?? "");
+                    string beamDeflectionText = !double.IsNaN(_BelkenmanBeamDeflection) ? string.Format("{0,9:N4}", _BelkenmanBeamDeflection) : (Str.w(9) ?? "");
+                    Writer.WriteLine(string.Format("  STRENGTH PARAMETERS{0}{1,9}{2}{3}{4}{5,9}", Str.ft(22, 28), StrengthDefinitionType, Str.w(9), structuralNumberText, Str.w(9), beamDeflectionText));
 
                     PavementDeteriorationFactor dft = GetDeteriorationFactor(_SubstitutedSurfaceCode);
                     Writer.WriteLine("  DETERIORATION FACTORS" + Str.ft(24, 28) + string.Format("{0,9:F4}{1,9:F4}{2,9:F4}{3,9:F4}",
@@ -2450,9 +2450,9 @@ namespace AMS.Pavement.Modelling
 
 
             double p_ModifiedStructuralNumber = double.NaN;
-            SegmentStructuralNumber CurrentStrUctuReNumber = ProcessCache.CurrentSegment.GetStructuralNumberOn(StartYear);
+            SegmentStructuralNumber CurrentStructuralNumber = ProcessCache.CurrentSegment.GetStructuralNumberOn(StartYear);
 
-            if (CurrentStrUctuReNumber == null)
+            if (CurrentStructuralNumber == null)
             {
                 if (CurrentSegmentCondition == null)
                 {
@@ -2482,7 +2482,7 @@ namespace AMS.Pavement.Modelling
                 // Example: CBR 5 gives y ≈ 0.699 and a term of about 0.608, so 2.5 becomes about
                 // 3.108.
                 double y = Math.Log10(CurrentStructure.SubgradeCBR);
-                p_ModifiedStructuralNumber = CurrentStrUctuReNumber.StructuralNumber + (3.51 * y - 0.85 * y * y - 1.43);
+                p_ModifiedStructuralNumber = CurrentStructuralNumber.StructuralNumber + (3.51 * y - 0.85 * y * y - 1.43);
                 fg.StructuralNumber = true;
             }
 
