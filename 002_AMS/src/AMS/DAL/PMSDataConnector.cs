@@ -336,9 +336,8 @@ namespace AMS.DAL
         public static OleDbDataReader executeQueryForAPI(string QueryString)
         {
             OleDbCommand _Command = new OleDbCommand(QueryString, PrimaryConnection);
-            OleDbDataReader _OleDbDataReader = _Command.ExecuteReader();
 
-            return _OleDbDataReader;
+            return _Command.ExecuteReader();
         }
         public static OleDbDataReader executeQueryForLoop(string QueryString)
         {
