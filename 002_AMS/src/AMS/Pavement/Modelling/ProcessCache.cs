@@ -857,8 +857,7 @@ namespace AMS.Pavement.Modelling
             _ModellingScenarioList = new List<ModellingScenario>();
             foreach (DataRow item in CurrentDataSet.Tables[IndexTable++].Rows)
             {
-                ModellingScenario Scenario2 = new ModellingScenario(item);
-                _ModellingScenarioList.Add(Scenario2);
+                _ModellingScenarioList.Add(new ModellingScenario(item));
             }
             foreach (DataRow item in CurrentDataSet.Tables[IndexTable++].Rows)
             {
