@@ -356,8 +356,7 @@ namespace AMS.Mapping
 
             if (_CurrentMapLayer.SourceTypeID == MapSourceTypes.System)
             {
-                MapSystemTables SystemTable1 = _CurrentMapLayer.SystemTableID;
-                if (SystemTable1 == MapSystemTables.Undefined)
+                if (_CurrentMapLayer.SystemTableID == MapSystemTables.Undefined)
                 {
                     this.vGridLayerInfo.SetRowError(this.rowSystemTableID.Properties, "Table name is a mandatory field");
                     _IsValid = false;
