@@ -355,7 +355,7 @@ namespace AMS.Valuation
 			}
 
 			// Material code and IDs
-			if (_LayerType_ID == 11)
+			if (_LayerType_ID == LayerTypes.Surface)
 			{
 				// Determine the surface group by grouping surface groups
 				_SurfaceGroup_ID = _SurfaceGroup.List[_MaterialCode];
@@ -378,38 +378,38 @@ namespace AMS.Valuation
 			// Layer types other than 11, 21, 22, 31 and 32 are given no financial layer type here.
 			switch (_LayerType_ID.Value)
 			{
-				case 11:
+				case LayerTypes.Surface:
 					switch (_SurfaceGroup_ID.Value)
 					{
 						case 1:
-							_FinancialLayerType_ID = 11;
+							_FinancialLayerType_ID = FinancialLayerTypes.SurfaceSpraySeal;
 							break;
 						case 2:
-							_FinancialLayerType_ID = 12;
+							_FinancialLayerType_ID = FinancialLayerTypes.SurfaceAsphalt;
 							break;
 						default:
-							_FinancialLayerType_ID = 99;
+							_FinancialLayerType_ID = FinancialLayerTypes.Other;
 							break;
 					}
 					break;
-				case 21:
-				case 22:
-					_FinancialLayerType_ID = 21;
+				case LayerTypes.Base:
+				case LayerTypes.SubBase:
+					_FinancialLayerType_ID = FinancialLayerTypes.Pavement;
 					break;
-				case 31:
-				case 32:
-					_FinancialLayerType_ID = 31;
+				case LayerTypes.EarthworksCut:
+				case LayerTypes.EarthworksFill:
+					_FinancialLayerType_ID = FinancialLayerTypes.Earthworks;
 					break;
 			}
 
 			switch (_LayerType_ID.Value)
 			{
-				case 21:
-				case 22:
+				case LayerTypes.Base:
+				case LayerTypes.SubBase:
 					_ValuationMaterialType = 9;
 					break;
-				case 31:
-				case 32:
+				case LayerTypes.EarthworksCut:
+				case LayerTypes.EarthworksFill:
 					_ValuationMaterialType = 10;
 					break;
 			}
@@ -419,7 +419,7 @@ namespace AMS.Valuation
 
 			if (SelectedPredictionRecord != null)
 			{
-				if (_LayerType_ID == 11)
+				if (_LayerType_ID == LayerTypes.Surface)
 				{
 					// The distress with the smaller share of life left above its terminating value
 					// governs. E.g. terminating 20 and SHCI 60: (60 - 20) / (100 - 20) = 0.5,
@@ -441,7 +441,7 @@ namespace AMS.Valuation
 						_TerminatingHealth = _FinancialSettings.TERMINATINGSHTI;
 					}
 				}
-				else if (_LayerType_ID == 21 || _LayerType_ID == 22)
+				else if (_LayerType_ID == LayerTypes.Base || _LayerType_ID == LayerTypes.SubBase)
 				{
 					if ((SelectedPredictionRecord.PHNI - _FinancialSettings.TERMINATINGPHNI) / (100m - _FinancialSettings.TERMINATINGPHNI) <=
 						(SelectedPredictionRecord.PHRI - _FinancialSettings.TERMINATINGPHRI) / (100m - _FinancialSettings.TERMINATINGPHRI)
@@ -473,7 +473,7 @@ namespace AMS.Valuation
 					_PercentHealth = 0;
 					_PredictedPercentHealth = 0;
 				}
-				else if (_LayerType_ID == 11)
+				else if (_LayerType_ID == LayerTypes.Surface)
 				{
 					if ((SelectedPredictionRecord.SHCI_Next - _FinancialSettings.TERMINATINGSHCI) / (100m - _FinancialSettings.TERMINATINGSHCI) <=
 						(SelectedPredictionRecord.SHTI_Next - _FinancialSettings.TERMINATINGSHTI) / (100m - _FinancialSettings.TERMINATINGSHTI)
@@ -482,7 +482,7 @@ namespace AMS.Valuation
 					else
 						_PredictedPercentHealth = Round((SelectedPredictionRecord.SHTI_Next - _FinancialSettings.TERMINATINGSHTI) / (100m - _FinancialSettings.TERMINATINGSHTI) * 100, 4);
 				}
-				else if (_LayerType_ID == 21 || _LayerType_ID == 22)
+				else if (_LayerType_ID == LayerTypes.Base || _LayerType_ID == LayerTypes.SubBase)
 				{
 					if ((SelectedPredictionRecord.PHNI_Next - _FinancialSettings.TERMINATINGPHNI) / (100m - _FinancialSettings.TERMINATINGPHNI) <=
 						(SelectedPredictionRecord.PHRI_Next - _FinancialSettings.TERMINATINGPHRI) / (100m - _FinancialSettings.TERMINATINGPHRI)
@@ -521,8 +521,8 @@ namespace AMS.Valuation
 
 			switch (_LayerType_ID.Value)
 			{
-				case 31:
-				case 32:
+				case LayerTypes.EarthworksCut:
+				case LayerTypes.EarthworksFill:
 					_Unit = _Volume;
 					break;
 				default:
@@ -579,7 +579,7 @@ namespace AMS.Valuation
 					if (_Age < 1 || _PreviousWrittenDownValueFraction2 < 0)
 						_PreviousWrittenDownValueFraction2 = 0;
 
-					if (_FinancialLayerType_ID == 31)
+					if (_FinancialLayerType_ID == FinancialLayerTypes.Earthworks)
 						_PreviousWrittenDownValueFraction2 = 1;
 
 					_PreviousWrittenDownValue2 = _PreviousReplacementCost * _PreviousWrittenDownValueFraction2.Value;
@@ -614,7 +614,7 @@ namespace AMS.Valuation
 				{
 					// Hierachy change for surfacing is the one case where previousrecord can possibly null.
 					// Surfacing is coded as road surfaces - hardcode prediction to 100.
-					if (_FinancialLayerType_ID.Value == 31)
+					if (_FinancialLayerType_ID.Value == FinancialLayerTypes.Earthworks)
 					{
 						_PredictedPercentHealth = 100;
 						_PreviousPredictedPercentHealth = 100;
@@ -775,7 +775,7 @@ namespace AMS.Valuation
 			_hasConditionAdjustment = false;
 			// A condition adjustment means health rose since last year with no other recorded
 			// cause.
-			if (_FinancialLayerType_ID != 31 &&
+			if (_FinancialLayerType_ID != FinancialLayerTypes.Earthworks &&
 				!_isDisposed &&
 				!_hasSurveyData &&
 				!_isNewlyDiscovered &&
@@ -804,7 +804,7 @@ namespace AMS.Valuation
 			_AnnualDepreciation2 = 0;
 			_AnnualDepreciationItem_ID = 0;
 
-			if (_FinancialLayerType_ID != 31)
+			if (_FinancialLayerType_ID != FinancialLayerTypes.Earthworks)
 			{
 				// Annual depreciation
 				if (!_hasConditionAdjustment &&
@@ -1017,7 +1017,7 @@ namespace AMS.Valuation
 						}
 					}
 
-					if (_FinancialLayerType_ID == 31)
+					if (_FinancialLayerType_ID == FinancialLayerTypes.Earthworks)
 					{
 						_Additions2WDV = _Additions2;
 						// Item IDs add hundreds for each written-down path on top of base items 1
@@ -1124,7 +1124,7 @@ namespace AMS.Valuation
 							}
 						}
 
-						if (_FinancialLayerType_ID == 31)
+						if (_FinancialLayerType_ID == FinancialLayerTypes.Earthworks)
 						{
 							_Revaluation2WDV = _Revaluation2;
 							_Revaluation2WDV_Part2 = _Revaluation2_Part2;
@@ -1146,7 +1146,7 @@ namespace AMS.Valuation
 
 					if (_hasTrafficChange && !_hasHierarchyChangeProcess)
 					{
-						if (_FinancialLayerType_ID != 31)
+						if (_FinancialLayerType_ID != FinancialLayerTypes.Earthworks)
 						{
 
 							if (_PreviousPredictedPercentHealth.IsNull || _PreviousPredictedPercentHealth <= 0)
@@ -1175,7 +1175,7 @@ namespace AMS.Valuation
 				}
 				else if (_hasSurfaceTypeChangeProcess)
 				{
-					if (_LayerType_ID == 11 || _LayerType_ID == 21 || _LayerType_ID == 22)
+					if (_LayerType_ID == LayerTypes.Surface || _LayerType_ID == LayerTypes.Base || _LayerType_ID == LayerTypes.SubBase)
 					{
 						if (!_isDisposed)
 						{
@@ -1190,7 +1190,7 @@ namespace AMS.Valuation
 
 						_RevaluationItem_ID = 2;
 					}
-					else if (_LayerType_ID == 31 || _LayerType_ID == 32)
+					else if (_LayerType_ID == LayerTypes.EarthworksCut || _LayerType_ID == LayerTypes.EarthworksFill)
 					{
 						if (!_isDisposed)
 						{
