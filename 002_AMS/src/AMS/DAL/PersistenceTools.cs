@@ -213,7 +213,7 @@ namespace AMS.DAL
             {
                 if (!IgnoreCurrentUser)
                 {
-                    if (SystemConfiguration.CurrentUser.Group_ID != 2)
+                    if (SystemConfiguration.CurrentUser.Group_ID != (int)SystemUserGroups.Administrator)
                     {
                         WinFormTools.ShowMessage(
                                     "System administrator priviledges required to upgrade the database schema",
