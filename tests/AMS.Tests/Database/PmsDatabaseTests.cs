@@ -13,7 +13,7 @@ namespace AMS.Tests.Database
 {
     /// <summary>
     /// Makes a PMS database on the SQL Server stand-in from the scripts package the program embeds
-    /// (Configuration_Resources._Database_Scripts, built from 002_AMS/Database) the way
+    /// (Configuration_Resources._Database_Scripts, built from AMS/Database) the way
     /// Migrator.CreatePMSDatabase and its COMMON step run them, once for the class.
     /// </summary>
     public class PmsDatabaseFixture
@@ -87,7 +87,7 @@ namespace AMS.Tests.Database
     }
 
     /// <summary>
-    /// The PMS database (002_AMS/Database) on the SQL Server stand-in, and the procedures the jobs
+    /// The PMS database (AMS/Database) on the SQL Server stand-in, and the procedures the jobs
     /// call, run as PMSDataConnector.ExecSQLProc runs them (OleDb, stored procedure, the values as
     /// strings in parameter order).
     /// </summary>
