@@ -134,14 +134,14 @@ namespace AMS.REST
         /// <summary>
         /// Keeps each grid whose step in this row has run and labels its tab with that step's
         /// button text. It empties the other grids, so no grid shows data from another data kind or
-        /// from an earlier fetch. CurrentColumnIndex here is the row index of _Buttons, the first
+        /// from an earlier fetch. clickedRow is the row index of _Buttons, the first
         /// Tag digit.
         /// </summary>
-        internal void ResetGridData(int CurrentColumnIndex)
+        internal void ResetGridData(int clickedRow)
         {
-            if (_ClickedButtonsArray[CurrentColumnIndex, 0])
+            if (_ClickedButtonsArray[clickedRow, 0])
             {
-                this.tabPageResponseCysalix.Text = _Buttons[CurrentColumnIndex, 0].Text;
+                this.tabPageResponseCysalix.Text = _Buttons[clickedRow, 0].Text;
             }
             else
             {
@@ -154,9 +154,9 @@ namespace AMS.REST
                 gridViewCysalix.Columns.Clear();
                 gridCysalix.EndUpdate();
             }
-            if (_ClickedButtonsArray[CurrentColumnIndex, 1])
+            if (_ClickedButtonsArray[clickedRow, 1])
             {
-                this.tabPageResponsePMS.Text = _Buttons[CurrentColumnIndex, 1].Text;
+                this.tabPageResponsePMS.Text = _Buttons[clickedRow, 1].Text;
             }
             else
             {
@@ -167,9 +167,9 @@ namespace AMS.REST
                 gridViewPMS.Columns.Clear();
                 gridPMS.EndUpdate();
             }
-            if (_ClickedButtonsArray[CurrentColumnIndex, 2])
+            if (_ClickedButtonsArray[clickedRow, 2])
             {
-                this.tabPageAnalysis.Text = _Buttons[CurrentColumnIndex, 2].Text;
+                this.tabPageAnalysis.Text = _Buttons[clickedRow, 2].Text;
             }
             else
             {
