@@ -417,7 +417,7 @@ namespace AMS
             this.IconOptions.Icon = CommonResources.Application_Icon;
 
             // Delete buttons stay visible only for users in group 2.
-            if (SystemConfiguration.CurrentUser.Group_ID != 2)
+            if (SystemConfiguration.CurrentUser.Group_ID != (int)SystemUserGroups.Administrator)
             {
                 this.gridControlRoad.EmbeddedNavigator.Buttons.Remove.Visible = false;
                 this.gridControlBlock.EmbeddedNavigator.Buttons.Remove.Visible = false;
