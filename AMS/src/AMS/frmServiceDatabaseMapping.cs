@@ -336,11 +336,11 @@ namespace AMS
                 {
                     return;
                 }
-                frmIntegrationQuery flyweight = WinFormTools.ActivateForm(this, typeof(frmIntegrationQuery), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard) as frmIntegrationQuery;
-                flyweight.FormClosing += QueriesForm_FormClosing;
-                flyweight.FormClosed += QueriesForm_FormClosed;
-                flyweight.MappingRecord = currentItem;
-                WinFormTools.Show(this, flyweight);
+                frmIntegrationQuery queryForm = WinFormTools.ActivateForm(this, typeof(frmIntegrationQuery), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard) as frmIntegrationQuery;
+                queryForm.FormClosing += QueriesForm_FormClosing;
+                queryForm.FormClosed += QueriesForm_FormClosed;
+                queryForm.MappingRecord = currentItem;
+                WinFormTools.Show(this, queryForm);
             }
             catch (Exception ex)
             {
