@@ -34,7 +34,7 @@ namespace AMS.Tests.DAL
         {
             string database = prefix + "_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             return MSSqlConnectionProvider.GetConnectionString(Server(), "sa", SaPassword(), database) +
-                   ";TrustServerCertificate=True;Connection Timeout=60";
+                   ";Connection Timeout=60";
         }
 
         /// <summary>A unit of work as PersistenceTools.GetUnitOfWork(string) opens one, but allowed to build the schema.</summary>

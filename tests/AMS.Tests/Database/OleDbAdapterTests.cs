@@ -40,7 +40,7 @@ namespace AMS.Tests.Database
         static string OleDbConnectionString()
         {
             return "Provider=MSOLEDBSQL19;Server=" + Server() + ";Database=" + Database + ";User ID=sa;Password=" + SaPassword() +
-                   ";Persist Security Info=True;TrustServerCertificate=True;Use Encryption for Data=False;Connection Timeout=60;ConnectRetryCount=6;ConnectRetryInterval=2";
+                   ";Persist Security Info=True;TrustServerCertificate=False;Use Encryption for Data=False;Connection Timeout=60;ConnectRetryCount=6;ConnectRetryInterval=2";
         }
 
         static void Sql(string database, string statement)

@@ -28,7 +28,7 @@ namespace AMS.Tests.Database
         static string ConnectionString(string db, string user, string password) =>
             "Data Source=127.0.0.1" + (Environment.GetEnvironmentVariable("TDS_PORT") is string port && port.Length > 0 ? "," + port : "") +
             ";Initial Catalog=" + db + ";Persist Security Info=True;User ID=" + user + ";Password=" + password +
-            ";TrustServerCertificate=True;Connection Timeout=60;ConnectRetryCount=6;ConnectRetryInterval=2";
+            ";Connection Timeout=60;ConnectRetryCount=6;ConnectRetryInterval=2";
 
         static SqlConnection Open()
         {
@@ -176,6 +176,32 @@ namespace AMS.Tests.Database
                     Assert.True(r.Read());
                     Assert.True(r.IsDBNull(1) && r.IsDBNull(2) && r.IsDBNull(3));
                 }
+            }
+        }
+
+        /// <summary>
+        /// The program's SqlClient, XPO and OLE DB connection strings leave the server's certificate
+        /// to be checked, and connect to the stand-in, which offers no encryption.
+        /// </summary>
+        [Fact]
+        public void ProgramConnectionStringsCheckTheServerCertificate()
+        {
+            string server = new SqlConnectionStringBuilder(ConnectionString("master", "sa", SaPassword)).DataSource;
+            string sql = AMS.DAL.DataConnector.CreateSqlConnectionString(server, "master", false, "sa", SaPassword);
+            string xpo = AMS.DAL.DataConnector.CreateXPOConnectionString("sa", SaPassword, server, "master");
+            string oleDb = (string)typeof(AMS.DAL.DataConnector).GetMethod("CreateOLEDBConnectionString", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(null, new object[] { "MSOLEDBSQL19", server, "master", false, "sa", SaPassword });
+            foreach (string program in new[] { sql, xpo, oleDb })
+                Assert.DoesNotContain("TrustServerCertificate=True", program, StringComparison.OrdinalIgnoreCase);
+            using (var c = new SqlConnection(sql))
+            {
+                c.Open();
+                Assert.Equal(1, (int)new SqlCommand("SELECT 1", c).ExecuteScalar());
+            }
+            using (var c = new System.Data.OleDb.OleDbConnection(oleDb))
+            {
+                c.Open();
+                Assert.Equal(1, (int)new System.Data.OleDb.OleDbCommand("SELECT 1", c).ExecuteScalar());
             }
         }
 

@@ -10,7 +10,7 @@ namespace AMS.DAL
 {
     static class DataConnector
     {
-        const bool _TrustDatabaseServer = true;
+        const bool _TrustDatabaseServer = false;
         const string _DefaultTimeout = ";Connection Timeout=60;ConnectRetryCount=6;ConnectRetryInterval=2";
 
         static bool _Initialised = false;
@@ -328,7 +328,7 @@ namespace AMS.DAL
         //
         private static string CreateOLEDBConnectionString(string OledbProvider, string ServerName, string DatabaseName = null, bool UseIntegratedSecurity = false, string UserCode = null, string Password = null)
         {
-            return "Provider=" + OledbProvider + ";Server=" + ServerName + ";Database=" + DatabaseName + (UseIntegratedSecurity ? ";Integrated Security=SSPI" : ";User ID=" + UserCode.DBFN() + ";Password=" + Password) + ";Persist Security Info=True;TrustServerCertificate=True;Use Encryption for Data=False" + _DefaultTimeout;
+            return "Provider=" + OledbProvider + ";Server=" + ServerName + ";Database=" + DatabaseName + (UseIntegratedSecurity ? ";Integrated Security=SSPI" : ";User ID=" + UserCode.DBFN() + ";Password=" + Password) + ";Persist Security Info=True;TrustServerCertificate=False;Use Encryption for Data=False" + _DefaultTimeout;
         }
 
         public static string GetOLEDBConnectionString(SystemPersistenceStores PersistanceStore)
