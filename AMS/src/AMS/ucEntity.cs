@@ -24,7 +24,7 @@ namespace AMS
         public event EventHandler<EntityNameChangedEventArgs> EntityNameChanged;
         public event EventHandler<EventArgs> FacilityLinked;
 
-        const string _PermissionToken = "EntityCoreData";
+        const string _PermissionToken = "data_AssetCore";
         bool _PermissionCheckFailed = false;
 
         int _ID;
@@ -173,7 +173,7 @@ namespace AMS
             // EntityID setter into a no-op.
             if (AMS.DAL.UsageMode.DesignTime) return;
 
-            _PermissionCheckFailed = false;
+            _PermissionCheckFailed = SystemConfiguration.CurrentUser.Permission[_PermissionToken].Denied;
 
             StringBuilder strFailedToken = new StringBuilder();
 

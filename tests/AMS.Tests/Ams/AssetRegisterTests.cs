@@ -69,6 +69,29 @@ namespace AMS.Tests.Ams
                 Assert.Equal(facility, uow.GetObjectByKey<Asset>(assets[0]).ParentID.ID);
         }
 
+        /// <summary>The asset panel of a user denied the asset core data loads no asset and says so.</summary>
+        [Fact]
+        public void AssetPanelShowsNoCoreDataToAUserDeniedIt()
+        {
+            var (_, _, assets) = Register("Hydrant");
+            AMS_User signedIn = SystemConfiguration.CurrentUser;
+            AMS_User denied = ProgramConfiguration.SignedInUser("sa", AMS.Tests.DAL.XpoStore.SaPassword());
+            var context = AmsDatabase.Field<ApplicationSecurityContext>(denied, "_SecurityContext");
+            AmsDatabase.Field<System.Collections.Generic.Dictionary<string, PermissionLevel>>(context, "_SecurityDescriptors")["data_assetcore"] =
+                new PermissionLevel { UserReadLevel = 0, RequiredReadLevel = 1 };
+            SystemConfiguration.CurrentUser = denied;
+            try
+            {
+                using (var panel = new ucEntity())
+                {
+                    panel.EntityID = assets[0];
+                    Assert.NotEqual(assets[0], panel.EntityID);
+                    Assert.Equal("You're not allowed to see this information. Please call your administrator", AmsDatabase.Field<Label>(panel, "lblLocation").Text);
+                }
+            }
+            finally { SystemConfiguration.CurrentUser = signedIn; }
+        }
+
         /// <summary>A subset picked from the subset list loads the assets its filter on a definition
         /// names; "Save criteria and layout" saves it, and the function button repeats that save.</summary>
         [Fact]
