@@ -651,6 +651,16 @@ namespace AMS.Tests.Ams
             }
         }
 
+        /// <summary>A change logged under a parent record is stored with the parent's ID.</summary>
+        [Fact]
+        public void LoggedChangeKeepsItsParentRecord()
+        {
+            AmsDatabase.Open();
+            DataChangeLogger.WriteLine(KnownTables.AssetInspection, DataOperationTypes.Modify, 4712, 815, "Inspection 815 of asset 4712 changed");
+            using (UnitOfWork uow = AmsDatabase.Read())
+                Assert.Equal(4712, new XPQuery<DataChangeLog>(uow).Single(l => l.Message == "Inspection 815 of asset 4712 changed").ParentRecord_ID);
+        }
+
         /// <summary>A user who signs on through Windows is refused a password.</summary>
         [Fact]
         public void SingleSignOnUserIsRefusedAPassword()

@@ -17,6 +17,7 @@ namespace AMS.DAL
                     NewLogRow.User_ID = WorkingUnit.GetObjectByKey<SystemUser>(SystemConfiguration.CurrentUser.ID);
                     NewLogRow.OperationType_ID = DataOperationType;
                     NewLogRow.KnownTable_ID = KnownTable;
+                    NewLogRow.ParentRecord_ID = ParentRecord_ID;
                     NewLogRow.Record_ID = Record_ID;
                     NewLogRow.Message = Message;
                     NewLogRow.CreatedOn = System.DateTime.Now;
