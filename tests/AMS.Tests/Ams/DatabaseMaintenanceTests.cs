@@ -40,6 +40,21 @@ namespace AMS.Tests.Ams
         }
 
         /// <summary>
+        /// The map themes the populate seeds break where their bands' names say: a segment with
+        /// 0.5% of its area in potholes falls in the band "Between 0.1% and 5.0%".
+        /// </summary>
+        [Fact]
+        public void PotholeThemeBreaksAtTheLabelledTenthOfAPercent()
+        {
+            AmsDatabase.Open();
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var bands = new XPQuery<Map_Theme>(uow).Single(t => t.Code == "POTH").Thematics;
+                Assert.Equal("Between 0.1% and 5.0%", bands.Where(b => b.BreakPoint <= 0.5M).OrderBy(b => b.BreakPoint).Last().Name);
+            }
+        }
+
+        /// <summary>
         /// A state the user adds on the Process States screen (numbered from the record counter, as
         /// ucStateCode numbers it) is kept when the system codes are populated again.
         /// </summary>
