@@ -44,7 +44,7 @@ namespace AMS
             // "ABC". A value of exactly len is returned unchanged.
             int _Diff = len - val.Length;
             if (_Diff > 0)
-                _Value = val.PadLeft(len);
+                _Value = val.PadRight(len);
             else if (_Diff < 0)
                 _Value = val.Substring(0, len);
             return _Value;
@@ -61,7 +61,7 @@ namespace AMS
             // is returned unchanged.
             int _Diff = len - val.Length;
             if (_Diff > 0)
-                _Value = val.PadRight(len);
+                _Value = val.PadLeft(len);
             else if (_Diff < 0)
                 _Value = val.Substring(0, len);
             return _Value;

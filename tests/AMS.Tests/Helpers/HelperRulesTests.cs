@@ -48,5 +48,12 @@ namespace AMS.Tests.Helpers
             var ex = Assert.Throws<FormatException>(() => new Eval().Execute("area(3)"));
             Assert.Contains("area", ex.Message);
         }
+
+        [Fact]
+        public void FixedWidthFieldsPadOnTheSideAwayFromTheirJustification()
+        {
+            Assert.Equal("AB   ", AMS.Str.lj("AB", 5));
+            Assert.Equal("   AB", AMS.Str.rj("AB", 5));
+        }
     }
 }
