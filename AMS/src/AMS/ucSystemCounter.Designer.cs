@@ -106,10 +106,10 @@ namespace AMS
             this.colIdentity_TableName.Caption = "Name";
             this.colIdentity_TableName.FieldName = "TableName";
             this.colIdentity_TableName.Name = "colIdentity_TableName";
-            this.colIdentity_TableName.OptionsColumn.AllowEdit = false;
-            this.colIdentity_TableName.OptionsColumn.AllowFocus = false;
+            this.colIdentity_TableName.OptionsColumn.AllowEdit = true;
+            this.colIdentity_TableName.OptionsColumn.AllowFocus = true;
             this.colIdentity_TableName.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.True;
-            this.colIdentity_TableName.OptionsColumn.ReadOnly = true;
+            this.colIdentity_TableName.OptionsColumn.ReadOnly = false;
             this.colIdentity_TableName.OptionsFilter.AllowAutoFilter = false;
             this.colIdentity_TableName.OptionsFilter.AllowFilter = false;
             this.colIdentity_TableName.Visible = true;
@@ -123,10 +123,10 @@ namespace AMS
             this.colIdentity_LastRecordID.Caption = "Last Record";
             this.colIdentity_LastRecordID.FieldName = "LastRecordID";
             this.colIdentity_LastRecordID.Name = "colIdentity_LastRecordID";
-            this.colIdentity_LastRecordID.OptionsColumn.AllowEdit = false;
-            this.colIdentity_LastRecordID.OptionsColumn.AllowFocus = false;
+            this.colIdentity_LastRecordID.OptionsColumn.AllowEdit = true;
+            this.colIdentity_LastRecordID.OptionsColumn.AllowFocus = true;
             this.colIdentity_LastRecordID.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.colIdentity_LastRecordID.OptionsColumn.ReadOnly = true;
+            this.colIdentity_LastRecordID.OptionsColumn.ReadOnly = false;
             this.colIdentity_LastRecordID.OptionsFilter.AllowAutoFilter = false;
             this.colIdentity_LastRecordID.OptionsFilter.AllowFilter = false;
             this.colIdentity_LastRecordID.Visible = true;

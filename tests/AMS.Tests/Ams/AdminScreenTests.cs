@@ -112,6 +112,46 @@ namespace AMS.Tests.Ams
             Assert.Equal(next + 1, PersistenceTools.GetNextRecordID(table));
         }
 
+        /// <summary>
+        /// A counter appended in the grid, its name and last record typed into their cells, is
+        /// saved, and the next record ID handed out under that name follows it.
+        /// </summary>
+        [Fact]
+        public void CounterAppendedInTheGridIsSaved()
+        {
+            AmsDatabase.Open();
+            // an administrator, who may write on the counters screen
+            AMS_User signedIn = SystemConfiguration.CurrentUser;
+            AMS_User admin = ProgramConfiguration.SignedInUser("sa", XpoStore.SaPassword());
+            var context = AmsDatabase.Field<ApplicationSecurityContext>(admin, "_SecurityContext");
+            AmsDatabase.Field<System.Collections.Generic.Dictionary<string, PermissionLevel>>(context, "_SecurityDescriptors")["form_systemcounter"] =
+                new PermissionLevel { UserReadLevel = 1, RequiredReadLevel = 1, UserWriteLevel = 1, RequiredWriteLevel = 1 };
+            SystemConfiguration.CurrentUser = admin;
+            try
+            {
+                using (var form = Open<frmSystemCounter>())
+                {
+                    var counters = AmsDatabase.Field<ucSystemCounter>(form, "ctrlIdentityCounter");
+                    var view = AmsDatabase.Field<GridView>(counters, "gridViewIdentityCounter");
+                    var cells = AmsDatabase.Field<DevExpress.XtraGrid.GridControl>(counters, "gridIdentityCounter").Controls.OfType<DataGridView>().Single();
+                    view.AddNewRow();
+                    // the user types the name and the last record into the new row's cells
+                    foreach (var (column, text) in new[] { ("colIdentity_TableName", "PumpStation"), ("colIdentity_LastRecordID", "99") })
+                    {
+                        view.FocusedColumn = AmsDatabase.Field<GridColumn>(counters, column);
+                        view.ShowEditor();
+                        Assert.True(view.IsEditing, "no editor in " + column);
+                        cells.EditingControl.Text = text;
+                        view.CloseEditor();
+                    }
+                    Assert.True(view.UpdateCurrentRow(), string.Join("\n", AmsDatabase.Messages));
+                    form.Close();
+                }
+            }
+            finally { SystemConfiguration.CurrentUser = signedIn; }
+            Assert.Equal(100, PersistenceTools.GetNextRecordID("PumpStation", 1));
+        }
+
         /// <summary>An error written to the log is listed by the error log screen.</summary>
         [Fact]
         public void ErrorLogListsLoggedErrors()
