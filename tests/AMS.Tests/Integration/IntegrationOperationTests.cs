@@ -59,6 +59,39 @@ namespace AMS.Tests.Integration
         }
 
         [Fact]
+        public void ManualSplitTakesOnePmsSegmentIntoTheSelectedSourceSegments()
+        {
+            _fixture.Pms("DELETE FROM " + Source + "; ALTER TABLE " + Source + " ADD [Segment_or_Group_Name_$IsValid] BIT;" +
+                         "INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (303, 'Manual Street');" +
+                         "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, ASSET_ID1) VALUES (303, 1, 0, 200, 'A-303-1'), (303, 2, 200, 400, 'A-303-2');" +
+                         "INSERT INTO " + Source + " VALUES ('M-1', 303, 1, 0, 100, 'Manual Street', 1)");
+            var form = (frmSegmentSplitAnalysis)WinFormTools.ActivateForm(null, typeof(frmSegmentSplitAnalysis), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard, null, null, -1, null, true);
+            var shown = new List<string>();
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+                try
+                {
+                    // The manual split page: the street's PMS segments and source segments.
+                    IntegrationDefinitionTests.Field<DevExpress.XtraEditors.TextEdit>(form, "txtStreetNumber").EditValue = "303";
+                    form.GetData();
+                    var pms = IntegrationDefinitionTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewPMSList");
+                    var source = IntegrationDefinitionTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewSource");
+                    source.SelectRow(0);
+                    foreach (int[] selected in new[] { new int[0], new[] { 0, 1 }, new[] { 0 } })
+                    {
+                        pms.ClearSelection();
+                        foreach (int row in selected) pms.SelectRow(row);
+                        foreach (string title in new[] { "Information", "Confirm" })
+                            dialogs.Answer(title, f => { shown.Add(f.Text); f.DialogResult = DialogResult.No; f.Close(); });
+                        AMS.Tests.Ams.AmsDatabase.Call(form, "btnSplit_Click", null, EventArgs.Empty);
+                    }
+                    Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+                }
+                finally { form.Close(); _fixture.Pms("ALTER TABLE " + Source + " DROP COLUMN [Segment_or_Group_Name_$IsValid]"); }
+            // No PMS segment, then two, are refused; one is split once the user confirms.
+            Assert.Equal(new[] { "Information", "Information", "Confirm" }, shown);
+        }
+
+        [Fact]
         public void SplitInputProcedureRefusesRowsNotFoundAndMarksMixedSplits()
         {
             _fixture.Pms("DELETE FROM Integration_SegmentSplitInput; DELETE FROM " + Source + ";" +

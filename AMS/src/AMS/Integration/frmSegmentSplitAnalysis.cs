@@ -282,7 +282,7 @@ namespace AMS.Integration
       int[] pmsRows = gridViewPMSList.GetSelectedRows();
       int[] sourceRows = gridViewSource.GetSelectedRows();
       var sb = new StringBuilder();
-      if (pmsRows.Count() != 1 && sourceRows.Count() < 1)
+      if (pmsRows.Count() != 1 || sourceRows.Count() < 1)
       {
         WinFormTools.ShowInformation(this, "One PMS segment can split to one or more segments", MessageBoxButtons.OK);
         return;
