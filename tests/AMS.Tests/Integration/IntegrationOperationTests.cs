@@ -92,6 +92,29 @@ namespace AMS.Tests.Integration
         }
 
         [Fact]
+        public void OperationsWindowRunsASplitByStreetAndSegmentNumber()
+        {
+            _fixture.Pms("INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (304, 'Numbered Street');" +
+                         "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, ASSET_ID1) VALUES (304, 1, 0, 300, 'A-304-1')");
+            var sequence = new SegmentOperationSequence();
+            sequence.OperationList.Add(new SegmentOperation(304m, 1m, 120, 2m, "A-304-2", false));
+
+            // The split analysis' Operations button: the SQL view, then Execute.
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            using (var form = new frmShowOperations(sequence))
+            {
+                form.Show();
+                AMS.Tests.Ams.AmsDatabase.Call(form, "btnSQL_Click", null, EventArgs.Empty);
+                AMS.Tests.Ams.AmsDatabase.Call(form, "btnExecute_Click", null, EventArgs.Empty);
+                Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+            }
+            var t = new DataTable();
+            using (var c = AMS.Tests.Database.PmsDatabaseTests.Open(IntegrationFixture.PmsDatabase))
+                new System.Data.SqlClient.SqlDataAdapter("SELECT BLK_IDX, BLK_FRM_NO, BLK_TO_NO FROM BLOCK WHERE STR_IDX = 304 ORDER BY BLK_IDX", c).Fill(t);
+            Assert.Equal(new[] { "1: 0-120", "2: 120-300" }, t.Rows.Cast<DataRow>().Select(r => $"{Convert.ToInt32(r[0])}: {Convert.ToDouble(r[1])}-{Convert.ToDouble(r[2])}").ToArray());
+        }
+
+        [Fact]
         public void SplitInputProcedureRefusesRowsNotFoundAndMarksMixedSplits()
         {
             _fixture.Pms("DELETE FROM Integration_SegmentSplitInput; DELETE FROM " + Source + ";" +

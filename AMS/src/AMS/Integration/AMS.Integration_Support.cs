@@ -585,6 +585,7 @@ namespace AMS.Integration
                     break;
 
                 case SegmentOperationTypes.SplitSegmentAssetID:
+                case SegmentOperationTypes.SplitSegmentStreetBlockNumber:
                     // SPLIT_BLOCK takes 1 when the new segment goes before the split point and 2
                     // when it goes after. Inventory is always moved with the split.
                     string before = (this.NewSegmentBefore) ? "1" : "2";
@@ -593,10 +594,6 @@ namespace AMS.Integration
                         + $"@chainage = {this.SplitLocation}, @description = 'Cysalix Integration Process', "
                         + $"@new_road = {this.StreetNumber}, @new_segment = {this.NewSegmentNumber},  "
                         + $"@first_or_second_section = {before}, @MoveInventory = 1;";
-                    break;
-
-                case SegmentOperationTypes.SplitSegmentStreetBlockNumber:
-                    ret += $"SplitAsset StreetNumber: {this.StreetNumber}, SegmentNumber: {this.SegmentNumber}, SplitLocation: {this.SplitLocation}, NewSegmentNumber: {this.NewSegmentNumber}, NewAssetID: {this.NewAssetID}, NewSegmentBefore: {this.NewSegmentBefore};";
                     break;
 
                 case SegmentOperationTypes.AssignAssetID:
