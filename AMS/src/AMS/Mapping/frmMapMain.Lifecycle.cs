@@ -82,6 +82,7 @@ namespace AMS.Mapping
             else if (_ActivationMode == MapActivationModes.SubnetworkForm) dockPanel_ThematicMapping.Visibility = DockVisibility.Hidden;
             try
             {
+                mapControl.ExtentOverlay = new MyExtentOverlay();
                 InitialiseDataStructures(true);
                 mapControl.RefreshAsync();
                 mapControl.MapFocusMode = MapFocusMode.MouseEnter;
@@ -134,7 +135,6 @@ namespace AMS.Mapping
             // Close only after the finally block, so the form is enabled and the cursor is
             // restored first.
             if (_Terminating) Close();
-            mapControl.ExtentOverlay = new MyExtentOverlay();
         }
         private void frmMapMain_Load(object sender, EventArgs e)
         {
