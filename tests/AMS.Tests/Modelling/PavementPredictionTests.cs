@@ -202,6 +202,43 @@ namespace AMS.Tests.Modelling
         }
 
         /// <summary>
+        /// The readable input of series G (ECHO of the run control) for segment 52/1's alternative
+        /// with an exogenous benefit-cost card in 2021, a year no project fills: its row prints
+        /// the set's ID in the B-C column.
+        /// </summary>
+        [Fact]
+        public void LinkAlternativeEchoPrintsItsExogenousBenefitCostSet()
+        {
+            UseDatabase();
+            ProcessCache.Initialise(PavementPredictionFixture.UserId, ModellingTypes.Initialisation, 0, 2020);
+            ProcessCache.RetrieveData(ProcessCache.ModellingRequest.FromBatchNumber);
+            Assert.True(ProcessCache.SetActiveSegment(52m, 1m));
+            var modeller = new ModellerHDM("INI");
+            Assert.True(modeller.CreateInitialPredictionRecord(0, 2020, null, false, true, false));
+            Assert.True(modeller.Model(2020, ModellerHDM.PatchTreatmentCode));
+
+            var inputs = new Dictionary<InputFiles, string>();
+            foreach (InputFiles file in Enum.GetValues(typeof(InputFiles)))
+                inputs[file] = ProcessCache.Modeller.GetInputFileContent(file);
+            inputs[InputFiles.RunControl] = inputs[InputFiles.RunControl].Replace("SUPPRESS OUTPUT REPORTS", "ECHO:\n    SERIES G LINK ALTERNATIVES\nSUPPRESS OUTPUT REPORTS");
+            inputs[InputFiles.Link] = inputs[InputFiles.Link].Replace("END ALTERNATIVE", "    OTHER       X0012021\nEND ALTERNATIVE");
+
+            var model = new HDMIII(true, true);
+            model.Reset();
+            foreach (var input in inputs)
+            {
+                var writer = new StreamWriter(model.GetInputStream(input.Key));
+                writer.Write(input.Value);
+                writer.Flush();
+            }
+            model.Start();
+
+            string echo = model.GetOutputFileContent(OutputFiles.Output1);
+            Assert.Contains("LINK AND GROUP ALTERNATIVES", echo);
+            Assert.Matches(@"2021 .*X001", echo);
+        }
+
+        /// <summary>
         /// Series E as ModellerHDM.Model writes it for segment 52/1 with 10 % of its traffic
         /// unclassified: 4000 vehicles a day on 2 lanes give 40 vehicles a percent, so the
         /// unclassified share adds 400 to the class SITE_DATA names for it, as each classified share

@@ -940,7 +940,7 @@ namespace AMS.Pavement.Modelling
                         { //ln 4368
                             NUMZ = 1;
                         }
-                        else if(S[4] == SBLANK)
+                        else if(S[4] != SBLANK)
                         { //ln 4365
                             NUMZ = 1;
                         }
