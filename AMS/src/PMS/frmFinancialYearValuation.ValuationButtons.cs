@@ -133,7 +133,7 @@ namespace PMS
 
                         oleDbDataAdapter11.SelectCommand.Parameters[0].Value = finyear;
 
-                        oleDbDataAdapter14.SelectCommand.Parameters[0].Value = finyear;
+                        oleDbDataAdapter13.SelectCommand.Parameters[0].Value = finyear;
 
                         //NEW ASSETS
 
@@ -206,12 +206,12 @@ namespace PMS
 
                         oleDbDataAdapter11.Fill(this.dsValPavEarthWorks1);
 
-                        oleDbDataAdapter14.Fill(this.dsValPavLandValues1);
+                        oleDbDataAdapter13.Fill(this.dsValPavLandValues1);
 
                         //refresh data
                         oleDbDataAdapter12.SelectCommand.Parameters[0].Value = finyear;
 
-                        oleDbDataAdapter13.SelectCommand.Parameters[0].Value = finyear;
+                        oleDbDataAdapter14.SelectCommand.Parameters[0].Value = finyear;
 
                         // Fill the SubNetData grid view
                         dsFinYrPavSubNetDesc1.Clear();
@@ -220,7 +220,7 @@ namespace PMS
                         oleDbDataAdapter12.Fill(this.dsFinYrPavSubNetDesc1);
 
                         dsFinYrSubPavSubNet1.Clear();
-                        oleDbDataAdapter13.Fill(this.dsFinYrSubPavSubNet1);
+                        oleDbDataAdapter14.Fill(this.dsFinYrSubPavSubNet1);
                     }
                 }
             }

@@ -242,6 +242,28 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
+        public void FinancialYearValuationRefreshReloadsLandValuesAndSubnetwork()
+        {
+            InsertNetwork();
+            _db.Sql("DELETE FROM FINANCE_SUBNETWORK_ROADS;" +
+                    "INSERT INTO VALUATION_RATES (FIN_YEAR, TYPE, CODE, UNITS, UNIT_RATE) VALUES (2024, 11, 'LAND', 'sq m', 25);" +
+                    "INSERT INTO FINANCE_SUBNETWORK_ROADS (FIN_YEAR, STR_IDX, BLK_IDX) VALUES (2024, 301, 1)");
+            using (new AMS.Tests.Ams.DialogWatch())
+            {
+                _db.Use();
+                var form = (global::PMS.frmFinancialYearValuation)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmFinancialYearValuation));
+                try
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    Click(form, "btnRefreshLayerList_Click_1");
+                    Assert.Equal(new object[] { "LAND" }, Field<DataSet>(form, "dsValPavLandValues1").Tables["VALUATION_RATES"].Rows.Cast<DataRow>().Select(r => r["CODE"]).ToArray());
+                    Assert.Single(Field<DataSet>(form, "dsFinYrSubPavSubNet1").Tables["FINANCE_SUBNETWORK_ROADS"].Rows);
+                }
+                finally { form.Close(); }
+            }
+        }
+
+        [Fact]
         public void InventoryValuationRatesFormListsTheYearsAndTheInventoryItems()
         {
             _db.Sql("DELETE FROM FINANCIAL_SETTINGS_INV; DELETE FROM INV_ITEM WHERE INV_ITEM_CODE = 'SIGN';" +
