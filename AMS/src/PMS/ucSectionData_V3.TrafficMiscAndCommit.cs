@@ -158,26 +158,26 @@ namespace PMS
             if (row == null)
                 return;
 
-            // Rows without an AADT date get no ESA, and txtESA keeps whatever text it showed
-            // before.
-            if (row.IsNull("AADT_DATE"))
+            // Rows without an AADT date, AADT or lane number get no ESA, and txtESA keeps whatever
+            // text it showed before. A class share not entered counts as 0.
+            if (row.IsNull("AADT_DATE") || row.IsNull("AADT") || row.IsNull("LANE_NO_AADT"))
                 return;
 
             decimal aadt = Convert.ToDecimal(row["AADT"]);
             int laneNumber = Convert.ToInt32(row["LANE_NO_AADT"]);
-            decimal sem = Convert.ToDecimal(row["S2_PCENT"]);
-            decimal m5_10 = Convert.ToDecimal(row["M3_5_PCENT"]);
-            decimal m7_12 = Convert.ToDecimal(row["M2_PCENT"]);
-            decimal m10_14 = Convert.ToDecimal(row["M3_PCENT"]);
-            decimal m12 = Convert.ToDecimal(row["M4_5_PCENT"]);
-            decimal lcv = Convert.ToDecimal(row["L3_PCENT"]);
-            decimal l10_14 = Convert.ToDecimal(row["L4_PCENT"]);
-            decimal l12 = Convert.ToDecimal(row["L5_PCENT"]);
-            decimal lcv3 = Convert.ToDecimal(row["L6_PCENT"]);
-            decimal lcv4 = Convert.ToDecimal(row["L7_8_PCENT"]);
-            decimal lc = Convert.ToDecimal(row["LC_PCENT"]);
-            decimal mc = Convert.ToDecimal(row["MC_PCENT"]);
-            decimal ov = Convert.ToDecimal(row["OV_PCENT"]);
+            decimal sem = row.IsNull("S2_PCENT") ? 0 : Convert.ToDecimal(row["S2_PCENT"]);
+            decimal m5_10 = row.IsNull("M3_5_PCENT") ? 0 : Convert.ToDecimal(row["M3_5_PCENT"]);
+            decimal m7_12 = row.IsNull("M2_PCENT") ? 0 : Convert.ToDecimal(row["M2_PCENT"]);
+            decimal m10_14 = row.IsNull("M3_PCENT") ? 0 : Convert.ToDecimal(row["M3_PCENT"]);
+            decimal m12 = row.IsNull("M4_5_PCENT") ? 0 : Convert.ToDecimal(row["M4_5_PCENT"]);
+            decimal lcv = row.IsNull("L3_PCENT") ? 0 : Convert.ToDecimal(row["L3_PCENT"]);
+            decimal l10_14 = row.IsNull("L4_PCENT") ? 0 : Convert.ToDecimal(row["L4_PCENT"]);
+            decimal l12 = row.IsNull("L5_PCENT") ? 0 : Convert.ToDecimal(row["L5_PCENT"]);
+            decimal lcv3 = row.IsNull("L6_PCENT") ? 0 : Convert.ToDecimal(row["L6_PCENT"]);
+            decimal lcv4 = row.IsNull("L7_8_PCENT") ? 0 : Convert.ToDecimal(row["L7_8_PCENT"]);
+            decimal lc = row.IsNull("LC_PCENT") ? 0 : Convert.ToDecimal(row["LC_PCENT"]);
+            decimal mc = row.IsNull("MC_PCENT") ? 0 : Convert.ToDecimal(row["MC_PCENT"]);
+            decimal ov = row.IsNull("OV_PCENT") ? 0 : Convert.ToDecimal(row["OV_PCENT"]);
 
             this.txtESA.Text = AMS.Pavement.PavementTool.CalculatedESA(aadt, laneNumber, sem, m5_10, m7_12, m10_14, m12, lcv, l10_14, l12, lcv3, lcv4, lc, mc, ov).ToString("#,##0.0");
         }
