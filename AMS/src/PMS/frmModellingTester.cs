@@ -367,12 +367,19 @@ namespace PMS
 
         private void chkMemoryInput_CheckedChanged(object sender, EventArgs e)
         {
-            _HDM.UseMemoryStreamsForInput = chkMemoryInput.Checked;
+            // A bulk run leaves no engine; the next run builds one.
+            if (_HDM != null)
+            {
+                _HDM.UseMemoryStreamsForInput = chkMemoryInput.Checked;
+            }
         }
 
         private void chkMemoryOutput_CheckedChanged(object sender, EventArgs e)
         {
-            _HDM.UseMemoryStreamsForOutput = chkMemoryOutput.Checked;
+            if (_HDM != null)
+            {
+                _HDM.UseMemoryStreamsForOutput = chkMemoryOutput.Checked;
+            }
         }
 
         /// <summary>
