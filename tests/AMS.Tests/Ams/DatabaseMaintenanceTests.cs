@@ -39,6 +39,18 @@ namespace AMS.Tests.Ams
             }
         }
 
+        /// <summary>Each schedule type the populate seeds is stored under a value of its own.</summary>
+        [Fact]
+        public void ScheduleTypesAreSeededWithValuesOfTheirOwn()
+        {
+            AmsDatabase.Open();
+            using (UnitOfWork uow = AmsDatabase.Read())
+            {
+                var values = new XPQuery<CodeList>(uow).Where(c => c.CodeTable_ID.ID == CodeLists.ScheduleType).Select(c => c.IntegerValue).ToList();
+                Assert.Equal(values.Count, values.Distinct().Count());
+            }
+        }
+
         /// <summary>
         /// The map themes the populate seeds break where their bands' names say: a segment with
         /// 0.5% of its area in potholes falls in the band "Between 0.1% and 5.0%".

@@ -164,7 +164,7 @@ namespace AMS.DAL
 						new CodeList() {ID=179, IntegerValue= 9, Description="Inspect:Utilisation:Capacity"},
 						new CodeList() {ID=180, IntegerValue= 10, Description="Inspect:Utilisation:BenefitsToRepair"},
 						new CodeList() {ID=181, IntegerValue= 11, Description="Cleaning"},
-						new CodeList() {ID=182, IntegerValue= 11, Description="Cleaning:Detail"},
+						new CodeList() {ID=182, IntegerValue= 13, Description="Cleaning:Detail"},
 						new CodeList() {ID=183, IntegerValue= 12, Description="Replace unit"},
 						}
 					},
