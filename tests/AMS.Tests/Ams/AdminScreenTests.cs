@@ -152,6 +152,18 @@ namespace AMS.Tests.Ams
             Assert.Equal(100, PersistenceTools.GetNextRecordID("PumpStation", 1));
         }
 
+        /// <summary>
+        /// The next record ID asked for by the name of a table that has no counter yet starts a
+        /// counter under that name, which the next request finds and advances.
+        /// </summary>
+        [Fact]
+        public void CounterStartedByTableNameGivesTheNextRecordIDs()
+        {
+            AmsDatabase.Open();
+            Assert.Equal(0, PersistenceTools.GetNextRecordID("LiftStation", 1));
+            Assert.Equal(1, PersistenceTools.GetNextRecordID("LiftStation", 1));
+        }
+
         /// <summary>An error written to the log is listed by the error log screen.</summary>
         [Fact]
         public void ErrorLogListsLoggedErrors()

@@ -786,15 +786,16 @@ namespace AMS.DAL
                     }
 
                     // A missing counter is created at 0, and 0 is returned without applying
-                    // Increment.
+                    // Increment. A counter asked for by name takes that name and the next
+                    // counter ID, as one added on the counters screen does.
                     if (ic == null)
                     {
-                        WinFormTools.ShowInformation(String.Format("Record counter '{0}' initialised.", KnownTableID));
+                        WinFormTools.ShowInformation(String.Format("Record counter '{0}' initialised.", String.IsNullOrEmpty(TableName) ? KnownTableID.ToString() : TableName));
 
                         ic = new IdentityCounter(GetIdUow)
                         {
-                            ID = (short)KnownTableID,
-                            TableName = KnownTableID.ToString(),
+                            ID = String.IsNullOrEmpty(TableName) ? (short)KnownTableID : GetNextRecordID(KnownTables.IdentityCounter),
+                            TableName = String.IsNullOrEmpty(TableName) ? KnownTableID.ToString() : TableName,
                             LastRecordID = 0
                         };
 
