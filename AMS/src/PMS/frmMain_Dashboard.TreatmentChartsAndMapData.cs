@@ -389,8 +389,7 @@ namespace PMS
                 // The first CONCAT_OP row replaces the default ',' separator. Every UNIQUEID built
                 // below uses this separator.
                 OleDbDataReader concatOpReader = PMSDataConnector.executeQueryWithNewConn("SELECT CONCAT_OP FROM MAPINFOCUSTOMISATION");
-                concatOpReader.Read();
-                if (concatOpReader != null)
+                if (concatOpReader != null && concatOpReader.Read())
                 {
                     strConcatOp = concatOpReader.GetValue(0).ToString();
                 }
@@ -485,8 +484,7 @@ namespace PMS
             try
             {
                 OleDbDataReader concatOpReader = PMSDataConnector.executeQueryWithNewConn("SELECT CONCAT_OP FROM MAPINFOCUSTOMISATION");
-                concatOpReader.Read();
-                if (concatOpReader != null)
+                if (concatOpReader != null && concatOpReader.Read())
                 {
                     strConcatOp = concatOpReader.GetValue(0).ToString();
                 }

@@ -70,6 +70,35 @@ namespace AMS.Tests.PMS
             }
         }
 
+        /// <summary>
+        /// The dashboard's treatment data lists a scenario's predictions while MAPINFOCUSTOMISATION
+        /// holds no separator, as a new PMS database holds none.
+        /// </summary>
+        [Fact]
+        public void TreatmentDataListsTheScenarioWithoutACustomSeparator()
+        {
+            int year = DateTime.Now.Year;
+            AMS.DAL.SystemConfiguration.ModellingMethod = AMS.DAL.ModellingMethods.HDM35;
+            _db.Sql("DELETE FROM MAPINFOCUSTOMISATION; DELETE FROM SCENARIO; DELETE FROM PREDICTIONS");
+            _db.Sql("INSERT INTO SCENARIO (SCENARIO, DESCRIPTION, ModellingMethod) VALUES (0, 'Base scenario', 0)");
+            _db.Sql("INSERT INTO PREDICTIONS (scenario, str_idx, blk_idx, HDM_YR, rough, PCI) VALUES (0, 762, 1, " + year + ", 3.1, 76)");
+
+            global::PMS.frmMain_Dashboard form = null;
+            using (new AMS.Tests.Ams.DialogWatch())
+            {
+                try
+                {
+                    form = (global::PMS.frmMain_Dashboard)AMS.WinFormTools.ActivateForm(null, typeof(global::PMS.frmMain_Dashboard));
+                    Assert.Equal(76d, form.getDataTreat("PCI", 0)?.Rows.Cast<System.Data.DataRow>().Single()["PCI"]);
+                }
+                finally
+                {
+                    if (form != null) { form.Close(); form.Dispose(); }
+                    _db.Sql("DELETE FROM PREDICTIONS");
+                }
+            }
+        }
+
         [Fact]
         public void RoadSummaryOpenedAgainStillListsTheNetwork()
         {
