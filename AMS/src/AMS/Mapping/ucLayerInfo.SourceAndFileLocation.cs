@@ -466,7 +466,7 @@ namespace AMS.Mapping
                     vGridLayerInfo.SetCellValue(rowLayerNumber, vGridLayerInfo.FocusedRecord, _SelectedLayerBase.ID);
                     vGridLayerInfo.SetCellValue(rowSRID, vGridLayerInfo.FocusedRecord, _SelectedLayerBase.WKID);
                     vGridLayerInfo.SetCellValue(rowIsTransparent, vGridLayerInfo.FocusedRecord, true);
-                    vGridLayerInfo.SetCellValue(rowOpacity, vGridLayerInfo.FocusedRecord, MaxFileLength);
+                    vGridLayerInfo.SetCellValue(rowOpacity, vGridLayerInfo.FocusedRecord, 120);
 
                     switch (_SelectedLayerBase.OperationCode)
                     {
