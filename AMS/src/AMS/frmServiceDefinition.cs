@@ -1525,7 +1525,7 @@ namespace AMS
                     default:
                         WinFormTools.ShowMessage(string.Format("Populating server type {0} is not implemented.", Service.RESTServer_ID.ServerType));
                         // Returning here from inside try still runs the finally block that
-                        // detaches the message handler.
+                        // detaches the message handler and closes the splash screen.
                         return false;
                 }
                 if (Success)
@@ -1555,9 +1555,9 @@ namespace AMS
             finally
             {
                 Service.MessageEvent -= GenericMessageEvent;
+                SplashScreenCounter.Close();
             }
 
-            SplashScreenCounter.Close();
             return Success;
         }
 

@@ -150,6 +150,35 @@ namespace AMS.Tests.Integration
         }
 
         [Fact]
+        public void PopulatingAServiceOfAServerTypeWithoutRetrievalClosesTheProgressScreen()
+        {
+            Guid serverId = StoreServer(_fixture, "Workbook source", RESTServerType.XLSX, "/tmp", true);
+            using (var uow = _fixture.Read())
+            {
+                var service = new RESTService(uow) { Name = "Bridges.xlsx", RESTServer_ID = uow.GetObjectByKey<RESTServer>(serverId), CallOrder = 1 };
+                var metadata = new Metadata();
+                metadata.Fields.Add(new MetadataField { Name = "Asset_Id", InternalName = "Asset_Id", DataType = DataType.String, Length = 50 });
+                service.SetMetadata(metadata);
+                uow.CommitChanges();
+            }
+
+            // Integration > Definitions > Service, the service's Populate button.
+            var form = (frmServiceDefinition)WinFormTools.ActivateForm(null, typeof(frmServiceDefinition), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard, null, null, -1, null, true);
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+                try
+                {
+                    Field<DevExpress.XtraEditors.GridLookUpEdit>(form, "lookupServer").EditValue = serverId;
+                    var services = Field<GridView>(form, "gridRESTService_View");
+                    Focus(services, r => ((RESTService)r).Name == "Bridges.xlsx");
+                    dialogs.Answer("Message", f => f.DialogResult = System.Windows.Forms.DialogResult.OK);
+                    AMS.Tests.Ams.AmsDatabase.Call(form, "PopulateStagingTableFromDataService", services.GetFocusedRow(), true, false);
+                    Assert.False(SplashScreenCounter.isDisplayActive);
+                    Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+                }
+                finally { form.Close(); }
+        }
+
+        [Fact]
         public void ServiceNameButtonPicksAnArcGISLayerIntoTheNewRowAndAnUnnamedRowIsRefused()
         {
             const string root = "/arcgis/rest/services";
