@@ -75,5 +75,17 @@ namespace AMS.Tests.Modelling
             Assert.Equal("TRT1", chosen["SEGC"]);
             Assert.Equal(3, chosen.Count);
         }
+
+        [Fact]
+        public async System.Threading.Tasks.Task HelpCommandsEndAndTheSessionGoesOn()
+        {
+            // HELP on a command and HELP ALL in the command stream, then BYE: the session ends.
+            var engine = new EBM();
+            engine.InitialiseStreams();
+            engine.SetStreamContent(MemoryFiles.OptimisationCommands, "HELP READ\nHELP ALL\nBYE\n\n");
+            var session = System.Threading.Tasks.Task.Run(() => engine.MainProcess(true, 1));
+            Assert.Same(session, await System.Threading.Tasks.Task.WhenAny(session, System.Threading.Tasks.Task.Delay(10000)));
+            Assert.True(await session);
+        }
     }
 }

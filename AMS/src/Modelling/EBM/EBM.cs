@@ -3296,9 +3296,11 @@ namespace Modelling.EBM
                             }
                         }
                     }
-                    while (OCOM[1] != ST_StarOSCHAR);
+                    // A topic's records end at the **** record, and all of them where no record
+                    // was read (OCOM is not filled when no help text is held).
+                    while (OCOM[1] != null && OCOM[1] != ST_StarOSCHAR);
                 }
-                while (Input_DataItem[M1] == ST_HelpCommand);
+                while (Input_DataItem[M1] == ST_HelpCommand && OCOM[1] != null);
 
                 M1++;
             }
