@@ -887,7 +887,8 @@ namespace AMS.Pavement.Modelling
                             S[1] = LNKALT_SCSTID[LSTR];
                             LSTR++;
                             // A matching project fills the traffic and B-C columns. Below, the
-                            // link's own traffic entry is used only while S[3] is still blank.
+                            // link's own traffic entry is used only while S[3] is still blank;
+                            // either way the entry of the year is passed, as is the B-C one.
                             int IP1 = FindNamePositionInArray(1, PROJ_NPROJ, S[1], PROJ_PROJID);
                             if(IP1 != 0)
                             { //ln 4328
@@ -931,9 +932,12 @@ namespace AMS.Pavement.Modelling
                         { //ln 4358
                             NUMTF = 1;
                         }
-                        else if(S[3] == SBLANK)
+                        else
                         { //ln 4355
-                            S[3] = LNKALT_STRFID[LSV];
+                            if(S[3] == SBLANK)
+                            {
+                                S[3] = LNKALT_STRFID[LSV];
+                            }
                             LSV++;
                         }
                         if(LSE > LSEX || LNKALT_IOCBYR[LSE] != IY)
@@ -943,6 +947,7 @@ namespace AMS.Pavement.Modelling
                         else if(S[4] != SBLANK)
                         { //ln 4365
                             NUMZ = 1;
+                            LSE++;
                         }
                         else
                         { //ln 4369
