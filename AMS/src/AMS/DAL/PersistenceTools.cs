@@ -790,12 +790,13 @@ namespace AMS.DAL
                     // counter ID, as one added on the counters screen does.
                     if (ic == null)
                     {
-                        WinFormTools.ShowInformation(String.Format("Record counter '{0}' initialised.", String.IsNullOrEmpty(TableName) ? KnownTableID.ToString() : TableName));
+                        bool byName = !String.IsNullOrEmpty(TableName);
+                        WinFormTools.ShowInformation(String.Format("Record counter '{0}' initialised.", byName ? TableName : KnownTableID.ToString()));
 
                         ic = new IdentityCounter(GetIdUow)
                         {
-                            ID = String.IsNullOrEmpty(TableName) ? (short)KnownTableID : GetNextRecordID(KnownTables.IdentityCounter),
-                            TableName = String.IsNullOrEmpty(TableName) ? KnownTableID.ToString() : TableName,
+                            ID = byName ? GetNextRecordID(KnownTables.IdentityCounter) : (short)KnownTableID,
+                            TableName = byName ? TableName : KnownTableID.ToString(),
                             LastRecordID = 0
                         };
 
