@@ -239,6 +239,55 @@ namespace AMS.Tests.Modelling
         }
 
         /// <summary>
+        /// Segment 52/1's input files as ModellerHDM.Model writes them, changed by edit, run
+        /// through a new model.
+        /// </summary>
+        static HDMIII RunEditedInputs(Action<Dictionary<InputFiles, string>> edit)
+        {
+            UseDatabase();
+            ProcessCache.Initialise(PavementPredictionFixture.UserId, ModellingTypes.Initialisation, 0, 2020);
+            ProcessCache.RetrieveData(ProcessCache.ModellingRequest.FromBatchNumber);
+            Assert.True(ProcessCache.SetActiveSegment(52m, 1m));
+            var modeller = new ModellerHDM("INI");
+            Assert.True(modeller.CreateInitialPredictionRecord(0, 2020, null, false, true, false));
+            Assert.True(modeller.Model(2020, ModellerHDM.PatchTreatmentCode));
+
+            var inputs = new Dictionary<InputFiles, string>();
+            foreach (InputFiles file in Enum.GetValues(typeof(InputFiles)))
+                inputs[file] = ProcessCache.Modeller.GetInputFileContent(file);
+            edit(inputs);
+
+            var model = new HDMIII(true, true);
+            model.Reset();
+            foreach (var input in inputs)
+            {
+                var writer = new StreamWriter(model.GetInputStream(input.Key));
+                writer.Write(input.Value);
+                writer.Flush();
+            }
+            model.Start();
+            return model;
+        }
+
+        /// <summary>
+        /// A MODELLING card with subsection option 1 (columns 45-48): the input summary shows the
+        /// option the run takes.
+        /// </summary>
+        [Fact]
+        public void ModellingCardKeepsItsSubsectionOption()
+        {
+            var model = RunEditedInputs(inputs =>
+            {
+                string control = inputs[InputFiles.RunControl];
+                int card = control.IndexOf("MODELLING");
+                Assert.True(card >= 0, control);
+                inputs[InputFiles.RunControl] = control.Substring(0, card + 44) + "1   " + control.Substring(card + 48);
+            });
+
+            Assert.Contains("MODEL SUBSECTION OPTION     : 1", model.GetOutputFileContent(OutputFiles.Output1));
+        }
+
+        /// <summary>
         /// Series E as ModellerHDM.Model writes it for segment 52/1 with 10 % of its traffic
         /// unclassified: 4000 vehicles a day on 2 lanes give 40 vehicles a percent, so the
         /// unclassified share adds 400 to the class SITE_DATA names for it, as each classified share

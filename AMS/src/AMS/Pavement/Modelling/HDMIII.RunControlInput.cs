@@ -321,6 +321,7 @@ namespace AMS.Pavement.Modelling
                                             OutputStream.WriteLine("*** WARNING (0.2) ON CARD K-114 : \n      SUBSECTION OPTION IS OUTSIDE PROPER RANGE;\n      INPUT={0};     RANGE IS 0 OR 1; DEFAULT=0", InputDataField[12]);
                                         }
                                     }
+                                    MODELL_ISBOPT = tmpSubsectionOption;
                                     Modelling_RoughnessSensitivityOption = 0;
                                     // The same rule applies to field 13 (columns 49-52).
                                     if (InputDataField[13] != tmpNULL)
