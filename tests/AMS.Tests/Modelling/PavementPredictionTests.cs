@@ -288,6 +288,31 @@ namespace AMS.Tests.Modelling
         }
 
         /// <summary>
+        /// Segment 52/1's group with a second group alternative of the same links: the echo of
+        /// series G/H prints both alternatives of the group.
+        /// </summary>
+        [Fact]
+        public void GroupAlternativeEchoPrintsEveryAlternativeOfTheGroup()
+        {
+            string group = null;
+            var model = RunEditedInputs(inputs =>
+            {
+                inputs[InputFiles.RunControl] = inputs[InputFiles.RunControl].Replace("SUPPRESS OUTPUT REPORTS", "ECHO:\n    SERIES H GROUP ALTERNATIVES\nSUPPRESS OUTPUT REPORTS");
+                string links = inputs[InputFiles.Link];
+                int start = links.IndexOf("GROUP ALTERNATIVE");
+                int end = links.IndexOf("END GROUP ALTERNATIVE") + "END GROUP ALTERNATIVE\n".Length;
+                Assert.True(start >= 0, links);
+                group = links.Substring(start + 20, 4);
+                string second = links.Substring(start, end - start);
+                second = second.Substring(0, 24) + "ALT2" + second.Substring(28);
+                inputs[InputFiles.Link] = links.Substring(0, end) + second + links.Substring(end);
+            });
+
+            string echo = model.GetOutputFileContent(OutputFiles.Output1);
+            Assert.Contains("GROUP ALTERNATIVE : " + group + " - ALT2", echo);
+        }
+
+        /// <summary>
         /// Series E as ModellerHDM.Model writes it for segment 52/1 with 10 % of its traffic
         /// unclassified: 4000 vehicles a day on 2 lanes give 40 vehicles a percent, so the
         /// unclassified share adds 400 to the class SITE_DATA names for it, as each classified share

@@ -783,255 +783,255 @@ namespace AMS.Pavement.Modelling
             for(int IG = 1; IG <= Group_NumberOfRecords; IG++)
             { 
                 int N22 = 1;
-                // A result of 0 means the group has no group alternative, and nothing is printed
-                // for it. The search runs once per group, so at most one group alternative is
-                // reported for each group.
-                int N21 = FindNamePositionInArray(N22, GROUPS_NRGA, Groups_Code[IG], GROUPS_RGAGRP);
-                if(N21 == 0)
+                int N21;
+                // A result of 0 means the group has no further group alternative. Each search
+                // starts after the last alternative found, so every group alternative of the
+                // group is reported.
+                while((N21 = FindNamePositionInArray(N22, GROUPS_NRGA, Groups_Code[IG], GROUPS_RGAGRP)) != 0)
                 {
-                    continue;
-                }
-                N22 = N21 + 1;
-                var N11 = GROUPS_LRGAST[N21];
-                var N12 = (GROUPS_LRGAST[N21] + GROUPS_NRGAST[N21] - 1);
-                // Starting at 60 forces a page header before the first alternative of every group.
-                var LINE = 60;
-                for(int IN = N11; IN <= N12; IN++)
-                { 
-                    int IA = GROUPS_IGAILA[IN];
-                    // A page is filled to about 40 lines, and the header leaves LINE at 6. IP is
-                    // never reset, so page numbers run on across groups.
-                    if(LINE >= 40)
+                    N22 = N21 + 1;
+                    var N11 = GROUPS_LRGAST[N21];
+                    var N12 = (GROUPS_LRGAST[N21] + GROUPS_NRGAST[N21] - 1);
+                    // Starting at 60 forces a page header before the first link alternative of
+                    // every group alternative.
+                    var LINE = 60;
+                    for(int IN = N11; IN <= N12; IN++)
                     { 
-                        IP++;
-                        // The first character of each line is a carriage-control code: "1" starts
-                        // a new page, "0" skips a line first and " " prints normally. This is why
-                        // "0" lines add 2 to LINE.
-                        IOUT.WriteLine("1{0,2}/{1,2}/{2,2}{3,49}{4}{5,36}SERIES G/H : PAGE {6,4}", Header_ReportMonth, Header_ReportDay, Header_ReportYear, " ", String.Join("",Header_RunID), " ", IP);
-                        // WriteLine("\n") writes a bare newline followed by the writer's own
-                        // NewLine, which gives two line breaks.
-                        IOUT.WriteLine("\n");
-                        IOUT.WriteLine(" {0,49}LINK AND GROUP ALTERNATIVES", " ");
-                        IOUT.WriteLine(" {0,49}{1}", " ", "-".PadRight(27, '-'));
-                        IOUT.WriteLine("\n");
-                        IOUT.WriteLine(" {0,49}GROUP ALTERNATIVE : {1} - {2}", " ", Groups_Code[IG], GROUPS_RGAALT[N21]);
-                        IOUT.WriteLine(" {0,49}{1}", " ", dash(31));
-                        IOUT.WriteLine(" {0,106}CAPITAL", " ");
-                        IOUT.WriteLine("    LINK    {0,4}{0,4}{0,4}CONSTRUCTION{0,4}MAINTENANCE{0,51}(IN MILLION {1})", " ", string.Join("",Header_InputDataCurrency));
-                        IOUT.WriteLine(" ALTERNATIVE{0,4}YEAR{0,4}  OPTION    {0,4}STANDARD    : APPLICABLE SECTIONS{0,4}TRAFFIC{0,4}EXOG  B-C{0,4}FINANCIAL{0,3}ECONOMIC{0,4}FOREIGN"," ");
-                        IOUT.WriteLine(" {0}    {1}    {2}    {3}    {4}    {5}    {6}","-".PadRight(11,'-'),"-".PadRight(4, '-'),"-".PadRight(NumberOfMaintenanceOperations, '-'),"-".PadRight(33, '-'),"-".PadRight(7, '-'),"-".PadRight(9, '-'),"-".PadRight(31, '-'));
-                        LINE = 6;
-                    }
-                    IOUT.WriteLine("0{0} - {1}", LINKS_RLALNK[IA], LINKS_RLAALT[IA]);
-                    LINE += 2;
-                    int changed;
-                    LoadSegment(LINKS_RLALNK[IA], out changed);
-                    // Each of the five lists is a start index plus an inclusive end of start +
-                    // count - 1, so start 12 with count 3 covers 12 to 14, and a count of 0 puts
-                    // the cursor past its end from the outset. Cursors only move forward and only
-                    // the entry at a cursor is compared with the year, so each list must be in
-                    // ascending year order for all of its entries to be matched.
-                    int LSTR = LNKALT_LCSTST[IA];
-                    int LSTRX = (LNKALT_LCSTST[IA] + LNKALT_NCSTST[IA] - 1);
-                    int LS = LNKALT_LMNTST[IA];
-                    int LSX = (LNKALT_LMNTST[IA] + LNKALT_NMNTST[IA] - 1);
-                    int LSV = LNKALT_LTRFST[IA];
-                    int LSVX = (LNKALT_LTRFST[IA] + LNKALT_NTRFST[IA] - 1);
-                    int LSE = LNKALT_LOCBST[IA];
-                    int LSEX = (LNKALT_LOCBST[IA] + LNKALT_NOCBST[IA] - 1);
-                    int LSC = LNKALT_LCAPST[IA];
-                    int LSCX = (LNKALT_LCAPST[IA] + LNKALT_NCAPST[IA] - 1);
-                    int IAC = 0;
-                    for(int IY = Control_AnalysisPeriodBegin; IY <= Control_AnalysisPeriodEnd; IY++)
-                    { 
-                        for(int IQ = 1; IQ <= 4; IQ++)
+                        int IA = GROUPS_IGAILA[IN];
+                        // A page is filled to about 40 lines, and the header leaves LINE at 6. IP is
+                        // never reset, so page numbers run on across groups.
+                        if(LINE >= 40)
                         { 
-                            S[IQ] = SBLANK;
+                            IP++;
+                            // The first character of each line is a carriage-control code: "1" starts
+                            // a new page, "0" skips a line first and " " prints normally. This is why
+                            // "0" lines add 2 to LINE.
+                            IOUT.WriteLine("1{0,2}/{1,2}/{2,2}{3,49}{4}{5,36}SERIES G/H : PAGE {6,4}", Header_ReportMonth, Header_ReportDay, Header_ReportYear, " ", String.Join("",Header_RunID), " ", IP);
+                            // WriteLine("\n") writes a bare newline followed by the writer's own
+                            // NewLine, which gives two line breaks.
+                            IOUT.WriteLine("\n");
+                            IOUT.WriteLine(" {0,49}LINK AND GROUP ALTERNATIVES", " ");
+                            IOUT.WriteLine(" {0,49}{1}", " ", "-".PadRight(27, '-'));
+                            IOUT.WriteLine("\n");
+                            IOUT.WriteLine(" {0,49}GROUP ALTERNATIVE : {1} - {2}", " ", Groups_Code[IG], GROUPS_RGAALT[N21]);
+                            IOUT.WriteLine(" {0,49}{1}", " ", dash(31));
+                            IOUT.WriteLine(" {0,106}CAPITAL", " ");
+                            IOUT.WriteLine("    LINK    {0,4}{0,4}{0,4}CONSTRUCTION{0,4}MAINTENANCE{0,51}(IN MILLION {1})", " ", string.Join("",Header_InputDataCurrency));
+                            IOUT.WriteLine(" ALTERNATIVE{0,4}YEAR{0,4}  OPTION    {0,4}STANDARD    : APPLICABLE SECTIONS{0,4}TRAFFIC{0,4}EXOG  B-C{0,4}FINANCIAL{0,3}ECONOMIC{0,4}FOREIGN"," ");
+                            IOUT.WriteLine(" {0}    {1}    {2}    {3}    {4}    {5}    {6}","-".PadRight(11,'-'),"-".PadRight(4, '-'),"-".PadRight(NumberOfMaintenanceOperations, '-'),"-".PadRight(33, '-'),"-".PadRight(7, '-'),"-".PadRight(9, '-'),"-".PadRight(31, '-'));
+                            LINE = 6;
                         }
-                        // KA is cleared every year so that unused section columns print 0 rather
-                        // than the previous year's IDs.
-                        for(int IQ = 1; IQ <= _MaintenanceActivityConstructionIndex; IQ++)
+                        IOUT.WriteLine("0{0} - {1}", LINKS_RLALNK[IA], LINKS_RLAALT[IA]);
+                        LINE += 2;
+                        int changed;
+                        LoadSegment(LINKS_RLALNK[IA], out changed);
+                        // Each of the five lists is a start index plus an inclusive end of start +
+                        // count - 1, so start 12 with count 3 covers 12 to 14, and a count of 0 puts
+                        // the cursor past its end from the outset. Cursors only move forward and only
+                        // the entry at a cursor is compared with the year, so each list must be in
+                        // ascending year order for all of its entries to be matched.
+                        int LSTR = LNKALT_LCSTST[IA];
+                        int LSTRX = (LNKALT_LCSTST[IA] + LNKALT_NCSTST[IA] - 1);
+                        int LS = LNKALT_LMNTST[IA];
+                        int LSX = (LNKALT_LMNTST[IA] + LNKALT_NMNTST[IA] - 1);
+                        int LSV = LNKALT_LTRFST[IA];
+                        int LSVX = (LNKALT_LTRFST[IA] + LNKALT_NTRFST[IA] - 1);
+                        int LSE = LNKALT_LOCBST[IA];
+                        int LSEX = (LNKALT_LOCBST[IA] + LNKALT_NOCBST[IA] - 1);
+                        int LSC = LNKALT_LCAPST[IA];
+                        int LSCX = (LNKALT_LCAPST[IA] + LNKALT_NCAPST[IA] - 1);
+                        int IAC = 0;
+                        for(int IY = Control_AnalysisPeriodBegin; IY <= Control_AnalysisPeriodEnd; IY++)
                         { 
-                            KA[IQ] = 0;
-                        }
-                        int NUM = 0;
-                        int NUMMNT = 0;
-                        int NUMTF = 0;
-                        int NUMZ = 0;
-                        // Once all five lists are used up, the remaining years of the analysis
-                        // period are skipped.
-                        if(LSTR > LSTRX && LS > LSX && LSV > LSVX && LSE > LSEX && LSC > LSCX)
-                        { 
-                            break;
-                        }
-                        if(LNKALT_ICSTYR[LSTR] != IY && LNKALT_IMNTYR[LS] != IY && LNKALT_ITRFYR[LSV] != IY && LNKALT_IOCBYR[LSE] != IY && LNKALT_ICAPYR[LSC] != IY)
-                        { 
-                            continue;
-                        }
-                        if(LSTR > LSTRX)
-                        {
-                            NUM = 1;
-                        }
-                        else if(LNKALT_ICSTTP[LSTR] == 1)
-                        { 
-                            IAC++;
-                            LCSTS[IAC] = LSTR;
-                            LSTR++;
-                        }
-                        else if(LNKALT_ICSTYR[LSTR] != IY)
-                        { //ln 4319
-                            NUM = 1;
-                        }
-                        else
-                        { //ln 4321
-                            S[1] = LNKALT_SCSTID[LSTR];
-                            LSTR++;
-                            // A matching project fills the traffic and B-C columns. Below, the
-                            // link's own traffic entry is used only while S[3] is still blank;
-                            // either way the entry of the year is passed, as is the B-C one.
-                            int IP1 = FindNamePositionInArray(1, PROJ_NPROJ, S[1], PROJ_PROJID);
-                            if(IP1 != 0)
-                            { //ln 4328
-                                S[3] = PROJ_PRTRAF[IP1];
-                                S[4] = PROJ_PRXBC[IP1];
-                            }
-                        }
-                        int IM3 = 0;
-                        if(LS > LSX || LNKALT_IMNTYR[LS] != IY)
-                        { //ln 4334
-                            NUMMNT = 1;
-                        }
-                        else
-                        { //ln 4340
-                            S[2] = LNKALT_SMNTID[LS];
-                            LS++;
-                            // Section IDs are read from _CurrentSegment only when LoadSegment
-                            // reported changed as 0. LS is stepped back so that the flag row read
-                            // is the one for the maintenance entry just consumed, and is then
-                            // moved forward again.
-                            if(changed == 0)
-                            { //ln 4344
-                                LS--;
-                                IM3 = 0;
-                                for(int IO = 1; IO <= _MaintenanceActivityConstructionIndex; IO++)
-                                { //ln 4346
-                                    // Each non-zero flag in columns 1 to 10 adds that section's ID
-                                    // to KA in column order. The first five go on the main row,
-                                    // and the rest go on the continuation line written when IM3
-                                    // exceeds 5.
-                                    if(LNKALT_IMNTIS[LS, IO] != 0)
-                                    { //ln 4347
-                                        IM3++;
-                                        KA[IM3] = _CurrentSegment.SectionID[IO];
-                                    }
-                                }
-                                LS++;
-                            }
-                        }
-                        if(LSV > LSVX || LNKALT_ITRFYR[LSV] != IY)
-                        { //ln 4358
-                            NUMTF = 1;
-                        }
-                        else
-                        { //ln 4355
-                            if(S[3] == SBLANK)
-                            {
-                                S[3] = LNKALT_STRFID[LSV];
-                            }
-                            LSV++;
-                        }
-                        if(LSE > LSEX || LNKALT_IOCBYR[LSE] != IY)
-                        { //ln 4368
-                            NUMZ = 1;
-                        }
-                        else if(S[4] != SBLANK)
-                        { //ln 4365
-                            NUMZ = 1;
-                            LSE++;
-                        }
-                        else
-                        { //ln 4369
-                            S[4] = LNKALT_SOCBID[LSE];
-                            LSE++;
-                        }
-                        double CCFCX = 0;
-                        double CCFC = 0;
-                        double CCFE = 0;
-                        int NUMC = 0;
-                        if(LSC > LSCX || LNKALT_ICAPYR[LSC] != IY)
-                        { //ln 4377
-                            NUMC = 1;
-                        }
-                        else
-                        { //ln 4382
-                            // The F, E and X values fill the FINANCIAL, ECONOMIC and FOREIGN
-                            // columns in that order.
-                            CCFCX = LNKALT_SCAPCF[LSC];
-                            CCFC = LNKALT_SCAPCE[LSC];
-                            CCFE = LNKALT_SCAPCX[LSC];
-                            LSC++;
-                        }
-                        // Each NUM flag is 1 when its list has nothing to print for this year, so
-                        // a total of 5 means an empty row, which is not written. A year whose only
-                        // entry is a type-1 construction still prints, with a blank construction
-                        // column.
-                        if((NUM + NUMMNT + NUMTF + NUMZ + NUMC) != 5)
-                        { 
-                            // Capital costs are printed only when a capital entry falls in this
-                            // year; otherwise the row ends after the B-C column. The "#.000"
-                            // format drops the leading zero, so 0.5 prints as ".500" and 0 prints
-                            // as ".000".
-                            if(NUMC == 0)
+                            for(int IQ = 1; IQ <= 4; IQ++)
                             { 
-                                IOUT.WriteLine(" {0,15}{1,4}{0,4}{0,4}{2}{0,4}{0,4}{0,1}{3} : {4,4} {5,4} {6,4} {7,4} {8,4}{0,1}{0,4}{0,2}{9}{0,1}{0,4}{0,2}{10}{0,3}{0,4}{11,9:#.000}{0,2}{12,9:#.000}{0,1}{13,9:#.000}",
-                                    " ",
-                                    IY,
-                                    S[1],
-                                    S[2],
-                                    KA[1],
-                                    KA[2],
-                                    KA[3],
-                                    KA[4],
-                                    KA[5],
-                                    S[3],
-                                    S[4],
-                                    CCFCX,
-                                    CCFC,
-                                    CCFE);
+                                S[IQ] = SBLANK;
+                            }
+                            // KA is cleared every year so that unused section columns print 0 rather
+                            // than the previous year's IDs.
+                            for(int IQ = 1; IQ <= _MaintenanceActivityConstructionIndex; IQ++)
+                            { 
+                                KA[IQ] = 0;
+                            }
+                            int NUM = 0;
+                            int NUMMNT = 0;
+                            int NUMTF = 0;
+                            int NUMZ = 0;
+                            // Once all five lists are used up, the remaining years of the analysis
+                            // period are skipped.
+                            if(LSTR > LSTRX && LS > LSX && LSV > LSVX && LSE > LSEX && LSC > LSCX)
+                            { 
+                                break;
+                            }
+                            if(LNKALT_ICSTYR[LSTR] != IY && LNKALT_IMNTYR[LS] != IY && LNKALT_ITRFYR[LSV] != IY && LNKALT_IOCBYR[LSE] != IY && LNKALT_ICAPYR[LSC] != IY)
+                            { 
+                                continue;
+                            }
+                            if(LSTR > LSTRX)
+                            {
+                                NUM = 1;
+                            }
+                            else if(LNKALT_ICSTTP[LSTR] == 1)
+                            { 
+                                IAC++;
+                                LCSTS[IAC] = LSTR;
+                                LSTR++;
+                            }
+                            else if(LNKALT_ICSTYR[LSTR] != IY)
+                            { //ln 4319
+                                NUM = 1;
                             }
                             else
-                            { 
-                                IOUT.WriteLine(" {0,15}{1,4}{0,4}{0,4}{2}{0,4}{0,4}{0,1}{3} : {4,4} {5,4} {6,4} {7,4} {8,4}{0,1}{0,4}{0,2}{9}{0,1}{0,4}{0,2}{10}",
-                                    " ", 
-                                    IY,
-                                    S[1],
-                                    S[2],
-                                    KA[1],
-                                    KA[2],
-                                    KA[3],
-                                    KA[4],
-                                    KA[5],
-                                    S[3],
-                                    S[4]);
+                            { //ln 4321
+                                S[1] = LNKALT_SCSTID[LSTR];
+                                LSTR++;
+                                // A matching project fills the traffic and B-C columns. Below, the
+                                // link's own traffic entry is used only while S[3] is still blank;
+                                // either way the entry of the year is passed, as is the B-C one.
+                                int IP1 = FindNamePositionInArray(1, PROJ_NPROJ, S[1], PROJ_PROJID);
+                                if(IP1 != 0)
+                                { //ln 4328
+                                    S[3] = PROJ_PRTRAF[IP1];
+                                    S[4] = PROJ_PRXBC[IP1];
+                                }
                             }
-                            if(IM3 > 5)
-                            { 
-                                IOUT.WriteLine(" {0,46} {1,4} {2,4} {3,4} {4,4} {5,4}", 
-                                    " ", 
-                                    KA[6],
-                                    KA[7],
-                                    KA[8],
-                                    KA[9],
-                                    KA[_MaintenanceActivityConstructionIndex]
-                                    );
+                            int IM3 = 0;
+                            if(LS > LSX || LNKALT_IMNTYR[LS] != IY)
+                            { //ln 4334
+                                NUMMNT = 1;
                             }
-                            LINE += 1;
+                            else
+                            { //ln 4340
+                                S[2] = LNKALT_SMNTID[LS];
+                                LS++;
+                                // Section IDs are read from _CurrentSegment only when LoadSegment
+                                // reported changed as 0. LS is stepped back so that the flag row read
+                                // is the one for the maintenance entry just consumed, and is then
+                                // moved forward again.
+                                if(changed == 0)
+                                { //ln 4344
+                                    LS--;
+                                    IM3 = 0;
+                                    for(int IO = 1; IO <= _MaintenanceActivityConstructionIndex; IO++)
+                                    { //ln 4346
+                                        // Each non-zero flag in columns 1 to 10 adds that section's ID
+                                        // to KA in column order. The first five go on the main row,
+                                        // and the rest go on the continuation line written when IM3
+                                        // exceeds 5.
+                                        if(LNKALT_IMNTIS[LS, IO] != 0)
+                                        { //ln 4347
+                                            IM3++;
+                                            KA[IM3] = _CurrentSegment.SectionID[IO];
+                                        }
+                                    }
+                                    LS++;
+                                }
+                            }
+                            if(LSV > LSVX || LNKALT_ITRFYR[LSV] != IY)
+                            { //ln 4358
+                                NUMTF = 1;
+                            }
+                            else
+                            { //ln 4355
+                                if(S[3] == SBLANK)
+                                {
+                                    S[3] = LNKALT_STRFID[LSV];
+                                }
+                                LSV++;
+                            }
+                            if(LSE > LSEX || LNKALT_IOCBYR[LSE] != IY)
+                            { //ln 4368
+                                NUMZ = 1;
+                            }
+                            else if(S[4] != SBLANK)
+                            { //ln 4365
+                                NUMZ = 1;
+                                LSE++;
+                            }
+                            else
+                            { //ln 4369
+                                S[4] = LNKALT_SOCBID[LSE];
+                                LSE++;
+                            }
+                            double CCFCX = 0;
+                            double CCFC = 0;
+                            double CCFE = 0;
+                            int NUMC = 0;
+                            if(LSC > LSCX || LNKALT_ICAPYR[LSC] != IY)
+                            { //ln 4377
+                                NUMC = 1;
+                            }
+                            else
+                            { //ln 4382
+                                // The F, E and X values fill the FINANCIAL, ECONOMIC and FOREIGN
+                                // columns in that order.
+                                CCFCX = LNKALT_SCAPCF[LSC];
+                                CCFC = LNKALT_SCAPCE[LSC];
+                                CCFE = LNKALT_SCAPCX[LSC];
+                                LSC++;
+                            }
+                            // Each NUM flag is 1 when its list has nothing to print for this year, so
+                            // a total of 5 means an empty row, which is not written. A year whose only
+                            // entry is a type-1 construction still prints, with a blank construction
+                            // column.
+                            if((NUM + NUMMNT + NUMTF + NUMZ + NUMC) != 5)
+                            { 
+                                // Capital costs are printed only when a capital entry falls in this
+                                // year; otherwise the row ends after the B-C column. The "#.000"
+                                // format drops the leading zero, so 0.5 prints as ".500" and 0 prints
+                                // as ".000".
+                                if(NUMC == 0)
+                                { 
+                                    IOUT.WriteLine(" {0,15}{1,4}{0,4}{0,4}{2}{0,4}{0,4}{0,1}{3} : {4,4} {5,4} {6,4} {7,4} {8,4}{0,1}{0,4}{0,2}{9}{0,1}{0,4}{0,2}{10}{0,3}{0,4}{11,9:#.000}{0,2}{12,9:#.000}{0,1}{13,9:#.000}",
+                                        " ",
+                                        IY,
+                                        S[1],
+                                        S[2],
+                                        KA[1],
+                                        KA[2],
+                                        KA[3],
+                                        KA[4],
+                                        KA[5],
+                                        S[3],
+                                        S[4],
+                                        CCFCX,
+                                        CCFC,
+                                        CCFE);
+                                }
+                                else
+                                { 
+                                    IOUT.WriteLine(" {0,15}{1,4}{0,4}{0,4}{2}{0,4}{0,4}{0,1}{3} : {4,4} {5,4} {6,4} {7,4} {8,4}{0,1}{0,4}{0,2}{9}{0,1}{0,4}{0,2}{10}",
+                                        " ", 
+                                        IY,
+                                        S[1],
+                                        S[2],
+                                        KA[1],
+                                        KA[2],
+                                        KA[3],
+                                        KA[4],
+                                        KA[5],
+                                        S[3],
+                                        S[4]);
+                                }
+                                if(IM3 > 5)
+                                { 
+                                    IOUT.WriteLine(" {0,46} {1,4} {2,4} {3,4} {4,4} {5,4}", 
+                                        " ", 
+                                        KA[6],
+                                        KA[7],
+                                        KA[8],
+                                        KA[9],
+                                        KA[_MaintenanceActivityConstructionIndex]
+                                        );
+                                }
+                                LINE += 1;
+                            }
                         }
+                        // Each link alternative ends with a 131-character rule, and its "0" control
+                        // adds a blank line, which is why LINE grows by 2.
+                        IOUT.WriteLine("0{0}", "=".PadRight(131, '='));
+                        LINE += 2;
                     }
-                    // Each link alternative ends with a 131-character rule, and its "0" control
-                    // adds a blank line, which is why LINE grows by 2.
-                    IOUT.WriteLine("0{0}", "=".PadRight(131, '='));
-                    LINE += 2;
                 }
             }
         }
