@@ -92,6 +92,35 @@ namespace AMS.Tests.Integration
         }
 
         [Fact]
+        public void ManualSplitWritesTheStreetIndexUnderACommaDecimalCulture()
+        {
+            _fixture.Pms("DELETE FROM " + Source + "; DELETE FROM _Integration_SplitAsset; ALTER TABLE " + Source + " ADD [Segment_or_Group_Name_$IsValid] BIT;" +
+                         "INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (305, 'Comma Street');" +
+                         "INSERT INTO BLOCK (STR_IDX, BLK_IDX, BLK_FRM_NO, BLK_TO_NO, ASSET_ID1) VALUES (305, 1, 0, 200, 'A-305-1');" +
+                         "INSERT INTO " + Source + " VALUES ('C-1', 305, 1, 0, 100, 'Comma Street', 1)");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var form = (frmSegmentSplitAnalysis)WinFormTools.ActivateForm(null, typeof(frmSegmentSplitAnalysis), EntityGroups.Undefined, TableDefinitionFilters.Undefined, ReportDevelopers.Undefined, MapActivationModes.Standard, null, null, -1, null, true);
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+                try
+                {
+                    IntegrationDefinitionTests.Field<DevExpress.XtraEditors.TextEdit>(form, "txtStreetNumber").EditValue = "305";
+                    form.GetData();
+                    IntegrationDefinitionTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewPMSList").SelectRow(0);
+                    IntegrationDefinitionTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewSource").SelectRow(0);
+                    dialogs.Answer("Confirm", f => { f.DialogResult = DialogResult.Yes; f.Close(); });
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                    AMS.Tests.Ams.AmsDatabase.Call(form, "btnSplit_Click", null, EventArgs.Empty);
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                    Assert.True(dialogs.Unexpected.Count == 0, string.Join("\n", dialogs.Unexpected));
+                }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; form.Close(); _fixture.Pms("ALTER TABLE " + Source + " DROP COLUMN [Segment_or_Group_Name_$IsValid]"); }
+            var t = new DataTable();
+            using (var c = AMS.Tests.Database.PmsDatabaseTests.Open(IntegrationFixture.PmsDatabase))
+                new System.Data.SqlClient.SqlDataAdapter("SELECT FromAssetID, ToAssetID, FromStreetNumber FROM _Integration_SplitAsset", c).Fill(t);
+            Assert.Equal(new object[] { "A-305-1", "C-1", 305m }, Assert.Single(t.Rows.Cast<DataRow>()).ItemArray);
+        }
+
+        [Fact]
         public void OperationsWindowRunsASplitByStreetAndSegmentNumber()
         {
             _fixture.Pms("INSERT INTO ROAD (STR_IDX, STR_NAME) VALUES (304, 'Numbered Street');" +

@@ -295,7 +295,7 @@ namespace AMS.Integration
       {
         string sourceId = (string)gridViewSource.GetRowCellValue(rowHandle, "Asset_Id");
         // Each selected source segment adds one row to each of the two tables.
-        sb.AppendLine(string.Format("INSERT INTO _Integration_SplitAsset(FromAssetID, ToAssetID, FromStreetNumber) SELECT '{0}', '{1}', {2}", EscapeSqlText(pmsAssetIdS), EscapeSqlText(sourceId), streetIndex));
+        sb.AppendLine(string.Format(CultureInfo.InvariantCulture, "INSERT INTO _Integration_SplitAsset(FromAssetID, ToAssetID, FromStreetNumber) SELECT '{0}', '{1}', {2}", EscapeSqlText(pmsAssetIdS), EscapeSqlText(sourceId), streetIndex));
         sb.AppendLine("INSERT INTO _Integration_SplitAsset_Temp(FromAssetID, ToAssetID) SELECT '" + EscapeSqlText(pmsAssetIdS) + "', '" + EscapeSqlText(sourceId) + "'");
         toAssetList += prefix + sourceId;
         // The list reads like "A1 ,A2 ,A3" and is used only in the confirmation text.
