@@ -145,10 +145,6 @@ namespace PMS
             string userId = AMS.DAL.SystemConfiguration.CurrentUser.ID.ToString();
             try
             {
-                // The user's rows are removed before anything else is checked. They are gone even
-                // when no measure is ticked or a later step throws.
-                string sql = string.Format("DELETE FROM SUB_NETWORK where SystemUser_ID = {0}", userId);
-                AMS.DAL.PMSDataConnector.executeUpdate(sql);
                 int surveyYear;
                 // A year that does not parse becomes SQL NULL. SURVEY_YEAR=NULL is never true, so
                 // the insert then adds no rows. Parsing also keeps free text typed into the box
@@ -156,7 +152,7 @@ namespace PMS
                 string surveyYearText = int.TryParse(this.cboxSurveyYear.Text, out surveyYear) ? surveyYear.ToString() : "NULL";
                 // Only scenario 0 rows are taken. The user ID is written into every inserted row
                 // so that the delete and the count can find them.
-                sql = "INSERT INTO SUB_NETWORK(str_idx,blk_idx,SystemUser_ID) SELECT STR_IDX, BLK_IDX, " + userId + " FROM DATA_ACCURACY WHERE SCENARIO=0 AND SURVEY_YEAR=" + surveyYearText;
+                string sql = "INSERT INTO SUB_NETWORK(str_idx,blk_idx,SystemUser_ID) SELECT STR_IDX, BLK_IDX, " + userId + " FROM DATA_ACCURACY WHERE SCENARIO=0 AND SURVEY_YEAR=" + surveyYearText;
                 // Length before any measure clause is added. It is compared below to tell whether
                 // at least one measure was ticked.
                 int length = sql.Length;
@@ -295,10 +291,12 @@ namespace PMS
                     sql = sql + this.cboxRuttingAccuracy.SelectedValue.ToString() + "+1 AND RUT_COLOUR_CODE<>0 AND RUT_COLOUR_CODE<>70";
                 }
 
-                // The insert runs only when some measure added a condition. Otherwise the form
-                // closes with no message and the sub-network already emptied.
+                // The user's rows are replaced only when some measure added a condition and every
+                // clause was built. Otherwise the form closes with no message and the sub-network
+                // as it was.
                 if (length < sql.Length)
                 {
+                    AMS.DAL.PMSDataConnector.executeUpdate(string.Format("DELETE FROM SUB_NETWORK where SystemUser_ID = {0}", userId));
                     AMS.DAL.PMSDataConnector.executeUpdate(sql);
                     // The count covers all of this user's rows. It equals the rows just inserted
                     // because they were all deleted first.

@@ -158,5 +158,20 @@ namespace AMS.Tests.PMS
                 .Select(r => r[0] + "/" + r[1] + "/" + (Convert.ToInt32(r[2]) == user ? "user" : "other")).ToArray();
             Assert.Equal(new[] { "10/1/user", "10/3/user", "11/1/other" }, rows);
         }
+
+        [Fact]
+        public void AccuracyFilterWithoutATickedMeasureKeepsTheUsersSubNetwork()
+        {
+            Predictions("0, 10, 1, 2025, 3.2, 80");
+            int user = AMS.DAL.SystemConfiguration.CurrentUser.ID;
+            _db.Sql("DELETE FROM SUB_NETWORK; INSERT INTO SUB_NETWORK (str_idx, blk_idx, SystemUser_ID) VALUES (10, 9, " + user + ")");
+            using (new AMS.Tests.Ams.DialogWatch())
+            {
+                var form = new global::PMS.frmAccuracyFilter_3();
+                Open(form);
+                Click(form, "btSaveExit_Click");
+            }
+            Assert.Equal(1, Convert.ToInt32(_db.Scalar("SELECT COUNT(*) FROM SUB_NETWORK WHERE SystemUser_ID = " + user)));
+        }
     }
 }
