@@ -196,5 +196,21 @@ namespace AMS.Tests.PMS
                 .Select(r => r[0] + "/" + r[1] + "/" + r[2] + "/" + r[3] + "/" + r[4]).ToArray();
             Assert.Equal(new[] { "0/2025/20/Accurate/", "0/2026/40/Good Estimate/30", "1/2025/20/Accurate/" }, rows);
         }
+
+        [Fact]
+        public void ElmetiaParametersAreSavedOnExit()
+        {
+            _db.Sql("DELETE FROM ELMETIA_MODEL_CONST");
+            using (new AMS.Tests.Ams.DialogWatch())
+            {
+                var form = new global::PMS.frmELMETIAModellingParameters();
+                Open(form);
+                Field<ComboBox>(form, "cbCouncilState").Text = "VIC";
+                Field<TextBox>(form, "tbTMax").Text = "21";
+                Click(form, "btnExit_Click");
+                Assert.False(form.Visible);
+            }
+            Assert.Equal(21, Convert.ToDouble(_db.Scalar("SELECT TMAX FROM ELMETIA_MODEL_CONST")));
+        }
     }
 }
