@@ -369,6 +369,7 @@ namespace PMS
 			{
 				Logger.log(ex.Message);
 				Logger.log(ex.StackTrace);
+				MessageBox.Show(ex.Message);
 			}
 			// Every field is hidden first so that switching from VIC to QLD leaves only the QLD
 			// field showing.
@@ -540,13 +541,17 @@ namespace PMS
 			{
 				Logger.log(ex.Message);
 				Logger.log(ex.StackTrace);
+				// A value that does not parse keeps the form open with the user's edits.
+				MessageBox.Show(ex.Message);
+				this.frmExit = false;
+				return;
 			}
 			base.Close();
 		}
 		private static string sqlNumber(string text)
 		{
 			// Parses with the invariant culture, so "8.50" becomes "8.5". Empty text or "19,5"
-			// throws, and the caller logs the error and saves nothing.
+			// throws, and the caller logs the error, saves nothing and passes the error on.
 			return double.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture).ToString("R", CultureInfo.InvariantCulture);
 		}
 		private static string sqlText(string text)
@@ -586,6 +591,7 @@ namespace PMS
 			{
 				Logger.log(ex.Message);
 				Logger.log(ex.StackTrace);
+				throw;
 			}
 		}
 		private void updateRecordQld()
@@ -599,6 +605,7 @@ namespace PMS
 			{
 				Logger.log(ex.Message);
 				Logger.log(ex.StackTrace);
+				throw;
 			}
 		}
 		private void insertRecordVic()
@@ -633,6 +640,7 @@ namespace PMS
 			{
 				Logger.log(ex.Message);
 				Logger.log(ex.StackTrace);
+				throw;
 			}
 		}
 		private void insertRecordQld()
@@ -646,6 +654,7 @@ namespace PMS
 			{
 				Logger.log(ex.Message);
 				Logger.log(ex.StackTrace);
+				throw;
 			}
 		}
 		private void cboRoughUnit_SelectedIndexChanged(object sender, EventArgs e)

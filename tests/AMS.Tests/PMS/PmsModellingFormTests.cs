@@ -201,11 +201,16 @@ namespace AMS.Tests.PMS
         public void ElmetiaParametersAreSavedOnExit()
         {
             _db.Sql("DELETE FROM ELMETIA_MODEL_CONST");
-            using (new AMS.Tests.Ams.DialogWatch())
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
             {
                 var form = new global::PMS.frmELMETIAModellingParameters();
                 Open(form);
                 Field<ComboBox>(form, "cbCouncilState").Text = "VIC";
+                // A value that does not parse is reported and keeps the form open.
+                Field<TextBox>(form, "tbTMax").Text = "abc";
+                Click(form, "btnExit_Click");
+                Assert.True(form.Visible);
+                Assert.Contains(dialogs.Unexpected, m => m.Contains("Input string was not in a correct format."));
                 Field<TextBox>(form, "tbTMax").Text = "21";
                 Click(form, "btnExit_Click");
                 Assert.False(form.Visible);
