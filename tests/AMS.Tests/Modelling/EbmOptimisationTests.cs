@@ -76,6 +76,72 @@ namespace AMS.Tests.Modelling
             Assert.Equal(3, chosen.Count);
         }
 
+        // The chosen alternative per project, read as OptimisationProcess reads the output.
+        static Dictionary<string, string> Chosen(string output)
+        {
+            var chosen = new Dictionary<string, string>();
+            using (var reader = new StringReader(output))
+            {
+                string line;
+                bool rows = false;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    if (line.Trim().Length == 0) { rows = false; continue; }
+                    if (line.Length >= 20 && line.Substring(9, 11) == "ALTERNATIVE")
+                    {
+                        reader.ReadLine(); reader.ReadLine(); line = reader.ReadLine(); rows = true;
+                    }
+                    if (rows)
+                    {
+                        var parts = Regex.Split(line, " +");
+                        chosen[parts[1]] = parts[2];
+                    }
+                }
+            }
+            return chosen;
+        }
+
+        [Fact]
+        public void OptimiseRunsWithThreeResourcesOverEighteenPeriods()
+        {
+            // 3 resources times 18 periods gives 54 resource-period cells, within the limits of
+            // 3 resources and 28 periods.
+            var periods = new StringBuilder("TIME PERIODS");
+            var budget = new StringBuilder();
+            for (var p = 1; p <= 18; p++)
+            {
+                if (p == 10) periods.Append("\n");
+                periods.Append(" " + p + "-" + p);
+                if (p == 10) budget.Append("\n");
+                budget.Append(" 200");
+            }
+            var input = new StringBuilder();
+            foreach (var seg in new[] { "SEGA", "SEGB" })
+            {
+                input.AppendLine("PROJECT " + seg + " MAINTENANCE");
+                input.AppendLine("ALTERNATIVE NIL1");
+                input.AppendLine("ANNUAL VALUES");
+                input.AppendLine("    1 0 0 0 0 0");
+                input.AppendLine("ALTERNATIVE TRT1");
+                input.AppendLine("ANNUAL VALUES");
+                input.AppendLine("    1 100 500 100 100 100");
+            }
+
+            string standard = periods + "\nSAVE\n\n";
+            string commands = "N\nREAD\n\nSTANDARD OPTIONS\n\nRES1" + budget + "\nRES2" + budget + "\nRES3" + budget + "\nOPTIMISE\n\nBYE\n\n";
+
+            var engine = new EBM();
+            engine.InitialiseStreams();
+            engine.SetStreamContent(MemoryFiles.StandardSettings, standard);
+            engine.SetStreamContent(MemoryFiles.OptimisationCommands, commands);
+            engine.SetStreamContent(MemoryFiles.EBMInputFile, input.ToString());
+
+            Assert.True(engine.MainProcess(true, 3));
+            var chosen = Chosen(engine.GetStreamContent(MemoryFiles.EBMOutputFile));
+            Assert.Equal("TRT1", chosen["SEGA"]);
+            Assert.Equal("TRT1", chosen["SEGB"]);
+        }
+
         [Fact]
         public async System.Threading.Tasks.Task HelpCommandsEndAndTheSessionGoesOn()
         {

@@ -394,13 +394,13 @@ namespace Modelling.EBM
                 Optimum_ChosenAlternative = new int[Maximum_NumberOfProjects + 1];
                 Optimum_NetPresentValue = new double[Maximum_NumberOfProjects + 1];
                 Optimum_EconomicCost = new double[Maximum_NumberOfProjects + 1];
-                SOL2_OPMIN = new double[Maximum_NumberOfProjects + 1, 52];
-                SOL2_OPMAX = new double[Maximum_NumberOfProjects + 1, 52];
-                SOL2_OPINC = new double[Maximum_NumberOfProjects + 1, 52];
+                SOL2_OPMIN = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfTimePeriods * Maximum_NumberOfResources + 1];
+                SOL2_OPMAX = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfTimePeriods * Maximum_NumberOfResources + 1];
+                SOL2_OPINC = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfTimePeriods * Maximum_NumberOfResources + 1];
                 SOL2_XPRJ = new int[Maximum_NumberOfProjects + 1];
                 SOL2_XNALT = new int[Maximum_NumberOfProjects + 1];
                 SOL2_NPV = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1];
-                SOL2_RES = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1, 52];
+                SOL2_RES = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1, Maximum_NumberOfTimePeriods * Maximum_NumberOfResources + 1];
                 _ProjectAlternative = new ProjectAlternative(Maximum_NumberOfAlternatives, Maximum_DataYearsForAlternative, Maximum_NumberOfResources, Maximum_NumberOfTimePeriods);
                 _ProjectAlternatives = new Dictionary<int, ProjectAlternative>();
 
