@@ -102,6 +102,33 @@ namespace AMS.Tests.Modelling
         }
 
         [Fact]
+        public void NewProjectAfterAReloadedOneKeepsTheReloadedProjectsData()
+        {
+            // SEGA is selected again before SEGC is defined. SEGC's alternatives must not land in
+            // SEGA's: SEGA's treatment alone is worth less than B and C together.
+            var input = new StringBuilder();
+            Project(input, "SEGA", ("NIL1", 0, 0, 0), ("TRT1", 120, 720, 120));
+            Project(input, "SEGB", ("NIL1", 0, 0, 0), ("TRT1", 100, 550, 100));
+            input.AppendLine("PROJECT SEGA MAINTENANCE");
+            Project(input, "SEGC", ("NIL1", 0, 0, 0), ("TRT1", 100, 560, 100));
+
+            string standard = "NAME RESOURCE 1 BUDGET     AVAILABLE   BUDGET\nTIME PERIODS 1-1 2-2\nSAVE\n\n";
+            string commands = "N\nREAD\n\nSTANDARD OPTIONS\n\nBUDGET    200.00     99999999.\nOPTIMISE\n\nBYE\n\n";
+
+            var engine = new EBM();
+            engine.InitialiseStreams();
+            engine.SetStreamContent(MemoryFiles.StandardSettings, standard);
+            engine.SetStreamContent(MemoryFiles.OptimisationCommands, commands);
+            engine.SetStreamContent(MemoryFiles.EBMInputFile, input.ToString());
+
+            Assert.True(engine.MainProcess(true, 3));
+            var chosen = Chosen(engine.GetStreamContent(MemoryFiles.EBMOutputFile));
+            Assert.Equal("NIL1", chosen["SEGA"]);
+            Assert.Equal("TRT1", chosen["SEGB"]);
+            Assert.Equal("TRT1", chosen["SEGC"]);
+        }
+
+        [Fact]
         public void OptimiseRunsWithThreeResourcesOverEighteenPeriods()
         {
             // 3 resources times 18 periods gives 54 resource-period cells, within the limits of

@@ -1450,6 +1450,9 @@ namespace Modelling.EBM
                             Project_NumberOfProjects = K;
                             Project_Name[Project_NumberOfProjects] = Input_DataItem[i];
                             PROJ_APRJ = K;
+                            // After a reload or an optimisation the working record is a stored
+                            // project's own; the new project works on a copy of it.
+                            _ProjectAlternative = _ProjectAlternative.DeepCopy();
                         }
                         else
                         {
