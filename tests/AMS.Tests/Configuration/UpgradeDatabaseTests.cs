@@ -16,10 +16,12 @@ namespace AMS.Tests.Configuration
     [Collection("Registry")]
     public class UpgradeDatabaseTests
     {
-        [Fact]
-        public void ConfigurationUpgradesANewPmsDatabaseAndReportsItsVersion()
+        const string Pms = "PMS_UpgradeTests", Ams = "AMS_UpgradeTests";
+
+        // A new AMS database and a PMS database from the templates at 24.11.00.00, set up as the
+        // program finds them at its start.
+        static void MakeDatabases()
         {
-            const string Pms = "PMS_UpgradeTests", Ams = "AMS_UpgradeTests";
             PmsDatabaseTests.Sql("master", "IF DB_ID('" + Pms + "') IS NOT NULL DROP DATABASE [" + Pms + "]; CREATE DATABASE [" + Pms + "]; " +
                                            "IF DB_ID('" + Ams + "') IS NOT NULL DROP DATABASE [" + Ams + "]; CREATE DATABASE [" + Ams + "]");
             using (var zip = new ZipFile(new MemoryStream(AMS.Configuration.Configuration_Resources._Database_Scripts)))
@@ -40,7 +42,12 @@ namespace AMS.Tests.Configuration
             SystemConfiguration.ApplicationVersion = new VersionInfo(System.Diagnostics.FileVersionInfo.GetVersionInfo(typeof(AMS.frmMainMenu).Assembly.Location).FileVersion);
             SystemConfiguration.AMS_DatabaseVersion = new VersionInfo(SystemPersistenceStores.AMS_Core);
             SystemConfiguration.PMS_DatabaseVersion = new VersionInfo(SystemPersistenceStores.PMS_Main);
+        }
 
+        [Fact]
+        public void ConfigurationUpgradesANewPmsDatabaseAndReportsItsVersion()
+        {
+            MakeDatabases();
             using (var dialogs = new AMS.Tests.Ams.DialogWatch())
             using (var form = new AMS.Configuration.frmUpgradeDatabase(null, false))
             {
@@ -55,6 +62,30 @@ namespace AMS.Tests.Configuration
             // The COMMON step made the database's views and procedures.
             using (var c = PmsDatabaseTests.Open(Pms))
                 Assert.Equal(2, new SqlCommand("SELECT COUNT(*) FROM (SELECT OBJECT_ID('V_PREDICTIONS') AS ID UNION ALL SELECT OBJECT_ID('ValuationReport2ValueFlat')) X WHERE ID IS NOT NULL", c).ExecuteScalar());
+        }
+
+        [Fact]
+        public void AScriptThatThrowsFailsItsStepAndTheVersionStays()
+        {
+            MakeDatabases();
+            // A step script whose condition query returns NULL.
+            string folder = SystemConfiguration.WorkingDirectory + "SQL\\Setup" + SystemConfiguration.ApplicationVersion.Upgrade + "\\";
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(folder + "nullcondition.sql", "/*> ? SELECT MAX(1) FROM SITE_DATA WHERE 1 = 0 <*/\nUPDATE SITE_DATA SET VERSION = VERSION;\n/*> ^ <*/\n");
+
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            using (var form = new AMS.Configuration.frmUpgradeDatabase(null, false))
+            {
+                form.Show();
+                Application.DoEvents();
+                var migrator = AMS.Tests.PMS.FormDriver.Field<AMS.Configuration.Migrator>(AMS.Tests.PMS.FormDriver.Field<Control>(form, "ctrlPMSMigration"), "_Migrator");
+                migrator.MigrationSteps["24.10"].Files.Add("nullcondition.sql");
+                dialogs.Answer("Confirm", f => f.DialogResult = DialogResult.Yes);
+                AMS.Tests.Ams.AmsDatabase.Call(form, "UpgradeDatabases");
+                Assert.DoesNotContain(dialogs.Unexpected, m => m.Contains("upgraded successfully"));
+                Assert.Equal("24.11.00.00", AMS.Tests.PMS.FormDriver.Field<Control>(form, "lblPMSDatabaseVersion").Text);
+            }
+            File.Delete(folder + "nullcondition.sql");
         }
     }
 }

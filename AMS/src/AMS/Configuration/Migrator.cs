@@ -785,8 +785,10 @@ namespace AMS.Configuration
                     catch (Exception Ex)
                     {
                         // An exception escaping a file is shown to the user and processing moves
-                        // on to the next file.
+                        // on to the next file, but like a failed statement it fails the migration,
+                        // so the step is not recorded as applied.
                         MessageBox.Show(Ex.Message);
+                        MigrationToolSettings.MigrationFailed = true;
                     }
                 }
 
