@@ -87,5 +87,15 @@ namespace AMS.Tests.Configuration
             }
             File.Delete(folder + "nullcondition.sql");
         }
+
+        [Fact]
+        public void AnUpgradeThatCannotOpenThePmsDatabaseFails()
+        {
+            MakeDatabases();
+            SystemConfiguration.PMS_Database = "PMS_UpgradeTests_Missing";
+            Directory.CreateDirectory(SystemConfiguration.WorkingDirectory + "LOG");
+            using (var migrator = new AMS.Configuration.Migrator())
+                Assert.True(migrator.Process());
+        }
     }
 }

@@ -878,6 +878,7 @@ namespace AMS.Configuration
             {
                 LogMessage(Ex.Message);
                 ShowMessage("\nPlease check generated log file: " + MigrationToolSettings.LogFileName);
+                MigrationToolSettings.MigrationFailed = true;
             }
 
             // A status beginning with '?' is sent to listeners as a marker, not as display text.
@@ -993,6 +994,7 @@ namespace AMS.Configuration
             {
                 LogMessage(Ex.Message);
                 ShowMessage("\nPlease check generated log file: " + MigrationToolSettings.LogFileName);
+                MigrationToolSettings.MigrationFailed = true;
             }
 
             UpdateStatus("?EndOfText");
