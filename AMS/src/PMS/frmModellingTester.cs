@@ -198,9 +198,12 @@ namespace PMS
             lstMessage.Items.Add(string.Format("  Complete {0:mm\\:ss\\.ff}", System.DateTime.Now - T1));
 
             // When input came from memory streams the input views are not reloaded from disk.
+            // The engine that ran is read as it is: ReadInputFiles would reset or replace it and
+            // lose its memory output.
             if (chkShowInputFiles.Checked && !chkMemoryInput.Checked)
             {
-                ReadInputFiles(true);
+                ShowInputStreamContent();
+                tabMainGroup.SelectedTabPage = tabPage_InputFiles;
             }
 
             if (chkShowOutputFiles.Checked)

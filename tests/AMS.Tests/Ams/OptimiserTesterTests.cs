@@ -1,14 +1,21 @@
+using System;
 using System.Globalization;
+using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 using AMS.DAL;
 using AMS.Mapping;
+using AMS.Pavement.Modelling;
 using DevExpress.XtraEditors;
 using Modelling.Optimisation;
 using Xunit;
 
 namespace AMS.Tests.Ams
 {
-    /// <summary>The optimiser tester of the modelling diagnostics, opened as the main window's "Optimiser Tester" opens it.</summary>
+    /// <summary>
+    /// The modelling diagnostics: the optimiser tester, opened as the main window's "Optimiser
+    /// Tester" opens it, and the HDM modelling tester, run on a scenario folder of input files.
+    /// </summary>
     [Collection("Registry")]
     public class OptimiserTesterTests
     {
@@ -54,6 +61,63 @@ namespace AMS.Tests.Ams
                     Thread.CurrentThread.CurrentCulture = culture;
                 }
             }
+        }
+
+        /// <summary>
+        /// A scenario folder as the HDM engine reads it: the eight input files, empty but for the
+        /// run control, whose RUN card the input scan (Scan1) prints back.
+        /// </summary>
+        static string Scenario(string folder, string title)
+        {
+            Directory.CreateDirectory(Path.Combine(folder, "tmp"));
+            Directory.CreateDirectory(Path.Combine(folder, "dat"));
+            var names = new HDMIII();
+            foreach (InputFiles file in Enum.GetValues(typeof(InputFiles)))
+                File.WriteAllText(names.GenerateInputFileName(folder, file), file == InputFiles.RunControl ? "RUN " + title + "\nEND\n" : "");
+            return folder;
+        }
+
+        /// <summary>
+        /// Opens the modelling tester on the scenario (its fixed root folder is missing here, and
+        /// the message saying so is closed), ticks the named check boxes, and clicks the named
+        /// button; returns what read takes from the form.
+        /// </summary>
+        static T ModellingTester<T>(string scenario, string button, Func<global::PMS.frmModellingTester, T> read, params string[] ticked)
+        {
+            using (var dialogs = new DialogWatch())
+            {
+                var form = new global::PMS.frmModellingTester();
+                try
+                {
+                    form.Show();
+                    AmsStore.Pump();
+                    var list = QueryGridTests.Field<ComboBoxEdit>(form, "lstScenario");
+                    list.Properties.Items.Add(scenario);
+                    list.SelectedIndex = 0;
+                    foreach (var box in ticked)
+                        QueryGridTests.Field<CheckEdit>(form, box).Checked = true;
+                    AmsDatabase.Call(form, button, null, EventArgs.Empty);
+                    AmsStore.Pump();
+                    return read(form);
+                }
+                finally { form.Close(); }
+            }
+        }
+
+        static string Text(global::PMS.frmModellingTester form, string memo) => QueryGridTests.Field<MemoEdit>(form, memo).Text;
+
+        [Fact]
+        public void SingleRunShowsItsMemoryOutputWithTheInputFiles()
+        {
+            string scenario = Scenario(Path.Combine(Path.GetTempPath(), "hdm_memory_output_" + Guid.NewGuid().ToString("N")), "MEMORY OUTPUT RUN");
+            try
+            {
+                var views = ModellingTester(scenario, "btnSingle_Click", f => Text(f, "txtSeriesK") + "|" + Text(f, "txtScan1"),
+                    "chkMemoryOutput", "chkShowInputFiles", "chkShowOutputFiles");
+                Assert.StartsWith("RUN MEMORY OUTPUT RUN", views);
+                Assert.Contains(" RUN MEMORY OUTPUT RUN", views.Split('|')[1]);
+            }
+            finally { Directory.Delete(scenario, true); }
         }
     }
 }
