@@ -208,11 +208,12 @@ namespace PMS
 
             if (chkShowOutputFiles.Checked)
             {
-                // Output is read back through ReadOutputFiles unless it went to memory streams,
-                // which the engine still holds and are shown directly.
+                // Output is shown from the engine that ran: its memory streams, or else the files
+                // it wrote, whose tab is brought forward. ReadOutputFiles would reset or replace
+                // the engine first, and the reports below would lose its results.
                 if (!chkMemoryOutput.Checked || chkNullOutput.Checked)
                 {
-                    ReadOutputFiles();
+                    tabMainGroup.SelectedTabPage = tabPage_OutputFiles;
                 }
                 ShowOutputStreamContent();
             }

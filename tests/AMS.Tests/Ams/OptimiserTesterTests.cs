@@ -119,5 +119,19 @@ namespace AMS.Tests.Ams
             }
             finally { Directory.Delete(scenario, true); }
         }
+
+        [Fact]
+        public void SingleObjectRunReportsItsOwnResultsWithTheOutputFiles()
+        {
+            string scenario = Scenario(Path.Combine(Path.GetTempPath(), "hdm_reports_" + Guid.NewGuid().ToString("N")), "REPORTED RUN");
+            try
+            {
+                var views = ModellingTester(scenario, "btnSingle_Click", f => Text(f, "txtScan1") + "|" + Text(f, "txtReports"),
+                    "chkSingleObject", "chkShowOutputFiles", "chkReports");
+                Assert.Contains(" RUN REPORTED RUN", views.Split('|')[0]);
+                Assert.StartsWith("Annual road condition and costs modeling report", views.Split('|')[1]);
+            }
+            finally { Directory.Delete(scenario, true); }
+        }
     }
 }
