@@ -147,8 +147,9 @@ namespace PMS
 
         /// <summary>
         /// Gets an engine ready for a run and always leaves _HDM non-null. With chkSingleObject
-        /// checked, any existing engine is dropped and a new one is built; unchecked, an existing
-        /// engine is only Reset. EnableDebug is set last so it applies on both paths.
+        /// checked, any existing engine is dropped and a new one is built with the memory-stream
+        /// check boxes' settings; unchecked, an existing engine is only Reset. EnableDebug is set
+        /// last so it applies on both paths.
         /// </summary>
         private void CreateHDMObject()
         {
@@ -163,7 +164,7 @@ namespace PMS
 
             if (_HDM == null)
             {
-                _HDM = new HDMIII();
+                _HDM = new HDMIII(chkMemoryInput.Checked, chkMemoryOutput.Checked);
             }
             else
             {

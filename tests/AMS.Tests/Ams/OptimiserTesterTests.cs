@@ -133,5 +133,20 @@ namespace AMS.Tests.Ams
             }
             finally { Directory.Delete(scenario, true); }
         }
+
+        [Fact]
+        public void SingleObjectRunKeepsToTheMemoryStreamsTicked()
+        {
+            string scenario = Scenario(Path.Combine(Path.GetTempPath(), "hdm_single_memory_" + Guid.NewGuid().ToString("N")), "SINGLE OBJECT RUN");
+            try
+            {
+                var scan = ModellingTester(scenario, "btnSingle_Click", f => Text(f, "txtScan1"),
+                    "chkSingleObject", "chkMemoryInput", "chkMemoryOutput", "chkShowOutputFiles");
+                Assert.Contains(" RUN SINGLE OBJECT RUN", scan);
+                // The output went to memory, not to the scenario's files.
+                Assert.False(File.Exists(new HDMIII().GenerateOutputFileName(scenario, OutputFiles.Scan1)));
+            }
+            finally { Directory.Delete(scenario, true); }
+        }
     }
 }
