@@ -267,13 +267,13 @@ namespace PMS
                     CreateHDMObject();
                 }
 
+                // The engine is pointed at the loop folder before that folder's input is loaded
+                // into its memory streams.
+                _HDM.RootFileDirectory = D;
                 if (chkMemoryInput.Checked)
                 {
-                    ReadInputFiles(false);
+                    _HDM.LoadInputFilesIntoMemory();
                 }
-                // Must follow ReadInputFiles, which points the engine at the selected scenario;
-                // this replaces that with the loop folder.
-                _HDM.RootFileDirectory = D;
 
 
 
