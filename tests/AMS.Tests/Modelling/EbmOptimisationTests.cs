@@ -170,6 +170,28 @@ namespace AMS.Tests.Modelling
         }
 
         [Fact]
+        public void YearlyUsageCountsAnAlternativeThatStartsAfterTheFirstYear()
+        {
+            // SEGA's only alternative spends 100 in year 2 alone, and SEGB is left alone: the
+            // yearly table shows 100 in year 2.
+            var input = new StringBuilder("PROJECT SEGA MAINTENANCE\nALTERNATIVE TRT1\nANNUAL VALUES\n");
+            input.AppendLine(string.Format("{0,5}{1,13:0.000}{2,13:0.000}{3,13:0.000}", 2, 100.0, 500.0, 100.0));
+            Project(input, "SEGB", ("NIL1", 0, 0, 0), ("TRT1", 300, 900, 300));
+
+            string standard = "NAME RESOURCE 1 BUDGET     AVAILABLE   BUDGET\nTIME PERIODS 1-1 2-2\nSAVE\n\n";
+            string commands = "N\nREAD\n\nSTANDARD OPTIONS\n\nBUDGET    200.00     200.00\nOPTIMISE\n\nBYE\n\n";
+
+            var engine = new EBM();
+            engine.InitialiseStreams();
+            engine.SetStreamContent(MemoryFiles.StandardSettings, standard);
+            engine.SetStreamContent(MemoryFiles.OptimisationCommands, commands);
+            engine.SetStreamContent(MemoryFiles.EBMInputFile, input.ToString());
+
+            Assert.True(engine.MainProcess(true, 3));
+            Assert.Matches(new Regex(@"^ +2 +100\.00\r?$", RegexOptions.Multiline), engine.GetStreamContent(MemoryFiles.EBMOutputFile));
+        }
+
+        [Fact]
         public async System.Threading.Tasks.Task HelpCommandsEndAndTheSessionGoesOn()
         {
             // HELP on a command and HELP ALL in the command stream, then BYE: the session ends.

@@ -901,11 +901,11 @@ namespace Modelling.EBM
             }
 
             // I1 is the span in years from the first period to the last. L1 steps through the
-            // alternative's year slots in step with horizon year KL, so slots before the
-            // alternative's first year, and empty slots, add nothing.
+            // alternative's year slots and L2 through calendar years in step with horizon year
+            // KL, so slots before the alternative's first year, and empty slots, add nothing.
             var I1 = Problem_LastYear[Problem_NumberOfTimePeriodsUsed] - Problem_FirstYear[1] + 1;
             var L1 = Problem_FirstYear[1] - _ProjectAlternative.LowestYear[AlternativeIndex];
-            var L2 = _ProjectAlternative.LowestYear[AlternativeIndex] - 1;
+            var L2 = Problem_FirstYear[1] - 1;
             for (var KL = 1; KL <= I1; KL++)
             {
                 L1++;
