@@ -192,6 +192,35 @@ namespace AMS.Tests.Modelling
         }
 
         [Fact]
+        public void NewProjectWithTwentyAlternativesMayBeLeftUndone()
+        {
+            // SEGA is a NEW project with the most alternatives, 20, none of which fits the budget
+            // of 200: its added DONT alternative is chosen.
+            var input = new StringBuilder("PROJECT SEGA NEW\n");
+            for (var a = 1; a <= 20; a++)
+            {
+                input.AppendLine("ALTERNATIVE T" + a.ToString("000"));
+                input.AppendLine("ANNUAL VALUES");
+                input.AppendLine(string.Format("{0,5}{1,13:0.000}{2,13:0.000}{3,13:0.000}", 1, 300.0, 900.0 + a, 300.0));
+            }
+            Project(input, "SEGB", ("NIL1", 0, 0, 0), ("TRT1", 100, 550, 100));
+
+            string standard = "NAME RESOURCE 1 BUDGET     AVAILABLE   BUDGET\nTIME PERIODS 1-1 2-2\nSAVE\n\n";
+            string commands = "N\nREAD\n\nSTANDARD OPTIONS\n\nBUDGET    200.00     200.00\nOPTIMISE\n\nBYE\n\n";
+
+            var engine = new EBM();
+            engine.InitialiseStreams();
+            engine.SetStreamContent(MemoryFiles.StandardSettings, standard);
+            engine.SetStreamContent(MemoryFiles.OptimisationCommands, commands);
+            engine.SetStreamContent(MemoryFiles.EBMInputFile, input.ToString());
+
+            Assert.True(engine.MainProcess(true, 3));
+            var chosen = Chosen(engine.GetStreamContent(MemoryFiles.EBMOutputFile));
+            Assert.Equal("DONT", chosen["SEGA"]);
+            Assert.Equal("TRT1", chosen["SEGB"]);
+        }
+
+        [Fact]
         public async System.Threading.Tasks.Task HelpCommandsEndAndTheSessionGoesOn()
         {
             // HELP on a command and HELP ALL in the command stream, then BYE: the session ends.

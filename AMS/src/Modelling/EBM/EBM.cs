@@ -388,8 +388,8 @@ namespace Modelling.EBM
                 Project_Name = new string[Maximum_NumberOfProjects + 1];
                 Project_Type = new int[Maximum_NumberOfProjects + 1];
                 Project_NumberOfAlternatives = new int[Maximum_NumberOfProjects + 1];
-                // This table has one more column than the other alternative arrays, leaving room
-                // for index Maximum_NumberOfAlternatives + 1.
+                // The alternative tables leave room for index Maximum_NumberOfAlternatives + 1,
+                // the "DONT" alternative STNEW may append.
                 PROJ_PRAID = new string[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 2];
                 Optimum_ChosenAlternative = new int[Maximum_NumberOfProjects + 1];
                 Optimum_NetPresentValue = new double[Maximum_NumberOfProjects + 1];
@@ -399,8 +399,8 @@ namespace Modelling.EBM
                 SOL2_OPINC = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfTimePeriods * Maximum_NumberOfResources + 1];
                 SOL2_XPRJ = new int[Maximum_NumberOfProjects + 1];
                 SOL2_XNALT = new int[Maximum_NumberOfProjects + 1];
-                SOL2_NPV = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1];
-                SOL2_RES = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1, Maximum_NumberOfTimePeriods * Maximum_NumberOfResources + 1];
+                SOL2_NPV = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 2];
+                SOL2_RES = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 2, Maximum_NumberOfTimePeriods * Maximum_NumberOfResources + 1];
                 _ProjectAlternative = new ProjectAlternative(Maximum_NumberOfAlternatives, Maximum_DataYearsForAlternative, Maximum_NumberOfResources, Maximum_NumberOfTimePeriods);
                 _ProjectAlternatives = new Dictionary<int, ProjectAlternative>();
 
@@ -2336,15 +2336,15 @@ namespace Modelling.EBM
             var M = 0;
             // Scratch tables are indexed by project number and alternative number, not by
             // open-project slot, so they are sized by the project and alternative limits.
-            double[,] PV = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1];
+            double[,] PV = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 2];
             double[] TTPV = new double[Maximum_NumberOfProjects + 1];
-            double[,] IPV = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1];
+            double[,] IPV = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 2];
             double[] TIPV = new double[Maximum_NumberOfProjects + 1];
-            double[,] AIPV = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1];
-            double[,,,] ARP = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1, Maximum_NumberOfResources + 1, Maximum_NumberOfTimePeriods + 1];
+            double[,] AIPV = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 2];
+            double[,,,] ARP = new double[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 2, Maximum_NumberOfResources + 1, Maximum_NumberOfTimePeriods + 1];
 
-            int[,] NUMDIF = new int[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1];
-            int[,] LDEST = new int[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 1];
+            int[,] NUMDIF = new int[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 2];
+            int[,] LDEST = new int[Maximum_NumberOfProjects + 1, Maximum_NumberOfAlternatives + 2];
             int[] OIA = new int[Maximum_NumberOfProjects + 1];
             int[] IAD = new int[Maximum_NumberOfProjects + 1];
 
