@@ -574,7 +574,8 @@ namespace PMS
 
         
         /// <summary>
-        /// e.Cancel is never set, so the form closes even when UpdateRecurMaint rejects the input.
+        /// The form closes even when UpdateRecurMaint rejects the input. e.Cancel is set only when a
+        /// grid update fails and the user chooses to keep the form open.
         /// </summary>
         private void frmPavementTreatments_2_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -589,8 +590,8 @@ namespace PMS
             UpdateRecurMaint();
             try
             {
-                // The updates run in a fixed order. An exception from one skips the rest and is
-                // only logged.
+                // The updates run in a fixed order. An exception from one skips the rest; it is
+                // logged and shown, and the form stays open unless the user discards the changes.
                 oleDbDataAdapter1.Update(dsTreatmentsPreventative1);
                 oleDbDataAdapter2.Update(dsTreatmentsSpraySeal1);
                 oleDbDataAdapter3.Update(dsTreatmentsOverlay1);
@@ -601,6 +602,7 @@ namespace PMS
             {
                 AMS.DAL.Logger.log(eee.Message);
                 AMS.DAL.Logger.log(eee.StackTrace);
+                e.Cancel = XtraMessageBox.Show(eee.Message + "\n\nClose anyway and discard the changes?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Error) != DialogResult.Yes;
             }
         }
 

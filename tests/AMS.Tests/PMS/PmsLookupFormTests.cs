@@ -101,6 +101,24 @@ namespace AMS.Tests.PMS
         }
 
         [Fact]
+        public void PavementTreatmentChangedElsewhereIsReportedOnCloseAndTheFormCanStayOpen()
+        {
+            _db.Sql("DELETE FROM DEFAULT_RECUR_MAINT; INSERT INTO DEFAULT_RECUR_MAINT (cost_asph, cost_ss, cost_conc, cost_rout, percent_patch, percent_pot) VALUES (10, 20, 30, 40, 5, NULL)");
+            _db.Sql("DELETE FROM TREATMENTS; INSERT INTO TREATMENTS (T_CODE, DESCRIP, T_TYPE, LAST_YEAR, MIN_INTERVAL) VALUES ('S1', 'Single seal', 2, 3, 1)");
+            var form = new global::PMS.frmPavementTreatments_2();
+            Open(form);
+            _db.Sql("UPDATE TREATMENTS SET DESCRIP = 'Seal' WHERE T_CODE = 'S1'");
+            var spraySeal = Field<GridView>(form, "gridView8");
+            spraySeal.SetRowCellValue(HandleOf(spraySeal, "T_CODE", "S1"), "DESCRIP", "Two coat seal");
+            Assert.True(spraySeal.UpdateCurrentRow());
+            // No keeps the form open with its edit; Yes closes it.
+            Assert.Single(Answering(form.Close, f => f.DialogResult = System.Windows.Forms.DialogResult.No), m => m.Contains("discard the changes"));
+            Assert.False(form.IsDisposed);
+            Assert.Single(Answering(form.Close, f => f.DialogResult = System.Windows.Forms.DialogResult.Yes), m => m.Contains("discard the changes"));
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
         public void SurfaceDefectEditedAndDefectAddedAreSavedOnSave()
         {
             _db.Sql("DELETE FROM LUP_VOD_DEFECT; INSERT INTO LUP_VOD_DEFECT (DEFECT_ID, DESCRIP, HDM_TYPE, Asphalt) VALUES (1, 'Cracking', 'C', 'Y')");
