@@ -292,8 +292,8 @@ namespace PMS
                 }
 
                 // The user's rows are replaced only when some measure added a condition and every
-                // clause was built. Otherwise the form closes with no message and the sub-network
-                // as it was.
+                // clause was built. With no measure ticked the form closes with no message and the
+                // sub-network as it was; a clause that was not built is reported below.
                 if (length < sql.Length)
                 {
                     AMS.DAL.PMSDataConnector.executeUpdate(string.Format("DELETE FROM SUB_NETWORK where SystemUser_ID = {0}", userId));
@@ -306,14 +306,18 @@ namespace PMS
             }
             catch (Exception ex)
             {
-                // Failures are only logged. The user sees no message, and the form still closes
-                // below.
+                // Only a clause that was not built (a ticked measure with no accuracy selected)
+                // gets here, before the sub-network is touched; executeUpdate reports its own
+                // failures. The user is told, and the form stays open to correct the choice.
                 AMS.DAL.Logger.log(ex.Message);
                 AMS.DAL.Logger.log(ex.StackTrace);
+                XtraMessageBox.Show("The sub-network was not changed. Please select an accuracy for each ticked measure.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Cursor.Current = current;
+                return;
             }
 
-            // Reached after success or a caught failure, so the wait cursor is restored before
-            // closing.
+            // Reached after success or with no measure ticked, so the wait cursor is restored
+            // before closing.
             Cursor.Current = current;
             this.Close();
         }

@@ -173,5 +173,22 @@ namespace AMS.Tests.PMS
             }
             Assert.Equal(1, Convert.ToInt32(_db.Scalar("SELECT COUNT(*) FROM SUB_NETWORK WHERE SystemUser_ID = " + user)));
         }
+
+        [Fact]
+        public void AccuracyFilterWithATickedMeasureWithoutAnAccuracySaysSoAndStaysOpen()
+        {
+            Predictions("0, 10, 1, 2025, 3.2, 80");
+            using (var dialogs = new AMS.Tests.Ams.DialogWatch())
+            {
+                var form = new global::PMS.frmAccuracyFilter_3();
+                Open(form);
+                Field<CheckEdit>(form, "cbRutting").Checked = true;
+                Field<System.Windows.Forms.ComboBox>(form, "cboxRuttingAccuracy").SelectedIndex = -1;
+                Click(form, "btSaveExit_Click");
+                Assert.Single(dialogs.Unexpected, m => m.Contains("sub-network was not changed"));
+                Assert.False(form.IsDisposed);
+                form.Dispose();
+            }
+        }
     }
 }
