@@ -71,8 +71,10 @@ namespace AMS
             // In the designer, no unit of work is opened and no data fields are set.
             if (UsageMode.DesignTime) { return; }
             // This constructor opens its own unit of work, while the other constructor uses the
-            // caller's.
+            // caller's. Adding it to components makes it disposed together with the control.
             this._UnitOfWork = PersistenceTools.GetUnitOfWork(false);
+            this.components = new System.ComponentModel.Container();
+            this.components.Add(this._UnitOfWork);
             this.InitialiseInternalData();
         }
 

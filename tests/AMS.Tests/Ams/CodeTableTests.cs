@@ -100,5 +100,19 @@ namespace AMS.Tests.Ams
                 Assert.Equal(new[] { "Colour" }, new DevExpress.Xpo.XPQuery<TableDefinition>(uow).Single(t => t.TableName == "Surface").TableFields.Select(f => f.FieldName).ToArray());
             }
         }
+
+        /// <summary>
+        /// The layout designer a table's Design button opens reads the table in its own unit of
+        /// work; closing the designer releases that connection.
+        /// </summary>
+        [Fact]
+        public void LayoutDesignerReleasesItsConnectionWhenClosed()
+        {
+            var form = new frmCustomiseDataForm { TableDefinitionID = 301 };
+            var own = Field<DevExpress.Xpo.UnitOfWork>(Field<ucFormDesign>(form, "dataEntryFormDesign"), "_UnitOfWork");
+            Assert.True(own.IsConnected);
+            form.Dispose();
+            Assert.False(own.IsConnected);
+        }
     }
 }
