@@ -507,16 +507,16 @@ namespace PMS
             try
             {
                 this.tbAppliesCarriageway.DataBindings.Add("Text", this.dvMain, "APPLIES");
-                this.tbEndChainage.DataBindings.Add("Text", this.dvMain, "BLK_TO_NO");
+                this.tbEndChainage.DataBindings.Add("Text", this.dvMain, "BLK_TO_NO", false, DataSourceUpdateMode.Never);
                 this.tbEndDescription.DataBindings.Add("Text", this.dvMain, "BLK_TO_STR");
                 this.tbRoadCategory.DataBindings.Add("Text", this.dvMain, "ROADCAT");
                 this.tbRoadName.DataBindings.Add("Text", this.dvMain, "STR_NAME");
                 this.tbRoadNumber.DataBindings.Add("Text", this.dvMain, "STR_IDX");
                 this.tbRuralUrban.DataBindings.Add("Text", this.dvMain, "TYPE");
                 this.tbSealedUnsealed.DataBindings.Add("Text", this.dvMain, "SURFACE");
-                this.tbSealWidth.DataBindings.Add("Text", this.dvMain, "SEAL");
+                this.tbSealWidth.DataBindings.Add("Text", this.dvMain, "SEAL", false, DataSourceUpdateMode.Never);
                 this.tbSectionNumber.DataBindings.Add("Text", this.dvMain, "BLOCK");
-                this.tbStartChainage.DataBindings.Add("Text", this.dvMain, "BLK_FRM_NO");
+                this.tbStartChainage.DataBindings.Add("Text", this.dvMain, "BLK_FRM_NO", false, DataSourceUpdateMode.Never);
                 this.tbStartDescription.DataBindings.Add("Text", this.dvMain, "BLK_FRM_STR");
                 this.tbSuburbArea.DataBindings.Add("Text", this.dvMain, "SUBURB");
                 this.tbFrom.DataBindings.Add("Text", this.dvMain, "BLK_FRM_CODE");

@@ -124,6 +124,19 @@ namespace AMS.Tests.PMS
             _db.Sql("DELETE FROM PREDICTIONS WHERE STR_IDX = 719");
         }
 
+        /// <summary>The window closes on a section without a seal width or chainages (BLOCK.PAV_WIDTH, BLK_FRM_NO, BLK_TO_NO NULL, their boxes empty).</summary>
+        [Fact]
+        public void WindowClosesOnASectionWithoutASealWidth()
+        {
+            _db.Sql("UPDATE BLOCK SET BLK_FRM_NO = NULL, BLK_TO_NO = NULL WHERE STR_IDX = 719");
+            OnSection((form, section) =>
+            {
+                Assert.Equal("", Field<TextEdit>(form, "tbSealWidth").Text);
+                form.Close();
+                Assert.True(form.IsDisposed);
+            });
+        }
+
         /// <summary>Two inventory rows appended in one go get indexes of their own, each past the stored ones.</summary>
         [Fact]
         public void InventoryRowsAppendedTogetherGetTheirOwnIndexes()
